@@ -1,0 +1,14 @@
+using UnityEngine;
+
+public class AttackPoints : MonoBehaviour 
+{
+	void Start () 
+	{
+	
+	}
+	
+	void Update () 
+	{
+	
+	}
+}

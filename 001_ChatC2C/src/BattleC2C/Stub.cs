@@ -1,0 +1,374 @@
+using Nettention.Proud;
+using System.Collections.Generic;
+using UnityEngine;
+
+namespace BattleC2C
+{
+	/// <summary>
+	/// Receives the peer-to-peer battle messages and hands each one to the delegate field of the
+	/// same name. Assign a handler to each field you want to handle. Every field starts out as a
+	/// lambda that returns false, which only produces a not-implemented warning.
+	/// </summary>
+	public class Stub : RmiStub
+	{
+		/// <summary>
+		/// Raised only while enableStubProfiling is set. Its elapsedTime is the handler's run time
+		/// in milliseconds.
+		/// </summary>
+		public RmiStub.AfterRmiInvocationDelegate AfterRmiInvocation = (Nettention.Proud.AfterRmiSummary summary) => {}; // called after a user RMI method was called.
+		/// <summary>
+		/// Raised only while enableStubProfiling is set, after the arguments are read and before
+		/// the handler runs.
+		/// </summary>
+		public RmiStub.BeforeRmiInvocationDelegate BeforeRmiInvocation = (Nettention.Proud.BeforeRmiSummary summary) => {}; // called before a user RMI method is called.
+		/// <summary>
+		/// A replacement handler must return true once it has handled the call. Returning false
+		/// makes the core log a not-implemented warning for this message.
+		/// </summary>
+		public Stub.SendMyCharacterInfoDelegate SendMyCharacterInfo = new Stub.SendMyCharacterInfoDelegate((Nettention.Proud.HostID remote, Nettention.Proud.RmiContext rmiContext, ulong userId, UserCharacter userInfo) =>
+		{
+			return false;
+		});
+		private const string RmiName_SendMyCharacterInfo = "SendMyCharacterInfo";
+		public Stub.EnterPlayDelegate EnterPlay = new Stub.EnterPlayDelegate((Nettention.Proud.HostID remote, Nettention.Proud.RmiContext rmiContext) =>
+		{
+			return false;
+		});
+		private const string RmiName_EnterPlay = "EnterPlay";
+		public Stub.PlayerMoveDelegate PlayerMove = new Stub.PlayerMoveDelegate((Nettention.Proud.HostID remote, Nettention.Proud.RmiContext rmiContext, UnityEngine.Vector3 pos, bool isStop) =>
+		{
+			return false;
+		});
+		private const string RmiName_PlayerMove = "PlayerMove";
+		public Stub.PlayerAttackDelegate PlayerAttack = new Stub.PlayerAttackDelegate((Nettention.Proud.HostID remote, Nettention.Proud.RmiContext rmiContext, string skillName, int direction, UnityEngine.Vector3 pos, System.Collections.Generic.List<MultiPlayDamageInfo> damageList) =>
+		{
+			return false;
+		});
+		private const string RmiName_PlayerAttack = "PlayerAttack";
+		public Stub.NotifyReadyCompleteDelegate NotifyReadyComplete = new Stub.NotifyReadyCompleteDelegate((Nettention.Proud.HostID remote, Nettention.Proud.RmiContext rmiContext) =>
+		{
+			return false;
+		});
+		private const string RmiName_NotifyReadyComplete = "NotifyReadyComplete";
+		/// <summary>
+		/// Marks the first of the name constants in declaration order; nothing in this class reads
+		/// it.
+		/// </summary>
+		private const string RmiName_First = RmiName_SendMyCharacterInfo;
+		public Stub()
+		{
+		}
+		/// <summary>
+		/// Returns true when the ID belongs to this stub and its handler was called. Returns false
+		/// with the read offset restored otherwise, so the same message can be offered to another
+		/// stub unchanged.
+		/// </summary>
+		public override bool ProcessReceivedMessage(Nettention.Proud.ReceivedMessage pa, object hostTag)
+		{
+			Nettention.Proud.HostID remoteHostID = pa.RemoteHostID;
+			// A zero host ID only raises a warning; the message is still decoded and dispatched.
+			if (remoteHostID == 0)
+			{
+				base.ShowUnknownHostIDWarning(remoteHostID);
+			}
+			Nettention.Proud.Message readOnlyMessage = pa.ReadOnlyMessage;
+			// Saved so that a failed ID read or an unknown ID leaves the message exactly as it was
+			// received.
+			int readOffset = readOnlyMessage.ReadOffset;
+			Nettention.Proud.RmiID rmiID;
+			if (!readOnlyMessage.Read(out rmiID))
+			{
+				// Restores the offset after a partial read, so the next stub re-reads the ID from
+				// the start.
+				readOnlyMessage.ReadOffset = readOffset;
+				return false;
+			}
+			switch (rmiID)
+			{
+                case (Nettention.Proud.RmiID)30001:
+			    {
+			        // The context carries the sender, relay, encryption and compression state of
+			        // this packet to the handler.
+			        Nettention.Proud.RmiContext rmiContext = new Nettention.Proud.RmiContext();
+			        rmiContext.sentFrom = pa.RemoteHostID;
+			        rmiContext.@relayed = pa.IsRelayed;
+			        rmiContext.hostTag = hostTag;
+			        rmiContext.@encryptMode = pa.EncryptMode;
+			        rmiContext.@compressMode = pa.CompressMode;
+			        // Fields must be read in the same order and with the same types the sender
+			        // wrote them. Any change here must be made on the sending side too, or every
+			        // later field is misread.
+			        ulong userId;
+			        Nettention.Proud.Marshaler.Read(readOnlyMessage, out userId);
+			        UserCharacter userInfo;
+			        Infiltrate.Marshaler.Read(readOnlyMessage, out userInfo);
+			        // Runs after all arguments are read and before the handler, so the core can
+			        // check the message was consumed as expected.
+			        this.core.PostCheckReadMessage(readOnlyMessage, "SendMyCharacterInfo");
+			        // Builds a comma-separated argument dump only when call notification is on.
+			        // The trailing comma after the last argument is part of the format.
+			        if (base.enableNotifyCallFromStub)
+			        {
+			            string __strTemp_1 = string.Empty;
+			            __strTemp_1 = __strTemp_1 + userId.ToString() + ",";
+			            __strTemp_1 = __strTemp_1 + userInfo.ToString() + ",";
+			            base.NotifyCallFromStub((Nettention.Proud.RmiID)30001, "SendMyCharacterInfo", __strTemp_1);
+			        }
+			        if (base.enableStubProfiling)
+			        {
+			            Nettention.Proud.BeforeRmiSummary beforeRmiSummary = new Nettention.Proud.BeforeRmiSummary();
+			            beforeRmiSummary.@rmiID = (Nettention.Proud.RmiID)30001;
+			            beforeRmiSummary.@rmiName = "SendMyCharacterInfo";
+			            beforeRmiSummary.@hostID = remoteHostID;
+			            beforeRmiSummary.@hostTag = hostTag;
+			            this.BeforeRmiInvocation(beforeRmiSummary);
+			        }
+			        // The start time is taken even when profiling is off. It is only read again
+			        // inside the profiling branch below.
+			        long timeMs = Nettention.Proud.PreciseCurrentTime.GetTimeMs();
+			        // The handler's return value only decides whether a warning is logged. The
+			        // method still returns true for a recognised ID either way.
+			        bool flag = this.SendMyCharacterInfo(remoteHostID, rmiContext, userId, userInfo);
+			        if (!flag)
+			        {
+			            this.core.ShowNotImplementedRmiWarning("SendMyCharacterInfo");
+			        }
+			        if (base.enableStubProfiling)
+			        {
+			            Nettention.Proud.AfterRmiSummary afterRmiSummary = new Nettention.Proud.AfterRmiSummary();
+			            afterRmiSummary.@rmiID = (Nettention.Proud.RmiID)30001;
+			            afterRmiSummary.@rmiName = "SendMyCharacterInfo";
+			            afterRmiSummary.@hostID = remoteHostID;
+			            afterRmiSummary.@hostTag = hostTag;
+			            afterRmiSummary.@elapsedTime = Nettention.Proud.PreciseCurrentTime.GetTimeMs() - timeMs;
+			            this.AfterRmiInvocation(afterRmiSummary);
+			        }
+                    break;
+                }
+                case (Nettention.Proud.RmiID)30002:
+                {
+                    Nettention.Proud.RmiContext rmiContext2 = new Nettention.Proud.RmiContext();
+			        rmiContext2.sentFrom = pa.RemoteHostID;
+			        rmiContext2.@relayed = pa.IsRelayed;
+			        rmiContext2.hostTag = hostTag;
+			        rmiContext2.@encryptMode = pa.EncryptMode;
+			        rmiContext2.@compressMode = pa.CompressMode;
+			        // EnterPlay carries no arguments, so nothing is read before the post-read
+			        // check.
+			        this.core.PostCheckReadMessage(readOnlyMessage, "EnterPlay");
+			        if (base.enableNotifyCallFromStub)
+			        {
+			            string __strTemp_3 = string.Empty;
+			            base.NotifyCallFromStub((Nettention.Proud.RmiID)30002, "EnterPlay", __strTemp_3);
+			        }
+			        if (base.enableStubProfiling)
+			        {
+			            Nettention.Proud.BeforeRmiSummary beforeRmiSummary2 = new Nettention.Proud.BeforeRmiSummary();
+			            beforeRmiSummary2.@rmiID = (Nettention.Proud.RmiID)30002;
+			            beforeRmiSummary2.@rmiName = "EnterPlay";
+			            beforeRmiSummary2.@hostID = remoteHostID;
+			            beforeRmiSummary2.@hostTag = hostTag;
+			            this.BeforeRmiInvocation(beforeRmiSummary2);
+			        }
+			        long timeMs2 = Nettention.Proud.PreciseCurrentTime.GetTimeMs();
+			        bool flag2 = this.EnterPlay(remoteHostID, rmiContext2);
+			        if (!flag2)
+			        {
+			            this.core.ShowNotImplementedRmiWarning("EnterPlay");
+			        }
+			        if (base.enableStubProfiling)
+			        {
+			            Nettention.Proud.AfterRmiSummary afterRmiSummary2 = new Nettention.Proud.AfterRmiSummary();
+			            afterRmiSummary2.@rmiID = (Nettention.Proud.RmiID)30002;
+			            afterRmiSummary2.@rmiName = "EnterPlay";
+			            afterRmiSummary2.@hostID = remoteHostID;
+			            afterRmiSummary2.@hostTag = hostTag;
+			            afterRmiSummary2.@elapsedTime = Nettention.Proud.PreciseCurrentTime.GetTimeMs() - timeMs2;
+			            this.AfterRmiInvocation(afterRmiSummary2);
+			        }
+                    break;
+                }
+                case (Nettention.Proud.RmiID)30003:
+                {
+                    Nettention.Proud.RmiContext rmiContext3 = new Nettention.Proud.RmiContext();
+			        rmiContext3.sentFrom = pa.RemoteHostID;
+			        rmiContext3.@relayed = pa.IsRelayed;
+			        rmiContext3.hostTag = hostTag;
+			        rmiContext3.@encryptMode = pa.EncryptMode;
+			        rmiContext3.@compressMode = pa.CompressMode;
+			        // The position is read by Infiltrate.Marshaler and the stop flag by
+			        // Nettention.Proud.Marshaler. Keep each field with the marshaler that matches
+			        // the sender's writer.
+			        Vector3 vector;
+			        Infiltrate.Marshaler.Read(readOnlyMessage, out vector);
+			        bool flag3;
+			        Nettention.Proud.Marshaler.Read(readOnlyMessage, out flag3);
+			        this.core.PostCheckReadMessage(readOnlyMessage, "PlayerMove");
+			        if (base.enableNotifyCallFromStub)
+			        {
+			            string __strTemp_5 = string.Empty;
+			            __strTemp_5 = __strTemp_5 + vector.ToString() + ",";
+			            __strTemp_5 = __strTemp_5 + flag3.ToString() + ",";
+			            base.NotifyCallFromStub((Nettention.Proud.RmiID)30003, "PlayerMove", __strTemp_5);
+			        }
+			        if (base.enableStubProfiling)
+			        {
+			            Nettention.Proud.BeforeRmiSummary beforeRmiSummary3 = new Nettention.Proud.BeforeRmiSummary();
+			            beforeRmiSummary3.@rmiID = (Nettention.Proud.RmiID)30003;
+			            beforeRmiSummary3.@rmiName = "PlayerMove";
+			            beforeRmiSummary3.@hostID = remoteHostID;
+			            beforeRmiSummary3.@hostTag = hostTag;
+			            this.BeforeRmiInvocation(beforeRmiSummary3);
+			        }
+			        long timeMs3 = Nettention.Proud.PreciseCurrentTime.GetTimeMs();
+			        bool flag4 = this.PlayerMove(remoteHostID, rmiContext3, vector, flag3);
+			        if (!flag4)
+			        {
+			            this.core.ShowNotImplementedRmiWarning("PlayerMove");
+			        }
+			        if (base.enableStubProfiling)
+			        {
+			            Nettention.Proud.AfterRmiSummary afterRmiSummary3 = new Nettention.Proud.AfterRmiSummary();
+			            afterRmiSummary3.@rmiID = (Nettention.Proud.RmiID)30003;
+			            afterRmiSummary3.@rmiName = "PlayerMove";
+			            afterRmiSummary3.@hostID = remoteHostID;
+			            afterRmiSummary3.@hostTag = hostTag;
+			            afterRmiSummary3.@elapsedTime = Nettention.Proud.PreciseCurrentTime.GetTimeMs() - timeMs3;
+			            this.AfterRmiInvocation(afterRmiSummary3);
+			        }
+                    break;
+                }
+                case (Nettention.Proud.RmiID)30004:
+                {
+                    Nettention.Proud.RmiContext rmiContext4 = new Nettention.Proud.RmiContext();
+			        rmiContext4.sentFrom = pa.RemoteHostID;
+			        rmiContext4.@relayed = pa.IsRelayed;
+			        rmiContext4.hostTag = hostTag;
+			        rmiContext4.@encryptMode = pa.EncryptMode;
+			        rmiContext4.@compressMode = pa.CompressMode;
+			        // Read order is skill name, direction, position, then damage list; the sender
+			        // must write them in the same order.
+			        string text;
+			        Nettention.Proud.Marshaler.Read(readOnlyMessage, out text);
+			        int direction;
+			        Nettention.Proud.Marshaler.Read(readOnlyMessage, out direction);
+			        Vector3 vector2;
+			        Infiltrate.Marshaler.Read(readOnlyMessage, out vector2);
+			        // The damage list is decoded by the project's own marshaler after the
+			        // fixed-size fields, so it must stay last.
+			        List<MultiPlayDamageInfo> damageList;
+			        Infiltrate.Marshaler.Read(readOnlyMessage, out damageList);
+			        this.core.PostCheckReadMessage(readOnlyMessage, "PlayerAttack");
+			        if (base.enableNotifyCallFromStub)
+			        {
+			            string __strTemp_7 = string.Empty;
+			            __strTemp_7 = __strTemp_7 + text.ToString() + ",";
+			            __strTemp_7 = __strTemp_7 + direction.ToString() + ",";
+			            __strTemp_7 = __strTemp_7 + vector2.ToString() + ",";
+			            // Appends the list's own ToString output, not its elements.
+			            __strTemp_7 = __strTemp_7 + damageList.ToString() + ",";
+			            base.NotifyCallFromStub((Nettention.Proud.RmiID)30004, "PlayerAttack", __strTemp_7);
+			        }
+			        if (base.enableStubProfiling)
+			        {
+			            Nettention.Proud.BeforeRmiSummary beforeRmiSummary4 = new Nettention.Proud.BeforeRmiSummary();
+			            beforeRmiSummary4.@rmiID = (Nettention.Proud.RmiID)30004;
+			            beforeRmiSummary4.@rmiName = "PlayerAttack";
+			            beforeRmiSummary4.@hostID = remoteHostID;
+			            beforeRmiSummary4.@hostTag = hostTag;
+			            this.BeforeRmiInvocation(beforeRmiSummary4);
+			        }
+			        long timeMs4 = Nettention.Proud.PreciseCurrentTime.GetTimeMs();
+			        bool flag5 = this.PlayerAttack(remoteHostID, rmiContext4, text, direction, vector2, damageList);
+			        if (!flag5)
+			        {
+			            this.core.ShowNotImplementedRmiWarning("PlayerAttack");
+			        }
+			        if (base.enableStubProfiling)
+			        {
+			            Nettention.Proud.AfterRmiSummary afterRmiSummary4 = new Nettention.Proud.AfterRmiSummary();
+			            afterRmiSummary4.@rmiID = (Nettention.Proud.RmiID)30004;
+			            afterRmiSummary4.@rmiName = "PlayerAttack";
+			            afterRmiSummary4.@hostID = remoteHostID;
+			            afterRmiSummary4.@hostTag = hostTag;
+			            afterRmiSummary4.@elapsedTime = Nettention.Proud.PreciseCurrentTime.GetTimeMs() - timeMs4;
+			            this.AfterRmiInvocation(afterRmiSummary4);
+			        }
+                    break;
+                }
+                case (Nettention.Proud.RmiID)30005:
+                {
+                    Nettention.Proud.RmiContext rmiContext5 = new Nettention.Proud.RmiContext();
+			        rmiContext5.sentFrom = pa.RemoteHostID;
+			        rmiContext5.@relayed = pa.IsRelayed;
+			        rmiContext5.hostTag = hostTag;
+			        rmiContext5.@encryptMode = pa.EncryptMode;
+			        rmiContext5.@compressMode = pa.CompressMode;
+			        // NotifyReadyComplete has no arguments; only the post-read check runs before
+			        // dispatch.
+			        this.core.PostCheckReadMessage(readOnlyMessage, "NotifyReadyComplete");
+			        if (base.enableNotifyCallFromStub)
+			        {
+			            string __strTemp_9 = string.Empty;
+			            base.NotifyCallFromStub((Nettention.Proud.RmiID)30005, "NotifyReadyComplete", __strTemp_9);
+			        }
+			        if (base.enableStubProfiling)
+			        {
+			            Nettention.Proud.BeforeRmiSummary beforeRmiSummary5 = new Nettention.Proud.BeforeRmiSummary();
+			            beforeRmiSummary5.@rmiID = (Nettention.Proud.RmiID)30005;
+			            beforeRmiSummary5.@rmiName = "NotifyReadyComplete";
+			            beforeRmiSummary5.@hostID = remoteHostID;
+			            beforeRmiSummary5.@hostTag = hostTag;
+			            this.BeforeRmiInvocation(beforeRmiSummary5);
+			        }
+			        long timeMs5 = Nettention.Proud.PreciseCurrentTime.GetTimeMs();
+			        bool flag6 = this.NotifyReadyComplete(remoteHostID, rmiContext5);
+			        if (!flag6)
+			        {
+			            this.core.ShowNotImplementedRmiWarning("NotifyReadyComplete");
+			        }
+			        if (base.enableStubProfiling)
+			        {
+			            Nettention.Proud.AfterRmiSummary afterRmiSummary5 = new Nettention.Proud.AfterRmiSummary();
+			            afterRmiSummary5.@rmiID = (Nettention.Proud.RmiID)30005;
+			            afterRmiSummary5.@rmiName = "NotifyReadyComplete";
+			            afterRmiSummary5.@hostID = remoteHostID;
+			            afterRmiSummary5.@hostTag = hostTag;
+			            afterRmiSummary5.@elapsedTime = Nettention.Proud.PreciseCurrentTime.GetTimeMs() - timeMs5;
+			            this.AfterRmiInvocation(afterRmiSummary5);
+			        }
+                    break;
+                }
+                // The ID is not one this stub handles. The offset is put back so the message can
+                // be passed on intact.
+                default:
+                {
+                    readOnlyMessage.ReadOffset = readOffset;
+				    return false;
+                }
+			}
+			// Reached only through a matched case.
+			return true;
+		}
+		/// <summary>
+		/// The IDs this stub declares it handles. Keep this list in step with the case labels in
+		/// ProcessReceivedMessage.
+		/// </summary>
+		public override Nettention.Proud.RmiID[] GetRmiIDList
+		{
+			get
+			{
+				return Common.RmiIDList;
+			}
+		}
+		/// <summary>
+		/// Handler signatures. Remote and rmiContext.sentFrom are both filled from the packet's
+		/// remote host ID.
+		/// </summary>
+		public delegate bool SendMyCharacterInfoDelegate(Nettention.Proud.HostID remote, Nettention.Proud.RmiContext rmiContext, ulong userId, UserCharacter userInfo);
+		public delegate bool EnterPlayDelegate(Nettention.Proud.HostID remote, Nettention.Proud.RmiContext rmiContext);
+		public delegate bool PlayerMoveDelegate(Nettention.Proud.HostID remote, Nettention.Proud.RmiContext rmiContext, UnityEngine.Vector3 pos, bool isStop);
+		public delegate bool PlayerAttackDelegate(Nettention.Proud.HostID remote, Nettention.Proud.RmiContext rmiContext, string skillName, int direction, UnityEngine.Vector3 pos, System.Collections.Generic.List<MultiPlayDamageInfo> damageList);
+		public delegate bool NotifyReadyCompleteDelegate(Nettention.Proud.HostID remote, Nettention.Proud.RmiContext rmiContext);
+	}
+}

@@ -1,0 +1,19 @@
+using UnityEngine;
+using UnityEngineEx;
+
+public class ChkAuto : ChkCondition
+{
+	public override bool CheckCondition(CharacterObject m_Owner)
+	{
+		if (m_Owner == null)
+		{
+			return false;
+		}
+
+		if (isInvert) {
+			return !m_Owner.isAuto;
+		} else {
+			return m_Owner.isAuto;
+		}
+	}
+}

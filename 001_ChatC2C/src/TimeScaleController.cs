@@ -1,0 +1,35 @@
+using UnityEngine;
+
+/// <summary>
+/// Sets Time.timeScale for a duration, then puts it back to 1.
+/// </summary>
+public class TimeScaleController : MonoBehaviour {
+    public bool timeScaleActive = false;
+    public float timeScaleFactor = 1.0f;
+    public float timeScaleDuration;
+    private float checkedTime ;
+
+	// Use this for initialization
+	void Start () {
+	
+	} 
+	
+	// Update is called once per frame
+	void FixedUpdate () {
+        // Time.time is scaled time, so at scale 0.5 a duration of 1 lasts about 2 real seconds.
+        if(timeScaleActive &&  Time.time - checkedTime > timeScaleDuration ){
+            timeScaleActive = false ;
+            timeScaleFactor = 1.0f;
+            Time.timeScale = timeScaleFactor ;
+        }
+	}
+    
+    public void timeScaleActivate(float scale , float duration){
+        timeScaleActive = true ;
+        timeScaleFactor = scale ;
+        timeScaleDuration = duration ;
+        Time.timeScale = timeScaleFactor;
+        checkedTime = Time.time ;
+
+    }
+}

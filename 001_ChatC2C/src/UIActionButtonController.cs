@@ -1,0 +1,12 @@
+using UnityEngine;
+
+/// <summary>
+/// Holds no state or behaviour of its own.
+/// </summary>
+public class UIActionButtonController : MonoBehaviour {
+
+    public UIActionButtonController()
+    {
+
+    }
+}

@@ -1,0 +1,47 @@
+using System;
+using System.ComponentModel;
+using ProtoBuf;
+
+namespace dystopia.protocol.stage
+{
+    [global::System.Serializable, ProtoContract(Name=@"RRetryNonStopStage")]
+    public partial class RRetryNonStopStage : global::ProtoBuf.IExtensible
+    {
+        /// <summary>
+        /// Required; must be present on every reply.
+        /// </summary>
+        private dystopia.protocol.packetresult.PACKETRESULT _result;
+        [ProtoMember(1, IsRequired = true, Name=@"result", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public dystopia.protocol.packetresult.PACKETRESULT result
+        {
+            get { return _result; }
+            set { _result = value; }
+        }
+
+        private dystopia.protocol.constant.Wallet _wallet = null;
+        [ProtoMember(2, IsRequired = false, Name=@"wallet", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [DefaultValue(null)]
+        public dystopia.protocol.constant.Wallet wallet
+        {
+            get { return _wallet; }
+            set { _wallet = value; }
+        }
+
+        /// <summary>
+        /// Zero is not written and reads back as zero.
+        /// </summary>
+        private int _retry_count = default(int);
+        [ProtoMember(3, IsRequired = false, Name=@"retry_count", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [DefaultValue(default(int))]
+        public int retry_count
+        {
+            get { return _retry_count; }
+            set { _retry_count = value; }
+        }
+
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+        { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
+    
+}

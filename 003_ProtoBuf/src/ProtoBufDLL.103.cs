@@ -1,0 +1,7 @@
+#pragma warning disable 1591
+
+using System;using System.Collections.Generic;using ProtoBuf;using ProtoBuf.Meta;using dystopia.protocol.packetresult;public sealed partial class ProtoBufDLL : TypeModel{private static void Write(dystopia.protocol.research.RResearch obj,ProtoBuf.ProtoWriter dest){if(obj.GetType()!=typeof(dystopia.protocol.research.RResearch)){ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(dystopia.protocol.research.RResearch),obj.GetType());}
+// Writes field 1 (outcome code) even at its default, then fields 2 and 3 only when set, so a null
+// research or wallet is left off the wire. An undefined outcome throws before its value is
+// written; extension data is appended last, after every known field.
+PACKETRESULT val;val=obj.result;ProtoWriter.WriteFieldHeader(1,WireType.Variant,dest);if(Enum.IsDefined(typeof(PACKETRESULT),val)){ProtoWriter.WriteInt32((int)val,dest);}else{ProtoWriter.ThrowEnumException(dest,((object)(val)));}SubItemToken token;if((!(((object)(obj.research))==((object)(null))))){ProtoWriter.WriteFieldHeader(2,WireType.String,dest);token=ProtoWriter.StartSubItem((((object)(obj.research))),dest);Write(obj.research,dest);ProtoWriter.EndSubItem(token,dest);}if((!(((object)(obj.wallet))==((object)(null))))){ProtoWriter.WriteFieldHeader(3,WireType.String,dest);token=ProtoWriter.StartSubItem((((object)(obj.wallet))),dest);Write(obj.wallet,dest);ProtoWriter.EndSubItem(token,dest);}ProtoWriter.AppendExtensionData((IExtensible)(obj),dest);}}

@@ -1,0 +1,98 @@
+using System;
+using System.Collections.Generic;
+using ProtoBuf.Meta;
+using ProtoBuf;
+using dystopia.protocol.friend;
+using dystopia.protocol.packetresult;
+
+public sealed partial class ProtoBufDLL : TypeModel
+{
+    /// <summary>
+    /// Result codes accepted for field 1 of RFriendDelete; a HashSet keeps each lookup
+    /// constant-time however many codes are listed.
+    /// </summary>
+    private static readonly HashSet<int> FriendDeleteResultValues = new HashSet<int>
+    {
+        0, -1, -2, -3,
+        -10, -11, -12, -13, -14, -15, -16, -17, -18, -19,
+        -20, -21, -22, -23, -24, -25, -26, -27, -28, -29,
+        -30, -31, -32, -33, -34, -35, -36, -37, -38,
+        -100, -101,
+        -200, -201,
+        -300, -301, -302, -303, -304, -305,
+        -400, -401, -402,
+        500, -501, -502, -503, -504, -505, -506, -507,
+        -600,
+        -700,
+        -800, -801, -802, -803, -804,
+        -900, -901, -902, -903,
+        -1000, -1010, -1011,
+        -1110, -1111, -1112, -1113, -1120, -1130, -1140, -1141, -1150,
+        -1160, -1161, -1162,
+        -1170, -1171, -1172, -1173, -1174, -1175, -1176,
+        -1180, -1181, -1190, -1191,
+        -1200, -1201,
+        -1300, -1301, -1302, -1303,
+        -1400, -1401, -1402,
+        -1500,
+        -1600,
+        -1700, -1701, -1702,
+        -1800,
+        -1900, -1901, -1902,
+        -2000, -2001,
+        -2100,
+        -2200,
+        -2300,
+        -2400,
+        -2500, -2501, -2502, -2503, -2504, -2505, -2506,
+        -2600,
+        -2700, -2701, -2072, -2073, -2074,
+        -2800,
+        -2900, -2901, -2902, -2903, -2904, -2905, -2906, -2907,
+        -2908, -2909, -2910, -2911, -2912, -2913, -2914, -2915,
+        -3000, -3001, -3002, -3003, -3004, -3005, -3006, -3007, -3008, -3009,
+        -3100, -3101, -3102,
+        -3200
+    };
+
+    private static RFriendDelete Read(RFriendDelete instance, ProtoReader reader)
+    {
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0)
+        {
+            // The instance is created only once the first field header arrives, so a
+            // caller-supplied instance is filled in place rather than replaced.
+            if (instance == null)
+            {
+                instance = new RFriendDelete();
+                ProtoReader.NoteObject(instance, reader);
+            }
+
+            if (field == 1)
+            {
+                int value = reader.ReadInt32();
+                // A value outside the set throws instead of being cast, so a result code absent
+                // from the set fails the whole read, even one the enum may define; add new codes
+                // to the set first.
+                if (!FriendDeleteResultValues.Contains(value))
+                {
+                    reader.ThrowEnumException(typeof(PACKETRESULT), value);
+                }
+                instance.result = (PACKETRESULT)value;
+            }
+            else
+            {
+                // Unknown fields are kept as extension data rather than dropped.
+                reader.AppendExtensionData(instance);
+            }
+        }
+
+        // An empty message still yields an object, with result left at its default.
+        if (instance == null)
+        {
+            instance = new RFriendDelete();
+            ProtoReader.NoteObject(instance, reader);
+        }
+        return instance;
+    }
+}
