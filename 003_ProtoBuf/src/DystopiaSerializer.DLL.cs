@@ -26,641 +26,641 @@ public sealed partial class ProtoBufDLL : TypeModel
 		{
 		// Field 1 is written even when its value is 0, so a reader always finds a result. Preset
 		// below is handled differently.
-		case PACKETRESULT.WHEN_LG_PVP_BACTH_TIMEOUT:
+		case PACKETRESULT.RESULT_OK:
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			// As a protobuf int32 varint, 0 takes one byte. Every negative code below is
 			// sign-extended to 64 bits and takes ten bytes, so -1 costs ten bytes on the wire.
 			ProtoWriter.WriteInt32(0, dest);
 			break;
-		case PACKETRESULT.WHEN_PVP_BACTH_CAN_NOT_FIND_USER:
+		case PACKETRESULT.UNKNOWN_ERROR:
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(-1, dest);
 			break;
-		case PACKETRESULT.WHEN_PVP_BACTH_CANCELED:
+		case PACKETRESULT.VERSION_IS_LOWER:
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(-2, dest);
 			break;
-		case PACKETRESULT.WHEN_LG_PVP_MATCHING_FAILED:
+		case PACKETRESULT.GAMEDATA_VERSION_IS_NOT_MATCHED:
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(-3, dest);
 			break;
-		case PACKETRESULT.WHEN_SG_NOT_ENOUGH_LIFE:
+		case PACKETRESULT.PACKET_ERROR:
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(-10, dest);
 			break;
-		case PACKETRESULT.WHEN_SG_NOT_ENOUGH_SECOND:
+		case PACKETRESULT.INVALIDE_PLATFORM_ERROR:
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(-11, dest);
 			break;
-		case PACKETRESULT.WHEN_SG_NOT_ENOUGH_LEVEL:
+		case PACKETRESULT.DB_SELECTION_FAILED:
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(-12, dest);
 			break;
-		case PACKETRESULT.WHEN_SG_NOT_ENOUGH_WAVE:
+		case PACKETRESULT.COST_NOT_ENOUGH:
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(-13, dest);
 			break;
-		case PACKETRESULT.WHEN_SG_FAIL_SBG_STOP:
+		case PACKETRESULT.COST_LIMIT_OVER:
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(-14, dest);
 			break;
-		case PACKETRESULT.WHEN_SG_ABNORMAL_WAVE_SECOND:
+		case PACKETRESULT.COST_NOT_MATCHED:
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(-15, dest);
 			break;
-		case PACKETRESULT.WHEN_SG_ABNORMAL_WAVE_COUNT:
+		case PACKETRESULT.COST_TYPE_NOT_MATCHED:
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(-16, dest);
 			break;
-		case PACKETRESULT.WHEN_SG_ABNORMAL_WAVE_ENEMY_COUNT:
+		case PACKETRESULT.NOT_END_TIME:
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(-17, dest);
 			break;
-		case PACKETRESULT.WHEN_SG_ABNORMAL_MONSTER:
+		case PACKETRESULT.CHARACTER_STATUS_IS_NOT_NORMAL:
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(-18, dest);
 			break;
-		case PACKETRESULT.WHEN_SG_ABNORMAL_LIFE:
+		case PACKETRESULT.STATUS_NOT_ENTER:
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(-19, dest);
 			break;
-		case PACKETRESULT.WHEN_SG_ABNORMAL_DIGITAL_SIGNATURE:
+		case PACKETRESULT.ABNORMAL_VALUES:
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(-20, dest);
 			break;
-		case PACKETRESULT.WHEN_SG_ABNORMAL_RESOURCE:
+		case PACKETRESULT.REQUESTDATA_NOT_MATCHED:
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(-21, dest);
 			break;
-		case PACKETRESULT.WHEN_SG_ABNORMAL_REWARD:
+		case PACKETRESULT.DATA_SELECTION_FAILED:
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(-22, dest);
 			break;
-		case PACKETRESULT.WHEN_SG_INCORRECT_GAMEVER:
+		case PACKETRESULT.UNKNOWN_REWARD_TYPE:
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(-23, dest);
 			break;
-		case PACKETRESULT.WHEN_SG_INVALID_TIME:
+		case PACKETRESULT.CHARACTER_NOT_MATCHED:
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(-24, dest);
 			break;
-		case PACKETRESULT.WHEN_SG_TIMEOUT:
+		case PACKETRESULT.ITEM_NOT_MATCHED:
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(-25, dest);
 			break;
-		case PACKETRESULT.WHEN_SG_ALREADY_FINISHED:
+		case PACKETRESULT.EXPIRE_TIME_OUT:
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(-26, dest);
 			break;
-		case PACKETRESULT.WHEN_SG_MISSING_PACKET:
+		case PACKETRESULT.EXCEEDING_USE_COUNT:
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(-27, dest);
 			break;
-		case PACKETRESULT.WHEN_SG_INVALID_PACKET:
+		case PACKETRESULT.ITEM_IS_LOCKED:
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(-28, dest);
 			break;
-		case PACKETRESULT.WHEN_SG_INVALID_STATE:
+		case PACKETRESULT.ITEM_STATUS_IS_EQUIP:
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(-29, dest);
 			break;
-		case PACKETRESULT.WHEN_SG_HACKUSER:
+		case PACKETRESULT.USE_COUNT_REMAINS:
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(-30, dest);
 			break;
-		case PACKETRESULT.WHEN_SG_DIFFERENT_RESOURCE_COUNT:
+		case PACKETRESULT.CHARACTER_LEVEL_IS_NOT_UNLOCKED:
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(-31, dest);
 			break;
-		case PACKETRESULT.WHEN_SG_DIFFERENT_INTERACTION_COUNT:
+		case PACKETRESULT.SYNAPSE_NOT_MATCHED:
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(-32, dest);
 			break;
-		case PACKETRESULT.WHEN_SG_DIFFERENT_DEFENSE_COUNT:
+		case PACKETRESULT.MATERIAL_IS_NOT_MATERIALTYPE:
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(-33, dest);
 			break;
-		case PACKETRESULT.WHEN_SG_DIFFERENT_SPECIAL_SCORE:
+		case PACKETRESULT.MATERIAL_ITEM_NOT_ENOUGH:
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(-34, dest);
 			break;
-		case PACKETRESULT.WHEN_SG_DIFFERENT_SCORE_GRADE:
+		case PACKETRESULT.MATERIAL_ITEM_COUNT_DIFFERENT:
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(-35, dest);
 			break;
-		case PACKETRESULT.WHEN_SG_INEQUALITY_SCORE:
+		case PACKETRESULT.INVENTORY_IS_FULL:
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(-36, dest);
 			break;
-		case PACKETRESULT.WHEN_SG_INVALID_COMPLETE_TIME:
+		case PACKETRESULT.UNKNOWN_USER:
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(-37, dest);
 			break;
-		case PACKETRESULT.WHEN_SG_DIFFERENT_STAGE_INFORMATION:
+		case PACKETRESULT.ITEM_DOES_NOT_EXIST:
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(-38, dest);
 			break;
-		case PACKETRESULT.WHEN_SL_CANNOT_ADD_ITEM:
+		case PACKETRESULT.ACCOUNT_INFO_IS_NONE:
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(-100, dest);
 			break;
-		case PACKETRESULT.WHEN_SL_NOT_EXIST_ITEM:
+		case PACKETRESULT.PASSWORD_NOT_MATCHED:
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(-101, dest);
 			break;
-		case PACKETRESULT.WHEN_SL_NOT_ENOUGH_ITEM:
+		case PACKETRESULT.ALEADY_GENERATED_ACCOUNT_ID:
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(-200, dest);
 			break;
-		case PACKETRESULT.WHEN_SL_CANNOT_EQUIP_ITEM:
+		case PACKETRESULT.DUPLICATED_NICKNAME:
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(-201, dest);
 			break;
-		case PACKETRESULT.WHEN_RS_UNKNOWN_ITEM:
+		case PACKETRESULT.CAN_TAKES_GOLD_OVER:
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(-300, dest);
 			break;
-		case PACKETRESULT.WHEN_RS_REWARD_BUCKET_EMPTY:
+		case PACKETRESULT.STAGE_STATUS_IS_NOT_NORMAL:
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(-301, dest);
 			break;
-		case PACKETRESULT.WHEN_RS_INVALID_PACKAGE_SIZE:
+		case PACKETRESULT.CAN_TAKES_EXP_OVER:
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(-302, dest);
 			break;
-		case PACKETRESULT.WHEN_RS_INVALID_PACKAGE_FILE:
+		case PACKETRESULT.UNKNOWN_ENEMY_DROP_ITEM:
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(-303, dest);
 			break;
-		case PACKETRESULT.WHEN_RS_INVALID_PACKAGE_CODE:
+		case PACKETRESULT.BEFORE_STAGE_NOT_CLEARED:
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(-304, dest);
 			break;
-		case PACKETRESULT.WHEN_RS_INVALID_CHECKSUM:
+		case PACKETRESULT.ENEMY_DROP_ITEM_LIMIT_OVER:
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(-305, dest);
 			break;
-		case PACKETRESULT.WHEN_FD_ITEM_IS_NOT_EXIST:
+		case PACKETRESULT.ALREADY_ENTER_TRAINING:
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(-400, dest);
 			break;
-		case PACKETRESULT.WHEN_FD_IS_NOT_FD_ITEM:
+		case PACKETRESULT.TRAINING_STATUS_IS_NOT_TRAINING:
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(-401, dest);
 			break;
-		case PACKETRESULT.WHEN_FD_INVALID_ITEM_TIMEOUT:
+		case PACKETRESULT.IMPOSSIBLE_TRAINING_CHARACTER_LEVEL:
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(-402, dest);
 			break;
-		case PACKETRESULT.WHEN_RSFD_SERVER_ERROR:
+		case PACKETRESULT.SKILLPOINT_NOT_ENOUGH:
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(500, dest);
 			break;
-		case PACKETRESULT.WHEN_RSFD_CANT_CONNECT_FD_SERVER:
+		case PACKETRESULT.ALREADY_LEARNED_SKILL:
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(-501, dest);
 			break;
-		case PACKETRESULT.WHEN_RSFD_DIFFERENT_CHECKSUM:
+		case PACKETRESULT.ACTIVE_LEVEL_IS_OVER:
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(-502, dest);
 			break;
-		case PACKETRESULT.WHEN_RSFD_NOT_EXIST_SID:
+		case PACKETRESULT.DUPLICATED_LEADING_SKILL:
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(-503, dest);
 			break;
-		case PACKETRESULT.WHEN_RSFD_GW_ERROR:
+		case PACKETRESULT.NOT_LEARN_LEADINGSKILL:
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(-504, dest);
 			break;
-		case PACKETRESULT.WHEN_RSFD_UNKNOWN_FD_GAME:
+		case PACKETRESULT.SKILL_POINT_NOT_MATCHED:
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(-505, dest);
 			break;
-		case PACKETRESULT.WHEN_RSFD_NOT_EQUAL_SPIN_COUNT:
+		case PACKETRESULT.SKILL_CATEGORY_NOT_MATCHED:
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(-506, dest);
 			break;
-		case PACKETRESULT.WHEN_RSFD_RESULT_IS_NONE:
+		case PACKETRESULT.SKILL_CHARACTERID_NOT_MATCHED:
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(-507, dest);
 			break;
-		case PACKETRESULT.WHEN_CM_INVALID_COMMAND:
+		case PACKETRESULT.QUEST_STATUS_IS_NOT_STANBY:
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(-600, dest);
 			break;
-		case PACKETRESULT.WHEN_GV_INVALID_TIMESTAMP:
+		case PACKETRESULT.ITEM_SELL_COUNT_NOT_ENOUGH:
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(-700, dest);
 			break;
-		case PACKETRESULT.WHEN_MMO_NONE_EXIST_GROW_UP_DATA:
+		case PACKETRESULT.IMPOSSIBLE_REINFORCE_ITEM:
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(-800, dest);
 			break;
-		case PACKETRESULT.WHEN_MMO_NONE_COMPLETE_AMISHU:
+		case PACKETRESULT.IMPOSSIBLE_MATERIAL_ITEM:
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(-801, dest);
 			break;
-		case PACKETRESULT.WHEN_MMO_CAN_NOT_RESET:
+		case PACKETRESULT.REINFORCE_ITEM_ISLOCK:
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(-802, dest);
 			break;
-		case PACKETRESULT.WHEN_MMO_NONE_EXIST:
+		case PACKETRESULT.REINFORCE_ITEM_MAXIMUN_REINFORCENUM:
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(-803, dest);
 			break;
-		case PACKETRESULT.WHEN_MMO_NONE_GET_MONTHLY_ITEM:
+		case PACKETRESULT.DIFFERENT_ITEMCOLUMNTYPE:
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(-804, dest);
 			break;
-		case PACKETRESULT.GIFT_YET_NOT_OPENED:
+		case PACKETRESULT.ENTERED_PRESET_IS_NOT_MATCHED:
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(-900, dest);
 			break;
-		case PACKETRESULT.GIFT_ALREADY_RECEIVED:
+		case PACKETRESULT.TAKEGOLD_IS_UNDER_THAN_KILLINFO:
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(-901, dest);
 			break;
-		case PACKETRESULT.GIFT_ALREADY_LOGINED:
+		case PACKETRESULT.TAKEGOLD_IS_OVER_THAN_KILLINFO:
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(-902, dest);
 			break;
-		case PACKETRESULT.GIFT_NOT_LOGINED:
+		case PACKETRESULT.DIFFERENT_TAKESEXPSUM_AND_TAKEEXP:
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(-903, dest);
 			break;
-		case PACKETRESULT.WHEN_NOTICE_READED:
+		case PACKETRESULT.LASTE_CLEARDED_STAGE_IS_NOT_UNLOCKED:
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(-1000, dest);
 			break;
-		case PACKETRESULT.WHEN_ALREADY_REGISTERED:
+		case PACKETRESULT.CLEAR_REWARD_INFO_IS_NONE:
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(-1010, dest);
 			break;
-		case PACKETRESULT.WHEN_EXST_WORKING:
+		case PACKETRESULT.ALREADY_TAKED_CLEAR_REWARD:
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(-1011, dest);
 			break;
-		case PACKETRESULT.WQ_WEEKLY_AREADY_REWARD:
+		case PACKETRESULT.SLOT_IS_NOT_EMPTY:
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(-1110, dest);
 			break;
-		case PACKETRESULT.WQ_WEEKLY_EXIST_REST_REWARD:
+		case PACKETRESULT.HAVE_SLOT_IS_EMPTY:
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(-1111, dest);
 			break;
-		case PACKETRESULT.WQ_WEEKLY_NONE_EXIST_REST_REWARD:
+		case PACKETRESULT.HAVE_SLOT_OVER:
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(-1112, dest);
 			break;
-		case PACKETRESULT.WQ_WEEKLY_REST_TIME_MIN:
+		case PACKETRESULT.IS_FIRST_CHARCTER_SLOT:
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(-1113, dest);
 			break;
-		case PACKETRESULT.WQ_WEEKLY_NOT_FINISHED_NORMAL_QUEST:
+		case PACKETRESULT.SLOT_IS_MAX:
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(-1120, dest);
 			break;
-		case PACKETRESULT.WQ_WEEKLY_NOT_FINISHED_RAID_QUEST:
+		case PACKETRESULT.SLOT_IS_EMPTY:
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(-1130, dest);
 			break;
-		case PACKETRESULT.WQ_WEEKLY_NOT_FINISH_STAGE_READY:
+		case PACKETRESULT.SELECTED_CHARACTER_CAN_NOT_DELETE:
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(-1140, dest);
 			break;
-		case PACKETRESULT.WQ_WEEKLY_ALREADY_RECEIVE_STAGE_READY:
+		case PACKETRESULT.CHARACTER_MUST_HAVE_ONE_MORE:
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(-1141, dest);
 			break;
-		case PACKETRESULT.WQ_ALREADY_ACTIVE_WEEKLY:
+		case PACKETRESULT.IMPOSSIBLE_REEVALUATE_ITEM:
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(-1150, dest);
 			break;
-		case PACKETRESULT.WQD_ALREADY_RECEIVE_REWARD:
+		case PACKETRESULT.EVOLUTION_ITEM_GRADE_IS_S:
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(-1160, dest);
 			break;
-		case PACKETRESULT.WQD_NOT_EXIST_REST_REWARD:
+		case PACKETRESULT.REINFORCE_IS_NOT_FIVE:
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(-1161, dest);
 			break;
-		case PACKETRESULT.WQD_IS_NOT_FINISH_STAGE:
+		case PACKETRESULT.EVOLUTION_ID_DOSE_NOT_EXISTS:
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(-1162, dest);
 			break;
-		case PACKETRESULT.WQD_FAIL_TIMESTAMP:
+		case PACKETRESULT.IS_NOT_AVAILABLE_LEVEL:
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(-1170, dest);
 			break;
-		case PACKETRESULT.WQD_FAIL_STAGE_INFO:
+		case PACKETRESULT.ALREADY_SYNAPSE_EQUIPPED:
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(-1171, dest);
 			break;
-		case PACKETRESULT.WQD_IS_NOT_RAID_OPENED:
+		case PACKETRESULT.ALREADY_SYNAPSE_CLEAR:
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(-1172, dest);
 			break;
-		case PACKETRESULT.WQD_IS_NOT_REPRESENT_RAID:
+		case PACKETRESULT.ALREADY_ANOTHER_SYNAPSE_EQUIPPED:
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(-1173, dest);
 			break;
-		case PACKETRESULT.WQD_IS_NOT_EXIST_THIS_RAID:
+		case PACKETRESULT.NOT_OPEN_SYNAPSE_SLOT:
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(-1174, dest);
 			break;
-		case PACKETRESULT.WQD_IS_NOT_GATHERING_RAID_TIME:
+		case PACKETRESULT.NOT_MATCHED_CATEGORY:
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(-1175, dest);
 			break;
-		case PACKETRESULT.WQD_ALREADY_JOIN_RAID:
+		case PACKETRESULT.NOT_SLOT_OPEN_LEVEL:
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(-1176, dest);
 			break;
-		case PACKETRESULT.WQD_IS_NOT_EXIST_USER:
+		case PACKETRESULT.SYNAPSE_COUNT_NOT_ENOUGH:
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(-1180, dest);
 			break;
-		case PACKETRESULT.WQD_IS_NOT_FRIEND:
+		case PACKETRESULT.SYNAPSE_ALREADY_MAX_LEVEL:
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(-1181, dest);
 			break;
-		case PACKETRESULT.WQD_ALREADY_ADD_FRIEND_REQ:
+		case PACKETRESULT.SYNAPSE_EVOLUTION_LEVEL_IS_MAX:
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(-1190, dest);
 			break;
-		case PACKETRESULT.WQD_ALREADY_ADD_FRIEND:
+		case PACKETRESULT.UNKNOW_SYNAPSE_MATERIAL:
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(-1191, dest);
 			break;
-		case PACKETRESULT.WQD_IS_NOT_EXIST_RAID:
+		case PACKETRESULT.SYNAOSESLOT_PERIOD_LEFT:
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(-1200, dest);
 			break;
-		case PACKETRESULT.WQD_GATHERED_TICKET_IS_NOT_ZERO:
+		case PACKETRESULT.NOT_SALE_SLOT_ID:
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(-1201, dest);
 			break;
-		case PACKETRESULT.WHEN_RE_EXCEPTION:
+		case PACKETRESULT.ALREADY_FRIEND:
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(-1300, dest);
 			break;
-		case PACKETRESULT.WHEN_RE_DIFFERENT_PURCHASE_TYPE:
+		case PACKETRESULT.FRIEND_REQUESTLIST_MAX:
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(-1301, dest);
 			break;
-		case PACKETRESULT.WHEN_RE_DIFFERENT_TOTAL_PRICE:
+		case PACKETRESULT.ALREADY_FRIEND_REQUEST:
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(-1302, dest);
 			break;
-		case PACKETRESULT.WHEN_RE_DIFFERENT_TOTAL_QUANTITY:
+		case PACKETRESULT.RECIVE_FRIEND_RECEIVELIST_MAX:
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(-1303, dest);
 			break;
-		case PACKETRESULT.WHEN_MINING_STARTED_ALREADY:
+		case PACKETRESULT.FRIEND_NOT_HAVE_RECIVELIST:
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(-1400, dest);
 			break;
-		case PACKETRESULT.WHEN_MINING_COMPLETED_ALREADY:
+		case PACKETRESULT.FRIEND_LIST_MAX:
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(-1401, dest);
 			break;
-		case PACKETRESULT.WHEN_MINING_FINISHED_FAILED:
+		case PACKETRESULT.ACCEPT_FRIEND_FRIENDLIST_MAX:
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(-1402, dest);
 			break;
-		case PACKETRESULT.WEEKLY_RAID_EVENT_IS_CLOSED:
+		case PACKETRESULT.NOT_FRIENDS:
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(-1500, dest);
 			break;
-		case PACKETRESULT.WHEN_ML_NOT_FOUND:
+		case PACKETRESULT.FRIEND_NOT_HAVE_REQUSETLIST:
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(-1600, dest);
 			break;
-		case PACKETRESULT.WHEN_RPS_SYSTEM_ERROR:
+		case PACKETRESULT.DUPLICATE_ROOM_GUID:
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(-1700, dest);
 			break;
-		case PACKETRESULT.WHEN_RPS_IAP_RECEIPT_ERROR:
+		case PACKETRESULT.ROOM_GUID_NOT_FOUNDED:
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(-1701, dest);
 			break;
-		case PACKETRESULT.WHEN_RPS_IAP_SYSTEM_ERROR:
+		case PACKETRESULT.PLAYER_ENTER_INFO_NOT_FOUNDED:
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(-1702, dest);
 			break;
-		case PACKETRESULT.WHEN_CM_ALREADY_COUPON_LIMIT:
+		case PACKETRESULT.ALREADY_MAX_EXTENDED_INVEN:
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(-1800, dest);
 			break;
-		case PACKETRESULT.WHEN_DC_EXIST_ANOTHER:
+		case PACKETRESULT.NOT_ENOUGH_RESEARCH_TIME:
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(-1900, dest);
 			break;
-		case PACKETRESULT.WHEN_DC_NOT_ENOUGH_TICKET:
+		case PACKETRESULT.NOT_REGISTER_BEFORE_RESEARCH:
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(-1901, dest);
 			break;
-		case PACKETRESULT.WHEN_DC_NOT_ENOUGH_COST:
+		case PACKETRESULT.ALREADY_REGISTERED_RESEARCH:
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(-1902, dest);
 			break;
-		case PACKETRESULT.WHEN_SJUMP_SYSTEM_ERROR:
+		case PACKETRESULT.ALREADY_APPLIED_RESEARCH:
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(-2000, dest);
 			break;
-		case PACKETRESULT.WHEN_SJUMP_NOT_ENOUGH_DIA:
+		case PACKETRESULT.NOT_REGISTERED_RESEARCH:
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(-2001, dest);
 			break;
-		case PACKETRESULT.WHEN_JSUMP_QUEST_CLEARED_ALREADY:
+		case PACKETRESULT.SKIP_BEFORE_RESEARCH:
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(-2100, dest);
 			break;
-		case PACKETRESULT.WHEN_RUB_SYSTEM_ERROR:
+		case PACKETRESULT.IS_NOT_MOSTLATE_RESEARCH:
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(-2200, dest);
 			break;
-		case PACKETRESULT.WHEN_ST_SYSTEM_ERROR:
+		case PACKETRESULT.NOT_EQUIP_ITEM:
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(-2300, dest);
 			break;
-		case PACKETRESULT.WHEN_ST_NOT_ENOUGH_STAMINA:
+		case PACKETRESULT.ATTENDANCE_NOT_TIME:
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(-2400, dest);
 			break;
-		case PACKETRESULT.WHEN_GLA_SYSTEM_ERROR:
+		case PACKETRESULT.ONE_AREA_IS_NOT_ABLE_TO_TRANSFER:
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(-2500, dest);
 			break;
-		case PACKETRESULT.WHEN_GLA_NOT_ENOUGH_DIA:
+		case PACKETRESULT.IS_NO_DIFFERENCE_OF_ONEAREA:
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(-2501, dest);
 			break;
-		case PACKETRESULT.WHEN_GLA_DECREASE_COUNT:
+		case PACKETRESULT.DIFFERENT_ITEMTYPE:
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(-2502, dest);
 			break;
-		case PACKETRESULT.WHEN_GLA_INCREASE_AP:
+		case PACKETRESULT.ITEM_IS_NOT_TRANSFER_MATERIAL:
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(-2503, dest);
 			break;
-		case PACKETRESULT.WHEN_GLA_INCREASE_AP_INVALID_AMOUNT:
+		case PACKETRESULT.ITEM_IS_NOT_TOP_GRADE:
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(-2504, dest);
 			break;
-		case PACKETRESULT.WHEN_GLA_INIT_AP:
+		case PACKETRESULT.MATERIAL_ITEM_IS_D_GRADE:
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(-2505, dest);
 			break;
-		case PACKETRESULT.WHEN_GLA_ALREADY_NORMAL:
+		case PACKETRESULT.MATERIAL_IS_NOT_MACHED:
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(-2506, dest);
 			break;
-		case PACKETRESULT.WHEN_RR_SYSTEM_ERROR:
+		case PACKETRESULT.RESEND_GIFT:
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(-2600, dest);
 			break;
-		case PACKETRESULT.WHEN_CHAT_ONLY_GUILD:
+		case PACKETRESULT.RESPONSE_STATUS_ERROR:
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(-2700, dest);
 			break;
-		case PACKETRESULT.WHEN_GIVE_RAIDPOWER_ALEADY_GET:
+		case PACKETRESULT.RESPONSE_RESULT_IS_NONE:
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(-2701, dest);
 			break;
-		case PACKETRESULT.WHEN_WQ_INVALID_INFORMATION:
+		case PACKETRESULT.RESPONSE_EXCEPTION:
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(-2072, dest);
 			break;
-		case PACKETRESULT.WHEN_WQ_INVALID_TOTAL_PRICE:
+		case PACKETRESULT.RESPONSE_RESULT_ERROR:
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(-2073, dest);
 			break;
-		case PACKETRESULT.WHEN_WQ_INVALID_RESPONSE:
+		case PACKETRESULT.REQUEST_DATA_IS_NONE:
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(-2074, dest);
 			break;
-		case PACKETRESULT.WHEN_RG_INVALID_GUILD_MEMBER_COUNT:
+		case PACKETRESULT.IS_NOT_SAFETY_STAGE:
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(-2800, dest);
 			break;
-		case PACKETRESULT.WHEN_RG_DELETED_GUILD:
+		case PACKETRESULT.SYNAPSE_INVENTORY_IS_MAX:
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(-2900, dest);
 			break;
-		case PACKETRESULT.WHEN_RG_DELETED_MEMBER:
+		case PACKETRESULT.CASH_IS_MAX:
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(-2901, dest);
 			break;
-		case PACKETRESULT.WHEN_RG_WITHDRAWAL_MEMBER:
+		case PACKETRESULT.GOLD_IS_MAX:
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(-2902, dest);
 			break;
-		case PACKETRESULT.WHEN_RG_INVALID_MONEY:
+		case PACKETRESULT.SOCIALPOINT_IS_MAX:
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(-2903, dest);
 			break;
-		case PACKETRESULT.WHEN_RG_AREADY_GUILD_NAME:
+		case PACKETRESULT.TICKE_IS_MAX:
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(-2904, dest);
 			break;
-		case PACKETRESULT.WHEN_RG_ADD_HIGH_GRADE_MEMBER:
+		case PACKETRESULT.MEDAL_IS_MAX:
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(-2905, dest);
 			break;
-		case PACKETRESULT.WHEN_RG_INVALID_PERMISSION:
+		case PACKETRESULT.COUPON_IS_MAX:
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(-2906, dest);
 			break;
-		case PACKETRESULT.WHEN_RG_AREADY_REPRESENT_GUILDMASTER:
+		case PACKETRESULT.WALLET_IS_MAX:
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(-2907, dest);
 			break;
-		case PACKETRESULT.WHEN_RG_INVALID_REQEUST_GRADE:
+		case PACKETRESULT.TICKET_IS_MAXIMUM_VALUE:
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(-2908, dest);
 			break;
-		case PACKETRESULT.WHEN_RG_INVALID_REQEUST_LOG:
+		case PACKETRESULT.ALREADY_BUY:
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(-2909, dest);
 			break;
-		case PACKETRESULT.WHEN_RG_INVALID_EXP:
+		case PACKETRESULT.IS_REWARD_PERIOD_REMAINS:
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(-2910, dest);
 			break;
-		case PACKETRESULT.WHEN_RG_AREADY_APPLY_GUILD:
+		case PACKETRESULT.IS_OVER_BUY_LEVEL:
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(-2911, dest);
 			break;
-		case PACKETRESULT.WHEN_RG_REQEUST_INFORMATION:
+		case PACKETRESULT.IS_OVER_FREE_BUY_COUNT:
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(-2912, dest);
 			break;
-		case PACKETRESULT.WHEN_RG_ALREADY_GUILD_NOTICE:
+		case PACKETRESULT.UNKNOW_ORDERID:
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(-2913, dest);
 			break;
-		case PACKETRESULT.WHEN_RG_LIMIT_GUILD_MASTER_TRANSFER:
+		case PACKETRESULT.UNKNOW_RECEIPT:
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(-2914, dest);
 			break;
-		case PACKETRESULT.WHEN_RG_LIMIT_GUILD_MASTER_JOIN:
+		case PACKETRESULT.ALREADY_COMPLETED_STATUS:
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(-2915, dest);
 			break;
-		case PACKETRESULT.WHEN_PL_EXCEPTION:
+		case PACKETRESULT.REQUEST_PARAMETER_IS_NOT_NORMAL:
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(-3000, dest);
 			break;
-		case PACKETRESULT.WHEN_PL_NOT_EXIST_WIN_GRADE:
+		case PACKETRESULT.CAN_NOT_REVENGE:
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(-3001, dest);
 			break;
-		case PACKETRESULT.WHEN_PL_NOT_EXIST:
+		case PACKETRESULT.DUEL_ENTER_INFO_IS_NONE:
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(-3002, dest);
 			break;
-		case PACKETRESULT.WHEN_PL_INVALID_RANK:
+		case PACKETRESULT.DUEL_RESULT_IS_NOT_MATCH_ON_SERVER:
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(-3003, dest);
 			break;
-		case PACKETRESULT.WHEN_PL_NOT_ENOUGH_ITEM:
+		case PACKETRESULT.DUEL_STATUS_IS_NOT_MATCHED:
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(-3004, dest);
 			break;
-		case PACKETRESULT.WHEN_PL_TIMEOUT:
+		case PACKETRESULT.DUEL_STATUS_IS_NOT_PREPARE:
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(-3005, dest);
 			break;
-		case PACKETRESULT.WHEN_PL_IS_NOT_TEAM_LEADER:
+		case PACKETRESULT.AI_MATCHING_FAIL:
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(-3006, dest);
 			break;
-		case PACKETRESULT.WHEN_PL_IS_NOT_HIGHEST_GRADE:
+		case PACKETRESULT.REJECTED_DUEL_REVENGE:
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(-3007, dest);
 			break;
-		case PACKETRESULT.WHEN_PL_AREADY_APPLY:
+		case PACKETRESULT.MATCH_USERINFO_IS_NONE:
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(-3008, dest);
 			break;
-		case PACKETRESULT.WHEN_PL_NOT_ENOUGH_TICKET:
+		case PACKETRESULT.MATCH_USER_ENTER_INFO_IS_NONE:
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(-3009, dest);
 			break;
-		case PACKETRESULT.WHEN_PL_IS_NOT_FRIEND:
+		case PACKETRESULT.UNKOWN_REGTYPE:
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(-3100, dest);
 			break;
-		case PACKETRESULT.WHEN_PL_ALREADY_REQUESTED:
+		case PACKETRESULT.ALREADY_INSERTED_REGID:
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(-3101, dest);
 			break;
-		case PACKETRESULT.WHEN_PL_ALREADY_MEMBER_IN_TEAM:
+		case PACKETRESULT.NOT_REGISTERED_ID:
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(-3102, dest);
 			break;
-		case PACKETRESULT.WHEN_PL_CHANGED_MODE:
+		case PACKETRESULT.ALREADY_COMPLETE_TUTORIAL:
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(-3200, dest);
 			break;

@@ -1,3 +1,4 @@
+using ProtoBuf.Meta;
 public sealed partial class ProtoBufDLL : global::ProtoBuf.Meta.TypeModel
 {
     /// <summary>
@@ -25,15 +26,15 @@ public sealed partial class ProtoBufDLL : global::ProtoBuf.Meta.TypeModel
                     if (instance == null) { instance = new global::dystopia.protocol.shop.QBuyShop(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
                     switch (value = source.ReadInt32())
                     {
-                        case 0: instance.shop_type = global::dystopia.protocol.constant.ShopType.SHOP_ITEM; break;
-                        case 1: instance.shop_type = global::dystopia.protocol.constant.ShopType.SHOP_LOCAL_WEAPON; break;
-                        case 2: instance.shop_type = global::dystopia.protocol.constant.ShopType.SHOP_ZOMBIE_WEAPON; break;
-                        case 3: instance.shop_type = global::dystopia.protocol.constant.ShopType.SHOP_PROPERTY; break;
-                        case 4: instance.shop_type = global::dystopia.protocol.constant.ShopType.SHOP_REDCRYS; break;
-                        case 5: instance.shop_type = global::dystopia.protocol.constant.ShopType.SHOP_MONTH_CARD; break;
-                        case 6: instance.shop_type = global::dystopia.protocol.constant.ShopType.SHOP_GIFT; break;
-                        case 7: instance.shop_type = global::dystopia.protocol.constant.ShopType.SHOP_RECEIVED; break;
-                        case 8: instance.shop_type = global::dystopia.protocol.constant.ShopType.SHOP_PURCHASE; break;
+                        case 0: instance.shop_type = global::dystopia.protocol.constant.ShopType.CashShop; break;
+                        case 1: instance.shop_type = global::dystopia.protocol.constant.ShopType.GoldShop; break;
+                        case 2: instance.shop_type = global::dystopia.protocol.constant.ShopType.TicketShop; break;
+                        case 3: instance.shop_type = global::dystopia.protocol.constant.ShopType.GachaShop; break;
+                        case 4: instance.shop_type = global::dystopia.protocol.constant.ShopType.CouponShop; break;
+                        case 5: instance.shop_type = global::dystopia.protocol.constant.ShopType.NonstopShop; break;
+                        case 6: instance.shop_type = global::dystopia.protocol.constant.ShopType.DuelShop; break;
+                        case 7: instance.shop_type = global::dystopia.protocol.constant.ShopType.SynapseShop; break;
+                        case 8: instance.shop_type = global::dystopia.protocol.constant.ShopType.HotShop; break;
                         // An unlisted shop type aborts the whole read instead of falling back to a
                         // default, so a peer that adds a ShopType value breaks older readers of
                         // this message.
@@ -44,37 +45,37 @@ public sealed partial class ProtoBufDLL : global::ProtoBuf.Meta.TypeModel
                     if (instance == null) { instance = new global::dystopia.protocol.shop.QBuyShop(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
                     switch (value = source.ReadInt32())
                     {
-                        case 0: instance.buy_type = global::dystopia.protocol.constant.WalletType.CRYSTAL; break;
-                        case 1: instance.buy_type = global::dystopia.protocol.constant.WalletType.COIN; break;
-                        case 2: instance.buy_type = global::dystopia.protocol.constant.WalletType.RED_CRYSTAL; break;
-                        case 3: instance.buy_type = global::dystopia.protocol.constant.WalletType.EXP; break;
-                        case 4: instance.buy_type = global::dystopia.protocol.constant.WalletType.SILVER; break;
-                        case 5: instance.buy_type = global::dystopia.protocol.constant.WalletType.GOLD; break;
-                        case 6: instance.buy_type = global::dystopia.protocol.constant.WalletType.CASH; break;
-                        case 7: instance.buy_type = global::dystopia.protocol.constant.WalletType.FORCE; break;
-                        case 8: instance.buy_type = global::dystopia.protocol.constant.WalletType.SOL_EXP; break;
-                        case 9: instance.buy_type = global::dystopia.protocol.constant.WalletType.SKILL_EXP; break;
-                        case 20: instance.buy_type = global::dystopia.protocol.constant.WalletType.ROSE; break;
-                        case 21: instance.buy_type = global::dystopia.protocol.constant.WalletType.CORSAGE; break;
-                        case 100: instance.buy_type = global::dystopia.protocol.constant.WalletType.RIFLE; break;
-                        case 101: instance.buy_type = global::dystopia.protocol.constant.WalletType.SNIPER; break;
-                        case 102: instance.buy_type = global::dystopia.protocol.constant.WalletType.PISTOL; break;
-                        case 103: instance.buy_type = global::dystopia.protocol.constant.WalletType.SUBMACHINE; break;
-                        case 104: instance.buy_type = global::dystopia.protocol.constant.WalletType.SHOTGUN; break;
-                        case 105: instance.buy_type = global::dystopia.protocol.constant.WalletType.LMG; break;
-                        case 201: instance.buy_type = global::dystopia.protocol.constant.WalletType.KNIFE; break;
-                        case 202: instance.buy_type = global::dystopia.protocol.constant.WalletType.HANDGRENADE; break;
-                        case 203: instance.buy_type = global::dystopia.protocol.constant.WalletType.MINE; break;
-                        case 204: instance.buy_type = global::dystopia.protocol.constant.WalletType.AIDBOX; break;
-                        case 301: instance.buy_type = global::dystopia.protocol.constant.WalletType.HEAD_BODY; break;
-                        case 302: instance.buy_type = global::dystopia.protocol.constant.WalletType.GLOVE; break;
-                        case 303: instance.buy_type = global::dystopia.protocol.constant.WalletType.WEAPON; break;
-                        case 304: instance.buy_type = global::dystopia.protocol.constant.WalletType.FUNCTIONAL; break;
-                        case 305: instance.buy_type = global::dystopia.protocol.constant.WalletType.SIMPLE; break;
+                        case 0: instance.buy_type = global::dystopia.protocol.constant.WalletType.Cash; break;
+                        case 1: instance.buy_type = global::dystopia.protocol.constant.WalletType.Gold; break;
+                        case 2: instance.buy_type = global::dystopia.protocol.constant.WalletType.SocialPoint; break;
+                        case 3: instance.buy_type = global::dystopia.protocol.constant.WalletType.RecaptureTicket; break;
+                        case 4: instance.buy_type = global::dystopia.protocol.constant.WalletType.InfiltrateTicket; break;
+                        case 5: instance.buy_type = global::dystopia.protocol.constant.WalletType.GoldenTicket; break;
+                        case 6: instance.buy_type = global::dystopia.protocol.constant.WalletType.ChallengeTicket; break;
+                        case 7: instance.buy_type = global::dystopia.protocol.constant.WalletType.NonStopTicket; break;
+                        case 8: instance.buy_type = global::dystopia.protocol.constant.WalletType.DuelTicket; break;
+                        case 9: instance.buy_type = global::dystopia.protocol.constant.WalletType.ChargeCash; break;
+                        case 20: instance.buy_type = global::dystopia.protocol.constant.WalletType.NonstopMedal; break;
+                        case 21: instance.buy_type = global::dystopia.protocol.constant.WalletType.DuelMedal; break;
+                        case 100: instance.buy_type = global::dystopia.protocol.constant.WalletType.SubChangeInitCoupon; break;
+                        case 101: instance.buy_type = global::dystopia.protocol.constant.WalletType.SubReinforceInitCoupon; break;
+                        case 102: instance.buy_type = global::dystopia.protocol.constant.WalletType.StageBuffAPCoupon; break;
+                        case 103: instance.buy_type = global::dystopia.protocol.constant.WalletType.StageBuffDPCoupon; break;
+                        case 104: instance.buy_type = global::dystopia.protocol.constant.WalletType.StageBuffSPCoupon; break;
+                        case 105: instance.buy_type = global::dystopia.protocol.constant.WalletType.StageBuffAutoCoupon; break;
+                        case 201: instance.buy_type = global::dystopia.protocol.constant.WalletType.SimulationBuffAPCoupon; break;
+                        case 202: instance.buy_type = global::dystopia.protocol.constant.WalletType.SimulationBuffDPCoupon; break;
+                        case 203: instance.buy_type = global::dystopia.protocol.constant.WalletType.SimulationBuffSPCoupon; break;
+                        case 204: instance.buy_type = global::dystopia.protocol.constant.WalletType.SimulationBuffAutoCoupon; break;
+                        case 301: instance.buy_type = global::dystopia.protocol.constant.WalletType.PvPBuffAPCoupon; break;
+                        case 302: instance.buy_type = global::dystopia.protocol.constant.WalletType.PvPBuffDPCoupon; break;
+                        case 303: instance.buy_type = global::dystopia.protocol.constant.WalletType.PvPBuffSPCoupon; break;
+                        case 304: instance.buy_type = global::dystopia.protocol.constant.WalletType.PvPBuffAutoCoupon; break;
+                        case 305: instance.buy_type = global::dystopia.protocol.constant.WalletType.SafetyCoupon; break;
                         // WalletType values are not contiguous: gaps between 9 and 20, 21 and 100,
                         // 105 and 201, and a negative -1 for ZOMBIE_PART. Any wire value outside
                         // this exact list throws rather than being kept as a raw number.
-                        case -1: instance.buy_type = global::dystopia.protocol.constant.WalletType.ZOMBIE_PART; break;
+                        case -1: instance.buy_type = global::dystopia.protocol.constant.WalletType.DefaultWalletType; break;
                         default: source.ThrowEnumException(typeof(global::dystopia.protocol.constant.WalletType), value); break;
                     }
                     break;
@@ -93,9 +94,9 @@ public sealed partial class ProtoBufDLL : global::ProtoBuf.Meta.TypeModel
                     if (instance == null) { instance = new global::dystopia.protocol.shop.QBuyShop(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
                     switch (value = source.ReadInt32())
                     {
-                        case 0: instance.device_type = global::dystopia.protocol.shop.DeviceType.GOOGLE; break;
-                        case 1: instance.device_type = global::dystopia.protocol.shop.DeviceType.ONESTORE; break;
-                        case 2: instance.device_type = global::dystopia.protocol.shop.DeviceType.HANGAME; break;
+                        case 0: instance.device_type = global::dystopia.protocol.shop.DeviceType.EmptyType; break;
+                        case 1: instance.device_type = global::dystopia.protocol.shop.DeviceType.Aos; break;
+                        case 2: instance.device_type = global::dystopia.protocol.shop.DeviceType.Ios; break;
                         // DeviceType accepts only 0 to 2; any other value throws.
                         default: source.ThrowEnumException(typeof(global::dystopia.protocol.shop.DeviceType), value); break;
                     }
@@ -163,7 +164,7 @@ public sealed partial class ProtoBufDLL : global::ProtoBuf.Meta.TypeModel
         // SHOP_ITEM is the default and is left off the wire, so a reader that sees no field 1
         // keeps the default and lands back on SHOP_ITEM; changing the default on one side only
         // would alter round trips.
-        if (instance.shop_type != global::dystopia.protocol.constant.ShopType.SHOP_ITEM)
+        if (instance.shop_type != global::dystopia.protocol.constant.ShopType.CashShop)
         {
             // The header is written before the switch. An unmapped enum value therefore throws
             // after the header has gone out, and the output stream should not be reused.
@@ -172,15 +173,15 @@ public sealed partial class ProtoBufDLL : global::ProtoBuf.Meta.TypeModel
             {
                 // This case cannot be reached because of the outer check, but it keeps the mapping
                 // complete and in line with Read.
-                case global::dystopia.protocol.constant.ShopType.SHOP_ITEM: global::ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
-                case global::dystopia.protocol.constant.ShopType.SHOP_LOCAL_WEAPON: global::ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
-                case global::dystopia.protocol.constant.ShopType.SHOP_ZOMBIE_WEAPON: global::ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
-                case global::dystopia.protocol.constant.ShopType.SHOP_PROPERTY: global::ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
-                case global::dystopia.protocol.constant.ShopType.SHOP_REDCRYS: global::ProtoBuf.ProtoWriter.WriteInt32(4, dest); break;
-                case global::dystopia.protocol.constant.ShopType.SHOP_MONTH_CARD: global::ProtoBuf.ProtoWriter.WriteInt32(5, dest); break;
-                case global::dystopia.protocol.constant.ShopType.SHOP_GIFT: global::ProtoBuf.ProtoWriter.WriteInt32(6, dest); break;
-                case global::dystopia.protocol.constant.ShopType.SHOP_RECEIVED: global::ProtoBuf.ProtoWriter.WriteInt32(7, dest); break;
-                case global::dystopia.protocol.constant.ShopType.SHOP_PURCHASE: global::ProtoBuf.ProtoWriter.WriteInt32(8, dest); break;
+                case global::dystopia.protocol.constant.ShopType.CashShop: global::ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
+                case global::dystopia.protocol.constant.ShopType.GoldShop: global::ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
+                case global::dystopia.protocol.constant.ShopType.TicketShop: global::ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
+                case global::dystopia.protocol.constant.ShopType.GachaShop: global::ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
+                case global::dystopia.protocol.constant.ShopType.CouponShop: global::ProtoBuf.ProtoWriter.WriteInt32(4, dest); break;
+                case global::dystopia.protocol.constant.ShopType.NonstopShop: global::ProtoBuf.ProtoWriter.WriteInt32(5, dest); break;
+                case global::dystopia.protocol.constant.ShopType.DuelShop: global::ProtoBuf.ProtoWriter.WriteInt32(6, dest); break;
+                case global::dystopia.protocol.constant.ShopType.SynapseShop: global::ProtoBuf.ProtoWriter.WriteInt32(7, dest); break;
+                case global::dystopia.protocol.constant.ShopType.HotShop: global::ProtoBuf.ProtoWriter.WriteInt32(8, dest); break;
                 default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, instance.shop_type); break;
             }
         }
@@ -204,15 +205,15 @@ public sealed partial class ProtoBufDLL : global::ProtoBuf.Meta.TypeModel
                     if (instance == null) { instance = new global::dystopia.protocol.shop.QSpecialShopList(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
                     switch (value = source.ReadInt32())
                     {
-                        case 0: instance.shop_type = global::dystopia.protocol.constant.ShopType.SHOP_ITEM; break;
-                        case 1: instance.shop_type = global::dystopia.protocol.constant.ShopType.SHOP_LOCAL_WEAPON; break;
-                        case 2: instance.shop_type = global::dystopia.protocol.constant.ShopType.SHOP_ZOMBIE_WEAPON; break;
-                        case 3: instance.shop_type = global::dystopia.protocol.constant.ShopType.SHOP_PROPERTY; break;
-                        case 4: instance.shop_type = global::dystopia.protocol.constant.ShopType.SHOP_REDCRYS; break;
-                        case 5: instance.shop_type = global::dystopia.protocol.constant.ShopType.SHOP_MONTH_CARD; break;
-                        case 6: instance.shop_type = global::dystopia.protocol.constant.ShopType.SHOP_GIFT; break;
-                        case 7: instance.shop_type = global::dystopia.protocol.constant.ShopType.SHOP_RECEIVED; break;
-                        case 8: instance.shop_type = global::dystopia.protocol.constant.ShopType.SHOP_PURCHASE; break;
+                        case 0: instance.shop_type = global::dystopia.protocol.constant.ShopType.CashShop; break;
+                        case 1: instance.shop_type = global::dystopia.protocol.constant.ShopType.GoldShop; break;
+                        case 2: instance.shop_type = global::dystopia.protocol.constant.ShopType.TicketShop; break;
+                        case 3: instance.shop_type = global::dystopia.protocol.constant.ShopType.GachaShop; break;
+                        case 4: instance.shop_type = global::dystopia.protocol.constant.ShopType.CouponShop; break;
+                        case 5: instance.shop_type = global::dystopia.protocol.constant.ShopType.NonstopShop; break;
+                        case 6: instance.shop_type = global::dystopia.protocol.constant.ShopType.DuelShop; break;
+                        case 7: instance.shop_type = global::dystopia.protocol.constant.ShopType.SynapseShop; break;
+                        case 8: instance.shop_type = global::dystopia.protocol.constant.ShopType.HotShop; break;
                         default: source.ThrowEnumException(typeof(global::dystopia.protocol.constant.ShopType), value); break;
                     }
                     break;

@@ -24,485 +24,485 @@ public sealed partial class ProtoBufDLL : ProtoBuf.Meta.TypeModel
         // A new PACKETRESULT member needs its own case here, or writing it will throw.
         switch (pop)
         {
-            case dystopia.protocol.packetresult.PACKETRESULT.PKTRES_SUCCESS:
+            case dystopia.protocol.packetresult.PACKETRESULT.RESULT_OK:
                 // Success is sent as 0, which encodes as the single byte 0x00.
                 ProtoBuf.ProtoWriter.WriteInt32((int)0, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.PKTRES_ERR_ALREADY_DID:
+            case dystopia.protocol.packetresult.PACKETRESULT.UNKNOWN_ERROR:
                 // Negative results are written as Int32 varints, which are sign-extended to 64
                 // bits. Each one therefore takes ten bytes: -1 becomes nine 0xFF bytes followed by
                 // 0x01, while 0 takes only one byte.
                 ProtoBuf.ProtoWriter.WriteInt32((int)-1, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.PKTRES_ERR_UNKNOWN:
+            case dystopia.protocol.packetresult.PACKETRESULT.VERSION_IS_LOWER:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-2, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.PKTRES_ERR_SYSTEM:
+            case dystopia.protocol.packetresult.PACKETRESULT.GAMEDATA_VERSION_IS_NOT_MATCHED:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-3, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.PKTRES_ERR_SHOP_MIN_LEVEL:
+            case dystopia.protocol.packetresult.PACKETRESULT.PACKET_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-10, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.PKTRES_ERR_NOT_DATA:
+            case dystopia.protocol.packetresult.PACKETRESULT.INVALIDE_PLATFORM_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-11, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.PKTRES_ERR_SHOP_UNKNOWN:
+            case dystopia.protocol.packetresult.PACKETRESULT.DB_SELECTION_FAILED:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-12, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.PKTRES_ERR_INVALID_BUY_COUNT:
+            case dystopia.protocol.packetresult.PACKETRESULT.COST_NOT_ENOUGH:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-13, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.PKTRES_ERR_SHOP_ITEM_UNKNOWN:
+            case dystopia.protocol.packetresult.PACKETRESULT.COST_LIMIT_OVER:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-14, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.PKTRES_ERR_NOT_EXIST_ITEM:
+            case dystopia.protocol.packetresult.PACKETRESULT.COST_NOT_MATCHED:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-15, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.PKTRES_ERR_SHOP_ITEM_PRICE:
+            case dystopia.protocol.packetresult.PACKETRESULT.COST_TYPE_NOT_MATCHED:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-16, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.PKTRES_ERR_SHOP_CANNOT_BUY_ITEM:
+            case dystopia.protocol.packetresult.PACKETRESULT.NOT_END_TIME:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-17, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.PKTRES_ERR_SHOP_ITEM_TYPE:
+            case dystopia.protocol.packetresult.PACKETRESULT.CHARACTER_STATUS_IS_NOT_NORMAL:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-18, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.PKTRES_ERR_ARITHMETIC:
+            case dystopia.protocol.packetresult.PACKETRESULT.STATUS_NOT_ENTER:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-19, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.PKTRES_ERR_NOT_ENOUGH_CASH:
+            case dystopia.protocol.packetresult.PACKETRESULT.ABNORMAL_VALUES:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-20, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.PKTRES_ERR_NOT_ENOUGH_MONEY:
+            case dystopia.protocol.packetresult.PACKETRESULT.REQUESTDATA_NOT_MATCHED:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-21, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.PKTRES_ERR_NOT_ENOUGH_AP:
+            case dystopia.protocol.packetresult.PACKETRESULT.DATA_SELECTION_FAILED:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-22, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.PKTRES_ERR_ARITHMETIC_FIGHT_POWER:
+            case dystopia.protocol.packetresult.PACKETRESULT.UNKNOWN_REWARD_TYPE:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-23, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.PKTRES_ERR_USER_LOCK_TYPE:
+            case dystopia.protocol.packetresult.PACKETRESULT.CHARACTER_NOT_MATCHED:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-24, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.PKTRES_ERR_USER_UNLOCK_TYPE:
+            case dystopia.protocol.packetresult.PACKETRESULT.ITEM_NOT_MATCHED:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-25, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.PKTRES_ERR_MARKET_NOT_ENOUGH_AP:
+            case dystopia.protocol.packetresult.PACKETRESULT.EXPIRE_TIME_OUT:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-26, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.PKTRES_ERR_MARKET_SHOP_UNKNOWN:
+            case dystopia.protocol.packetresult.PACKETRESULT.EXCEEDING_USE_COUNT:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-27, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.PKTRES_ERR_MARKET_SHOP_ITEM_UNKNOWN:
+            case dystopia.protocol.packetresult.PACKETRESULT.ITEM_IS_LOCKED:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-28, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.PKTRES_ERR_MARKET_SHOP_ITEM_COUNT:
+            case dystopia.protocol.packetresult.PACKETRESULT.ITEM_STATUS_IS_EQUIP:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-29, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.PKTRES_ERR_MARKET_SHOP_ITEM_VERIFY:
+            case dystopia.protocol.packetresult.PACKETRESULT.USE_COUNT_REMAINS:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-30, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.PKTRES_ERR_MARKET_SHOP_ITEM_PRICE:
+            case dystopia.protocol.packetresult.PACKETRESULT.CHARACTER_LEVEL_IS_NOT_UNLOCKED:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-31, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.PKTRES_ERR_MARKET_EQUIP_ITEM_USE:
+            case dystopia.protocol.packetresult.PACKETRESULT.SYNAPSE_NOT_MATCHED:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-32, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.PKTRES_ERR_MARKET_SELL_PRICE:
+            case dystopia.protocol.packetresult.PACKETRESULT.MATERIAL_IS_NOT_MATERIALTYPE:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-33, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.PKTRES_ERR_MARKET_BUY_PRICE:
+            case dystopia.protocol.packetresult.PACKETRESULT.MATERIAL_ITEM_NOT_ENOUGH:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-34, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.PKTRES_ERR_MARKET_RESALE_PRICE:
+            case dystopia.protocol.packetresult.PACKETRESULT.MATERIAL_ITEM_COUNT_DIFFERENT:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-35, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.PKTRES_ERR_MARKET_ARITHMETIC_FIGHT_POWER:
+            case dystopia.protocol.packetresult.PACKETRESULT.INVENTORY_IS_FULL:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-36, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.PKTRES_ERR_MARKET_SELL_ITEM:
+            case dystopia.protocol.packetresult.PACKETRESULT.UNKNOWN_USER:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-37, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.PKTRES_ERR_MARKET_CANNOT_SELL_ITEM:
+            case dystopia.protocol.packetresult.PACKETRESULT.ITEM_DOES_NOT_EXIST:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-38, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.PKTRES_ERR_SHOP_ITEM_BUY_TYPE:
+            case dystopia.protocol.packetresult.PACKETRESULT.ACCOUNT_INFO_IS_NONE:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-100, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.PKTRES_ERR_SHOP_ITEM_BUY_FAIL:
+            case dystopia.protocol.packetresult.PACKETRESULT.PASSWORD_NOT_MATCHED:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-101, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.PKTRES_ERR_CARD_UNKNOWN:
+            case dystopia.protocol.packetresult.PACKETRESULT.ALEADY_GENERATED_ACCOUNT_ID:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-200, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.PKTRES_ERR_CARD_EQ:
+            case dystopia.protocol.packetresult.PACKETRESULT.DUPLICATED_NICKNAME:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-201, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.PKTRES_ERR_NOT_EXIST_CITY:
+            case dystopia.protocol.packetresult.PACKETRESULT.CAN_TAKES_GOLD_OVER:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-300, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.PKTRES_ERR_INVALID_CITY_ID:
+            case dystopia.protocol.packetresult.PACKETRESULT.STAGE_STATUS_IS_NOT_NORMAL:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-301, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.PKTRES_ERR_INVALID_TOWN_ID:
+            case dystopia.protocol.packetresult.PACKETRESULT.CAN_TAKES_EXP_OVER:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-302, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.PKTRES_ERR_INVALID_LAND_ID:
+            case dystopia.protocol.packetresult.PACKETRESULT.UNKNOWN_ENEMY_DROP_ITEM:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-303, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.PKTRES_ERR_INVALID_BUILDING_KIND:
+            case dystopia.protocol.packetresult.PACKETRESULT.BEFORE_STAGE_NOT_CLEARED:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-304, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.PKTRES_ERR_MAXHOLD_CITY_ID:
+            case dystopia.protocol.packetresult.PACKETRESULT.ENEMY_DROP_ITEM_LIMIT_OVER:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-305, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.PKTRES_ERR_NOT_ENOUGH_BUILDING_ELEMENT_COUNT:
+            case dystopia.protocol.packetresult.PACKETRESULT.ALREADY_ENTER_TRAINING:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-400, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.PKTRES_ERR_ALREADY_BUILDING:
+            case dystopia.protocol.packetresult.PACKETRESULT.TRAINING_STATUS_IS_NOT_TRAINING:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-401, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.PKTRES_ERR_MAXHOLD_BUILD_ELEMENT:
+            case dystopia.protocol.packetresult.PACKETRESULT.IMPOSSIBLE_TRAINING_CHARACTER_LEVEL:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-402, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.PKTRES_ERR_HAPPENED_NOT_ABLE_EXECUTE:
+            case dystopia.protocol.packetresult.PACKETRESULT.SKILLPOINT_NOT_ENOUGH:
                 ProtoBuf.ProtoWriter.WriteInt32((int)500, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.PKTRES_ERR_QUEST_UNKNOWN:
+            case dystopia.protocol.packetresult.PACKETRESULT.ALREADY_LEARNED_SKILL:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-501, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.PKTRES_ERR_QUEST_CLEAR:
+            case dystopia.protocol.packetresult.PACKETRESULT.ACTIVE_LEVEL_IS_OVER:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-502, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.PKTRES_ERR_NOT_EXIST_QUEST:
+            case dystopia.protocol.packetresult.PACKETRESULT.DUPLICATED_LEADING_SKILL:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-503, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.PKTRES_ERR_UNKNOWN_QUEST_STATUS:
+            case dystopia.protocol.packetresult.PACKETRESULT.NOT_LEARN_LEADINGSKILL:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-504, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.PKTRES_ERR_ALREADY_USED_AUTO_TOWN_NOT_QUEST_RESET:
+            case dystopia.protocol.packetresult.PACKETRESULT.SKILL_POINT_NOT_MATCHED:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-505, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.PKTRES_ERR_ENABLE_QUEST_RESET_BUT_NOT_AUTO_TOWN:
+            case dystopia.protocol.packetresult.PACKETRESULT.SKILL_CATEGORY_NOT_MATCHED:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-506, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.PKTRES_ERR_NOT_ALLOWED_QUEST_RESET:
+            case dystopia.protocol.packetresult.PACKETRESULT.SKILL_CHARACTERID_NOT_MATCHED:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-507, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.PKTRES_ERR_INVALID_EVENT_ID:
+            case dystopia.protocol.packetresult.PACKETRESULT.QUEST_STATUS_IS_NOT_STANBY:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-600, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.PKTRES_ERR_INVALID_GUILD_ID:
+            case dystopia.protocol.packetresult.PACKETRESULT.ITEM_SELL_COUNT_NOT_ENOUGH:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-700, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.PKTRES_ERR_NOT_EXIST_FRIEND:
+            case dystopia.protocol.packetresult.PACKETRESULT.IMPOSSIBLE_REINFORCE_ITEM:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-800, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.PKTRES_ERR_WAS_FRIEND:
+            case dystopia.protocol.packetresult.PACKETRESULT.IMPOSSIBLE_MATERIAL_ITEM:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-801, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.PKTRES_ERR_MAX_FRIEND:
+            case dystopia.protocol.packetresult.PACKETRESULT.REINFORCE_ITEM_ISLOCK:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-802, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.PKTRES_ERR_MAX_REQUEST:
+            case dystopia.protocol.packetresult.PACKETRESULT.REINFORCE_ITEM_MAXIMUN_REINFORCENUM:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-803, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.PKTRES_ERR_RESPONSE_UNKNOWN:
+            case dystopia.protocol.packetresult.PACKETRESULT.DIFFERENT_ITEMCOLUMNTYPE:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-804, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.PKTRES_ERR_ALREADY_SELECT_MAINLAND:
+            case dystopia.protocol.packetresult.PACKETRESULT.ENTERED_PRESET_IS_NOT_MATCHED:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-900, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.PKTRES_ERR_LACK_MONEY:
+            case dystopia.protocol.packetresult.PACKETRESULT.TAKEGOLD_IS_UNDER_THAN_KILLINFO:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-901, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.PKTRES_ERR_INVALID_MONEY_CHANGE:
+            case dystopia.protocol.packetresult.PACKETRESULT.TAKEGOLD_IS_OVER_THAN_KILLINFO:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-902, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.PKTRES_ERR_LACK_CASH:
+            case dystopia.protocol.packetresult.PACKETRESULT.DIFFERENT_TAKESEXPSUM_AND_TAKEEXP:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-903, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.PKTRES_ERR_ALREADY_PRAISED:
+            case dystopia.protocol.packetresult.PACKETRESULT.LASTE_CLEARDED_STAGE_IS_NOT_UNLOCKED:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-1000, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.PKTRES_ERR_USER_SLOT_FULL:
+            case dystopia.protocol.packetresult.PACKETRESULT.CLEAR_REWARD_INFO_IS_NONE:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-1010, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.PKTRES_ERR_ALREADY_INVITE_USER:
+            case dystopia.protocol.packetresult.PACKETRESULT.ALREADY_TAKED_CLEAR_REWARD:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-1011, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.PKTRES_ERR_VERIFY_TARGET_CITY:
+            case dystopia.protocol.packetresult.PACKETRESULT.SLOT_IS_NOT_EMPTY:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-1110, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.PKTRES_ERR_VERIFY_IS_MY_CITY:
+            case dystopia.protocol.packetresult.PACKETRESULT.HAVE_SLOT_IS_EMPTY:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-1111, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.PKTRES_ERR_VERIFY_DISTANCE:
+            case dystopia.protocol.packetresult.PACKETRESULT.HAVE_SLOT_OVER:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-1112, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.PKTRES_ERR_VERIFY_ACTION:
+            case dystopia.protocol.packetresult.PACKETRESULT.IS_FIRST_CHARCTER_SLOT:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-1113, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.PKTRES_ERR_INCREASE_HAPPINESS:
+            case dystopia.protocol.packetresult.PACKETRESULT.SLOT_IS_MAX:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-1120, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.PKTRES_ERR_DECREASE_HAPPINESS:
+            case dystopia.protocol.packetresult.PACKETRESULT.SLOT_IS_EMPTY:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-1130, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.PKTRES_ERR_ALREADY_COLONIZE:
+            case dystopia.protocol.packetresult.PACKETRESULT.SELECTED_CHARACTER_CAN_NOT_DELETE:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-1140, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.PKTRES_ERR_VERIFY_COLONIZE_CITY:
+            case dystopia.protocol.packetresult.PACKETRESULT.CHARACTER_MUST_HAVE_ONE_MORE:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-1141, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.PKTRES_ERR_ALREADY_CONQUER_CITY:
+            case dystopia.protocol.packetresult.PACKETRESULT.IMPOSSIBLE_REEVALUATE_ITEM:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-1150, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.PKTRES_ERR_VERIFY_CONQUER_CITY:
+            case dystopia.protocol.packetresult.PACKETRESULT.EVOLUTION_ITEM_GRADE_IS_S:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-1160, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.PKTRES_ERR_VERIFY_CONQUER_CITY_BY_HAPPINESS:
+            case dystopia.protocol.packetresult.PACKETRESULT.REINFORCE_IS_NOT_FIVE:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-1161, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.PKTRES_ERR_VERIFY_NOT_MY_CITY:
+            case dystopia.protocol.packetresult.PACKETRESULT.EVOLUTION_ID_DOSE_NOT_EXISTS:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-1162, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.PKTRES_ERR_CONSUME_ENERGY:
+            case dystopia.protocol.packetresult.PACKETRESULT.IS_NOT_AVAILABLE_LEVEL:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-1170, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.PKTRES_ERR_CONSUME_PARTS:
+            case dystopia.protocol.packetresult.PACKETRESULT.ALREADY_SYNAPSE_EQUIPPED:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-1171, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.PKTRES_ERR_CONSUME_SHARD:
+            case dystopia.protocol.packetresult.PACKETRESULT.ALREADY_SYNAPSE_CLEAR:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-1172, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.PKTRES_ERR_LACK_PARTS:
+            case dystopia.protocol.packetresult.PACKETRESULT.ALREADY_ANOTHER_SYNAPSE_EQUIPPED:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-1173, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.PKTRES_ERR_LACK_SHARD:
+            case dystopia.protocol.packetresult.PACKETRESULT.NOT_OPEN_SYNAPSE_SLOT:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-1174, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.PKTRES_ERR_LACK_ENERGY:
+            case dystopia.protocol.packetresult.PACKETRESULT.NOT_MATCHED_CATEGORY:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-1175, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.PKTRES_ERR_VERIFY_CONQUER_NOT_COMPLETE:
+            case dystopia.protocol.packetresult.PACKETRESULT.NOT_SLOT_OPEN_LEVEL:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-1176, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.PKTRES_ERR_INCREASE_ORGANIZATION:
+            case dystopia.protocol.packetresult.PACKETRESULT.SYNAPSE_COUNT_NOT_ENOUGH:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-1180, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.PKTRES_ERR_DECREASE_ORGANIZATION:
+            case dystopia.protocol.packetresult.PACKETRESULT.SYNAPSE_ALREADY_MAX_LEVEL:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-1181, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.PKTRES_ERR_INCREASE_ZONE_PUBLIC_ORDER:
+            case dystopia.protocol.packetresult.PACKETRESULT.SYNAPSE_EVOLUTION_LEVEL_IS_MAX:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-1190, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.PKTRES_ERR_DECREASE_ZONE_PUBLIC_ORDER:
+            case dystopia.protocol.packetresult.PACKETRESULT.UNKNOW_SYNAPSE_MATERIAL:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-1191, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.PKTRES_ERR_INCREASE_CITY_ALLIANCE_ORGANIZATION:
+            case dystopia.protocol.packetresult.PACKETRESULT.SYNAOSESLOT_PERIOD_LEFT:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-1200, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.PKTRES_ERR_DECREASE_CITY_ALLIANCE_ORGANIZATION:
+            case dystopia.protocol.packetresult.PACKETRESULT.NOT_SALE_SLOT_ID:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-1201, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.PKTRES_ERR_INCREASE_WALL_HP_ROM:
+            case dystopia.protocol.packetresult.PACKETRESULT.ALREADY_FRIEND:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-1300, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.PKTRES_ERR_DECREASE_WALL_HP_ROM:
+            case dystopia.protocol.packetresult.PACKETRESULT.FRIEND_REQUESTLIST_MAX:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-1301, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.PKTRES_ERR_REPAIR_WALL_HP_ROM_BY_GUILD_MEMBER_COUNT:
+            case dystopia.protocol.packetresult.PACKETRESULT.ALREADY_FRIEND_REQUEST:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-1302, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.PKTRES_ERR_VERIFY_INCREASE_HAPPINESS_ALREADY_COMPLETED:
+            case dystopia.protocol.packetresult.PACKETRESULT.RECIVE_FRIEND_RECEIVELIST_MAX:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-1303, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.PKTRES_ERR_INCREASE_POPULATION:
+            case dystopia.protocol.packetresult.PACKETRESULT.FRIEND_NOT_HAVE_RECIVELIST:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-1400, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.PKTRES_ERR_DECREASE_POPULATION:
+            case dystopia.protocol.packetresult.PACKETRESULT.FRIEND_LIST_MAX:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-1401, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.PKTRES_ERR_POPULATION_MAX:
+            case dystopia.protocol.packetresult.PACKETRESULT.ACCEPT_FRIEND_FRIENDLIST_MAX:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-1402, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.PKTRES_ERR_CONSUME_AP:
+            case dystopia.protocol.packetresult.PACKETRESULT.NOT_FRIENDS:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-1500, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.PKTRES_ERR_NOT_ENOUGH_CITY_UI_FIGHT_POWER:
+            case dystopia.protocol.packetresult.PACKETRESULT.FRIEND_NOT_HAVE_REQUSETLIST:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-1600, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.PKTRES_ERR_INSUFFICIENT_TRADABLE_ITEM:
+            case dystopia.protocol.packetresult.PACKETRESULT.DUPLICATE_ROOM_GUID:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-1700, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.PKTRES_ERR_EXCEED_USER_SLOT_LIMIT:
+            case dystopia.protocol.packetresult.PACKETRESULT.ROOM_GUID_NOT_FOUNDED:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-1701, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.PKTRES_ERR_NOT_ENOUGH_FORCE_AND_NOT_USED_ITEM_TO_OCCUPATION:
+            case dystopia.protocol.packetresult.PACKETRESULT.PLAYER_ENTER_INFO_NOT_FOUNDED:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-1702, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.PKTRES_ERR_OVER_NAVY:
+            case dystopia.protocol.packetresult.PACKETRESULT.ALREADY_MAX_EXTENDED_INVEN:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-1800, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.PKTRES_ERR_SELECT_CAMP:
+            case dystopia.protocol.packetresult.PACKETRESULT.NOT_ENOUGH_RESEARCH_TIME:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-1900, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.PKTRES_ERR_NOT_EXIST_CAMP:
+            case dystopia.protocol.packetresult.PACKETRESULT.NOT_REGISTER_BEFORE_RESEARCH:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-1901, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.PKTRES_ERR_TIMEOUT_CHANGE_CAMP:
+            case dystopia.protocol.packetresult.PACKETRESULT.ALREADY_REGISTERED_RESEARCH:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-1902, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.PKTRES_ERR_DISCLAIMER:
+            case dystopia.protocol.packetresult.PACKETRESULT.ALREADY_APPLIED_RESEARCH:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-2000, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.PKTRES_ERR_ALREADY_SELECT_SUBCAMP:
+            case dystopia.protocol.packetresult.PACKETRESULT.NOT_REGISTERED_RESEARCH:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-2001, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.PKTRES_ERR_SIEGE:
+            case dystopia.protocol.packetresult.PACKETRESULT.SKIP_BEFORE_RESEARCH:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-2100, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.PKTRES_ERR_NOT_ENOUGH_USER_FIGHT_POWER:
+            case dystopia.protocol.packetresult.PACKETRESULT.IS_NOT_MOSTLATE_RESEARCH:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-2200, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.PKTRES_ERR_ALREADY_OCCUPIED:
+            case dystopia.protocol.packetresult.PACKETRESULT.NOT_EQUIP_ITEM:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-2300, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.PKTRES_ERR_NOT_ENOUGH_FORCE_USER:
+            case dystopia.protocol.packetresult.PACKETRESULT.ATTENDANCE_NOT_TIME:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-2400, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.PKTRES_ERR_NOT_FIRST_DEPARTURE:
+            case dystopia.protocol.packetresult.PACKETRESULT.ONE_AREA_IS_NOT_ABLE_TO_TRANSFER:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-2500, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.PKTRES_ERR_INCREASE_OPEN_TIME:
+            case dystopia.protocol.packetresult.PACKETRESULT.IS_NO_DIFFERENCE_OF_ONEAREA:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-2501, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.PKTRES_ERR_CLEAR_OPEN_TIME:
+            case dystopia.protocol.packetresult.PACKETRESULT.DIFFERENT_ITEMTYPE:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-2502, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.PKTRES_ERR_NOT_MATCH_OPEN_TIME_CHANGE:
+            case dystopia.protocol.packetresult.PACKETRESULT.ITEM_IS_NOT_TRANSFER_MATERIAL:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-2503, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.PKTRES_ERR_NOT_MATCH_DELIVERY_SKILL_CAMP:
+            case dystopia.protocol.packetresult.PACKETRESULT.ITEM_IS_NOT_TOP_GRADE:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-2504, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.PKTRES_ERR_NOT_MATCH_DELIVERY_SKILL_SUCC_TYPE:
+            case dystopia.protocol.packetresult.PACKETRESULT.MATERIAL_ITEM_IS_D_GRADE:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-2505, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.PKTRES_ERR_NOT_MATCH_CHANGE_EFFECT_SKILL:
+            case dystopia.protocol.packetresult.PACKETRESULT.MATERIAL_IS_NOT_MACHED:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-2506, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.PKTRES_ERR_USE_PREMIUM_PASS:
+            case dystopia.protocol.packetresult.PACKETRESULT.RESEND_GIFT:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-2600, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.PKTRES_ERR_RESTORE_WAR_POINT_MAX:
+            case dystopia.protocol.packetresult.PACKETRESULT.RESPONSE_STATUS_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-2700, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.PKTRES_ERR_MISSING_BIND_INFO:
+            case dystopia.protocol.packetresult.PACKETRESULT.RESPONSE_RESULT_IS_NONE:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-2701, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.PKTRES_ERR_PLAY_SOLO_CAMP:
+            case dystopia.protocol.packetresult.PACKETRESULT.RESPONSE_EXCEPTION:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-2072, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.PKTRES_ERR_CHICKEN:
+            case dystopia.protocol.packetresult.PACKETRESULT.RESPONSE_RESULT_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-2073, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.PKTRES_ERR_NOT_ENOUGH_GOLD:
+            case dystopia.protocol.packetresult.PACKETRESULT.REQUEST_DATA_IS_NONE:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-2074, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.PKTRES_ERR_VMOVE_NOT_YET:
+            case dystopia.protocol.packetresult.PACKETRESULT.IS_NOT_SAFETY_STAGE:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-2800, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.PKTRES_ERR_VMOVE_OVER_CNT:
+            case dystopia.protocol.packetresult.PACKETRESULT.SYNAPSE_INVENTORY_IS_MAX:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-2900, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.PKTRES_ERR_VMOVE_NO_PATH:
+            case dystopia.protocol.packetresult.PACKETRESULT.CASH_IS_MAX:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-2901, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.PKTRES_ERR_VMOVE_USE_STEP:
+            case dystopia.protocol.packetresult.PACKETRESULT.GOLD_IS_MAX:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-2902, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.PKTRES_ERR_VMOVE_FULL_TEAM:
+            case dystopia.protocol.packetresult.PACKETRESULT.SOCIALPOINT_IS_MAX:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-2903, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.PKTRES_ERR_VMOVE_INVALID_DIST:
+            case dystopia.protocol.packetresult.PACKETRESULT.TICKE_IS_MAX:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-2904, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.PKTRES_ERR_VMOVE_INVALID_DIR:
+            case dystopia.protocol.packetresult.PACKETRESULT.MEDAL_IS_MAX:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-2905, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.PKTRES_ERR_VMOVE_NEIGHBORHOOD_CITY:
+            case dystopia.protocol.packetresult.PACKETRESULT.COUPON_IS_MAX:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-2906, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.PKTRES_ERR_VMOVE_LEAVE_STEP:
+            case dystopia.protocol.packetresult.PACKETRESULT.WALLET_IS_MAX:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-2907, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.PKTRES_ERR_VMOVE_INVALID_CAMP:
+            case dystopia.protocol.packetresult.PACKETRESULT.TICKET_IS_MAXIMUM_VALUE:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-2908, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.PKTRES_ERR_VMOVE_SPECIAL_CITY:
+            case dystopia.protocol.packetresult.PACKETRESULT.ALREADY_BUY:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-2909, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.PKTRES_ERR_VMOVE_TIME_INTERVAL:
+            case dystopia.protocol.packetresult.PACKETRESULT.IS_REWARD_PERIOD_REMAINS:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-2910, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.PKTRES_ERR_VMOVE_UNKNOWN:
+            case dystopia.protocol.packetresult.PACKETRESULT.IS_OVER_BUY_LEVEL:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-2911, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.PKTRES_ERR_VMOVE_DAILY_LIMIT_CNT_OVER:
+            case dystopia.protocol.packetresult.PACKETRESULT.IS_OVER_FREE_BUY_COUNT:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-2912, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.PKTRES_ERR_VMOVE_IN_COLONIZING:
+            case dystopia.protocol.packetresult.PACKETRESULT.UNKNOW_ORDERID:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-2913, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.PKTRES_ERR_NOT_MOVE_VMOVE_CITY:
+            case dystopia.protocol.packetresult.PACKETRESULT.UNKNOW_RECEIPT:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-2914, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.PKTRES_ERR_AUCTION_VMOVE:
+            case dystopia.protocol.packetresult.PACKETRESULT.ALREADY_COMPLETED_STATUS:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-2915, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.PKTRES_ERR_SHUTDOWN_USER:
+            case dystopia.protocol.packetresult.PACKETRESULT.REQUEST_PARAMETER_IS_NOT_NORMAL:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-3000, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.PKTRES_ERR_SILENCED_USER:
+            case dystopia.protocol.packetresult.PACKETRESULT.CAN_NOT_REVENGE:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-3001, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.PKTRES_ERR_SHUTDOWN_CAMP:
+            case dystopia.protocol.packetresult.PACKETRESULT.DUEL_ENTER_INFO_IS_NONE:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-3002, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.PKTRES_ERR_SHUTDOWN_PLAYCUP:
+            case dystopia.protocol.packetresult.PACKETRESULT.DUEL_RESULT_IS_NOT_MATCH_ON_SERVER:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-3003, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.PKTRES_ERR_SILENCED_CAMP:
+            case dystopia.protocol.packetresult.PACKETRESULT.DUEL_STATUS_IS_NOT_MATCHED:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-3004, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.PKTRES_ERR_SHUTDOWN_REGION:
+            case dystopia.protocol.packetresult.PACKETRESULT.DUEL_STATUS_IS_NOT_PREPARE:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-3005, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.PKTRES_ERR_SILENCED_REGION:
+            case dystopia.protocol.packetresult.PACKETRESULT.AI_MATCHING_FAIL:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-3006, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.PKTRES_ERR_SHUTDOWN_TUTORIAL:
+            case dystopia.protocol.packetresult.PACKETRESULT.REJECTED_DUEL_REVENGE:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-3007, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.PKTRES_ERR_SILENCED_TUTORIAL:
+            case dystopia.protocol.packetresult.PACKETRESULT.MATCH_USERINFO_IS_NONE:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-3008, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.PKTRES_ERR_SHUTDOWN_SYSTEM:
+            case dystopia.protocol.packetresult.PACKETRESULT.MATCH_USER_ENTER_INFO_IS_NONE:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-3009, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.PKTRES_ERR_EMISSION_BEGIN:
+            case dystopia.protocol.packetresult.PACKETRESULT.UNKOWN_REGTYPE:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-3100, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.PKTRES_ERR_EMISSION_END:
+            case dystopia.protocol.packetresult.PACKETRESULT.ALREADY_INSERTED_REGID:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-3101, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.PKTRES_ERR_EMISSION_GUILD_BATTLE_ZONE:
+            case dystopia.protocol.packetresult.PACKETRESULT.NOT_REGISTERED_ID:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-3102, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.PKTRES_ERR_GAMECORE_AREA:
+            case dystopia.protocol.packetresult.PACKETRESULT.ALREADY_COMPLETE_TUTORIAL:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-3200, writer);
                 break;
             default:

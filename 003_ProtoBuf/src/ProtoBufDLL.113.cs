@@ -13,41 +13,41 @@ public sealed partial class ProtoBufDLL : ProtoBuf.Meta.TypeModel
     int num1 = obj.shop_id;
     if (num1 != 0)
     {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
       ProtoBuf.ProtoWriter.WriteInt32(num1, dest);
     }
     dystopia.protocol.constant.ShopType shopType = obj.shop_type;
     // NORMAL is the default and is omitted. On read, an absent field 2 leaves shop_type unchanged.
-    if (shopType != dystopia.protocol.constant.ShopType.NORMAL)
+    if (shopType != dystopia.protocol.constant.ShopType.CashShop)
     {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
       switch (shopType)
       {
-        case dystopia.protocol.constant.ShopType.NORMAL:
+        case dystopia.protocol.constant.ShopType.CashShop:
           ProtoBuf.ProtoWriter.WriteInt32(0, dest);
           break;
-        case dystopia.protocol.constant.ShopType.RUNE_FRAGMENTS:
+        case dystopia.protocol.constant.ShopType.GoldShop:
           ProtoBuf.ProtoWriter.WriteInt32(1, dest);
           break;
-        case dystopia.protocol.constant.ShopType.EQUIPMENT:
+        case dystopia.protocol.constant.ShopType.TicketShop:
           ProtoBuf.ProtoWriter.WriteInt32(2, dest);
           break;
-        case dystopia.protocol.constant.ShopType.CONSUMABLE_ITEMS:
+        case dystopia.protocol.constant.ShopType.GachaShop:
           ProtoBuf.ProtoWriter.WriteInt32(3, dest);
           break;
-        case dystopia.protocol.constant.ShopType.AUTOMONKEY_RESTORE_KIT:
+        case dystopia.protocol.constant.ShopType.CouponShop:
           ProtoBuf.ProtoWriter.WriteInt32(4, dest);
           break;
-        case dystopia.protocol.constant.ShopType.FLEX_RADIO:
+        case dystopia.protocol.constant.ShopType.NonstopShop:
           ProtoBuf.ProtoWriter.WriteInt32(5, dest);
           break;
-        case dystopia.protocol.constant.ShopType.HIDDEN_BOUTIQUE:
+        case dystopia.protocol.constant.ShopType.DuelShop:
           ProtoBuf.ProtoWriter.WriteInt32(6, dest);
           break;
-        case dystopia.protocol.constant.ShopType.RUNEVANCER_ENHANCEMENTS:
+        case dystopia.protocol.constant.ShopType.SynapseShop:
           ProtoBuf.ProtoWriter.WriteInt32(7, dest);
           break;
-        case dystopia.protocol.constant.ShopType.WORLD_BOSS_SHOP:
+        case dystopia.protocol.constant.ShopType.HotShop:
           ProtoBuf.ProtoWriter.WriteInt32(8, dest);
           break;
         default:
@@ -61,96 +61,96 @@ public sealed partial class ProtoBufDLL : ProtoBuf.Meta.TypeModel
     // CACAO is the zero value and the default, so it is never written. A reader that finds no
     // field 3 keeps whatever buy_type the object already holds, which for a new object is the zero
     // member.
-    if (buyType != dystopia.protocol.constant.WalletType.CACAO)
+    if (buyType != dystopia.protocol.constant.WalletType.Cash)
     {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
       switch (buyType)
       {
-        case dystopia.protocol.constant.WalletType.CACAO:
+        case dystopia.protocol.constant.WalletType.Cash:
           ProtoBuf.ProtoWriter.WriteInt32(0, dest);
           break;
-        case dystopia.protocol.constant.WalletType.CRYSTAL:
+        case dystopia.protocol.constant.WalletType.Gold:
           ProtoBuf.ProtoWriter.WriteInt32(1, dest);
           break;
-        case dystopia.protocol.constant.WalletType.GOLD:
+        case dystopia.protocol.constant.WalletType.SocialPoint:
           ProtoBuf.ProtoWriter.WriteInt32(2, dest);
           break;
-        case dystopia.protocol.constant.WalletType.BOXGEM:
+        case dystopia.protocol.constant.WalletType.RecaptureTicket:
           ProtoBuf.ProtoWriter.WriteInt32(3, dest);
           break;
-        case dystopia.protocol.constant.WalletType.DIA:
+        case dystopia.protocol.constant.WalletType.InfiltrateTicket:
           ProtoBuf.ProtoWriter.WriteInt32(4, dest);
           break;
-        case dystopia.protocol.constant.WalletType.STONE:
+        case dystopia.protocol.constant.WalletType.GoldenTicket:
           ProtoBuf.ProtoWriter.WriteInt32(5, dest);
           break;
-        case dystopia.protocol.constant.WalletType.SOUL_CHIP:
+        case dystopia.protocol.constant.WalletType.ChallengeTicket:
           ProtoBuf.ProtoWriter.WriteInt32(6, dest);
           break;
-        case dystopia.protocol.constant.WalletType.NONE:
+        case dystopia.protocol.constant.WalletType.NonStopTicket:
           ProtoBuf.ProtoWriter.WriteInt32(7, dest);
           break;
-        case dystopia.protocol.constant.WalletType.SKILL_POINT:
+        case dystopia.protocol.constant.WalletType.DuelTicket:
           ProtoBuf.ProtoWriter.WriteInt32(8, dest);
           break;
-        case dystopia.protocol.constant.WalletType.COMPENSATE:
+        case dystopia.protocol.constant.WalletType.ChargeCash:
           ProtoBuf.ProtoWriter.WriteInt32(9, dest);
           break;
-        case dystopia.protocol.constant.WalletType.BOXGEM_FREE:
+        case dystopia.protocol.constant.WalletType.NonstopMedal:
           // The wire numbers are not contiguous: 0 to 9, then 20 and 21, then 100 to 105, 201 to
           // 204, and 301 to 305. Each writer case must match the reader's case exactly, or values
           // will change meaning after a round trip.
           ProtoBuf.ProtoWriter.WriteInt32(20, dest);
           break;
-        case dystopia.protocol.constant.WalletType.BOXGEM_PAY:
+        case dystopia.protocol.constant.WalletType.DuelMedal:
           ProtoBuf.ProtoWriter.WriteInt32(21, dest);
           break;
-        case dystopia.protocol.constant.WalletType.FRAGMENT_COMMON:
+        case dystopia.protocol.constant.WalletType.SubChangeInitCoupon:
           ProtoBuf.ProtoWriter.WriteInt32(100, dest);
           break;
-        case dystopia.protocol.constant.WalletType.FRAGMENT_PREMIUM:
+        case dystopia.protocol.constant.WalletType.SubReinforceInitCoupon:
           ProtoBuf.ProtoWriter.WriteInt32(101, dest);
           break;
-        case dystopia.protocol.constant.WalletType.FRAGMENT_RARE:
+        case dystopia.protocol.constant.WalletType.StageBuffAPCoupon:
           ProtoBuf.ProtoWriter.WriteInt32(102, dest);
           break;
-        case dystopia.protocol.constant.WalletType.FRAGMENT_SPECIAL:
+        case dystopia.protocol.constant.WalletType.StageBuffDPCoupon:
           ProtoBuf.ProtoWriter.WriteInt32(103, dest);
           break;
-        case dystopia.protocol.constant.WalletType.FRAGMENT_UNIQUE:
+        case dystopia.protocol.constant.WalletType.StageBuffSPCoupon:
           ProtoBuf.ProtoWriter.WriteInt32(104, dest);
           break;
-        case dystopia.protocol.constant.WalletType.FRAGMENT_LEGEND:
+        case dystopia.protocol.constant.WalletType.StageBuffAutoCoupon:
           ProtoBuf.ProtoWriter.WriteInt32(105, dest);
           break;
-        case dystopia.protocol.constant.WalletType.COIN_NXH:
+        case dystopia.protocol.constant.WalletType.SimulationBuffAPCoupon:
           ProtoBuf.ProtoWriter.WriteInt32(201, dest);
           break;
-        case dystopia.protocol.constant.WalletType.COIN_KMC:
+        case dystopia.protocol.constant.WalletType.SimulationBuffDPCoupon:
           ProtoBuf.ProtoWriter.WriteInt32(202, dest);
           break;
-        case dystopia.protocol.constant.WalletType.COIN_BNK:
+        case dystopia.protocol.constant.WalletType.SimulationBuffSPCoupon:
           ProtoBuf.ProtoWriter.WriteInt32(203, dest);
           break;
-        case dystopia.protocol.constant.WalletType.DYS:
+        case dystopia.protocol.constant.WalletType.SimulationBuffAutoCoupon:
           ProtoBuf.ProtoWriter.WriteInt32(204, dest);
           break;
-        case dystopia.protocol.constant.WalletType.ITEM_ACTIVE:
+        case dystopia.protocol.constant.WalletType.PvPBuffAPCoupon:
           ProtoBuf.ProtoWriter.WriteInt32(301, dest);
           break;
-        case dystopia.protocol.constant.WalletType.ITEM_PASSIVE:
+        case dystopia.protocol.constant.WalletType.PvPBuffDPCoupon:
           ProtoBuf.ProtoWriter.WriteInt32(302, dest);
           break;
-        case dystopia.protocol.constant.WalletType.ITEM_SPECIAL:
+        case dystopia.protocol.constant.WalletType.PvPBuffSPCoupon:
           ProtoBuf.ProtoWriter.WriteInt32(303, dest);
           break;
-        case dystopia.protocol.constant.WalletType.ITEM_ULTIMATE:
+        case dystopia.protocol.constant.WalletType.PvPBuffAutoCoupon:
           ProtoBuf.ProtoWriter.WriteInt32(304, dest);
           break;
-        case dystopia.protocol.constant.WalletType.RUNE:
+        case dystopia.protocol.constant.WalletType.SafetyCoupon:
           ProtoBuf.ProtoWriter.WriteInt32(305, dest);
           break;
-        case dystopia.protocol.constant.WalletType.AGGREGATED:
+        case dystopia.protocol.constant.WalletType.DefaultWalletType:
           // AGGREGATED is sent as -1. WriteInt32 sign-extends negative values, so it takes ten
           // bytes on the wire rather than one.
           ProtoBuf.ProtoWriter.WriteInt32(-1, dest);
@@ -163,7 +163,7 @@ public sealed partial class ProtoBufDLL : ProtoBuf.Meta.TypeModel
     int num2 = obj.buy_amount;
     if (num2 != 0)
     {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
       ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
     }
     string str1 = obj.ios_amount;
@@ -183,13 +183,13 @@ public sealed partial class ProtoBufDLL : ProtoBuf.Meta.TypeModel
     int num3 = obj.view_tigger;
     if (num3 != 0)
     {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Varint, dest);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Variant, dest);
       ProtoBuf.ProtoWriter.WriteInt32(num3, dest);
     }
     int num4 = obj.order_by;
     if (num4 != 0)
     {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Varint, dest);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Variant, dest);
       ProtoBuf.ProtoWriter.WriteInt32(num4, dest);
     }
     string str3 = obj.tag_name;
@@ -253,31 +253,31 @@ public sealed partial class ProtoBufDLL : ProtoBuf.Meta.TypeModel
           switch (shopTypeValue)
           {
             case 0:
-              shopType = dystopia.protocol.constant.ShopType.NORMAL;
+              shopType = dystopia.protocol.constant.ShopType.CashShop;
               break;
             case 1:
-              shopType = dystopia.protocol.constant.ShopType.RUNE_FRAGMENTS;
+              shopType = dystopia.protocol.constant.ShopType.GoldShop;
               break;
             case 2:
-              shopType = dystopia.protocol.constant.ShopType.EQUIPMENT;
+              shopType = dystopia.protocol.constant.ShopType.TicketShop;
               break;
             case 3:
-              shopType = dystopia.protocol.constant.ShopType.CONSUMABLE_ITEMS;
+              shopType = dystopia.protocol.constant.ShopType.GachaShop;
               break;
             case 4:
-              shopType = dystopia.protocol.constant.ShopType.AUTOMONKEY_RESTORE_KIT;
+              shopType = dystopia.protocol.constant.ShopType.CouponShop;
               break;
             case 5:
-              shopType = dystopia.protocol.constant.ShopType.FLEX_RADIO;
+              shopType = dystopia.protocol.constant.ShopType.NonstopShop;
               break;
             case 6:
-              shopType = dystopia.protocol.constant.ShopType.HIDDEN_BOUTIQUE;
+              shopType = dystopia.protocol.constant.ShopType.DuelShop;
               break;
             case 7:
-              shopType = dystopia.protocol.constant.ShopType.RUNEVANCER_ENHANCEMENTS;
+              shopType = dystopia.protocol.constant.ShopType.SynapseShop;
               break;
             case 8:
-              shopType = dystopia.protocol.constant.ShopType.WORLD_BOSS_SHOP;
+              shopType = dystopia.protocol.constant.ShopType.HotShop;
               break;
             default:
               // A number with no matching member makes the read fail rather than keeping the raw
@@ -301,90 +301,90 @@ public sealed partial class ProtoBufDLL : ProtoBuf.Meta.TypeModel
           switch (walletTypeValue)
           {
             case 0:
-              walletType = dystopia.protocol.constant.WalletType.CACAO;
+              walletType = dystopia.protocol.constant.WalletType.Cash;
               break;
             case 1:
-              walletType = dystopia.protocol.constant.WalletType.CRYSTAL;
+              walletType = dystopia.protocol.constant.WalletType.Gold;
               break;
             case 2:
-              walletType = dystopia.protocol.constant.WalletType.GOLD;
+              walletType = dystopia.protocol.constant.WalletType.SocialPoint;
               break;
             case 3:
-              walletType = dystopia.protocol.constant.WalletType.BOXGEM;
+              walletType = dystopia.protocol.constant.WalletType.RecaptureTicket;
               break;
             case 4:
-              walletType = dystopia.protocol.constant.WalletType.DIA;
+              walletType = dystopia.protocol.constant.WalletType.InfiltrateTicket;
               break;
             case 5:
-              walletType = dystopia.protocol.constant.WalletType.STONE;
+              walletType = dystopia.protocol.constant.WalletType.GoldenTicket;
               break;
             case 6:
-              walletType = dystopia.protocol.constant.WalletType.SOUL_CHIP;
+              walletType = dystopia.protocol.constant.WalletType.ChallengeTicket;
               break;
             case 7:
-              walletType = dystopia.protocol.constant.WalletType.NONE;
+              walletType = dystopia.protocol.constant.WalletType.NonStopTicket;
               break;
             case 8:
-              walletType = dystopia.protocol.constant.WalletType.SKILL_POINT;
+              walletType = dystopia.protocol.constant.WalletType.DuelTicket;
               break;
             case 9:
-              walletType = dystopia.protocol.constant.WalletType.COMPENSATE;
+              walletType = dystopia.protocol.constant.WalletType.ChargeCash;
               break;
             case 20:
-              walletType = dystopia.protocol.constant.WalletType.BOXGEM_FREE;
+              walletType = dystopia.protocol.constant.WalletType.NonstopMedal;
               break;
             case 21:
-              walletType = dystopia.protocol.constant.WalletType.BOXGEM_PAY;
+              walletType = dystopia.protocol.constant.WalletType.DuelMedal;
               break;
             case 100:
-              walletType = dystopia.protocol.constant.WalletType.FRAGMENT_COMMON;
+              walletType = dystopia.protocol.constant.WalletType.SubChangeInitCoupon;
               break;
             case 101:
-              walletType = dystopia.protocol.constant.WalletType.FRAGMENT_PREMIUM;
+              walletType = dystopia.protocol.constant.WalletType.SubReinforceInitCoupon;
               break;
             case 102:
-              walletType = dystopia.protocol.constant.WalletType.FRAGMENT_RARE;
+              walletType = dystopia.protocol.constant.WalletType.StageBuffAPCoupon;
               break;
             case 103:
-              walletType = dystopia.protocol.constant.WalletType.FRAGMENT_SPECIAL;
+              walletType = dystopia.protocol.constant.WalletType.StageBuffDPCoupon;
               break;
             case 104:
-              walletType = dystopia.protocol.constant.WalletType.FRAGMENT_UNIQUE;
+              walletType = dystopia.protocol.constant.WalletType.StageBuffSPCoupon;
               break;
             case 105:
-              walletType = dystopia.protocol.constant.WalletType.FRAGMENT_LEGEND;
+              walletType = dystopia.protocol.constant.WalletType.StageBuffAutoCoupon;
               break;
             case 201:
-              walletType = dystopia.protocol.constant.WalletType.COIN_NXH;
+              walletType = dystopia.protocol.constant.WalletType.SimulationBuffAPCoupon;
               break;
             case 202:
-              walletType = dystopia.protocol.constant.WalletType.COIN_KMC;
+              walletType = dystopia.protocol.constant.WalletType.SimulationBuffDPCoupon;
               break;
             case 203:
-              walletType = dystopia.protocol.constant.WalletType.COIN_BNK;
+              walletType = dystopia.protocol.constant.WalletType.SimulationBuffSPCoupon;
               break;
             case 204:
-              walletType = dystopia.protocol.constant.WalletType.DYS;
+              walletType = dystopia.protocol.constant.WalletType.SimulationBuffAutoCoupon;
               break;
             case 301:
-              walletType = dystopia.protocol.constant.WalletType.ITEM_ACTIVE;
+              walletType = dystopia.protocol.constant.WalletType.PvPBuffAPCoupon;
               break;
             case 302:
-              walletType = dystopia.protocol.constant.WalletType.ITEM_PASSIVE;
+              walletType = dystopia.protocol.constant.WalletType.PvPBuffDPCoupon;
               break;
             case 303:
-              walletType = dystopia.protocol.constant.WalletType.ITEM_SPECIAL;
+              walletType = dystopia.protocol.constant.WalletType.PvPBuffSPCoupon;
               break;
             case 304:
-              walletType = dystopia.protocol.constant.WalletType.ITEM_ULTIMATE;
+              walletType = dystopia.protocol.constant.WalletType.PvPBuffAutoCoupon;
               break;
             case 305:
-              walletType = dystopia.protocol.constant.WalletType.RUNE;
+              walletType = dystopia.protocol.constant.WalletType.SafetyCoupon;
               break;
             // This must stay -1 to match the writer. A reader that decodes the varint as an
             // unsigned number would see a large positive value instead.
             case -1:
-              walletType = dystopia.protocol.constant.WalletType.AGGREGATED;
+              walletType = dystopia.protocol.constant.WalletType.DefaultWalletType;
               break;
             default:
               // As with ShopType, an unrecognised wallet number fails the whole read, and the
@@ -524,7 +524,7 @@ public sealed partial class ProtoBufDLL : ProtoBuf.Meta.TypeModel
     int num1 = obj.shop_id;
     if (num1 != 0)
     {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
       ProtoBuf.ProtoWriter.WriteInt32(num1, dest);
     }
     // start_time and end_time are int32 here, while BattleInfo uses int64 for its times. The wire
@@ -533,19 +533,19 @@ public sealed partial class ProtoBufDLL : ProtoBuf.Meta.TypeModel
     int num2 = obj.start_time;
     if (num2 != 0)
     {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
       ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
     }
     int num3 = obj.end_time;
     if (num3 != 0)
     {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
       ProtoBuf.ProtoWriter.WriteInt32(num3, dest);
     }
     int num4 = obj.num;
     if (num4 != 0)
     {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
       ProtoBuf.ProtoWriter.WriteInt32(num4, dest);
     }
     ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) obj, dest);
@@ -640,73 +640,73 @@ public sealed partial class ProtoBufDLL : ProtoBuf.Meta.TypeModel
     int num1 = obj.ap_count;
     if (num1 != 0)
     {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
       ProtoBuf.ProtoWriter.WriteInt32(num1, dest);
     }
     int num2 = obj.ap_damage;
     if (num2 != 0)
     {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
       ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
     }
     int num3 = obj.max_ap;
     if (num3 != 0)
     {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
       ProtoBuf.ProtoWriter.WriteInt32(num3, dest);
     }
     int num4 = obj.sk_count;
     if (num4 != 0)
     {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
       ProtoBuf.ProtoWriter.WriteInt32(num4, dest);
     }
     int num5 = obj.sk_damage;
     if (num5 != 0)
     {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, dest);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
       ProtoBuf.ProtoWriter.WriteInt32(num5, dest);
     }
     int num6 = obj.max_sk;
     if (num6 != 0)
     {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, dest);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
       ProtoBuf.ProtoWriter.WriteInt32(num6, dest);
     }
     int num7 = obj.cure;
     if (num7 != 0)
     {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, dest);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, dest);
       ProtoBuf.ProtoWriter.WriteInt32(num7, dest);
     }
     int num8 = obj.suffer_ap_count;
     if (num8 != 0)
     {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Varint, dest);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, dest);
       ProtoBuf.ProtoWriter.WriteInt32(num8, dest);
     }
     int num9 = obj.suffer_ap_damage;
     if (num9 != 0)
     {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Varint, dest);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, dest);
       ProtoBuf.ProtoWriter.WriteInt32(num9, dest);
     }
     int num10 = obj.suffer_sk_count;
     if (num10 != 0)
     {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Varint, dest);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, dest);
       ProtoBuf.ProtoWriter.WriteInt32(num10, dest);
     }
     int num11 = obj.suffer_sk_damage;
     if (num11 != 0)
     {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Varint, dest);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Variant, dest);
       ProtoBuf.ProtoWriter.WriteInt32(num11, dest);
     }
     int num12 = obj.monster_killed;
     if (num12 != 0)
     {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Varint, dest);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Variant, dest);
       ProtoBuf.ProtoWriter.WriteInt32(num12, dest);
     }
     // Field 13 is written as int64. A reader must use a 64-bit read, or values above the int32
@@ -714,13 +714,13 @@ public sealed partial class ProtoBufDLL : ProtoBuf.Meta.TypeModel
     long num13 = obj.start_time;
     if (num13 != 0L)
     {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.Varint, dest);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.Variant, dest);
       ProtoBuf.ProtoWriter.WriteInt64(num13, dest);
     }
     long num14 = obj.end_time;
     if (num14 != 0L)
     {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.Varint, dest);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.Variant, dest);
       ProtoBuf.ProtoWriter.WriteInt64(num14, dest);
     }
     // A null list writes nothing, and so does an empty list. The two cases look the same on the
@@ -734,38 +734,38 @@ public sealed partial class ProtoBufDLL : ProtoBuf.Meta.TypeModel
         // Each element gets its own header for field 15, rather than one length-delimited packed
         // block. For example, {3, 7} writes header 15, 3, then header 15, 7. Zero elements are
         // still written, because the default check does not apply to list items.
-        ProtoBuf.ProtoWriter.WriteFieldHeader(15, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(15, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(num16, dest);
       }
     }
     int num17 = obj.combo;
     if (num17 != 0)
     {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(16, ProtoBuf.WireType.Varint, dest);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(16, ProtoBuf.WireType.Variant, dest);
       ProtoBuf.ProtoWriter.WriteInt32(num17, dest);
     }
     int num18 = obj.pause_count;
     if (num18 != 0)
     {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(17, ProtoBuf.WireType.Varint, dest);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(17, ProtoBuf.WireType.Variant, dest);
       ProtoBuf.ProtoWriter.WriteInt32(num18, dest);
     }
     int num19 = obj.pause_time;
     if (num19 != 0)
     {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(18, ProtoBuf.WireType.Varint, dest);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(18, ProtoBuf.WireType.Variant, dest);
       ProtoBuf.ProtoWriter.WriteInt32(num19, dest);
     }
     int num20 = obj.give_up;
     if (num20 != 0)
     {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(19, ProtoBuf.WireType.Varint, dest);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(19, ProtoBuf.WireType.Variant, dest);
       ProtoBuf.ProtoWriter.WriteInt32(num20, dest);
     }
     int num21 = obj.give_up_time;
     if (num21 != 0)
     {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(20, ProtoBuf.WireType.Varint, dest);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(20, ProtoBuf.WireType.Variant, dest);
       ProtoBuf.ProtoWriter.WriteInt32(num21, dest);
     }
     // Extension data goes last, after field 20, matching the Shop and SupportShop writers.

@@ -2,16 +2,11 @@ using System;
 using System.Collections.Generic;
 using ProtoBuf.Meta;
 using ProtoBuf;
-using dystopia.protocol.travail;
 using dystopia.protocol.stage;
-using dystopia.protocol.travail.constant;
 using dystopia.protocol.constant;
 using dystopia.protocol.character;
 using dystopia.protocol;
-using team_protocol;
-using dystopia.protocol.sns;
 using dystopia.protocol.user;
-using dystopia.protocol.mail;
 
 public sealed partial class ProtoBufDLL : TypeModel
 {
@@ -590,17 +585,17 @@ public sealed partial class ProtoBufDLL : TypeModel
         QResultGoldenStage.Result result = stage.result;
         // SUCCESS is the default and is not written, so a message with no field 4 reads as
         // SUCCESS.
-        if (result != QResultGoldenStage.Result.SUCCESS)
+        if (result != QResultGoldenStage.Result.CLEAR)
         {
             ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
             // The enum is written by explicit mapping to the wire numbers 0 and 1, not by casting.
             // Any other value throws instead of sending an unknown number.
             switch (result)
             {
-                case QResultGoldenStage.Result.SUCCESS:
+                case QResultGoldenStage.Result.CLEAR:
                     ProtoWriter.WriteInt32(0, dest);
                     break;
-                case QResultGoldenStage.Result.FAIL:
+                case QResultGoldenStage.Result.CANCEL:
                     ProtoWriter.WriteInt32(1, dest);
                     break;
                 default:

@@ -81,11 +81,11 @@ public sealed partial class ProtoBufDLL : TypeModel
         dystopia.protocol.stage.QResultGoldenStage.Result result;
         if (value == 0)
         {
-         result = dystopia.protocol.stage.QResultGoldenStage.Result.WIN;
+         result = dystopia.protocol.stage.QResultGoldenStage.Result.CLEAR;
         }
         else if (value == 1)
         {
-         result = dystopia.protocol.stage.QResultGoldenStage.Result.LOSE;
+         result = dystopia.protocol.stage.QResultGoldenStage.Result.CANCEL;
         }
         else
         {
@@ -242,11 +242,11 @@ public sealed partial class ProtoBufDLL : TypeModel
     private static void Write(dystopia.protocol.stage.QResultGoldenStage.Result value, ProtoBuf.ProtoWriter writer)
      {
       ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-      if (value == dystopia.protocol.stage.QResultGoldenStage.Result.WIN)
+      if (value == dystopia.protocol.stage.QResultGoldenStage.Result.CLEAR)
       {
        ProtoWriter.WriteInt32(0, writer);
       }
-      else if (value == dystopia.protocol.stage.QResultGoldenStage.Result.LOSE)
+      else if (value == dystopia.protocol.stage.QResultGoldenStage.Result.CANCEL)
       {
        ProtoWriter.WriteInt32(1, writer);
       }
@@ -265,11 +265,11 @@ public sealed partial class ProtoBufDLL : TypeModel
       dystopia.protocol.stage.QResultGoldenStage.Result result;
       if (raw == 0)
       {
-       result = dystopia.protocol.stage.QResultGoldenStage.Result.WIN;
+       result = dystopia.protocol.stage.QResultGoldenStage.Result.CLEAR;
       }
       else if (raw == 1)
       {
-       result = dystopia.protocol.stage.QResultGoldenStage.Result.LOSE;
+       result = dystopia.protocol.stage.QResultGoldenStage.Result.CANCEL;
       }
       else
       {
@@ -315,14 +315,14 @@ public sealed partial class ProtoBufDLL : TypeModel
       dystopia.protocol.stage.QResultInfiltrateStage.Result result = message.result;
       // WIN is the default and is not written; a reader that sees no field 5 leaves result at its
       // default. The WIN branch inside this block therefore never runs.
-      if (result != dystopia.protocol.stage.QResultInfiltrateStage.Result.WIN)
+      if (result != dystopia.protocol.stage.QResultInfiltrateStage.Result.CLEAR)
       {
        ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
-       if (result == dystopia.protocol.stage.QResultInfiltrateStage.Result.WIN)
+       if (result == dystopia.protocol.stage.QResultInfiltrateStage.Result.CLEAR)
        {
         ProtoWriter.WriteInt32(0, writer);
        }
-       else if (result == dystopia.protocol.stage.QResultInfiltrateStage.Result.LOSE)
+       else if (result == dystopia.protocol.stage.QResultInfiltrateStage.Result.FAIL)
        {
         ProtoWriter.WriteInt32(1, writer);
        }
@@ -444,11 +444,11 @@ public sealed partial class ProtoBufDLL : TypeModel
         dystopia.protocol.stage.QResultInfiltrateStage.Result result;
         if (value == 0)
         {
-         result = dystopia.protocol.stage.QResultInfiltrateStage.Result.WIN;
+         result = dystopia.protocol.stage.QResultInfiltrateStage.Result.CLEAR;
         }
         else if (value == 1)
         {
-         result = dystopia.protocol.stage.QResultInfiltrateStage.Result.LOSE;
+         result = dystopia.protocol.stage.QResultInfiltrateStage.Result.FAIL;
         }
         else
         {
@@ -561,11 +561,11 @@ public sealed partial class ProtoBufDLL : TypeModel
     private static void Write(dystopia.protocol.stage.QResultInfiltrateStage.Result value, ProtoBuf.ProtoWriter writer)
      {
       ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-      if (value == dystopia.protocol.stage.QResultInfiltrateStage.Result.WIN)
+      if (value == dystopia.protocol.stage.QResultInfiltrateStage.Result.CLEAR)
       {
        ProtoWriter.WriteInt32(0, writer);
       }
-      else if (value == dystopia.protocol.stage.QResultInfiltrateStage.Result.LOSE)
+      else if (value == dystopia.protocol.stage.QResultInfiltrateStage.Result.FAIL)
       {
        ProtoWriter.WriteInt32(1, writer);
       }
@@ -580,11 +580,11 @@ public sealed partial class ProtoBufDLL : TypeModel
       dystopia.protocol.stage.QResultInfiltrateStage.Result result;
       if (raw == 0)
       {
-       result = dystopia.protocol.stage.QResultInfiltrateStage.Result.WIN;
+       result = dystopia.protocol.stage.QResultInfiltrateStage.Result.CLEAR;
       }
       else if (raw == 1)
       {
-       result = dystopia.protocol.stage.QResultInfiltrateStage.Result.LOSE;
+       result = dystopia.protocol.stage.QResultInfiltrateStage.Result.FAIL;
       }
       else
       {
@@ -623,14 +623,14 @@ public sealed partial class ProtoBufDLL : TypeModel
       dystopia.protocol.stage.QResultNonstopStage.Result result = message.result;
       // WIN is omitted as the default value, so a win with all other fields zero produces a
       // message holding only its extension data.
-      if (result != dystopia.protocol.stage.QResultNonstopStage.Result.WIN)
+      if (result != dystopia.protocol.stage.QResultNonstopStage.Result.CLEAR)
       {
        ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
-       if (result == dystopia.protocol.stage.QResultNonstopStage.Result.WIN)
+       if (result == dystopia.protocol.stage.QResultNonstopStage.Result.CLEAR)
        {
         ProtoWriter.WriteInt32(0, writer);
        }
-       else if (result == dystopia.protocol.stage.QResultNonstopStage.Result.LOSE)
+       else if (result == dystopia.protocol.stage.QResultNonstopStage.Result.CANCEL)
        {
         ProtoWriter.WriteInt32(1, writer);
        }
@@ -698,11 +698,11 @@ public sealed partial class ProtoBufDLL : TypeModel
         dystopia.protocol.stage.QResultNonstopStage.Result result;
         if (value == 0)
         {
-         result = dystopia.protocol.stage.QResultNonstopStage.Result.WIN;
+         result = dystopia.protocol.stage.QResultNonstopStage.Result.CLEAR;
         }
         else if (value == 1)
         {
-         result = dystopia.protocol.stage.QResultNonstopStage.Result.LOSE;
+         result = dystopia.protocol.stage.QResultNonstopStage.Result.CANCEL;
         }
         else
         {
@@ -743,11 +743,11 @@ public sealed partial class ProtoBufDLL : TypeModel
     private static void Write(dystopia.protocol.stage.QResultNonstopStage.Result value, ProtoBuf.ProtoWriter writer)
      {
       ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-      if (value == dystopia.protocol.stage.QResultNonstopStage.Result.WIN)
+      if (value == dystopia.protocol.stage.QResultNonstopStage.Result.CLEAR)
       {
        ProtoWriter.WriteInt32(0, writer);
       }
-      else if (value == dystopia.protocol.stage.QResultNonstopStage.Result.LOSE)
+      else if (value == dystopia.protocol.stage.QResultNonstopStage.Result.CANCEL)
       {
        ProtoWriter.WriteInt32(1, writer);
       }
@@ -765,11 +765,11 @@ public sealed partial class ProtoBufDLL : TypeModel
       dystopia.protocol.stage.QResultNonstopStage.Result result;
       if (raw == 0)
       {
-       result = dystopia.protocol.stage.QResultNonstopStage.Result.WIN;
+       result = dystopia.protocol.stage.QResultNonstopStage.Result.CLEAR;
       }
       else if (raw == 1)
       {
-       result = dystopia.protocol.stage.QResultNonstopStage.Result.LOSE;
+       result = dystopia.protocol.stage.QResultNonstopStage.Result.CANCEL;
       }
       else
       {

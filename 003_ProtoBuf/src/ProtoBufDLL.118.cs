@@ -12,21 +12,21 @@ public sealed partial class ProtoBufDLL : TypeModel {
 			// Zero is the protocol default and is left off the wire. A reader then keeps whatever
 			// the target object already holds, which for a new object is also zero.
 			if(val != default(int)) {
-				ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(val, dest);
 			}
 		}
 		{ // areaId
 			int val = obj.areaId;
 			if(val != default(int)) {
-				ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(val, dest);
 			}
 		}
 		{ // stageId
 			int val = obj.stageId;
 			if(val != default(int)) {
-				ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(val, dest);
 			}
 		}
@@ -37,12 +37,12 @@ public sealed partial class ProtoBufDLL : TypeModel {
 			// Defeat is 1. Any other value throws instead of writing a number the reader would
 			// reject.
 			if (val != default(dystopia.protocol.stage.QResultStage.Result)) {
-				ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 				switch(val) {
-					case dystopia.protocol.stage.QResultStage.Result.VictoryUser:
+					case dystopia.protocol.stage.QResultStage.Result.CLEAR:
 						ProtoWriter.WriteInt32(0, dest);
 						break;
-					case dystopia.protocol.stage.QResultStage.Result.Defeat:
+					case dystopia.protocol.stage.QResultStage.Result.FAIL:
 						ProtoWriter.WriteInt32(1, dest);
 						break;
 					default:
@@ -54,14 +54,14 @@ public sealed partial class ProtoBufDLL : TypeModel {
 		{ // takesGoldSum
 			int val = obj.takesGoldSum;
 			if(val != default(int)) {
-				ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(val, dest);
 			}
 		}
 		{ // takesExpSum
 			int val = obj.takesExpSum;
 			if(val != default(int)) {
-				ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(val, dest);
 			}
 		}
@@ -143,8 +143,8 @@ public sealed partial class ProtoBufDLL : TypeModel {
 					if (obj == null) ProtoReader.NoteObject(obj = new dystopia.protocol.stage.QResultStage(), read);
 					int __encoded30 = read.ReadInt32();
 					switch (__encoded30) {
-						case 0: val = dystopia.protocol.stage.QResultStage.Result.VictoryUser; break;
-						case 1: val = dystopia.protocol.stage.QResultStage.Result.Defeat; break;
+						case 0: val = dystopia.protocol.stage.QResultStage.Result.CLEAR; break;
+						case 1: val = dystopia.protocol.stage.QResultStage.Result.FAIL; break;
 						// ThrowEnumException throws for values outside 0 and 1; the assignment
 						// after it only satisfies definite assignment.
 						default: read.ThrowEnumException(typeof(dystopia.protocol.stage.QResultStage.Result), __encoded30); val = default(dystopia.protocol.stage.QResultStage.Result); break;
@@ -236,12 +236,12 @@ public sealed partial class ProtoBufDLL : TypeModel {
 	/// QResultStage. Unlike the member write, the default value is written here, not skipped.
 	/// </summary>
 	private static void Write(dystopia.protocol.stage.QResultStage.Result dest, ProtoWriter writer) {
-	ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+	ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		switch(dest) {
-			case dystopia.protocol.stage.QResultStage.Result.VictoryUser:
+			case dystopia.protocol.stage.QResultStage.Result.CLEAR:
 				ProtoWriter.WriteInt32(0, writer);
 				break;
-			case dystopia.protocol.stage.QResultStage.Result.Defeat:
+			case dystopia.protocol.stage.QResultStage.Result.FAIL:
 				ProtoWriter.WriteInt32(1, writer);
 				break;
 			default:
@@ -257,8 +257,8 @@ public sealed partial class ProtoBufDLL : TypeModel {
 		dystopia.protocol.stage.QResultStage.Result value;
 		int __encoded31 = reader.ReadInt32();
 		switch (__encoded31) {
-			case 0: value = dystopia.protocol.stage.QResultStage.Result.VictoryUser; break;
-			case 1: value = dystopia.protocol.stage.QResultStage.Result.Defeat; break;
+			case 0: value = dystopia.protocol.stage.QResultStage.Result.CLEAR; break;
+			case 1: value = dystopia.protocol.stage.QResultStage.Result.FAIL; break;
 			default: reader.ThrowEnumException(typeof(dystopia.protocol.stage.QResultStage.Result), __encoded31); value = default(dystopia.protocol.stage.QResultStage.Result); break;
 		}
 		return value;
@@ -271,15 +271,15 @@ public sealed partial class ProtoBufDLL : TypeModel {
 			// levelClear is the default and is omitted; the mapping is levelClear 0, statusUp 1,
 			// promotion 2, and must match case 1 of the Read below.
 			if (val != default(dystopia.protocol.stage.ResultType)) {
-				ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 				switch(val) {
-					case dystopia.protocol.stage.ResultType.levelClear:
+					case dystopia.protocol.stage.ResultType.Complete:
 						ProtoWriter.WriteInt32(0, dest);
 						break;
-					case dystopia.protocol.stage.ResultType.statusUp:
+					case dystopia.protocol.stage.ResultType.Cancel:
 						ProtoWriter.WriteInt32(1, dest);
 						break;
-					case dystopia.protocol.stage.ResultType.promotion:
+					case dystopia.protocol.stage.ResultType.ForceComplete:
 						ProtoWriter.WriteInt32(2, dest);
 						break;
 					default:
@@ -320,9 +320,9 @@ public sealed partial class ProtoBufDLL : TypeModel {
 					if (obj == null) ProtoReader.NoteObject(obj = new dystopia.protocol.stage.QResultTraining(), read);
 					int __encoded34 = read.ReadInt32();
 					switch (__encoded34) {
-						case 0: val = dystopia.protocol.stage.ResultType.levelClear; break;
-						case 1: val = dystopia.protocol.stage.ResultType.statusUp; break;
-						case 2: val = dystopia.protocol.stage.ResultType.promotion; break;
+						case 0: val = dystopia.protocol.stage.ResultType.Complete; break;
+						case 1: val = dystopia.protocol.stage.ResultType.Cancel; break;
+						case 2: val = dystopia.protocol.stage.ResultType.ForceComplete; break;
 						default: read.ThrowEnumException(typeof(dystopia.protocol.stage.ResultType), __encoded34); val = default(dystopia.protocol.stage.ResultType); break;
 					}
 					obj.resulttype = val;
@@ -410,21 +410,21 @@ public sealed partial class ProtoBufDLL : TypeModel {
 		{ // worldId
 			int val = obj.worldId;
 			if(val != default(int)) {
-				ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(val, dest);
 			}
 		}
 		{ // areaId
 			int val = obj.areaId;
 			if(val != default(int)) {
-				ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(val, dest);
 			}
 		}
 		{ // stageId
 			int val = obj.stageId;
 			if(val != default(int)) {
-				ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(val, dest);
 			}
 		}
@@ -433,12 +433,12 @@ public sealed partial class ProtoBufDLL : TypeModel {
 			// STONE is the default and is omitted; STONE is 0 and GEM is 1, shared with the
 			// standalone RetryType overloads below.
 			if (val != default(dystopia.protocol.stage.QRetryClearReward.RetryType)) {
-				ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 				switch(val) {
-					case dystopia.protocol.stage.QRetryClearReward.RetryType.STONE:
+					case dystopia.protocol.stage.QRetryClearReward.RetryType.ONE_MORE:
 						ProtoWriter.WriteInt32(0, dest);
 						break;
-					case dystopia.protocol.stage.QRetryClearReward.RetryType.GEM:
+					case dystopia.protocol.stage.QRetryClearReward.RetryType.ALL_TAKE:
 						ProtoWriter.WriteInt32(1, dest);
 						break;
 					default:
@@ -486,8 +486,8 @@ public sealed partial class ProtoBufDLL : TypeModel {
 					if (obj == null) ProtoReader.NoteObject(obj = new dystopia.protocol.stage.QRetryClearReward(), read);
 					int __encoded58 = read.ReadInt32();
 					switch (__encoded58) {
-						case 0: val = dystopia.protocol.stage.QRetryClearReward.RetryType.STONE; break;
-						case 1: val = dystopia.protocol.stage.QRetryClearReward.RetryType.GEM; break;
+						case 0: val = dystopia.protocol.stage.QRetryClearReward.RetryType.ONE_MORE; break;
+						case 1: val = dystopia.protocol.stage.QRetryClearReward.RetryType.ALL_TAKE; break;
 						default: read.ThrowEnumException(typeof(dystopia.protocol.stage.QRetryClearReward.RetryType), __encoded58); val = default(dystopia.protocol.stage.QRetryClearReward.RetryType); break;
 					}
 					obj.retry_type = val;
@@ -516,12 +516,12 @@ public sealed partial class ProtoBufDLL : TypeModel {
 	/// Like the Result overload, this writes the default value too, under field 1.
 	/// </summary>
 	private static void Write(dystopia.protocol.stage.QRetryClearReward.RetryType dest, ProtoWriter writer) {
-	ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+	ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		switch(dest) {
-			case dystopia.protocol.stage.QRetryClearReward.RetryType.STONE:
+			case dystopia.protocol.stage.QRetryClearReward.RetryType.ONE_MORE:
 				ProtoWriter.WriteInt32(0, writer);
 				break;
-			case dystopia.protocol.stage.QRetryClearReward.RetryType.GEM:
+			case dystopia.protocol.stage.QRetryClearReward.RetryType.ALL_TAKE:
 				ProtoWriter.WriteInt32(1, writer);
 				break;
 			default:
@@ -536,8 +536,8 @@ public sealed partial class ProtoBufDLL : TypeModel {
 		dystopia.protocol.stage.QRetryClearReward.RetryType value;
 		int __encoded63 = reader.ReadInt32();
 		switch (__encoded63) {
-			case 0: value = dystopia.protocol.stage.QRetryClearReward.RetryType.STONE; break;
-			case 1: value = dystopia.protocol.stage.QRetryClearReward.RetryType.GEM; break;
+			case 0: value = dystopia.protocol.stage.QRetryClearReward.RetryType.ONE_MORE; break;
+			case 1: value = dystopia.protocol.stage.QRetryClearReward.RetryType.ALL_TAKE; break;
 			default: reader.ThrowEnumException(typeof(dystopia.protocol.stage.QRetryClearReward.RetryType), __encoded63); value = default(dystopia.protocol.stage.QRetryClearReward.RetryType); break;
 		}
 		return value;
@@ -594,21 +594,21 @@ public sealed partial class ProtoBufDLL : TypeModel {
 		{ // worldId
 			int val = obj.worldId;
 			if(val != default(int)) {
-				ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(val, dest);
 			}
 		}
 		{ // areaId
 			int val = obj.areaId;
 			if(val != default(int)) {
-				ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(val, dest);
 			}
 		}
 		{ // stageId
 			int val = obj.stageId;
 			if(val != default(int)) {
-				ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(val, dest);
 			}
 		}

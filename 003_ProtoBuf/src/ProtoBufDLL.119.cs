@@ -101,7 +101,7 @@ public sealed partial class ProtoBufDLL : ProtoBuf.Meta.TypeModel {
         }
         int entered_nonstop_id = obj.entered_nonstop_id;
         if (entered_nonstop_id != 0) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(entered_nonstop_id, writer);
         }
         // Extension data goes last, after the known fields, and holds whatever unknown fields Read
@@ -175,17 +175,17 @@ public sealed partial class ProtoBufDLL : ProtoBuf.Meta.TypeModel {
         // Zero is the default, so it is skipped. A stage id of zero therefore cannot be told apart
         // from no stage id once it has been written.
         if (worldId != 0) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(worldId, writer);
         }
         int areaId = obj.areaId;
         if (areaId != 0) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(areaId, writer);
         }
         int stageId = obj.stageId;
         if (stageId != 0) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(stageId, writer);
         }
         dystopia.protocol.constant.Cost cost = obj.cost;

@@ -25,495 +25,495 @@ public sealed partial class ProtoBufDLL : ProtoBuf.Meta.TypeModel {
 		switch (((dystopia.protocol.packetresult.PACKETRESULT)result)) {
 		// ServerErrorUnknown is sent as 0, the proto default, yet it is still written out, because
 		// the field is written on every path.
-		case dystopia.protocol.packetresult.PACKETRESULT.ServerErrorUnknown:
+		case dystopia.protocol.packetresult.PACKETRESULT.RESULT_OK:
 			ProtoBuf.ProtoWriter.WriteInt32(((int)(0)), writer);
 			break;
-		case dystopia.protocol.packetresult.PACKETRESULT.ServerErrorInternal:
+		case dystopia.protocol.packetresult.PACKETRESULT.UNKNOWN_ERROR:
 			ProtoBuf.ProtoWriter.WriteInt32(((int)(-1)), writer);
 			break;
-		case dystopia.protocol.packetresult.PACKETRESULT.ServerErrorProtobuf:
+		case dystopia.protocol.packetresult.PACKETRESULT.VERSION_IS_LOWER:
 			ProtoBuf.ProtoWriter.WriteInt32(((int)(-2)), writer);
 			break;
-		case dystopia.protocol.packetresult.PACKETRESULT.ServerErrorCrypt:
+		case dystopia.protocol.packetresult.PACKETRESULT.GAMEDATA_VERSION_IS_NOT_MATCHED:
 			ProtoBuf.ProtoWriter.WriteInt32(((int)(-3)), writer);
 			break;
-		case dystopia.protocol.packetresult.PACKETRESULT.LoginErrorUnknownLoginMethod:
+		case dystopia.protocol.packetresult.PACKETRESULT.PACKET_ERROR:
 			ProtoBuf.ProtoWriter.WriteInt32(((int)(-10)), writer);
 			break;
-		case dystopia.protocol.packetresult.PACKETRESULT.LoginErrorNxiseLoginPolicy:
+		case dystopia.protocol.packetresult.PACKETRESULT.INVALIDE_PLATFORM_ERROR:
 			ProtoBuf.ProtoWriter.WriteInt32(((int)(-11)), writer);
 			break;
-		case dystopia.protocol.packetresult.PACKETRESULT.LoginErrorWrongAccount:
+		case dystopia.protocol.packetresult.PACKETRESULT.DB_SELECTION_FAILED:
 			ProtoBuf.ProtoWriter.WriteInt32(((int)(-12)), writer);
 			break;
-		case dystopia.protocol.packetresult.PACKETRESULT.LoginErrorWrongPassword:
+		case dystopia.protocol.packetresult.PACKETRESULT.COST_NOT_ENOUGH:
 			ProtoBuf.ProtoWriter.WriteInt32(((int)(-13)), writer);
 			break;
-		case dystopia.protocol.packetresult.PACKETRESULT.LoginErrorWrongLoginStep:
+		case dystopia.protocol.packetresult.PACKETRESULT.COST_LIMIT_OVER:
 			ProtoBuf.ProtoWriter.WriteInt32(((int)(-14)), writer);
 			break;
-		case dystopia.protocol.packetresult.PACKETRESULT.LoginErrorAuthenticationFailed:
+		case dystopia.protocol.packetresult.PACKETRESULT.COST_NOT_MATCHED:
 			ProtoBuf.ProtoWriter.WriteInt32(((int)(-15)), writer);
 			break;
-		case dystopia.protocol.packetresult.PACKETRESULT.LoginErrorUnknownZone:
+		case dystopia.protocol.packetresult.PACKETRESULT.COST_TYPE_NOT_MATCHED:
 			ProtoBuf.ProtoWriter.WriteInt32(((int)(-16)), writer);
 			break;
-		case dystopia.protocol.packetresult.PACKETRESULT.LoginErrorSyncFailed:
+		case dystopia.protocol.packetresult.PACKETRESULT.NOT_END_TIME:
 			ProtoBuf.ProtoWriter.WriteInt32(((int)(-17)), writer);
 			break;
-		case dystopia.protocol.packetresult.PACKETRESULT.LoginErrorWrongAuthKey:
+		case dystopia.protocol.packetresult.PACKETRESULT.CHARACTER_STATUS_IS_NOT_NORMAL:
 			ProtoBuf.ProtoWriter.WriteInt32(((int)(-18)), writer);
 			break;
-		case dystopia.protocol.packetresult.PACKETRESULT.LoginErrorExceedPasswordTryLimit:
+		case dystopia.protocol.packetresult.PACKETRESULT.STATUS_NOT_ENTER:
 			ProtoBuf.ProtoWriter.WriteInt32(((int)(-19)), writer);
 			break;
-		case dystopia.protocol.packetresult.PACKETRESULT.LoginErrorUnknownAccountState:
+		case dystopia.protocol.packetresult.PACKETRESULT.ABNORMAL_VALUES:
 			ProtoBuf.ProtoWriter.WriteInt32(((int)(-20)), writer);
 			break;
-		case dystopia.protocol.packetresult.PACKETRESULT.LoginErrorChangePasswordFailed:
+		case dystopia.protocol.packetresult.PACKETRESULT.REQUESTDATA_NOT_MATCHED:
 			ProtoBuf.ProtoWriter.WriteInt32(((int)(-21)), writer);
 			break;
-		case dystopia.protocol.packetresult.PACKETRESULT.LoginErrorDuplicateLogin:
+		case dystopia.protocol.packetresult.PACKETRESULT.DATA_SELECTION_FAILED:
 			ProtoBuf.ProtoWriter.WriteInt32(((int)(-22)), writer);
 			break;
-		case dystopia.protocol.packetresult.PACKETRESULT.LoginErrorBlocked:
+		case dystopia.protocol.packetresult.PACKETRESULT.UNKNOWN_REWARD_TYPE:
 			ProtoBuf.ProtoWriter.WriteInt32(((int)(-23)), writer);
 			break;
-		case dystopia.protocol.packetresult.PACKETRESULT.LoginErrorNotExistNXUserID:
+		case dystopia.protocol.packetresult.PACKETRESULT.CHARACTER_NOT_MATCHED:
 			ProtoBuf.ProtoWriter.WriteInt32(((int)(-24)), writer);
 			break;
-		case dystopia.protocol.packetresult.PACKETRESULT.LoginErrorNotExistNXUserID_PASSPORT:
+		case dystopia.protocol.packetresult.PACKETRESULT.ITEM_NOT_MATCHED:
 			ProtoBuf.ProtoWriter.WriteInt32(((int)(-25)), writer);
 			break;
-		case dystopia.protocol.packetresult.PACKETRESULT.LoginErrorCharacterProcessing:
+		case dystopia.protocol.packetresult.PACKETRESULT.EXPIRE_TIME_OUT:
 			ProtoBuf.ProtoWriter.WriteInt32(((int)(-26)), writer);
 			break;
-		case dystopia.protocol.packetresult.PACKETRESULT.LoginErrorWrongBitflags:
+		case dystopia.protocol.packetresult.PACKETRESULT.EXCEEDING_USE_COUNT:
 			ProtoBuf.ProtoWriter.WriteInt32(((int)(-27)), writer);
 			break;
-		case dystopia.protocol.packetresult.PACKETRESULT.LoginErrorChannelOpenFailed:
+		case dystopia.protocol.packetresult.PACKETRESULT.ITEM_IS_LOCKED:
 			ProtoBuf.ProtoWriter.WriteInt32(((int)(-28)), writer);
 			break;
-		case dystopia.protocol.packetresult.PACKETRESULT.LoginErrorDeniedLoginGetCharacterList:
+		case dystopia.protocol.packetresult.PACKETRESULT.ITEM_STATUS_IS_EQUIP:
 			ProtoBuf.ProtoWriter.WriteInt32(((int)(-29)), writer);
 			break;
-		case dystopia.protocol.packetresult.PACKETRESULT.LoginErrorDuplicateLoginZone:
+		case dystopia.protocol.packetresult.PACKETRESULT.USE_COUNT_REMAINS:
 			ProtoBuf.ProtoWriter.WriteInt32(((int)(-30)), writer);
 			break;
-		case dystopia.protocol.packetresult.PACKETRESULT.LoginErrorDuplicateLoginChar:
+		case dystopia.protocol.packetresult.PACKETRESULT.CHARACTER_LEVEL_IS_NOT_UNLOCKED:
 			ProtoBuf.ProtoWriter.WriteInt32(((int)(-31)), writer);
 			break;
-		case dystopia.protocol.packetresult.PACKETRESULT.LoginErrorCharRemainTimeExpired:
+		case dystopia.protocol.packetresult.PACKETRESULT.SYNAPSE_NOT_MATCHED:
 			ProtoBuf.ProtoWriter.WriteInt32(((int)(-32)), writer);
 			break;
-		case dystopia.protocol.packetresult.PACKETRESULT.LoginErrorAdministratorIP:
+		case dystopia.protocol.packetresult.PACKETRESULT.MATERIAL_IS_NOT_MATERIALTYPE:
 			ProtoBuf.ProtoWriter.WriteInt32(((int)(-33)), writer);
 			break;
-		case dystopia.protocol.packetresult.PACKETRESULT.LoginErrorCyletixLogin:
+		case dystopia.protocol.packetresult.PACKETRESULT.MATERIAL_ITEM_NOT_ENOUGH:
 			ProtoBuf.ProtoWriter.WriteInt32(((int)(-34)), writer);
 			break;
-		case dystopia.protocol.packetresult.PACKETRESULT.LoginErrorSocialIDChanged:
+		case dystopia.protocol.packetresult.PACKETRESULT.MATERIAL_ITEM_COUNT_DIFFERENT:
 			ProtoBuf.ProtoWriter.WriteInt32(((int)(-35)), writer);
 			break;
-		case dystopia.protocol.packetresult.PACKETRESULT.LoginErrorCreateLocalSyncFailed:
+		case dystopia.protocol.packetresult.PACKETRESULT.INVENTORY_IS_FULL:
 			ProtoBuf.ProtoWriter.WriteInt32(((int)(-36)), writer);
 			break;
-		case dystopia.protocol.packetresult.PACKETRESULT.LoginErrorInsufficientMemory:
+		case dystopia.protocol.packetresult.PACKETRESULT.UNKNOWN_USER:
 			ProtoBuf.ProtoWriter.WriteInt32(((int)(-37)), writer);
 			break;
-		case dystopia.protocol.packetresult.PACKETRESULT.LoginErrorLocalsecEnableButSecNoEmpty:
+		case dystopia.protocol.packetresult.PACKETRESULT.ITEM_DOES_NOT_EXIST:
 			ProtoBuf.ProtoWriter.WriteInt32(((int)(-38)), writer);
 			break;
-		case dystopia.protocol.packetresult.PACKETRESULT.LoginErrorLocalsecEnableButSecRetError:
+		case dystopia.protocol.packetresult.PACKETRESULT.ACCOUNT_INFO_IS_NONE:
 			// The numbering jumps from -38 to -100 here; each wire value is fixed per member and
 			// is not derived from its position in the list.
 			ProtoBuf.ProtoWriter.WriteInt32(((int)(-100)), writer);
 			break;
-		case dystopia.protocol.packetresult.PACKETRESULT.LoginErrorLocalsecEnableButSecNoMatch:
+		case dystopia.protocol.packetresult.PACKETRESULT.PASSWORD_NOT_MATCHED:
 			ProtoBuf.ProtoWriter.WriteInt32(((int)(-101)), writer);
 			break;
-		case dystopia.protocol.packetresult.PACKETRESULT.LoginErrorChannelAccessTerminationPolicyRequest:
+		case dystopia.protocol.packetresult.PACKETRESULT.ALEADY_GENERATED_ACCOUNT_ID:
 			ProtoBuf.ProtoWriter.WriteInt32(((int)(-200)), writer);
 			break;
-		case dystopia.protocol.packetresult.PACKETRESULT.LoginErrorNotAdultMultiAccount:
+		case dystopia.protocol.packetresult.PACKETRESULT.DUPLICATED_NICKNAME:
 			ProtoBuf.ProtoWriter.WriteInt32(((int)(-201)), writer);
 			break;
-		case dystopia.protocol.packetresult.PACKETRESULT.SignInWrongAccount:
+		case dystopia.protocol.packetresult.PACKETRESULT.CAN_TAKES_GOLD_OVER:
 			ProtoBuf.ProtoWriter.WriteInt32(((int)(-300)), writer);
 			break;
-		case dystopia.protocol.packetresult.PACKETRESULT.SignInWrongPassword:
+		case dystopia.protocol.packetresult.PACKETRESULT.STAGE_STATUS_IS_NOT_NORMAL:
 			ProtoBuf.ProtoWriter.WriteInt32(((int)(-301)), writer);
 			break;
-		case dystopia.protocol.packetresult.PACKETRESULT.SignInWrongEmail:
+		case dystopia.protocol.packetresult.PACKETRESULT.CAN_TAKES_EXP_OVER:
 			ProtoBuf.ProtoWriter.WriteInt32(((int)(-302)), writer);
 			break;
-		case dystopia.protocol.packetresult.PACKETRESULT.SignInWrongChars:
+		case dystopia.protocol.packetresult.PACKETRESULT.UNKNOWN_ENEMY_DROP_ITEM:
 			ProtoBuf.ProtoWriter.WriteInt32(((int)(-303)), writer);
 			break;
-		case dystopia.protocol.packetresult.PACKETRESULT.SignInDuplicate:
+		case dystopia.protocol.packetresult.PACKETRESULT.BEFORE_STAGE_NOT_CLEARED:
 			ProtoBuf.ProtoWriter.WriteInt32(((int)(-304)), writer);
 			break;
-		case dystopia.protocol.packetresult.PACKETRESULT.SignInDeleted:
+		case dystopia.protocol.packetresult.PACKETRESULT.ENEMY_DROP_ITEM_LIMIT_OVER:
 			ProtoBuf.ProtoWriter.WriteInt32(((int)(-305)), writer);
 			break;
-		case dystopia.protocol.packetresult.PACKETRESULT.ConnectOK:
+		case dystopia.protocol.packetresult.PACKETRESULT.ALREADY_ENTER_TRAINING:
 			// ConnectOK is sent as a negative number even though its name reads as success, so a
 			// reader must not treat the sign alone as a failure flag.
 			ProtoBuf.ProtoWriter.WriteInt32(((int)(-400)), writer);
 			break;
-		case dystopia.protocol.packetresult.PACKETRESULT.ConnectWrongAccount:
+		case dystopia.protocol.packetresult.PACKETRESULT.TRAINING_STATUS_IS_NOT_TRAINING:
 			ProtoBuf.ProtoWriter.WriteInt32(((int)(-401)), writer);
 			break;
-		case dystopia.protocol.packetresult.PACKETRESULT.ConnectWrongPassword:
+		case dystopia.protocol.packetresult.PACKETRESULT.IMPOSSIBLE_TRAINING_CHARACTER_LEVEL:
 			ProtoBuf.ProtoWriter.WriteInt32(((int)(-402)), writer);
 			break;
-		case dystopia.protocol.packetresult.PACKETRESULT.LoginOK:
+		case dystopia.protocol.packetresult.PACKETRESULT.SKILLPOINT_NOT_ENOUGH:
 			// LoginOK is the only positive code in this table (500); every other member maps to
 			// zero or below.
 			ProtoBuf.ProtoWriter.WriteInt32(((int)(500)), writer);
 			break;
-		case dystopia.protocol.packetresult.PACKETRESULT.LoginAuthenticationFailed:
+		case dystopia.protocol.packetresult.PACKETRESULT.ALREADY_LEARNED_SKILL:
 			ProtoBuf.ProtoWriter.WriteInt32(((int)(-501)), writer);
 			break;
-		case dystopia.protocol.packetresult.PACKETRESULT.LoginSyncFailed:
+		case dystopia.protocol.packetresult.PACKETRESULT.ACTIVE_LEVEL_IS_OVER:
 			ProtoBuf.ProtoWriter.WriteInt32(((int)(-502)), writer);
 			break;
-		case dystopia.protocol.packetresult.PACKETRESULT.LoginChannelOpenFailed:
+		case dystopia.protocol.packetresult.PACKETRESULT.DUPLICATED_LEADING_SKILL:
 			ProtoBuf.ProtoWriter.WriteInt32(((int)(-503)), writer);
 			break;
-		case dystopia.protocol.packetresult.PACKETRESULT.LoginLoadAllClientsFailed:
+		case dystopia.protocol.packetresult.PACKETRESULT.NOT_LEARN_LEADINGSKILL:
 			ProtoBuf.ProtoWriter.WriteInt32(((int)(-504)), writer);
 			break;
-		case dystopia.protocol.packetresult.PACKETRESULT.LoginDBInternalError:
+		case dystopia.protocol.packetresult.PACKETRESULT.SKILL_POINT_NOT_MATCHED:
 			ProtoBuf.ProtoWriter.WriteInt32(((int)(-505)), writer);
 			break;
-		case dystopia.protocol.packetresult.PACKETRESULT.LoginIllegalClientVersion:
+		case dystopia.protocol.packetresult.PACKETRESULT.SKILL_CATEGORY_NOT_MATCHED:
 			ProtoBuf.ProtoWriter.WriteInt32(((int)(-506)), writer);
 			break;
-		case dystopia.protocol.packetresult.PACKETRESULT.LoginIllegalWorkspace:
+		case dystopia.protocol.packetresult.PACKETRESULT.SKILL_CHARACTERID_NOT_MATCHED:
 			ProtoBuf.ProtoWriter.WriteInt32(((int)(-507)), writer);
 			break;
-		case dystopia.protocol.packetresult.PACKETRESULT.LoginLocalError:
+		case dystopia.protocol.packetresult.PACKETRESULT.QUEST_STATUS_IS_NOT_STANBY:
 			ProtoBuf.ProtoWriter.WriteInt32(((int)(-600)), writer);
 			break;
-		case dystopia.protocol.packetresult.PACKETRESULT.LogoutProcessing:
+		case dystopia.protocol.packetresult.PACKETRESULT.ITEM_SELL_COUNT_NOT_ENOUGH:
 			ProtoBuf.ProtoWriter.WriteInt32(((int)(-700)), writer);
 			break;
-		case dystopia.protocol.packetresult.PACKETRESULT.ResetProcessingFailed:
+		case dystopia.protocol.packetresult.PACKETRESULT.IMPOSSIBLE_REINFORCE_ITEM:
 			ProtoBuf.ProtoWriter.WriteInt32(((int)(-800)), writer);
 			break;
-		case dystopia.protocol.packetresult.PACKETRESULT.ResetNodeInMapFailed:
+		case dystopia.protocol.packetresult.PACKETRESULT.IMPOSSIBLE_MATERIAL_ITEM:
 			ProtoBuf.ProtoWriter.WriteInt32(((int)(-801)), writer);
 			break;
-		case dystopia.protocol.packetresult.PACKETRESULT.ResetClearQueuedActionFailed:
+		case dystopia.protocol.packetresult.PACKETRESULT.REINFORCE_ITEM_ISLOCK:
 			ProtoBuf.ProtoWriter.WriteInt32(((int)(-802)), writer);
 			break;
-		case dystopia.protocol.packetresult.PACKETRESULT.ResetFindPathInSectorFailed:
+		case dystopia.protocol.packetresult.PACKETRESULT.REINFORCE_ITEM_MAXIMUN_REINFORCENUM:
 			ProtoBuf.ProtoWriter.WriteInt32(((int)(-803)), writer);
 			break;
-		case dystopia.protocol.packetresult.PACKETRESULT.ResetDBFailed:
+		case dystopia.protocol.packetresult.PACKETRESULT.DIFFERENT_ITEMCOLUMNTYPE:
 			ProtoBuf.ProtoWriter.WriteInt32(((int)(-804)), writer);
 			break;
-		case dystopia.protocol.packetresult.PACKETRESULT.MoveFailed:
+		case dystopia.protocol.packetresult.PACKETRESULT.ENTERED_PRESET_IS_NOT_MATCHED:
 			ProtoBuf.ProtoWriter.WriteInt32(((int)(-900)), writer);
 			break;
-		case dystopia.protocol.packetresult.PACKETRESULT.MoveChangePath:
+		case dystopia.protocol.packetresult.PACKETRESULT.TAKEGOLD_IS_UNDER_THAN_KILLINFO:
 			ProtoBuf.ProtoWriter.WriteInt32(((int)(-901)), writer);
 			break;
-		case dystopia.protocol.packetresult.PACKETRESULT.MoveSpeedErrorMax:
+		case dystopia.protocol.packetresult.PACKETRESULT.TAKEGOLD_IS_OVER_THAN_KILLINFO:
 			ProtoBuf.ProtoWriter.WriteInt32(((int)(-902)), writer);
 			break;
-		case dystopia.protocol.packetresult.PACKETRESULT.MoveSpeedErrorMezzToFast:
+		case dystopia.protocol.packetresult.PACKETRESULT.DIFFERENT_TAKESEXPSUM_AND_TAKEEXP:
 			ProtoBuf.ProtoWriter.WriteInt32(((int)(-903)), writer);
 			break;
-		case dystopia.protocol.packetresult.PACKETRESULT.CreateFail:
+		case dystopia.protocol.packetresult.PACKETRESULT.LASTE_CLEARDED_STAGE_IS_NOT_UNLOCKED:
 			// After -1000 the codes jump to -1010 and -1011; the wire values here are not
 			// consecutive, so none of them can be computed from a neighbour.
 			ProtoBuf.ProtoWriter.WriteInt32(((int)(-1000)), writer);
 			break;
-		case dystopia.protocol.packetresult.PACKETRESULT.CreateFail_Slot2:
+		case dystopia.protocol.packetresult.PACKETRESULT.CLEAR_REWARD_INFO_IS_NONE:
 			ProtoBuf.ProtoWriter.WriteInt32(((int)(-1010)), writer);
 			break;
-		case dystopia.protocol.packetresult.PACKETRESULT.CreateFail_Slot3:
+		case dystopia.protocol.packetresult.PACKETRESULT.ALREADY_TAKED_CLEAR_REWARD:
 			ProtoBuf.ProtoWriter.WriteInt32(((int)(-1011)), writer);
 			break;
-		case dystopia.protocol.packetresult.PACKETRESULT.LookFail:
+		case dystopia.protocol.packetresult.PACKETRESULT.SLOT_IS_NOT_EMPTY:
 			ProtoBuf.ProtoWriter.WriteInt32(((int)(-1110)), writer);
 			break;
-		case dystopia.protocol.packetresult.PACKETRESULT.LookFail_AnotherRoomType_QuestLoot:
+		case dystopia.protocol.packetresult.PACKETRESULT.HAVE_SLOT_IS_EMPTY:
 			ProtoBuf.ProtoWriter.WriteInt32(((int)(-1111)), writer);
 			break;
-		case dystopia.protocol.packetresult.PACKETRESULT.LookFail_AnotherRoomType_BrokenLoot:
+		case dystopia.protocol.packetresult.PACKETRESULT.HAVE_SLOT_OVER:
 			ProtoBuf.ProtoWriter.WriteInt32(((int)(-1112)), writer);
 			break;
-		case dystopia.protocol.packetresult.PACKETRESULT.LookFail_AnotherRoomType_EffectLoot:
+		case dystopia.protocol.packetresult.PACKETRESULT.IS_FIRST_CHARCTER_SLOT:
 			ProtoBuf.ProtoWriter.WriteInt32(((int)(-1113)), writer);
 			break;
-		case dystopia.protocol.packetresult.PACKETRESULT.LookFail_NoMatchedIndex:
+		case dystopia.protocol.packetresult.PACKETRESULT.SLOT_IS_MAX:
 			ProtoBuf.ProtoWriter.WriteInt32(((int)(-1120)), writer);
 			break;
-		case dystopia.protocol.packetresult.PACKETRESULT.LookFail_EmptyRoom:
+		case dystopia.protocol.packetresult.PACKETRESULT.SLOT_IS_EMPTY:
 			ProtoBuf.ProtoWriter.WriteInt32(((int)(-1130)), writer);
 			break;
-		case dystopia.protocol.packetresult.PACKETRESULT.LootItemFail:
+		case dystopia.protocol.packetresult.PACKETRESULT.SELECTED_CHARACTER_CAN_NOT_DELETE:
 			ProtoBuf.ProtoWriter.WriteInt32(((int)(-1140)), writer);
 			break;
-		case dystopia.protocol.packetresult.PACKETRESULT.LootItemFail_AnotherLooting:
+		case dystopia.protocol.packetresult.PACKETRESULT.CHARACTER_MUST_HAVE_ONE_MORE:
 			ProtoBuf.ProtoWriter.WriteInt32(((int)(-1141)), writer);
 			break;
-		case dystopia.protocol.packetresult.PACKETRESULT.SaveMoneyFail:
+		case dystopia.protocol.packetresult.PACKETRESULT.IMPOSSIBLE_REEVALUATE_ITEM:
 			ProtoBuf.ProtoWriter.WriteInt32(((int)(-1150)), writer);
 			break;
-		case dystopia.protocol.packetresult.PACKETRESULT.SaveMoneyFail_QueueIsFull:
+		case dystopia.protocol.packetresult.PACKETRESULT.EVOLUTION_ITEM_GRADE_IS_S:
 			ProtoBuf.ProtoWriter.WriteInt32(((int)(-1160)), writer);
 			break;
-		case dystopia.protocol.packetresult.PACKETRESULT.SaveMoneyFail_NoPermission:
+		case dystopia.protocol.packetresult.PACKETRESULT.REINFORCE_IS_NOT_FIVE:
 			ProtoBuf.ProtoWriter.WriteInt32(((int)(-1161)), writer);
 			break;
-		case dystopia.protocol.packetresult.PACKETRESULT.SaveMoneyFail_TooHeavyWeight:
+		case dystopia.protocol.packetresult.PACKETRESULT.EVOLUTION_ID_DOSE_NOT_EXISTS:
 			ProtoBuf.ProtoWriter.WriteInt32(((int)(-1162)), writer);
 			break;
-		case dystopia.protocol.packetresult.PACKETRESULT.OpenDoorFail:
+		case dystopia.protocol.packetresult.PACKETRESULT.IS_NOT_AVAILABLE_LEVEL:
 			ProtoBuf.ProtoWriter.WriteInt32(((int)(-1170)), writer);
 			break;
-		case dystopia.protocol.packetresult.PACKETRESULT.OpenDoorFail_AutofocusFailed:
+		case dystopia.protocol.packetresult.PACKETRESULT.ALREADY_SYNAPSE_EQUIPPED:
 			ProtoBuf.ProtoWriter.WriteInt32(((int)(-1171)), writer);
 			break;
-		case dystopia.protocol.packetresult.PACKETRESULT.OpenDoorFail_AlreadyOpened:
+		case dystopia.protocol.packetresult.PACKETRESULT.ALREADY_SYNAPSE_CLEAR:
 			ProtoBuf.ProtoWriter.WriteInt32(((int)(-1172)), writer);
 			break;
-		case dystopia.protocol.packetresult.PACKETRESULT.OpenDoorFail_OpenTimeNotArrived:
+		case dystopia.protocol.packetresult.PACKETRESULT.ALREADY_ANOTHER_SYNAPSE_EQUIPPED:
 			ProtoBuf.ProtoWriter.WriteInt32(((int)(-1173)), writer);
 			break;
-		case dystopia.protocol.packetresult.PACKETRESULT.OpenDoorFail_KeyRequired:
+		case dystopia.protocol.packetresult.PACKETRESULT.NOT_OPEN_SYNAPSE_SLOT:
 			ProtoBuf.ProtoWriter.WriteInt32(((int)(-1174)), writer);
 			break;
-		case dystopia.protocol.packetresult.PACKETRESULT.OpenDoorFail_KeyRequired_NoKey:
+		case dystopia.protocol.packetresult.PACKETRESULT.NOT_MATCHED_CATEGORY:
 			ProtoBuf.ProtoWriter.WriteInt32(((int)(-1175)), writer);
 			break;
-		case dystopia.protocol.packetresult.PACKETRESULT.OpenDoorFail_KeyRequired_AnotherKey:
+		case dystopia.protocol.packetresult.PACKETRESULT.NOT_SLOT_OPEN_LEVEL:
 			ProtoBuf.ProtoWriter.WriteInt32(((int)(-1176)), writer);
 			break;
-		case dystopia.protocol.packetresult.PACKETRESULT.UnequipItemFail:
+		case dystopia.protocol.packetresult.PACKETRESULT.SYNAPSE_COUNT_NOT_ENOUGH:
 			ProtoBuf.ProtoWriter.WriteInt32(((int)(-1180)), writer);
 			break;
-		case dystopia.protocol.packetresult.PACKETRESULT.UnequipItemFail_BroadcastFailed:
+		case dystopia.protocol.packetresult.PACKETRESULT.SYNAPSE_ALREADY_MAX_LEVEL:
 			ProtoBuf.ProtoWriter.WriteInt32(((int)(-1181)), writer);
 			break;
-		case dystopia.protocol.packetresult.PACKETRESULT.UseItemFail:
+		case dystopia.protocol.packetresult.PACKETRESULT.SYNAPSE_EVOLUTION_LEVEL_IS_MAX:
 			ProtoBuf.ProtoWriter.WriteInt32(((int)(-1190)), writer);
 			break;
-		case dystopia.protocol.packetresult.PACKETRESULT.UseItemFail_BroadcastFailed:
+		case dystopia.protocol.packetresult.PACKETRESULT.UNKNOW_SYNAPSE_MATERIAL:
 			ProtoBuf.ProtoWriter.WriteInt32(((int)(-1191)), writer);
 			break;
-		case dystopia.protocol.packetresult.PACKETRESULT.EquipItemFail:
+		case dystopia.protocol.packetresult.PACKETRESULT.SYNAOSESLOT_PERIOD_LEFT:
 			ProtoBuf.ProtoWriter.WriteInt32(((int)(-1200)), writer);
 			break;
-		case dystopia.protocol.packetresult.PACKETRESULT.EquipItemFail_BroadcastFailed:
+		case dystopia.protocol.packetresult.PACKETRESULT.NOT_SALE_SLOT_ID:
 			ProtoBuf.ProtoWriter.WriteInt32(((int)(-1201)), writer);
 			break;
-		case dystopia.protocol.packetresult.PACKETRESULT.AttachItemFail:
+		case dystopia.protocol.packetresult.PACKETRESULT.ALREADY_FRIEND:
 			ProtoBuf.ProtoWriter.WriteInt32(((int)(-1300)), writer);
 			break;
-		case dystopia.protocol.packetresult.PACKETRESULT.AttachItemFail_AlreadyAttachedItem:
+		case dystopia.protocol.packetresult.PACKETRESULT.FRIEND_REQUESTLIST_MAX:
 			ProtoBuf.ProtoWriter.WriteInt32(((int)(-1301)), writer);
 			break;
-		case dystopia.protocol.packetresult.PACKETRESULT.AttachItemFail_WrongAttachType:
+		case dystopia.protocol.packetresult.PACKETRESULT.ALREADY_FRIEND_REQUEST:
 			ProtoBuf.ProtoWriter.WriteInt32(((int)(-1302)), writer);
 			break;
-		case dystopia.protocol.packetresult.PACKETRESULT.AttachItemFail_RemainAmountIsZero:
+		case dystopia.protocol.packetresult.PACKETRESULT.RECIVE_FRIEND_RECEIVELIST_MAX:
 			ProtoBuf.ProtoWriter.WriteInt32(((int)(-1303)), writer);
 			break;
-		case dystopia.protocol.packetresult.PACKETRESULT.DetachItemFail:
+		case dystopia.protocol.packetresult.PACKETRESULT.FRIEND_NOT_HAVE_RECIVELIST:
 			ProtoBuf.ProtoWriter.WriteInt32(((int)(-1400)), writer);
 			break;
-		case dystopia.protocol.packetresult.PACKETRESULT.DetachItemFail_AlreadyDetachedItem:
+		case dystopia.protocol.packetresult.PACKETRESULT.FRIEND_LIST_MAX:
 			ProtoBuf.ProtoWriter.WriteInt32(((int)(-1401)), writer);
 			break;
-		case dystopia.protocol.packetresult.PACKETRESULT.DetachItemFail_WrongDetachType:
+		case dystopia.protocol.packetresult.PACKETRESULT.ACCEPT_FRIEND_FRIENDLIST_MAX:
 			ProtoBuf.ProtoWriter.WriteInt32(((int)(-1402)), writer);
 			break;
-		case dystopia.protocol.packetresult.PACKETRESULT.ReloadItemFail:
+		case dystopia.protocol.packetresult.PACKETRESULT.NOT_FRIENDS:
 			ProtoBuf.ProtoWriter.WriteInt32(((int)(-1500)), writer);
 			break;
-		case dystopia.protocol.packetresult.PACKETRESULT.ChangeMoveTypeFail:
+		case dystopia.protocol.packetresult.PACKETRESULT.FRIEND_NOT_HAVE_REQUSETLIST:
 			ProtoBuf.ProtoWriter.WriteInt32(((int)(-1600)), writer);
 			break;
-		case dystopia.protocol.packetresult.PACKETRESULT.RefineItemFail:
+		case dystopia.protocol.packetresult.PACKETRESULT.DUPLICATE_ROOM_GUID:
 			ProtoBuf.ProtoWriter.WriteInt32(((int)(-1700)), writer);
 			break;
-		case dystopia.protocol.packetresult.PACKETRESULT.RefineItemFail_AlreadyRefined:
+		case dystopia.protocol.packetresult.PACKETRESULT.ROOM_GUID_NOT_FOUNDED:
 			ProtoBuf.ProtoWriter.WriteInt32(((int)(-1701)), writer);
 			break;
-		case dystopia.protocol.packetresult.PACKETRESULT.RefineItemFail_NotRefinableInventory:
+		case dystopia.protocol.packetresult.PACKETRESULT.PLAYER_ENTER_INFO_NOT_FOUNDED:
 			ProtoBuf.ProtoWriter.WriteInt32(((int)(-1702)), writer);
 			break;
-		case dystopia.protocol.packetresult.PACKETRESULT.UnidentifyItemFail:
+		case dystopia.protocol.packetresult.PACKETRESULT.ALREADY_MAX_EXTENDED_INVEN:
 			ProtoBuf.ProtoWriter.WriteInt32(((int)(-1800)), writer);
 			break;
-		case dystopia.protocol.packetresult.PACKETRESULT.MixItemFail:
+		case dystopia.protocol.packetresult.PACKETRESULT.NOT_ENOUGH_RESEARCH_TIME:
 			ProtoBuf.ProtoWriter.WriteInt32(((int)(-1900)), writer);
 			break;
-		case dystopia.protocol.packetresult.PACKETRESULT.MixItemFail_NoEnoughG:
+		case dystopia.protocol.packetresult.PACKETRESULT.NOT_REGISTER_BEFORE_RESEARCH:
 			ProtoBuf.ProtoWriter.WriteInt32(((int)(-1901)), writer);
 			break;
-		case dystopia.protocol.packetresult.PACKETRESULT.MixItemFail_WrongMaterial:
+		case dystopia.protocol.packetresult.PACKETRESULT.ALREADY_REGISTERED_RESEARCH:
 			ProtoBuf.ProtoWriter.WriteInt32(((int)(-1902)), writer);
 			break;
-		case dystopia.protocol.packetresult.PACKETRESULT.MakeItemFail:
+		case dystopia.protocol.packetresult.PACKETRESULT.ALREADY_APPLIED_RESEARCH:
 			ProtoBuf.ProtoWriter.WriteInt32(((int)(-2000)), writer);
 			break;
-		case dystopia.protocol.packetresult.PACKETRESULT.MakeItemFail_NotEnoughMaterial:
+		case dystopia.protocol.packetresult.PACKETRESULT.NOT_REGISTERED_RESEARCH:
 			ProtoBuf.ProtoWriter.WriteInt32(((int)(-2001)), writer);
 			break;
-		case dystopia.protocol.packetresult.PACKETRESULT.MakeMoneyFail:
+		case dystopia.protocol.packetresult.PACKETRESULT.SKIP_BEFORE_RESEARCH:
 			ProtoBuf.ProtoWriter.WriteInt32(((int)(-2100)), writer);
 			break;
-		case dystopia.protocol.packetresult.PACKETRESULT.UseBoxFail_ServerFail:
+		case dystopia.protocol.packetresult.PACKETRESULT.IS_NOT_MOSTLATE_RESEARCH:
 			ProtoBuf.ProtoWriter.WriteInt32(((int)(-2200)), writer);
 			break;
-		case dystopia.protocol.packetresult.PACKETRESULT.OpenChestFail:
+		case dystopia.protocol.packetresult.PACKETRESULT.NOT_EQUIP_ITEM:
 			ProtoBuf.ProtoWriter.WriteInt32(((int)(-2300)), writer);
 			break;
-		case dystopia.protocol.packetresult.PACKETRESULT.DismantleItemFail:
+		case dystopia.protocol.packetresult.PACKETRESULT.ATTENDANCE_NOT_TIME:
 			ProtoBuf.ProtoWriter.WriteInt32(((int)(-2400)), writer);
 			break;
-		case dystopia.protocol.packetresult.PACKETRESULT.MoveSlotFail:
+		case dystopia.protocol.packetresult.PACKETRESULT.ONE_AREA_IS_NOT_ABLE_TO_TRANSFER:
 			ProtoBuf.ProtoWriter.WriteInt32(((int)(-2500)), writer);
 			break;
-		case dystopia.protocol.packetresult.PACKETRESULT.MoveSlotFail_NotEnoughMoney:
+		case dystopia.protocol.packetresult.PACKETRESULT.IS_NO_DIFFERENCE_OF_ONEAREA:
 			ProtoBuf.ProtoWriter.WriteInt32(((int)(-2501)), writer);
 			break;
-		case dystopia.protocol.packetresult.PACKETRESULT.MoveSlotFail_AlreadyExistItem:
+		case dystopia.protocol.packetresult.PACKETRESULT.DIFFERENT_ITEMTYPE:
 			ProtoBuf.ProtoWriter.WriteInt32(((int)(-2502)), writer);
 			break;
-		case dystopia.protocol.packetresult.PACKETRESULT.MoveSlotFail_NotExistSlot:
+		case dystopia.protocol.packetresult.PACKETRESULT.ITEM_IS_NOT_TRANSFER_MATERIAL:
 			ProtoBuf.ProtoWriter.WriteInt32(((int)(-2503)), writer);
 			break;
-		case dystopia.protocol.packetresult.PACKETRESULT.MoveSlotFail_FullZipSlot:
+		case dystopia.protocol.packetresult.PACKETRESULT.ITEM_IS_NOT_TOP_GRADE:
 			ProtoBuf.ProtoWriter.WriteInt32(((int)(-2504)), writer);
 			break;
-		case dystopia.protocol.packetresult.PACKETRESULT.MoveSlotFail_NotAvailableSlot:
+		case dystopia.protocol.packetresult.PACKETRESULT.MATERIAL_ITEM_IS_D_GRADE:
 			ProtoBuf.ProtoWriter.WriteInt32(((int)(-2505)), writer);
 			break;
-		case dystopia.protocol.packetresult.PACKETRESULT.MoveSlotFail_CountLimit:
+		case dystopia.protocol.packetresult.PACKETRESULT.MATERIAL_IS_NOT_MACHED:
 			ProtoBuf.ProtoWriter.WriteInt32(((int)(-2506)), writer);
 			break;
-		case dystopia.protocol.packetresult.PACKETRESULT.ChangeItemSlotFail:
+		case dystopia.protocol.packetresult.PACKETRESULT.RESEND_GIFT:
 			ProtoBuf.ProtoWriter.WriteInt32(((int)(-2600)), writer);
 			break;
-		case dystopia.protocol.packetresult.PACKETRESULT.ShowStoreDBItemListFail:
+		case dystopia.protocol.packetresult.PACKETRESULT.RESPONSE_STATUS_ERROR:
 			ProtoBuf.ProtoWriter.WriteInt32(((int)(-2700)), writer);
 			break;
-		case dystopia.protocol.packetresult.PACKETRESULT.MovePetItemToLockerFail:
+		case dystopia.protocol.packetresult.PACKETRESULT.RESPONSE_RESULT_IS_NONE:
 			ProtoBuf.ProtoWriter.WriteInt32(((int)(-2701)), writer);
 			break;
-		case dystopia.protocol.packetresult.PACKETRESULT.ItemTradeFail_IllegalItem:
+		case dystopia.protocol.packetresult.PACKETRESULT.RESPONSE_EXCEPTION:
 			// These three trade codes (-2072 to -2074) lie between -2701 and -2800 in case order
 			// but not in number order; each one is matched by name, so the order of the cases does
 			// not affect the output.
 			ProtoBuf.ProtoWriter.WriteInt32(((int)(-2072)), writer);
 			break;
-		case dystopia.protocol.packetresult.PACKETRESULT.ItemTradeFail_AlreadyProcessed:
+		case dystopia.protocol.packetresult.PACKETRESULT.RESPONSE_RESULT_ERROR:
 			ProtoBuf.ProtoWriter.WriteInt32(((int)(-2073)), writer);
 			break;
-		case dystopia.protocol.packetresult.PACKETRESULT.ItemTradeFail_DoesNotExistItem:
+		case dystopia.protocol.packetresult.PACKETRESULT.REQUEST_DATA_IS_NONE:
 			ProtoBuf.ProtoWriter.WriteInt32(((int)(-2074)), writer);
 			break;
-		case dystopia.protocol.packetresult.PACKETRESULT.ShowStoreDBInvenItemListFail:
+		case dystopia.protocol.packetresult.PACKETRESULT.IS_NOT_SAFETY_STAGE:
 			// This code (-2800) comes after -2701 in number order; any new code must avoid the
 			// values already used in this switch, because a duplicate would make two members
 			// indistinguishable on the wire.
 			ProtoBuf.ProtoWriter.WriteInt32(((int)(-2800)), writer);
 			break;
-		case dystopia.protocol.packetresult.PACKETRESULT.SocketItemFail:
+		case dystopia.protocol.packetresult.PACKETRESULT.SYNAPSE_INVENTORY_IS_MAX:
 			ProtoBuf.ProtoWriter.WriteInt32(((int)(-2900)), writer);
 			break;
-		case dystopia.protocol.packetresult.PACKETRESULT.SocketItemFail_EmptyReferenceIndex:
+		case dystopia.protocol.packetresult.PACKETRESULT.CASH_IS_MAX:
 			ProtoBuf.ProtoWriter.WriteInt32(((int)(-2901)), writer);
 			break;
-		case dystopia.protocol.packetresult.PACKETRESULT.SocketItemFail_AlreadyInsertedItem:
+		case dystopia.protocol.packetresult.PACKETRESULT.GOLD_IS_MAX:
 			ProtoBuf.ProtoWriter.WriteInt32(((int)(-2902)), writer);
 			break;
-		case dystopia.protocol.packetresult.PACKETRESULT.SocketItemFail_OutOfSlot:
+		case dystopia.protocol.packetresult.PACKETRESULT.SOCIALPOINT_IS_MAX:
 			ProtoBuf.ProtoWriter.WriteInt32(((int)(-2903)), writer);
 			break;
-		case dystopia.protocol.packetresult.PACKETRESULT.SocketItemFail_InvalidItemInsertTimeNotElapsed:
+		case dystopia.protocol.packetresult.PACKETRESULT.TICKE_IS_MAX:
 			ProtoBuf.ProtoWriter.WriteInt32(((int)(-2904)), writer);
 			break;
-		case dystopia.protocol.packetresult.PACKETRESULT.SocketItemFail_InvalidItemInsertWrongItemType:
+		case dystopia.protocol.packetresult.PACKETRESULT.MEDAL_IS_MAX:
 			ProtoBuf.ProtoWriter.WriteInt32(((int)(-2905)), writer);
 			break;
-		case dystopia.protocol.packetresult.PACKETRESULT.SocketItemFail_InvalidItemInsertWrongColor:
+		case dystopia.protocol.packetresult.PACKETRESULT.COUPON_IS_MAX:
 			ProtoBuf.ProtoWriter.WriteInt32(((int)(-2906)), writer);
 			break;
-		case dystopia.protocol.packetresult.PACKETRESULT.SocketItemFail_InvalidItemInsertNotOpenSlot:
+		case dystopia.protocol.packetresult.PACKETRESULT.WALLET_IS_MAX:
 			ProtoBuf.ProtoWriter.WriteInt32(((int)(-2907)), writer);
 			break;
-		case dystopia.protocol.packetresult.PACKETRESULT.SocketItemFail_InvalidItemInsertInsertLessThanRemain:
+		case dystopia.protocol.packetresult.PACKETRESULT.TICKET_IS_MAXIMUM_VALUE:
 			ProtoBuf.ProtoWriter.WriteInt32(((int)(-2908)), writer);
 			break;
-		case dystopia.protocol.packetresult.PACKETRESULT.SocketItemFail_InvalidItemInsertExtractLessThanInserted:
+		case dystopia.protocol.packetresult.PACKETRESULT.ALREADY_BUY:
 			ProtoBuf.ProtoWriter.WriteInt32(((int)(-2909)), writer);
 			break;
-		case dystopia.protocol.packetresult.PACKETRESULT.SocketItemFail_InvalidItemInsertInsertLessThanRemain_RepairItem:
+		case dystopia.protocol.packetresult.PACKETRESULT.IS_REWARD_PERIOD_REMAINS:
 			ProtoBuf.ProtoWriter.WriteInt32(((int)(-2910)), writer);
 			break;
-		case dystopia.protocol.packetresult.PACKETRESULT.SocketItemFail_InvalidItemInsertRepairInvalidItem:
+		case dystopia.protocol.packetresult.PACKETRESULT.IS_OVER_BUY_LEVEL:
 			ProtoBuf.ProtoWriter.WriteInt32(((int)(-2911)), writer);
 			break;
-		case dystopia.protocol.packetresult.PACKETRESULT.SocketItemFail_InvalidItemInsertInsufficientDurability:
+		case dystopia.protocol.packetresult.PACKETRESULT.IS_OVER_FREE_BUY_COUNT:
 			ProtoBuf.ProtoWriter.WriteInt32(((int)(-2912)), writer);
 			break;
-		case dystopia.protocol.packetresult.PACKETRESULT.SocketItemFail_InvalidItemInsertAlreadyFullQuantity:
+		case dystopia.protocol.packetresult.PACKETRESULT.UNKNOW_ORDERID:
 			ProtoBuf.ProtoWriter.WriteInt32(((int)(-2913)), writer);
 			break;
-		case dystopia.protocol.packetresult.PACKETRESULT.SocketItemFail_InvalidItemPlusFailForMaterialSocket:
+		case dystopia.protocol.packetresult.PACKETRESULT.UNKNOW_RECEIPT:
 			ProtoBuf.ProtoWriter.WriteInt32(((int)(-2914)), writer);
 			break;
-		case dystopia.protocol.packetresult.PACKETRESULT.SocketItemFail_InvalidItemInsertRuneItemLevelNotUsed:
+		case dystopia.protocol.packetresult.PACKETRESULT.ALREADY_COMPLETED_STATUS:
 			ProtoBuf.ProtoWriter.WriteInt32(((int)(-2915)), writer);
 			break;
-		case dystopia.protocol.packetresult.PACKETRESULT.Auction_SellItem_Failed:
+		case dystopia.protocol.packetresult.PACKETRESULT.REQUEST_PARAMETER_IS_NOT_NORMAL:
 			ProtoBuf.ProtoWriter.WriteInt32(((int)(-3000)), writer);
 			break;
-		case dystopia.protocol.packetresult.PACKETRESULT.Auction_CancelBidding_Failed:
+		case dystopia.protocol.packetresult.PACKETRESULT.CAN_NOT_REVENGE:
 			ProtoBuf.ProtoWriter.WriteInt32(((int)(-3001)), writer);
 			break;
-		case dystopia.protocol.packetresult.PACKETRESULT.Auction_ConfirmBidding_Failed:
+		case dystopia.protocol.packetresult.PACKETRESULT.DUEL_ENTER_INFO_IS_NONE:
 			ProtoBuf.ProtoWriter.WriteInt32(((int)(-3002)), writer);
 			break;
-		case dystopia.protocol.packetresult.PACKETRESULT.Auction_CancelSelling_Failed:
+		case dystopia.protocol.packetresult.PACKETRESULT.DUEL_RESULT_IS_NOT_MATCH_ON_SERVER:
 			ProtoBuf.ProtoWriter.WriteInt32(((int)(-3003)), writer);
 			break;
-		case dystopia.protocol.packetresult.PACKETRESULT.Auction_TakeupItem_Failed:
+		case dystopia.protocol.packetresult.PACKETRESULT.DUEL_STATUS_IS_NOT_MATCHED:
 			ProtoBuf.ProtoWriter.WriteInt32(((int)(-3004)), writer);
 			break;
-		case dystopia.protocol.packetresult.PACKETRESULT.Auction_TakeupGold_Failed:
+		case dystopia.protocol.packetresult.PACKETRESULT.DUEL_STATUS_IS_NOT_PREPARE:
 			ProtoBuf.ProtoWriter.WriteInt32(((int)(-3005)), writer);
 			break;
-		case dystopia.protocol.packetresult.PACKETRESULT.Auction_AddBidding_Failed:
+		case dystopia.protocol.packetresult.PACKETRESULT.AI_MATCHING_FAIL:
 			ProtoBuf.ProtoWriter.WriteInt32(((int)(-3006)), writer);
 			break;
-		case dystopia.protocol.packetresult.PACKETRESULT.Auction_AddGradeCoin_Failed:
+		case dystopia.protocol.packetresult.PACKETRESULT.REJECTED_DUEL_REVENGE:
 			ProtoBuf.ProtoWriter.WriteInt32(((int)(-3007)), writer);
 			break;
-		case dystopia.protocol.packetresult.PACKETRESULT.Auction_TakeOutGradeCoin_Failed:
+		case dystopia.protocol.packetresult.PACKETRESULT.MATCH_USERINFO_IS_NONE:
 			ProtoBuf.ProtoWriter.WriteInt32(((int)(-3008)), writer);
 			break;
-		case dystopia.protocol.packetresult.PACKETRESULT.Auction_ChangeMinDealCoin_Failed:
+		case dystopia.protocol.packetresult.PACKETRESULT.MATCH_USER_ENTER_INFO_IS_NONE:
 			ProtoBuf.ProtoWriter.WriteInt32(((int)(-3009)), writer);
 			break;
-		case dystopia.protocol.packetresult.PACKETRESULT.Auction_CreateMart_Failed:
+		case dystopia.protocol.packetresult.PACKETRESULT.UNKOWN_REGTYPE:
 			ProtoBuf.ProtoWriter.WriteInt32(((int)(-3100)), writer);
 			break;
-		case dystopia.protocol.packetresult.PACKETRESULT.Auction_StoreItemToMart_Failed:
+		case dystopia.protocol.packetresult.PACKETRESULT.ALREADY_INSERTED_REGID:
 			ProtoBuf.ProtoWriter.WriteInt32(((int)(-3101)), writer);
 			break;
-		case dystopia.protocol.packetresult.PACKETRESULT.Auction_ArrangeItemInMart_Failed:
+		case dystopia.protocol.packetresult.PACKETRESULT.NOT_REGISTERED_ID:
 			ProtoBuf.ProtoWriter.WriteInt32(((int)(-3102)), writer);
 			break;
-		case dystopia.protocol.packetresult.PACKETRESULT.GameConsole_Action_Failed:
+		case dystopia.protocol.packetresult.PACKETRESULT.ALREADY_COMPLETE_TUTORIAL:
 			ProtoBuf.ProtoWriter.WriteInt32(((int)(-3200)), writer);
 			break;
 		default:

@@ -40,433 +40,433 @@ public sealed partial class ProtoBufDLL : TypeModel {
         switch (rawResult)
         {
         case 0:
-          val = dystopia.protocol.packetresult.PACKETRESULT.SUCCESS;
+          val = dystopia.protocol.packetresult.PACKETRESULT.RESULT_OK;
           break;
         case -1:
-          val = dystopia.protocol.packetresult.PACKETRESULT.BAD_REQUEST;
+          val = dystopia.protocol.packetresult.PACKETRESULT.UNKNOWN_ERROR;
           break;
         case -2:
-          val = dystopia.protocol.packetresult.PACKETRESULT.AUTH_FAIL;
+          val = dystopia.protocol.packetresult.PACKETRESULT.VERSION_IS_LOWER;
           break;
         case -3:
-          val = dystopia.protocol.packetresult.PACKETRESULT.UNKNOWN;
+          val = dystopia.protocol.packetresult.PACKETRESULT.GAMEDATA_VERSION_IS_NOT_MATCHED;
           break;
         case -10:
-          val = dystopia.protocol.packetresult.PACKETRESULT.ALREADY_REGISTERED;
+          val = dystopia.protocol.packetresult.PACKETRESULT.PACKET_ERROR;
           break;
         case -11:
-          val = dystopia.protocol.packetresult.PACKETRESULT.PASSWORD_MISMATCH;
+          val = dystopia.protocol.packetresult.PACKETRESULT.INVALIDE_PLATFORM_ERROR;
           break;
         case -12:
-          val = dystopia.protocol.packetresult.PACKETRESULT.NOT_RESISTERED;
+          val = dystopia.protocol.packetresult.PACKETRESULT.DB_SELECTION_FAILED;
           break;
         case -13:
-          val = dystopia.protocol.packetresult.PACKETRESULT.COUPON_NOT_FOUND_OR_ALREADY_USED;
+          val = dystopia.protocol.packetresult.PACKETRESULT.COST_NOT_ENOUGH;
           break;
         case -14:
-          val = dystopia.protocol.packetresult.PACKETRESULT.COUPON_ALREADY_USED_BY_OTHER;
+          val = dystopia.protocol.packetresult.PACKETRESULT.COST_LIMIT_OVER;
           break;
         case -15:
-          val = dystopia.protocol.packetresult.PACKETRESULT.ALREADY_USED_SERIAL_CODE;
+          val = dystopia.protocol.packetresult.PACKETRESULT.COST_NOT_MATCHED;
           break;
         case -16:
-          val = dystopia.protocol.packetresult.PACKETRESULT.RECEIVE_NUMERIC_ZERO_WAS_NOT_ALONE;
+          val = dystopia.protocol.packetresult.PACKETRESULT.COST_TYPE_NOT_MATCHED;
           break;
         case -17:
-          val = dystopia.protocol.packetresult.PACKETRESULT.NOT_FOUND_DATA;
+          val = dystopia.protocol.packetresult.PACKETRESULT.NOT_END_TIME;
           break;
         case -18:
-          val = dystopia.protocol.packetresult.PACKETRESULT.NO_EXIST_USER;
+          val = dystopia.protocol.packetresult.PACKETRESULT.CHARACTER_STATUS_IS_NOT_NORMAL;
           break;
         case -19:
-          val = dystopia.protocol.packetresult.PACKETRESULT.INVALID_PARAMETER;
+          val = dystopia.protocol.packetresult.PACKETRESULT.STATUS_NOT_ENTER;
           break;
         case -20:
-          val = dystopia.protocol.packetresult.PACKETRESULT.FALL_UP_TO_DEFAULT_POINT;
+          val = dystopia.protocol.packetresult.PACKETRESULT.ABNORMAL_VALUES;
           break;
         case -21:
-          val = dystopia.protocol.packetresult.PACKETRESULT.GET_QUEST_ITEM;
+          val = dystopia.protocol.packetresult.PACKETRESULT.REQUESTDATA_NOT_MATCHED;
           break;
         case -22:
-          val = dystopia.protocol.packetresult.PACKETRESULT.INVALID_NICKNAME_STRING;
+          val = dystopia.protocol.packetresult.PACKETRESULT.DATA_SELECTION_FAILED;
           break;
         case -23:
-          val = dystopia.protocol.packetresult.PACKETRESULT.MIN_DAMAGE_SMALLER_THAN_MAX_DAMAGE;
+          val = dystopia.protocol.packetresult.PACKETRESULT.UNKNOWN_REWARD_TYPE;
           break;
         case -24:
-          val = dystopia.protocol.packetresult.PACKETRESULT.WRONG_BLACKJACK_ACTION_CALLED;
+          val = dystopia.protocol.packetresult.PACKETRESULT.CHARACTER_NOT_MATCHED;
           break;
         case -25:
-          val = dystopia.protocol.packetresult.PACKETRESULT.WRONG_BLACKJACK_RESULT_CALLED;
+          val = dystopia.protocol.packetresult.PACKETRESULT.ITEM_NOT_MATCHED;
           break;
         case -26:
-          val = dystopia.protocol.packetresult.PACKETRESULT.ALREADY_USED_TICKET;
+          val = dystopia.protocol.packetresult.PACKETRESULT.EXPIRE_TIME_OUT;
           break;
         case -27:
-          val = dystopia.protocol.packetresult.PACKETRESULT.ALREADY_GIVEUP_TICKET;
+          val = dystopia.protocol.packetresult.PACKETRESULT.EXCEEDING_USE_COUNT;
           break;
         case -28:
-          val = dystopia.protocol.packetresult.PACKETRESULT.TICKET_NOT_RECEIVED;
+          val = dystopia.protocol.packetresult.PACKETRESULT.ITEM_IS_LOCKED;
           break;
         case -29:
-          val = dystopia.protocol.packetresult.PACKETRESULT.ALREADY_DROPPED_ROADSIDE_ITEM;
+          val = dystopia.protocol.packetresult.PACKETRESULT.ITEM_STATUS_IS_EQUIP;
           break;
         case -30:
-          val = dystopia.protocol.packetresult.PACKETRESULT.wallet_not_enough_point;
+          val = dystopia.protocol.packetresult.PACKETRESULT.USE_COUNT_REMAINS;
           break;
         case -31:
-          val = dystopia.protocol.packetresult.PACKETRESULT.can_not_use_blackjack;
+          val = dystopia.protocol.packetresult.PACKETRESULT.CHARACTER_LEVEL_IS_NOT_UNLOCKED;
           break;
         case -32:
-          val = dystopia.protocol.packetresult.PACKETRESULT.resource_decode_failed;
+          val = dystopia.protocol.packetresult.PACKETRESULT.SYNAPSE_NOT_MATCHED;
           break;
         case -33:
-          val = dystopia.protocol.packetresult.PACKETRESULT.blackjack_maybe_over;
+          val = dystopia.protocol.packetresult.PACKETRESULT.MATERIAL_IS_NOT_MATERIALTYPE;
           break;
         case -34:
-          val = dystopia.protocol.packetresult.PACKETRESULT.blackjack_alreay_double;
+          val = dystopia.protocol.packetresult.PACKETRESULT.MATERIAL_ITEM_NOT_ENOUGH;
           break;
         case -35:
-          val = dystopia.protocol.packetresult.PACKETRESULT.blackjack_dealer_not_seventeen;
+          val = dystopia.protocol.packetresult.PACKETRESULT.MATERIAL_ITEM_COUNT_DIFFERENT;
           break;
         case -36:
-          val = dystopia.protocol.packetresult.PACKETRESULT.blackjack_not_match_state;
+          val = dystopia.protocol.packetresult.PACKETRESULT.INVENTORY_IS_FULL;
           break;
         case -37:
-          val = dystopia.protocol.packetresult.PACKETRESULT.blackjack_last_state_null;
-          break;
-        case -38:
-          val = dystopia.protocol.packetresult.PACKETRESULT.can_not_double;
-          break;
-        case -100:
-          val = dystopia.protocol.packetresult.PACKETRESULT.UNKNOWN_INGAME;
-          break;
-        case -101:
-          val = dystopia.protocol.packetresult.PACKETRESULT.PARAM_IS_EMPTY;
-          break;
-        case -200:
-          val = dystopia.protocol.packetresult.PACKETRESULT.INGAME_NOT_FOUND_DATA;
-          break;
-        case -201:
-          val = dystopia.protocol.packetresult.PACKETRESULT.INGAME_NO_EXIST_USER;
-          break;
-        case -300:
           val = dystopia.protocol.packetresult.PACKETRESULT.UNKNOWN_USER;
           break;
+        case -38:
+          val = dystopia.protocol.packetresult.PACKETRESULT.ITEM_DOES_NOT_EXIST;
+          break;
+        case -100:
+          val = dystopia.protocol.packetresult.PACKETRESULT.ACCOUNT_INFO_IS_NONE;
+          break;
+        case -101:
+          val = dystopia.protocol.packetresult.PACKETRESULT.PASSWORD_NOT_MATCHED;
+          break;
+        case -200:
+          val = dystopia.protocol.packetresult.PACKETRESULT.ALEADY_GENERATED_ACCOUNT_ID;
+          break;
+        case -201:
+          val = dystopia.protocol.packetresult.PACKETRESULT.DUPLICATED_NICKNAME;
+          break;
+        case -300:
+          val = dystopia.protocol.packetresult.PACKETRESULT.CAN_TAKES_GOLD_OVER;
+          break;
         case -301:
-          val = dystopia.protocol.packetresult.PACKETRESULT.ALREADY_EXIST_NICKNAME;
+          val = dystopia.protocol.packetresult.PACKETRESULT.STAGE_STATUS_IS_NOT_NORMAL;
           break;
         case -302:
-          val = dystopia.protocol.packetresult.PACKETRESULT.ALREADY_REGISTERED_NICKNAME;
+          val = dystopia.protocol.packetresult.PACKETRESULT.CAN_TAKES_EXP_OVER;
           break;
         case -303:
-          val = dystopia.protocol.packetresult.PACKETRESULT.INVALID_ASSET_DOWNLOAD_VERSION;
+          val = dystopia.protocol.packetresult.PACKETRESULT.UNKNOWN_ENEMY_DROP_ITEM;
           break;
         case -304:
-          val = dystopia.protocol.packetresult.PACKETRESULT.NO_CHALLENGE_INFO;
+          val = dystopia.protocol.packetresult.PACKETRESULT.BEFORE_STAGE_NOT_CLEARED;
           break;
         case -305:
-          val = dystopia.protocol.packetresult.PACKETRESULT.SAME_ID_EXIST_NO_TRANS_ACCOUNT;
+          val = dystopia.protocol.packetresult.PACKETRESULT.ENEMY_DROP_ITEM_LIMIT_OVER;
           break;
         case -400:
-          val = dystopia.protocol.packetresult.PACKETRESULT.INVALID_LEVEL;
+          val = dystopia.protocol.packetresult.PACKETRESULT.ALREADY_ENTER_TRAINING;
           break;
         case -401:
-          val = dystopia.protocol.packetresult.PACKETRESULT.ALREADY_MAX_LEVEL_REACHED;
+          val = dystopia.protocol.packetresult.PACKETRESULT.TRAINING_STATUS_IS_NOT_TRAINING;
           break;
         case -402:
-          val = dystopia.protocol.packetresult.PACKETRESULT.MAX_LEVEL_NOT_REACHED;
+          val = dystopia.protocol.packetresult.PACKETRESULT.IMPOSSIBLE_TRAINING_CHARACTER_LEVEL;
           break;
         case 500:
-          val = dystopia.protocol.packetresult.PACKETRESULT.FAIL_BECAUSE_LN_DB_IS_NULL;
+          val = dystopia.protocol.packetresult.PACKETRESULT.SKILLPOINT_NOT_ENOUGH;
           break;
         case -501:
-          val = dystopia.protocol.packetresult.PACKETRESULT.FIAL_GET_FROM_DB;
+          val = dystopia.protocol.packetresult.PACKETRESULT.ALREADY_LEARNED_SKILL;
           break;
         case -502:
-          val = dystopia.protocol.packetresult.PACKETRESULT.FAIL_REGIST_TRANSACTION;
+          val = dystopia.protocol.packetresult.PACKETRESULT.ACTIVE_LEVEL_IS_OVER;
           break;
         case -503:
-          val = dystopia.protocol.packetresult.PACKETRESULT.NOT_ENOUGH_CASH;
+          val = dystopia.protocol.packetresult.PACKETRESULT.DUPLICATED_LEADING_SKILL;
           break;
         case -504:
-          val = dystopia.protocol.packetresult.PACKETRESULT.NOT_NOTFIN_BALANCE;
+          val = dystopia.protocol.packetresult.PACKETRESULT.NOT_LEARN_LEADINGSKILL;
           break;
         case -505:
-          val = dystopia.protocol.packetresult.PACKETRESULT.INVALID_LN_DATE;
+          val = dystopia.protocol.packetresult.PACKETRESULT.SKILL_POINT_NOT_MATCHED;
           break;
         case -506:
-          val = dystopia.protocol.packetresult.PACKETRESULT.NOT_ENOUGH_MONEY;
+          val = dystopia.protocol.packetresult.PACKETRESULT.SKILL_CATEGORY_NOT_MATCHED;
           break;
         case -507:
-          val = dystopia.protocol.packetresult.PACKETRESULT.FAIL_GRAND_LN_INTEREST;
+          val = dystopia.protocol.packetresult.PACKETRESULT.SKILL_CHARACTERID_NOT_MATCHED;
           break;
         case -600:
-          val = dystopia.protocol.packetresult.PACKETRESULT.NOT_FOUND_TARGET_ITEM;
+          val = dystopia.protocol.packetresult.PACKETRESULT.QUEST_STATUS_IS_NOT_STANBY;
           break;
         case -700:
-          val = dystopia.protocol.packetresult.PACKETRESULT.UNKNOWN_BLUEPRINT;
+          val = dystopia.protocol.packetresult.PACKETRESULT.ITEM_SELL_COUNT_NOT_ENOUGH;
           break;
         case -800:
-          val = dystopia.protocol.packetresult.PACKETRESULT.NOT_EXIST_ITEM_FOR_UPGRADE;
+          val = dystopia.protocol.packetresult.PACKETRESULT.IMPOSSIBLE_REINFORCE_ITEM;
           break;
         case -801:
-          val = dystopia.protocol.packetresult.PACKETRESULT.EXCEED_UPGRADE_LIMIT_COUNT;
+          val = dystopia.protocol.packetresult.PACKETRESULT.IMPOSSIBLE_MATERIAL_ITEM;
           break;
         case -802:
-          val = dystopia.protocol.packetresult.PACKETRESULT.POSSIBLE_UPGRADE_CRIT;
+          val = dystopia.protocol.packetresult.PACKETRESULT.REINFORCE_ITEM_ISLOCK;
           break;
         case -803:
-          val = dystopia.protocol.packetresult.PACKETRESULT.EXCEED_TYPE_BONUS_UPGRADE_LIMIT;
+          val = dystopia.protocol.packetresult.PACKETRESULT.REINFORCE_ITEM_MAXIMUN_REINFORCENUM;
           break;
         case -804:
-          val = dystopia.protocol.packetresult.PACKETRESULT.DATABASE_ERROR_ON_ITEM_UPGRADE;
+          val = dystopia.protocol.packetresult.PACKETRESULT.DIFFERENT_ITEMCOLUMNTYPE;
           break;
         case -900:
-          val = dystopia.protocol.packetresult.PACKETRESULT.CAN_NOT_ADVANCE_ITEM_RANK;
+          val = dystopia.protocol.packetresult.PACKETRESULT.ENTERED_PRESET_IS_NOT_MATCHED;
           break;
         case -901:
-          val = dystopia.protocol.packetresult.PACKETRESULT.EXCEED_ADVANCE_COUNT;
+          val = dystopia.protocol.packetresult.PACKETRESULT.TAKEGOLD_IS_UNDER_THAN_KILLINFO;
           break;
         case -902:
-          val = dystopia.protocol.packetresult.PACKETRESULT.IS_NOT_ADVANCE_COUNT_UP_ITEM;
+          val = dystopia.protocol.packetresult.PACKETRESULT.TAKEGOLD_IS_OVER_THAN_KILLINFO;
           break;
         case -903:
-          val = dystopia.protocol.packetresult.PACKETRESULT.NO_PURE_ITEM_FOUND;
+          val = dystopia.protocol.packetresult.PACKETRESULT.DIFFERENT_TAKESEXPSUM_AND_TAKEEXP;
           break;
         case -1000:
-          val = dystopia.protocol.packetresult.PACKETRESULT.UNKNOWN_COSTUME;
+          val = dystopia.protocol.packetresult.PACKETRESULT.LASTE_CLEARDED_STAGE_IS_NOT_UNLOCKED;
           break;
         case -1010:
-          val = dystopia.protocol.packetresult.PACKETRESULT.UNKNOWN_COSTUMEITEM;
+          val = dystopia.protocol.packetresult.PACKETRESULT.CLEAR_REWARD_INFO_IS_NONE;
           break;
         case -1011:
-          val = dystopia.protocol.packetresult.PACKETRESULT.EMPTY_COSTUME_DATA;
+          val = dystopia.protocol.packetresult.PACKETRESULT.ALREADY_TAKED_CLEAR_REWARD;
           break;
         case -1110:
-          val = dystopia.protocol.packetresult.PACKETRESULT.UNKNOWN_STAGE;
+          val = dystopia.protocol.packetresult.PACKETRESULT.SLOT_IS_NOT_EMPTY;
           break;
         case -1111:
-          val = dystopia.protocol.packetresult.PACKETRESULT.CAN_NOT_CHANGE_BATTLE_FIELD;
+          val = dystopia.protocol.packetresult.PACKETRESULT.HAVE_SLOT_IS_EMPTY;
           break;
         case -1112:
-          val = dystopia.protocol.packetresult.PACKETRESULT.NO_DEFENCE_MODE;
+          val = dystopia.protocol.packetresult.PACKETRESULT.HAVE_SLOT_OVER;
           break;
         case -1113:
-          val = dystopia.protocol.packetresult.PACKETRESULT.INVALID_AD_MONSTER;
+          val = dystopia.protocol.packetresult.PACKETRESULT.IS_FIRST_CHARCTER_SLOT;
           break;
         case -1120:
-          val = dystopia.protocol.packetresult.PACKETRESULT.CAN_NOT_ENTER_BOSS_STAGE;
+          val = dystopia.protocol.packetresult.PACKETRESULT.SLOT_IS_MAX;
           break;
         case -1130:
-          val = dystopia.protocol.packetresult.PACKETRESULT.UNKNOWN_CHALLENGE;
+          val = dystopia.protocol.packetresult.PACKETRESULT.SLOT_IS_EMPTY;
           break;
         case -1140:
-          val = dystopia.protocol.packetresult.PACKETRESULT.UNKNOWN_ACHIVEMENT;
+          val = dystopia.protocol.packetresult.PACKETRESULT.SELECTED_CHARACTER_CAN_NOT_DELETE;
           break;
         case -1141:
-          val = dystopia.protocol.packetresult.PACKETRESULT.UNKNOWN_MEDAL;
+          val = dystopia.protocol.packetresult.PACKETRESULT.CHARACTER_MUST_HAVE_ONE_MORE;
           break;
         case -1150:
-          val = dystopia.protocol.packetresult.PACKETRESULT.NOT_FOUND_TARGET_CHARACTER;
+          val = dystopia.protocol.packetresult.PACKETRESULT.IMPOSSIBLE_REEVALUATE_ITEM;
           break;
         case -1160:
-          val = dystopia.protocol.packetresult.PACKETRESULT.CAN_NOT_USE_SMALL_ENURY_LOW_LEVEL;
+          val = dystopia.protocol.packetresult.PACKETRESULT.EVOLUTION_ITEM_GRADE_IS_S;
           break;
         case -1161:
-          val = dystopia.protocol.packetresult.PACKETRESULT.CAN_NOT_USE_ENURY_LOW_LEVEL;
+          val = dystopia.protocol.packetresult.PACKETRESULT.REINFORCE_IS_NOT_FIVE;
           break;
         case -1162:
-          val = dystopia.protocol.packetresult.PACKETRESULT.CAN_NOT_USE_BOSS_ENURY_LOW_LEVEL;
+          val = dystopia.protocol.packetresult.PACKETRESULT.EVOLUTION_ID_DOSE_NOT_EXISTS;
           break;
         case -1170:
-          val = dystopia.protocol.packetresult.PACKETRESULT.NOT_EXIST_OTHER_USER;
+          val = dystopia.protocol.packetresult.PACKETRESULT.IS_NOT_AVAILABLE_LEVEL;
           break;
         case -1171:
-          val = dystopia.protocol.packetresult.PACKETRESULT.CANT_INVITE_MYSELF;
+          val = dystopia.protocol.packetresult.PACKETRESULT.ALREADY_SYNAPSE_EQUIPPED;
           break;
         case -1172:
-          val = dystopia.protocol.packetresult.PACKETRESULT.OTHER_USER_CANCELED;
+          val = dystopia.protocol.packetresult.PACKETRESULT.ALREADY_SYNAPSE_CLEAR;
           break;
         case -1173:
-          val = dystopia.protocol.packetresult.PACKETRESULT.ALREADY_EXIST_USER;
+          val = dystopia.protocol.packetresult.PACKETRESULT.ALREADY_ANOTHER_SYNAPSE_EQUIPPED;
           break;
         case -1174:
-          val = dystopia.protocol.packetresult.PACKETRESULT.HAVE_NOT_INVITE_PLAYER;
+          val = dystopia.protocol.packetresult.PACKETRESULT.NOT_OPEN_SYNAPSE_SLOT;
           break;
         case -1175:
-          val = dystopia.protocol.packetresult.PACKETRESULT.ARENA_USER_REFUSAL;
+          val = dystopia.protocol.packetresult.PACKETRESULT.NOT_MATCHED_CATEGORY;
           break;
         case -1176:
-          val = dystopia.protocol.packetresult.PACKETRESULT.NOT_FOUND_TARGET_FRIEND;
+          val = dystopia.protocol.packetresult.PACKETRESULT.NOT_SLOT_OPEN_LEVEL;
           break;
         case -1180:
-          val = dystopia.protocol.packetresult.PACKETRESULT.PVP_UNKNOWN;
+          val = dystopia.protocol.packetresult.PACKETRESULT.SYNAPSE_COUNT_NOT_ENOUGH;
           break;
         case -1181:
-          val = dystopia.protocol.packetresult.PACKETRESULT.PVP_ALREADY_PLAYED;
+          val = dystopia.protocol.packetresult.PACKETRESULT.SYNAPSE_ALREADY_MAX_LEVEL;
           break;
         case -1190:
-          val = dystopia.protocol.packetresult.PACKETRESULT.RANK_NOT_FOUND_USER;
+          val = dystopia.protocol.packetresult.PACKETRESULT.SYNAPSE_EVOLUTION_LEVEL_IS_MAX;
           break;
         case -1191:
-          val = dystopia.protocol.packetresult.PACKETRESULT.RANK_ACCESS_COUNT_OVER;
+          val = dystopia.protocol.packetresult.PACKETRESULT.UNKNOW_SYNAPSE_MATERIAL;
           break;
         case -1200:
-          val = dystopia.protocol.packetresult.PACKETRESULT.UNKNOWN_GUILD;
+          val = dystopia.protocol.packetresult.PACKETRESULT.SYNAOSESLOT_PERIOD_LEFT;
           break;
         case -1201:
-          val = dystopia.protocol.packetresult.PACKETRESULT.UNKNOWN_GUILD_FOR_ADD;
+          val = dystopia.protocol.packetresult.PACKETRESULT.NOT_SALE_SLOT_ID;
           break;
         case -1300:
-          val = dystopia.protocol.packetresult.PACKETRESULT.PRIMIUM_EXPIRED;
+          val = dystopia.protocol.packetresult.PACKETRESULT.ALREADY_FRIEND;
           break;
         case -1301:
-          val = dystopia.protocol.packetresult.PACKETRESULT.NOT_EXIST_LOBBY;
+          val = dystopia.protocol.packetresult.PACKETRESULT.FRIEND_REQUESTLIST_MAX;
           break;
         case -1302:
-          val = dystopia.protocol.packetresult.PACKETRESULT.PLAYING_NOW;
+          val = dystopia.protocol.packetresult.PACKETRESULT.ALREADY_FRIEND_REQUEST;
           break;
         case -1303:
-          val = dystopia.protocol.packetresult.PACKETRESULT.EXIST_LOBBY_USER;
+          val = dystopia.protocol.packetresult.PACKETRESULT.RECIVE_FRIEND_RECEIVELIST_MAX;
           break;
         case -1400:
-          val = dystopia.protocol.packetresult.PACKETRESULT.ERROR_NO_ENOUGH_MYSTERYBOX;
+          val = dystopia.protocol.packetresult.PACKETRESULT.FRIEND_NOT_HAVE_RECIVELIST;
           break;
         case -1401:
-          val = dystopia.protocol.packetresult.PACKETRESULT.ERROR_PICK_UNKNOWN_MYSTERYBOX;
+          val = dystopia.protocol.packetresult.PACKETRESULT.FRIEND_LIST_MAX;
           break;
         case -1402:
-          val = dystopia.protocol.packetresult.PACKETRESULT.ERROR_UNABLED_ITEM_KIND;
+          val = dystopia.protocol.packetresult.PACKETRESULT.ACCEPT_FRIEND_FRIENDLIST_MAX;
           break;
         case -1500:
-          val = dystopia.protocol.packetresult.PACKETRESULT.UNKNOWN_TREASURE;
+          val = dystopia.protocol.packetresult.PACKETRESULT.NOT_FRIENDS;
           break;
         case -1600:
-          val = dystopia.protocol.packetresult.PACKETRESULT.UNKNOWN_REBEL;
+          val = dystopia.protocol.packetresult.PACKETRESULT.FRIEND_NOT_HAVE_REQUSETLIST;
           break;
         case -1700:
-          val = dystopia.protocol.packetresult.PACKETRESULT.NO_EXISTED_ATTENDANCE;
+          val = dystopia.protocol.packetresult.PACKETRESULT.DUPLICATE_ROOM_GUID;
           break;
         case -1701:
-          val = dystopia.protocol.packetresult.PACKETRESULT.EXIST_ATTENDANCE;
+          val = dystopia.protocol.packetresult.PACKETRESULT.ROOM_GUID_NOT_FOUNDED;
           break;
         case -1702:
-          val = dystopia.protocol.packetresult.PACKETRESULT.ALREADY_FINISHED_ATTENDANCE_ITEMID;
+          val = dystopia.protocol.packetresult.PACKETRESULT.PLAYER_ENTER_INFO_NOT_FOUNDED;
           break;
         case -1800:
-          val = dystopia.protocol.packetresult.PACKETRESULT.UNKNOWN_ITEM;
+          val = dystopia.protocol.packetresult.PACKETRESULT.ALREADY_MAX_EXTENDED_INVEN;
           break;
         case -1900:
-          val = dystopia.protocol.packetresult.PACKETRESULT.DIARY_QUEST_EXIST;
+          val = dystopia.protocol.packetresult.PACKETRESULT.NOT_ENOUGH_RESEARCH_TIME;
           break;
         case -1901:
-          val = dystopia.protocol.packetresult.PACKETRESULT.DIARY_QUEST_NOT_FOUND;
+          val = dystopia.protocol.packetresult.PACKETRESULT.NOT_REGISTER_BEFORE_RESEARCH;
           break;
         case -1902:
-          val = dystopia.protocol.packetresult.PACKETRESULT.DIARY_QUEST_YET_NOT_FINISH;
+          val = dystopia.protocol.packetresult.PACKETRESULT.ALREADY_REGISTERED_RESEARCH;
           break;
         case -2000:
-          val = dystopia.protocol.packetresult.PACKETRESULT.CHALLANGE_TARGET_EXPOSED;
+          val = dystopia.protocol.packetresult.PACKETRESULT.ALREADY_APPLIED_RESEARCH;
           break;
         case -2001:
-          val = dystopia.protocol.packetresult.PACKETRESULT.ALREADY_CHALANGED_TARGET_STAGE;
+          val = dystopia.protocol.packetresult.PACKETRESULT.NOT_REGISTERED_RESEARCH;
           break;
         case -2100:
-          val = dystopia.protocol.packetresult.PACKETRESULT.MKT_TRADE_ACCESS_MAX_OVER;
+          val = dystopia.protocol.packetresult.PACKETRESULT.SKIP_BEFORE_RESEARCH;
           break;
         case -2200:
-          val = dystopia.protocol.packetresult.PACKETRESULT.UNKNOWN_COMMING_SOON;
+          val = dystopia.protocol.packetresult.PACKETRESULT.IS_NOT_MOSTLATE_RESEARCH;
           break;
         case -2300:
-          val = dystopia.protocol.packetresult.PACKETRESULT.NOT_EXIST_POSTBOX;
+          val = dystopia.protocol.packetresult.PACKETRESULT.NOT_EQUIP_ITEM;
           break;
         case -2400:
-          val = dystopia.protocol.packetresult.PACKETRESULT.INCORRECT_DAY_OF_MONTH;
+          val = dystopia.protocol.packetresult.PACKETRESULT.ATTENDANCE_NOT_TIME;
           break;
         case -2500:
-          val = dystopia.protocol.packetresult.PACKETRESULT.NOT_EXIST_LOVE_LOVE_TICKET;
+          val = dystopia.protocol.packetresult.PACKETRESULT.ONE_AREA_IS_NOT_ABLE_TO_TRANSFER;
           break;
         case -2501:
-          val = dystopia.protocol.packetresult.PACKETRESULT.INVALID_INFO_LOVE_LOVE_TICKET;
+          val = dystopia.protocol.packetresult.PACKETRESULT.IS_NO_DIFFERENCE_OF_ONEAREA;
           break;
         case -2502:
-          val = dystopia.protocol.packetresult.PACKETRESULT.EXCEED_USER_LOVE_LOVE_TICKET;
+          val = dystopia.protocol.packetresult.PACKETRESULT.DIFFERENT_ITEMTYPE;
           break;
         case -2503:
-          val = dystopia.protocol.packetresult.PACKETRESULT.EXCEED_DAY_LOVE_LOVE_TICKET;
+          val = dystopia.protocol.packetresult.PACKETRESULT.ITEM_IS_NOT_TRANSFER_MATERIAL;
           break;
         case -2504:
-          val = dystopia.protocol.packetresult.PACKETRESULT.GIVE_NOT_FRIEND_USER;
+          val = dystopia.protocol.packetresult.PACKETRESULT.ITEM_IS_NOT_TOP_GRADE;
           break;
         case -2505:
-          val = dystopia.protocol.packetresult.PACKETRESULT.EXIST_ACTIVE_STATE;
+          val = dystopia.protocol.packetresult.PACKETRESULT.MATERIAL_ITEM_IS_D_GRADE;
           break;
         case -2506:
-          val = dystopia.protocol.packetresult.PACKETRESULT.UNKNOWN_QUERY_FRIEND_USER;
+          val = dystopia.protocol.packetresult.PACKETRESULT.MATERIAL_IS_NOT_MACHED;
           break;
         case -2600:
-          val = dystopia.protocol.packetresult.PACKETRESULT.ALREADY_GET_EVENT_REWARD;
+          val = dystopia.protocol.packetresult.PACKETRESULT.RESEND_GIFT;
           break;
         case -2700:
-          val = dystopia.protocol.packetresult.PACKETRESULT.FAIL_GET_HELP_BY_LEVEL_ZERO;
+          val = dystopia.protocol.packetresult.PACKETRESULT.RESPONSE_STATUS_ERROR;
           break;
         case -2701:
-          val = dystopia.protocol.packetresult.PACKETRESULT.IS_NOT_NOOBYQOOBY_USER;
+          val = dystopia.protocol.packetresult.PACKETRESULT.RESPONSE_RESULT_IS_NONE;
           break;
         case -2072:
-          val = dystopia.protocol.packetresult.PACKETRESULT.UNKNOWN_BONUS_UPGRADE;
+          val = dystopia.protocol.packetresult.PACKETRESULT.RESPONSE_EXCEPTION;
           break;
         case -2073:
-          val = dystopia.protocol.packetresult.PACKETRESULT.LACK_BONUS_HAMMER;
+          val = dystopia.protocol.packetresult.PACKETRESULT.RESPONSE_RESULT_ERROR;
           break;
         case -2074:
-          val = dystopia.protocol.packetresult.PACKETRESULT.EXCEED_BONUS_UPGRADE_LIMIT;
+          val = dystopia.protocol.packetresult.PACKETRESULT.REQUEST_DATA_IS_NONE;
           break;
         case -2800:
-          val = dystopia.protocol.packetresult.PACKETRESULT.THRESHOLD;
+          val = dystopia.protocol.packetresult.PACKETRESULT.IS_NOT_SAFETY_STAGE;
           break;
         case -2900:
-          val = dystopia.protocol.packetresult.PACKETRESULT.UNKNOWN_SHOP;
+          val = dystopia.protocol.packetresult.PACKETRESULT.SYNAPSE_INVENTORY_IS_MAX;
           break;
         case -2901:
-          val = dystopia.protocol.packetresult.PACKETRESULT.UNKNOWN_PRODUCT;
+          val = dystopia.protocol.packetresult.PACKETRESULT.CASH_IS_MAX;
           break;
         case -2902:
-          val = dystopia.protocol.packetresult.PACKETRESULT.PAY_USER_ONLY;
+          val = dystopia.protocol.packetresult.PACKETRESULT.GOLD_IS_MAX;
           break;
         case -2903:
-          val = dystopia.protocol.packetresult.PACKETRESULT.DUPLICATED_PURCHASE;
+          val = dystopia.protocol.packetresult.PACKETRESULT.SOCIALPOINT_IS_MAX;
           break;
         case -2904:
-          val = dystopia.protocol.packetresult.PACKETRESULT.NO_NORMALL_PURCHASE;
+          val = dystopia.protocol.packetresult.PACKETRESULT.TICKE_IS_MAX;
           break;
         case -2905:
-          val = dystopia.protocol.packetresult.PACKETRESULT.NO_INFINITY_PRODUCT;
+          val = dystopia.protocol.packetresult.PACKETRESULT.MEDAL_IS_MAX;
           break;
         case -2906:
-          val = dystopia.protocol.packetresult.PACKETRESULT.NO_ALBUM_PRODUCT;
+          val = dystopia.protocol.packetresult.PACKETRESULT.COUPON_IS_MAX;
           break;
         case -2907:
-          val = dystopia.protocol.packetresult.PACKETRESULT.LIMITED_SELL;
+          val = dystopia.protocol.packetresult.PACKETRESULT.WALLET_IS_MAX;
           break;
         case -2908:
-          val = dystopia.protocol.packetresult.PACKETRESULT.REMAIN_DAY_ADDED_SELL;
+          val = dystopia.protocol.packetresult.PACKETRESULT.TICKET_IS_MAXIMUM_VALUE;
           break;
         case -2909:
-          val = dystopia.protocol.packetresult.PACKETRESULT.COUPON_NOT_CHECKED;
+          val = dystopia.protocol.packetresult.PACKETRESULT.ALREADY_BUY;
           break;
         case -2910:
-          val = dystopia.protocol.packetresult.PACKETRESULT.COUPON_ALREADY_CHECKED;
+          val = dystopia.protocol.packetresult.PACKETRESULT.IS_REWARD_PERIOD_REMAINS;
           break;
         case -2911:
-          val = dystopia.protocol.packetresult.PACKETRESULT.NO_COUPONS;
+          val = dystopia.protocol.packetresult.PACKETRESULT.IS_OVER_BUY_LEVEL;
           break;
         case -2912:
-          val = dystopia.protocol.packetresult.PACKETRESULT.CANT_BUY_ANYMORE;
+          val = dystopia.protocol.packetresult.PACKETRESULT.IS_OVER_FREE_BUY_COUNT;
           break;
         case -2913:
-          val = dystopia.protocol.packetresult.PACKETRESULT.TOO_MANY_PRODUCT_REQUEST;
+          val = dystopia.protocol.packetresult.PACKETRESULT.UNKNOW_ORDERID;
           break;
         case -2914:
           // For these two codes the raw number is cast straight to the enum, so the stored value
@@ -477,52 +477,52 @@ public sealed partial class ProtoBufDLL : TypeModel {
           val = (dystopia.protocol.packetresult.PACKETRESULT)rawResult;
           break;
         case -3000:
-          val = dystopia.protocol.packetresult.PACKETRESULT.UNKNOWN_ENEMY;
+          val = dystopia.protocol.packetresult.PACKETRESULT.REQUEST_PARAMETER_IS_NOT_NORMAL;
           break;
         case -3001:
-          val = dystopia.protocol.packetresult.PACKETRESULT.NOT_QUALIFIED_ENEMIES;
+          val = dystopia.protocol.packetresult.PACKETRESULT.CAN_NOT_REVENGE;
           break;
         case -3002:
-          val = dystopia.protocol.packetresult.PACKETRESULT.CONTROLLED_ENEMY;
+          val = dystopia.protocol.packetresult.PACKETRESULT.DUEL_ENTER_INFO_IS_NONE;
           break;
         case -3003:
-          val = dystopia.protocol.packetresult.PACKETRESULT.INVALID_ENEMY_SERIAL_ID;
+          val = dystopia.protocol.packetresult.PACKETRESULT.DUEL_RESULT_IS_NOT_MATCH_ON_SERVER;
           break;
         case -3004:
-          val = dystopia.protocol.packetresult.PACKETRESULT.INVALID_ENEMY_KILL_CNT;
+          val = dystopia.protocol.packetresult.PACKETRESULT.DUEL_STATUS_IS_NOT_MATCHED;
           break;
         case -3005:
-          val = dystopia.protocol.packetresult.PACKETRESULT.INVALID_ENEMY_GOLD;
+          val = dystopia.protocol.packetresult.PACKETRESULT.DUEL_STATUS_IS_NOT_PREPARE;
           break;
         case -3006:
-          val = dystopia.protocol.packetresult.PACKETRESULT.INVALID_RUBY;
+          val = dystopia.protocol.packetresult.PACKETRESULT.AI_MATCHING_FAIL;
           break;
         case -3007:
-          val = dystopia.protocol.packetresult.PACKETRESULT.INVALID_KINGHUNT_KILL_CNT;
+          val = dystopia.protocol.packetresult.PACKETRESULT.REJECTED_DUEL_REVENGE;
           break;
         case -3008:
-          val = dystopia.protocol.packetresult.PACKETRESULT.UNKNOWN_ENEMY_STAGE;
+          val = dystopia.protocol.packetresult.PACKETRESULT.MATCH_USERINFO_IS_NONE;
           break;
         case -3009:
-          val = dystopia.protocol.packetresult.PACKETRESULT.INVALID_ENEMY_KEY;
+          val = dystopia.protocol.packetresult.PACKETRESULT.MATCH_USER_ENTER_INFO_IS_NONE;
           break;
         case -3100:
-          val = dystopia.protocol.packetresult.PACKETRESULT.THIS_REVERSAL_IS_NOT_SAVED;
+          val = dystopia.protocol.packetresult.PACKETRESULT.UNKOWN_REGTYPE;
           break;
         case -3101:
-          val = dystopia.protocol.packetresult.PACKETRESULT.NOT_FULL_PRESET;
+          val = dystopia.protocol.packetresult.PACKETRESULT.ALREADY_INSERTED_REGID;
           break;
         case -3102:
-          val = dystopia.protocol.packetresult.PACKETRESULT.SAVE_WAS_ALREADY_DONE;
+          val = dystopia.protocol.packetresult.PACKETRESULT.NOT_REGISTERED_ID;
           break;
         case -3200:
-          val = dystopia.protocol.packetresult.PACKETRESULT.DUPLICATE_REGISTER_SAVE_EP_SKILL_ERROR;
+          val = dystopia.protocol.packetresult.PACKETRESULT.ALREADY_COMPLETE_TUTORIAL;
           break;
         default:
           // An unknown result code makes the reader throw. The assignment after it only satisfies
           // definite assignment of val and is not reached when the throw happens.
           source.ThrowEnumException(typeof(dystopia.protocol.packetresult.PACKETRESULT), rawResult);
-          val = dystopia.protocol.packetresult.PACKETRESULT.SUCCESS;
+          val = dystopia.protocol.packetresult.PACKETRESULT.RESULT_OK;
           break;
         }
         // If field 1 repeats, the last value read wins.

@@ -40,481 +40,481 @@ public sealed partial class ProtoBufDLL : ProtoBuf.Meta.TypeModel
                         switch (token)
                         {
                             case 0:
-                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.Success;
+                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.RESULT_OK;
                                 break;
                             case -1:
-                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.UNKNOWN;
+                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.UNKNOWN_ERROR;
                                 break;
                             case -2:
-                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.NETWORK_FAIL;
+                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.VERSION_IS_LOWER;
                                 break;
                             case -3:
-                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.BATTLE_INVALID_ROUND;
+                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.GAMEDATA_VERSION_IS_NOT_MATCHED;
                                 break;
                             case -10:
-                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.USER_RECORD_ALREADY_DEPLOYED;
+                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.PACKET_ERROR;
                                 break;
                             case -11:
-                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.INSUFFICIENT_AP;
+                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.INVALIDE_PLATFORM_ERROR;
                                 break;
                             case -12:
-                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.INSUFFICIENT_CP;
+                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.DB_SELECTION_FAILED;
                                 break;
                             case -13:
-                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.INSUFFICIENT_GOLD;
+                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.COST_NOT_ENOUGH;
                                 break;
                             case -14:
-                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.INSUFFICIENT_CRYSTAL;
+                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.COST_LIMIT_OVER;
                                 break;
                             case -15:
-                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.INSUFFICIENT_ENERGY_ITEM;
+                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.COST_NOT_MATCHED;
                                 break;
                             case -16:
-                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.INSUFFICIENT_ITEM;
+                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.COST_TYPE_NOT_MATCHED;
                                 break;
                             case -17:
-                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.ACTIVE_DECK_BODY_NOT_EXIST;
+                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.NOT_END_TIME;
                                 break;
                             case -18:
-                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.INVALID_ACTIVE_SKILL_COUNT;
+                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.CHARACTER_STATUS_IS_NOT_NORMAL;
                                 break;
                             case -19:
-                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.MISMATCH_CEHCKSUM;
+                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.STATUS_NOT_ENTER;
                                 break;
                             case -20:
-                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.BATTLE_ROUND_ALREADY_FINISHED;
+                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.ABNORMAL_VALUES;
                                 break;
                             case -21:
-                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.INSUFFICIENT_CONDITION;
+                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.REQUESTDATA_NOT_MATCHED;
                                 break;
                             case -22:
-                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.WRONG_CONSENSUS_PARAMETER;
+                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.DATA_SELECTION_FAILED;
                                 break;
                             case -23:
-                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.INVALID_REQUEST_DATE;
+                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.UNKNOWN_REWARD_TYPE;
                                 break;
                             case -24:
-                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.INSUFFICIENT_HEART;
+                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.CHARACTER_NOT_MATCHED;
                                 break;
                             case -25:
-                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.NO_MORE_USER_PET;
+                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.ITEM_NOT_MATCHED;
                                 break;
                             case -26:
-                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.NO_MORE_USER_SKILL;
+                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.EXPIRE_TIME_OUT;
                                 break;
                             case -27:
-                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.NO_MORE_USER_CHAR;
+                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.EXCEEDING_USE_COUNT;
                                 break;
                             case -28:
-                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.NO_MORE_USER_EQUIP;
+                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.ITEM_IS_LOCKED;
                                 break;
                             case -29:
-                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.SHOP_AD_LIMIT;
+                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.ITEM_STATUS_IS_EQUIP;
                                 break;
                             case -30:
-                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.INSUFFICIENT_MIDDLE_CRYSTAL;
+                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.USE_COUNT_REMAINS;
                                 break;
                             case -31:
-                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.INSUFFICIENT_REALCASH_CRYSTAL;
+                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.CHARACTER_LEVEL_IS_NOT_UNLOCKED;
                                 break;
                             case -32:
-                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.INSUFFICIENT_FREE_CRYSTAL;
+                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.SYNAPSE_NOT_MATCHED;
                                 break;
                             case -33:
-                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.INSUFFICIENT_SKILL_POINT;
+                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.MATERIAL_IS_NOT_MATERIALTYPE;
                                 break;
                             case -34:
-                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.USER_SKILL_ALREADY_DEPLOYED;
+                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.MATERIAL_ITEM_NOT_ENOUGH;
                                 break;
                             case -35:
-                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.PASSIVE_SKILL_MAX_LEVEL;
+                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.MATERIAL_ITEM_COUNT_DIFFERENT;
                                 break;
                             case -36:
-                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.PASSIVE_SKILL_CANT_UPGRADE;
+                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.INVENTORY_IS_FULL;
                                 break;
                             case -37:
-                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.INVALID_SKILL_CELL_INDEX;
+                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.UNKNOWN_USER;
                                 break;
                             case -38:
-                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.SKILL_NOT_EQUIPED;
+                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.ITEM_DOES_NOT_EXIST;
                                 break;
                             case -100:
-                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.INVALID_ITEM;
+                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.ACCOUNT_INFO_IS_NONE;
                                 break;
                             case -101:
-                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.INSUFFICIENT_USABLE_ITEM;
+                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.PASSWORD_NOT_MATCHED;
                                 break;
                             case -200:
-                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.INVALID_ENCHANT_GRADE;
+                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.ALEADY_GENERATED_ACCOUNT_ID;
                                 break;
                             case -201:
-                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.ENCHANT_FAIL;
+                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.DUPLICATED_NICKNAME;
                                 break;
                             case -300:
-                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.UNKWOWN_GACHA;
+                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.CAN_TAKES_GOLD_OVER;
                                 break;
                             case -301:
-                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.NOT_AVAILABLE_GACHA_TIME;
+                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.STAGE_STATUS_IS_NOT_NORMAL;
                                 break;
                             case -302:
-                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.LACK_OF_GACHA_INVENTORY;
+                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.CAN_TAKES_EXP_OVER;
                                 break;
                             case -303:
-                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.UNKNOWN_GACHA_PRODUCT;
+                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.UNKNOWN_ENEMY_DROP_ITEM;
                                 break;
                             case -304:
-                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.INVALID_GACHA_PRODUCT_TYPE;
+                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.BEFORE_STAGE_NOT_CLEARED;
                                 break;
                             case -305:
-                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.NOT_HAVE_PET;
+                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.ENEMY_DROP_ITEM_LIMIT_OVER;
                                 break;
                             case -400:
-                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.UNKNOWN_QUEST;
+                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.ALREADY_ENTER_TRAINING;
                                 break;
                             case -401:
-                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.NOT_ENOUGH_QUEST_VALUE;
+                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.TRAINING_STATUS_IS_NOT_TRAINING;
                                 break;
                             case -402:
-                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.FAIL_TO_COMPLETE_QUEST;
+                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.IMPOSSIBLE_TRAINING_CHARACTER_LEVEL;
                                 break;
                             case 500:
-                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.INVALID_ATTENDENCE_CHECK;
+                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.SKILLPOINT_NOT_ENOUGH;
                                 break;
                             case -501:
-                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.PHASE_NOT_OVER;
+                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.ALREADY_LEARNED_SKILL;
                                 break;
                             case -502:
-                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.FREE_CONTEST_WRONG_SCORE;
+                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.ACTIVE_LEVEL_IS_OVER;
                                 break;
                             case -503:
-                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.FREE_CONTEST_TIME_OVER;
+                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.DUPLICATED_LEADING_SKILL;
                                 break;
                             case -504:
-                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.MISDEED_CONTEST_WRONG_BATTLE_KEY;
+                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.NOT_LEARN_LEADINGSKILL;
                                 break;
                             case -505:
-                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.MISDEED_CONTEST_WRONG_SCORE;
+                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.SKILL_POINT_NOT_MATCHED;
                                 break;
                             case -506:
-                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.MISDEED_CONTEST_TIME_NOT_FILL_CONDITION;
+                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.SKILL_CATEGORY_NOT_MATCHED;
                                 break;
                             case -507:
-                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.MISDEED_CONTEST_TIME_OVER;
+                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.SKILL_CHARACTERID_NOT_MATCHED;
                                 break;
                             case -600:
-                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.TODAY_INVENTORY_IS_EMPTY;
+                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.QUEST_STATUS_IS_NOT_STANBY;
                                 break;
                             case -700:
-                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.USER_NOT_EXIST;
+                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.ITEM_SELL_COUNT_NOT_ENOUGH;
                                 break;
                             case -800:
-                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.INVALID_COUPON_KEY;
+                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.IMPOSSIBLE_REINFORCE_ITEM;
                                 break;
                             case -801:
-                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.INVALID_COUPON_KEYWORD;
+                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.IMPOSSIBLE_MATERIAL_ITEM;
                                 break;
                             case -802:
-                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.ALREADY_APPLIED_COUPON;
+                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.REINFORCE_ITEM_ISLOCK;
                                 break;
                             case -803:
-                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.INVALID_DATE;
+                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.REINFORCE_ITEM_MAXIMUN_REINFORCENUM;
                                 break;
                             case -804:
-                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.COUPON_MAX_COUNT_OVER;
+                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.DIFFERENT_ITEMCOLUMNTYPE;
                                 break;
                             case -900:
-                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.COMIC_FLAG_NOT_EXIST;
+                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.ENTERED_PRESET_IS_NOT_MATCHED;
                                 break;
                             case -901:
-                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.COMIC_POINT_NOT_ENOUGH;
+                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.TAKEGOLD_IS_UNDER_THAN_KILLINFO;
                                 break;
                             case -902:
-                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.COMIC_POINT_LIMIT;
+                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.TAKEGOLD_IS_OVER_THAN_KILLINFO;
                                 break;
                             case -903:
-                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.COMIC_NOT_OPENED;
+                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.DIFFERENT_TAKESEXPSUM_AND_TAKEEXP;
                                 break;
                             case -1000:
-                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.VERSION_ERROR;
+                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.LASTE_CLEARDED_STAGE_IS_NOT_UNLOCKED;
                                 break;
                             case -1010:
-                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.DEVICE_INVALID;
+                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.CLEAR_REWARD_INFO_IS_NONE;
                                 break;
                             case -1011:
-                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.DEVICE_ACCOUNT_TRANSFER_NEEDED;
+                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.ALREADY_TAKED_CLEAR_REWARD;
                                 break;
                             case -1110:
-                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.WORLD_BOSS_SERVER_NOT_OPEN;
+                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.SLOT_IS_NOT_EMPTY;
                                 break;
                             case -1111:
-                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.WORLD_BOSS_ALREADY_DONE_TODAY;
+                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.HAVE_SLOT_IS_EMPTY;
                                 break;
                             case -1112:
-                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.WORLD_BOSS_SCHEDULE_NOT_FOUND;
+                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.HAVE_SLOT_OVER;
                                 break;
                             case -1113:
-                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.WORLD_BOSS_BATTLE_KEY_INVALID;
+                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.IS_FIRST_CHARCTER_SLOT;
                                 break;
                             case -1120:
-                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.OUT_OF_COMMENT_CONTENTS;
+                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.SLOT_IS_MAX;
                                 break;
                             case -1130:
-                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.NOT_ENOUGH_TERMS;
+                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.SLOT_IS_EMPTY;
                                 break;
                             case -1140:
-                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.RETENTION_PROMOTION_INVALID;
+                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.SELECTED_CHARACTER_CAN_NOT_DELETE;
                                 break;
                             case -1141:
-                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.RETENTION_PROMOTION_LESS_LEVEL;
+                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.CHARACTER_MUST_HAVE_ONE_MORE;
                                 break;
                             case -1150:
-                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.COUPON_INSTALLTYPE_NOT_MATCH;
+                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.IMPOSSIBLE_REEVALUATE_ITEM;
                                 break;
                             case -1160:
-                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.POINTRECT_OUTOFRANGE;
+                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.EVOLUTION_ITEM_GRADE_IS_S;
                                 break;
                             case -1161:
-                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.POINTRECT_NOT_FOUND;
+                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.REINFORCE_IS_NOT_FIVE;
                                 break;
                             case -1162:
-                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.POINTRECT_DOUBLE_WRITE_ERROR;
+                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.EVOLUTION_ID_DOSE_NOT_EXISTS;
                                 break;
                             case -1170:
-                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.POINTRECT_SCORE_NOT_FILL_CONDITION;
+                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.IS_NOT_AVAILABLE_LEVEL;
                                 break;
                             case -1171:
-                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.POINTRECT_DIFFERENT_SEASON;
+                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.ALREADY_SYNAPSE_EQUIPPED;
                                 break;
                             case -1172:
-                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.POINTRECT_DUPLICATED;
+                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.ALREADY_SYNAPSE_CLEAR;
                                 break;
                             case -1173:
-                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.POINTRECT_NICKNAME_ERROR;
+                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.ALREADY_ANOTHER_SYNAPSE_EQUIPPED;
                                 break;
                             case -1174:
-                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.POINTRECT_WRONG_DATE;
+                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.NOT_OPEN_SYNAPSE_SLOT;
                                 break;
                             case -1175:
-                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.POINTRECT_ALREADY_TOP;
+                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.NOT_MATCHED_CATEGORY;
                                 break;
                             case -1176:
-                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.POINTRECT_TIME_OVER;
+                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.NOT_SLOT_OPEN_LEVEL;
                                 break;
                             case -1180:
-                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.ACHIEVEMENT_ALREADY_REWARDED;
+                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.SYNAPSE_COUNT_NOT_ENOUGH;
                                 break;
                             case -1181:
-                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.ACHIEVEMENT_ISNT_YET_ARCHIVED;
+                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.SYNAPSE_ALREADY_MAX_LEVEL;
                                 break;
                             case -1190:
-                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.TICKETING_PRODUCTID_ERROR;
+                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.SYNAPSE_EVOLUTION_LEVEL_IS_MAX;
                                 break;
                             case -1191:
-                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.TICKETING_ZERO_PURCHASE;
+                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.UNKNOW_SYNAPSE_MATERIAL;
                                 break;
                             case -1200:
-                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.LARGE_NUMBER_OF_REQUEST;
+                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.SYNAOSESLOT_PERIOD_LEFT;
                                 break;
                             case -1201:
-                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.TRY_AGAIN_LATER;
+                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.NOT_SALE_SLOT_ID;
                                 break;
                             case -1300:
-                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.RANDOM_USERS_NOT_FOUND;
+                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.ALREADY_FRIEND;
                                 break;
                             case -1301:
-                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.INVALID_USER_PAR;
+                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.FRIEND_REQUESTLIST_MAX;
                                 break;
                             case -1302:
-                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.INVALID_INQUIRY_COUNT;
+                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.ALREADY_FRIEND_REQUEST;
                                 break;
                             case -1303:
-                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.INVALID_INQUIRY_CONTENT_LENGTH;
+                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.RECIVE_FRIEND_RECEIVELIST_MAX;
                                 break;
                             case -1400:
-                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.READ_ONLY_SERVER;
+                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.FRIEND_NOT_HAVE_RECIVELIST;
                                 break;
                             case -1401:
-                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.SERVER_CHECKING;
+                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.FRIEND_LIST_MAX;
                                 break;
                             case -1402:
-                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.SERVER_NOT_CHECKED;
+                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.ACCEPT_FRIEND_FRIENDLIST_MAX;
                                 break;
                             case -1500:
-                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.CHARACTER_MAX_EXP;
+                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.NOT_FRIENDS;
                                 break;
                             case -1600:
-                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.INVALID_CHAT_TYPE;
+                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.FRIEND_NOT_HAVE_REQUSETLIST;
                                 break;
                             case -1700:
-                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.INVALID_KINGDOM_INDEX;
+                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.DUPLICATE_ROOM_GUID;
                                 break;
                             case -1701:
-                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.INVAILD_UPGRADE_KINGDOM;
+                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.ROOM_GUID_NOT_FOUNDED;
                                 break;
                             case -1702:
-                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.INVALID_RECOVER_KINGDOM;
+                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.PLAYER_ENTER_INFO_NOT_FOUNDED;
                                 break;
                             case -1800:
-                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.NOT_ENOUGH_VALUE;
+                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.ALREADY_MAX_EXTENDED_INVEN;
                                 break;
                             case -1900:
-                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.PRESET_NOT_INSTALLED_YET;
+                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.NOT_ENOUGH_RESEARCH_TIME;
                                 break;
                             case -1901:
-                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.INVALID_PRESET_ID;
+                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.NOT_REGISTER_BEFORE_RESEARCH;
                                 break;
                             case -1902:
-                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.INCORRECT_BODY;
+                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.ALREADY_REGISTERED_RESEARCH;
                                 break;
                             case -2000:
-                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.ALREADY_MAX_SLOT;
+                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.ALREADY_APPLIED_RESEARCH;
                                 break;
                             case -2001:
-                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.NOT_APPLICABLE_SAVE_DATA;
+                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.NOT_REGISTERED_RESEARCH;
                                 break;
                             case -2100:
-                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.UNREGISTERED_CHARACTER_TO_LEADER;
+                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.SKIP_BEFORE_RESEARCH;
                                 break;
                             case -2200:
-                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.ALREADY_HOLE_INSTALLED;
+                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.IS_NOT_MOSTLATE_RESEARCH;
                                 break;
                             case -2300:
-                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.ARRANGEMENT_FAIL_DAMAGE_NUMBER_EXCEEDED;
+                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.NOT_EQUIP_ITEM;
                                 break;
                             case -2400:
-                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.CRUSADE_IS_NOT_CURRENT_PERIOD;
+                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.ATTENDANCE_NOT_TIME;
                                 break;
                             case -2500:
-                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.DOJO_NOT_JOIN;
+                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.ONE_AREA_IS_NOT_ABLE_TO_TRANSFER;
                                 break;
                             case -2501:
-                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.DOJO_NOT_READY_FOR_ENTER;
+                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.IS_NO_DIFFERENCE_OF_ONEAREA;
                                 break;
                             case -2502:
-                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.DOJO_IS_FIGHTING;
+                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.DIFFERENT_ITEMTYPE;
                                 break;
                             case -2503:
-                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.DOJO_ONJO_ON_WAITING;
+                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.ITEM_IS_NOT_TRANSFER_MATERIAL;
                                 break;
                             case -2504:
-                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.DOJO_MINIMUM_USERLIST_VOLUME;
+                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.ITEM_IS_NOT_TOP_GRADE;
                                 break;
                             case -2505:
-                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.DOJO_MAXIMUM_USERLIST_VOLUME;
+                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.MATERIAL_ITEM_IS_D_GRADE;
                                 break;
                             case -2506:
-                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.DOJO_NOT_EXIST_ANY_ENEMY;
+                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.MATERIAL_IS_NOT_MACHED;
                                 break;
                             case -2600:
-                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.PLAYER_REPORT_TIME_OVER;
+                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.RESEND_GIFT;
                                 break;
                             case -2700:
-                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.REPORT_FAIL;
+                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.RESPONSE_STATUS_ERROR;
                                 break;
                             case -2701:
-                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.ALREADY_REPORT_COMPLETED;
+                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.RESPONSE_RESULT_IS_NONE;
                                 break;
                             case -2072:
-                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.BLOCK_COUNT_EXCEED;
+                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.RESPONSE_EXCEPTION;
                                 break;
                             case -2073:
-                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.ENTER_RP_COUNT_EXCEED;
+                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.RESPONSE_RESULT_ERROR;
                                 break;
                             case -2074:
-                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.ALREADY_SEND_RP;
+                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.REQUEST_DATA_IS_NONE;
                                 break;
                             case -2800:
-                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.IS_NOT_PERMIT_RACE;
+                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.IS_NOT_SAFETY_STAGE;
                                 break;
                             case -2900:
-                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.NO_MORE_SKILL_UPGRADE;
+                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.SYNAPSE_INVENTORY_IS_MAX;
                                 break;
                             case -2901:
-                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.NO_MORE_LV_POINT;
+                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.CASH_IS_MAX;
                                 break;
                             case -2902:
-                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.NO_MORE_SKILL_POINT;
+                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.GOLD_IS_MAX;
                                 break;
                             case -2903:
-                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.UPGRADE_NOT_LEARNED_SKILL;
+                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.SOCIALPOINT_IS_MAX;
                                 break;
                             case -2904:
-                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.NEW_SKILL_ALREADY_LEARNED;
+                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.TICKE_IS_MAX;
                                 break;
                             case -2905:
-                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.NO_MORE_SKILL_PER_A_PAGE;
+                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.MEDAL_IS_MAX;
                                 break;
                             case -2906:
-                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.WRONG_NEW_SKILL_PAGE;
+                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.COUPON_IS_MAX;
                                 break;
                             case -2907:
-                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.NEW_SKILL_SLOT_ALREADY_EMPTY;
+                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.WALLET_IS_MAX;
                                 break;
                             case -2908:
-                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.UPGRADE_SKILL_IS_BASIC;
+                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.TICKET_IS_MAXIMUM_VALUE;
                                 break;
                             case -2909:
-                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.DEPRECATED_SKILL_ID;
+                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.ALREADY_BUY;
                                 break;
                             case -2910:
-                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.NEW_SKILL_ID_NOT_EXIST;
+                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.IS_REWARD_PERIOD_REMAINS;
                                 break;
                             case -2911:
-                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.NEW_SKILL_NEED_PLUS_GRADE;
+                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.IS_OVER_BUY_LEVEL;
                                 break;
                             case -2912:
-                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.NEW_SKILL_MUST_BE_LEARNED;
+                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.IS_OVER_FREE_BUY_COUNT;
                                 break;
                             case -2913:
-                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.NOT_LEARNABLE_SKILL_PAGE;
+                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.UNKNOW_ORDERID;
                                 break;
                             case -2914:
-                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.SKILL_EQUIPED_OTHER_CHAR;
+                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.UNKNOW_RECEIPT;
                                 break;
                             case -2915:
-                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.SWAP_SKILL_IS_PASSIVE;
+                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.ALREADY_COMPLETED_STATUS;
                                 break;
                             case -3000:
-                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.FAIL_TO_CREATE_INVENTORY;
+                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.REQUEST_PARAMETER_IS_NOT_NORMAL;
                                 break;
                             case -3001:
-                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.INSUFFICIENT_SPACE_ON_INVENTORY;
+                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.CAN_NOT_REVENGE;
                                 break;
                             case -3002:
-                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.INVALID_ID_ON_INVENTORY;
+                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.DUEL_ENTER_INFO_IS_NONE;
                                 break;
                             case -3003:
-                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.UNEXPECTED_NULL_ON_INVENTORY;
+                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.DUEL_RESULT_IS_NOT_MATCH_ON_SERVER;
                                 break;
                             case -3004:
-                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.DELETE_FAIL_ITEM_ON_INVENTORY;
+                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.DUEL_STATUS_IS_NOT_MATCHED;
                                 break;
                             case -3005:
-                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.INSUFFICIENT_ITEM_ON_INVENTORY;
+                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.DUEL_STATUS_IS_NOT_PREPARE;
                                 break;
                             case -3006:
-                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.NEW_INVENTORY_LENGTH_IS_ZERO;
+                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.AI_MATCHING_FAIL;
                                 break;
                             case -3007:
-                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.NO_INVENTORY;
+                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.REJECTED_DUEL_REVENGE;
                                 break;
                             case -3008:
-                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.INCOMPLETE_NUM_SLOT_ON_INVENTORY;
+                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.MATCH_USERINFO_IS_NONE;
                                 break;
                             case -3009:
-                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.FAIL_TO_DELETE_INVENTORY;
+                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.MATCH_USER_ENTER_INFO_IS_NONE;
                                 break;
                             case -3100:
-                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.INVALID_CHARACTER_ID;
+                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.UNKOWN_REGTYPE;
                                 break;
                             case -3101:
-                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.NOT_MOBILE_RESTRICT;
+                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.ALREADY_INSERTED_REGID;
                                 break;
                             case -3102:
-                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.NOT_PC_RESTRICT;
+                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.NOT_REGISTERED_ID;
                                 break;
                             case -3200:
-                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.CHARACTER_ID_MISMATCH;
+                                _result = global::dystopia.protocol.packetresult.PACKETRESULT.ALREADY_COMPLETE_TUTORIAL;
                                 break;
                             default:
                                 // Any wire value not listed above makes the reader throw instead

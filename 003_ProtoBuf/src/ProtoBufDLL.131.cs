@@ -28,7 +28,7 @@ using dystopia.protocol.packetresult;
 		// The tag for field 1 with wire type Varint is the single byte 0x08, which is (1 << 3) |
 		// 0. The header is written before the value is checked, so when the default branch throws,
 		// this tag is already in the writer with no value after it.
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, ProtoWriter_);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, ProtoWriter_);
 		// The enum is cast to int so it can be matched against the allowed numbers. Each case
 		// writes back exactly the number it matched, so this switch only filters values and never
 		// maps one number to another. Case order does not affect matching, and C# requires every

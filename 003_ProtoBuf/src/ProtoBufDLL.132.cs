@@ -1,6 +1,6 @@
 using ProtoBuf;
 
-public sealed class ProtoBufDLL : ProtoBuf.Meta.TypeModel
+public sealed partial class ProtoBufDLL : ProtoBuf.Meta.TypeModel
 {
     /// <summary>
     /// Fills the given instance, or creates one when value is null; the result is never null, even

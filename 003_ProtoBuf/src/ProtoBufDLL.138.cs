@@ -47,374 +47,374 @@ public sealed partial class ProtoBufDLL : TypeModel
                         // for being unlisted; only an undefined one is.
                         switch (x1)
                         {
-                            case dystopia.protocol.packetresult.PACKETRESULT.RESULT_SUCCESS:
-                                result = dystopia.protocol.packetresult.PACKETRESULT.RESULT_SUCCESS;
+                            case dystopia.protocol.packetresult.PACKETRESULT.RESULT_OK:
+                                result = dystopia.protocol.packetresult.PACKETRESULT.RESULT_OK;
 							break;
-							case dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_COMMON_INVALID_ACCOUNT:
-								result = dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_COMMON_INVALID_ACCOUNT;
+							case dystopia.protocol.packetresult.PACKETRESULT.UNKNOWN_ERROR:
+								result = dystopia.protocol.packetresult.PACKETRESULT.UNKNOWN_ERROR;
 							break;
-							case dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_COMMON_INVALID_CHARACTER:
-								result = dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_COMMON_INVALID_CHARACTER;
+							case dystopia.protocol.packetresult.PACKETRESULT.VERSION_IS_LOWER:
+								result = dystopia.protocol.packetresult.PACKETRESULT.VERSION_IS_LOWER;
 							break;
-							case dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_COMMON_INVALID_STAGE:
-								result = dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_COMMON_INVALID_STAGE;
+							case dystopia.protocol.packetresult.PACKETRESULT.GAMEDATA_VERSION_IS_NOT_MATCHED:
+								result = dystopia.protocol.packetresult.PACKETRESULT.GAMEDATA_VERSION_IS_NOT_MATCHED;
 							break;
-							case dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_COMMON_INVALID_STAGE_TYPE:
-								result = dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_COMMON_INVALID_STAGE_TYPE;
+							case dystopia.protocol.packetresult.PACKETRESULT.PACKET_ERROR:
+								result = dystopia.protocol.packetresult.PACKETRESULT.PACKET_ERROR;
 							break;
-							case dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_COMMON_INVALID_SKILL:
-								result = dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_COMMON_INVALID_SKILL;
+							case dystopia.protocol.packetresult.PACKETRESULT.INVALIDE_PLATFORM_ERROR:
+								result = dystopia.protocol.packetresult.PACKETRESULT.INVALIDE_PLATFORM_ERROR;
 							break;
-							case dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_COMMON_INVALID_PARTSLOT:
-								result = dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_COMMON_INVALID_PARTSLOT;
+							case dystopia.protocol.packetresult.PACKETRESULT.DB_SELECTION_FAILED:
+								result = dystopia.protocol.packetresult.PACKETRESULT.DB_SELECTION_FAILED;
 							break;
-							case dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_COMMON_INVALID_CHARACTER_SKIN:
-								result = dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_COMMON_INVALID_CHARACTER_SKIN;
+							case dystopia.protocol.packetresult.PACKETRESULT.COST_NOT_ENOUGH:
+								result = dystopia.protocol.packetresult.PACKETRESULT.COST_NOT_ENOUGH;
 							break;
-							case dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_COMMON_INVALID_CHARACTER_CLASS:
-								result = dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_COMMON_INVALID_CHARACTER_CLASS;
+							case dystopia.protocol.packetresult.PACKETRESULT.COST_LIMIT_OVER:
+								result = dystopia.protocol.packetresult.PACKETRESULT.COST_LIMIT_OVER;
 							break;
-							case dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_COMMON_INVALID_SKILL_LEVEL:
-								result = dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_COMMON_INVALID_SKILL_LEVEL;
+							case dystopia.protocol.packetresult.PACKETRESULT.COST_NOT_MATCHED:
+								result = dystopia.protocol.packetresult.PACKETRESULT.COST_NOT_MATCHED;
 							break;
-							case dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_COMMON_INVALID_SKILL_TYPE:
-								result = dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_COMMON_INVALID_SKILL_TYPE;
+							case dystopia.protocol.packetresult.PACKETRESULT.COST_TYPE_NOT_MATCHED:
+								result = dystopia.protocol.packetresult.PACKETRESULT.COST_TYPE_NOT_MATCHED;
 							break;
-							case dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_COMMON_INVALID_SIGN:
-								result = dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_COMMON_INVALID_SIGN;
+							case dystopia.protocol.packetresult.PACKETRESULT.NOT_END_TIME:
+								result = dystopia.protocol.packetresult.PACKETRESULT.NOT_END_TIME;
 							break;
-							case dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_COMMON_INVALID_PARTS:
-								result = dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_COMMON_INVALID_PARTS;
+							case dystopia.protocol.packetresult.PACKETRESULT.CHARACTER_STATUS_IS_NOT_NORMAL:
+								result = dystopia.protocol.packetresult.PACKETRESULT.CHARACTER_STATUS_IS_NOT_NORMAL;
 							break;
-							case dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_COMMON_INVALID_TIER:
-								result = dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_COMMON_INVALID_TIER;
+							case dystopia.protocol.packetresult.PACKETRESULT.STATUS_NOT_ENTER:
+								result = dystopia.protocol.packetresult.PACKETRESULT.STATUS_NOT_ENTER;
 							break;
-							case dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_COMMON_INVALID_FACTION:
-								result = dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_COMMON_INVALID_FACTION;
+							case dystopia.protocol.packetresult.PACKETRESULT.ABNORMAL_VALUES:
+								result = dystopia.protocol.packetresult.PACKETRESULT.ABNORMAL_VALUES;
 							break;
-							case dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_COMMON_INVALID_REWARD_KEY:
-								result = dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_COMMON_INVALID_REWARD_KEY;
+							case dystopia.protocol.packetresult.PACKETRESULT.REQUESTDATA_NOT_MATCHED:
+								result = dystopia.protocol.packetresult.PACKETRESULT.REQUESTDATA_NOT_MATCHED;
 							break;
-							case dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_COMMON_INVALID_COLLECTION:
-								result = dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_COMMON_INVALID_COLLECTION;
+							case dystopia.protocol.packetresult.PACKETRESULT.DATA_SELECTION_FAILED:
+								result = dystopia.protocol.packetresult.PACKETRESULT.DATA_SELECTION_FAILED;
 							break;
-							case dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_COMMON_INVALID_GOODS:
-								result = dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_COMMON_INVALID_GOODS;
+							case dystopia.protocol.packetresult.PACKETRESULT.UNKNOWN_REWARD_TYPE:
+								result = dystopia.protocol.packetresult.PACKETRESULT.UNKNOWN_REWARD_TYPE;
 							break;
-							case dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_COMMON_INVALID_TOWN:
-								result = dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_COMMON_INVALID_TOWN;
+							case dystopia.protocol.packetresult.PACKETRESULT.CHARACTER_NOT_MATCHED:
+								result = dystopia.protocol.packetresult.PACKETRESULT.CHARACTER_NOT_MATCHED;
 							break;
-							case dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_COMMON_INVALID_PART:
-								result = dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_COMMON_INVALID_PART;
+							case dystopia.protocol.packetresult.PACKETRESULT.ITEM_NOT_MATCHED:
+								result = dystopia.protocol.packetresult.PACKETRESULT.ITEM_NOT_MATCHED;
 							break;
-							case dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_COMMON_INVALID_CHARGE_ITEM:
-								result = dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_COMMON_INVALID_CHARGE_ITEM;
+							case dystopia.protocol.packetresult.PACKETRESULT.EXPIRE_TIME_OUT:
+								result = dystopia.protocol.packetresult.PACKETRESULT.EXPIRE_TIME_OUT;
 							break;
-							case dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_COMMON_INVALID_CATACOMB:
-								result = dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_COMMON_INVALID_CATACOMB;
+							case dystopia.protocol.packetresult.PACKETRESULT.EXCEEDING_USE_COUNT:
+								result = dystopia.protocol.packetresult.PACKETRESULT.EXCEEDING_USE_COUNT;
 							break;
-							case dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_COMMON_INVALID_CATACOMB_HP_TYPE:
-								result = dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_COMMON_INVALID_CATACOMB_HP_TYPE;
+							case dystopia.protocol.packetresult.PACKETRESULT.ITEM_IS_LOCKED:
+								result = dystopia.protocol.packetresult.PACKETRESULT.ITEM_IS_LOCKED;
 							break;
-							case dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_COMMON_INVALID_CATACOMB_HP_GRADE:
-								result = dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_COMMON_INVALID_CATACOMB_HP_GRADE;
+							case dystopia.protocol.packetresult.PACKETRESULT.ITEM_STATUS_IS_EQUIP:
+								result = dystopia.protocol.packetresult.PACKETRESULT.ITEM_STATUS_IS_EQUIP;
 							break;
-							case dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_COMMON_INVALID_CATACOMB_HP_COUNT:
-								result = dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_COMMON_INVALID_CATACOMB_HP_COUNT;
+							case dystopia.protocol.packetresult.PACKETRESULT.USE_COUNT_REMAINS:
+								result = dystopia.protocol.packetresult.PACKETRESULT.USE_COUNT_REMAINS;
 							break;
-							case dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_COMMON_INVALID_CATACOMB_HP_ITEM:
-								result = dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_COMMON_INVALID_CATACOMB_HP_ITEM;
+							case dystopia.protocol.packetresult.PACKETRESULT.CHARACTER_LEVEL_IS_NOT_UNLOCKED:
+								result = dystopia.protocol.packetresult.PACKETRESULT.CHARACTER_LEVEL_IS_NOT_UNLOCKED;
 							break;
-							case dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_COMMON_INVALID_CATACOMB_TYPE:
-								result = dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_COMMON_INVALID_CATACOMB_TYPE;
+							case dystopia.protocol.packetresult.PACKETRESULT.SYNAPSE_NOT_MATCHED:
+								result = dystopia.protocol.packetresult.PACKETRESULT.SYNAPSE_NOT_MATCHED;
 							break;
-							case dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_COMMON_INVALID_CATACOMB_DIFFICULT:
-								result = dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_COMMON_INVALID_CATACOMB_DIFFICULT;
+							case dystopia.protocol.packetresult.PACKETRESULT.MATERIAL_IS_NOT_MATERIALTYPE:
+								result = dystopia.protocol.packetresult.PACKETRESULT.MATERIAL_IS_NOT_MATERIALTYPE;
 							break;
-							case dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_COMMON_INVALID_CATACOMB_SCORE_GRADE:
-								result = dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_COMMON_INVALID_CATACOMB_SCORE_GRADE;
+							case dystopia.protocol.packetresult.PACKETRESULT.MATERIAL_ITEM_NOT_ENOUGH:
+								result = dystopia.protocol.packetresult.PACKETRESULT.MATERIAL_ITEM_NOT_ENOUGH;
 							break;
-							case dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_COMMON_INVALID_CATACOMB_RANK:
-								result = dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_COMMON_INVALID_CATACOMB_RANK;
+							case dystopia.protocol.packetresult.PACKETRESULT.MATERIAL_ITEM_COUNT_DIFFERENT:
+								result = dystopia.protocol.packetresult.PACKETRESULT.MATERIAL_ITEM_COUNT_DIFFERENT;
 							break;
-							case dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_COMMON_INVALID_UTIL_LOBBY_MONSTER_COLLECTION_LEVEL:
-								result = dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_COMMON_INVALID_UTIL_LOBBY_MONSTER_COLLECTION_LEVEL;
+							case dystopia.protocol.packetresult.PACKETRESULT.INVENTORY_IS_FULL:
+								result = dystopia.protocol.packetresult.PACKETRESULT.INVENTORY_IS_FULL;
 							break;
-							case dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_COMMON_INVALID_UTIL_LOBBY_MONSTER_COLLECTION_REWARD_KEY:
-								result = dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_COMMON_INVALID_UTIL_LOBBY_MONSTER_COLLECTION_REWARD_KEY;
+							case dystopia.protocol.packetresult.PACKETRESULT.UNKNOWN_USER:
+								result = dystopia.protocol.packetresult.PACKETRESULT.UNKNOWN_USER;
 							break;
-							case dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_COMMON_INVALID_PARTSEFFECT:
-								result = dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_COMMON_INVALID_PARTSEFFECT;
+							case dystopia.protocol.packetresult.PACKETRESULT.ITEM_DOES_NOT_EXIST:
+								result = dystopia.protocol.packetresult.PACKETRESULT.ITEM_DOES_NOT_EXIST;
 							break;
-							case dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_COMMON_INVALID_PARTSEFFECT_TYPE:
-								result = dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_COMMON_INVALID_PARTSEFFECT_TYPE;
+							case dystopia.protocol.packetresult.PACKETRESULT.ACCOUNT_INFO_IS_NONE:
+								result = dystopia.protocol.packetresult.PACKETRESULT.ACCOUNT_INFO_IS_NONE;
 							break;
-							case dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_HELL_CONTROLLER_IS_NULL:
-								result = dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_HELL_CONTROLLER_IS_NULL;
+							case dystopia.protocol.packetresult.PACKETRESULT.PASSWORD_NOT_MATCHED:
+								result = dystopia.protocol.packetresult.PACKETRESULT.PASSWORD_NOT_MATCHED;
 							break;
-							case dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_DB_BINDING_PARAMETER_IS_NULL:
-								result = dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_DB_BINDING_PARAMETER_IS_NULL;
+							case dystopia.protocol.packetresult.PACKETRESULT.ALEADY_GENERATED_ACCOUNT_ID:
+								result = dystopia.protocol.packetresult.PACKETRESULT.ALEADY_GENERATED_ACCOUNT_ID;
 							break;
-							case dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_ITEM_NOT_EXIST:
-								result = dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_ITEM_NOT_EXIST;
+							case dystopia.protocol.packetresult.PACKETRESULT.DUPLICATED_NICKNAME:
+								result = dystopia.protocol.packetresult.PACKETRESULT.DUPLICATED_NICKNAME;
 							break;
-							case dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_STAGE_NOT_EXIST:
-								result = dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_STAGE_NOT_EXIST;
+							case dystopia.protocol.packetresult.PACKETRESULT.CAN_TAKES_GOLD_OVER:
+								result = dystopia.protocol.packetresult.PACKETRESULT.CAN_TAKES_GOLD_OVER;
 							break;
-							case dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_STAGE_GRADE_NOT_EXIST:
-								result = dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_STAGE_GRADE_NOT_EXIST;
+							case dystopia.protocol.packetresult.PACKETRESULT.STAGE_STATUS_IS_NOT_NORMAL:
+								result = dystopia.protocol.packetresult.PACKETRESULT.STAGE_STATUS_IS_NOT_NORMAL;
 							break;
-							case dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_STAGE_REWARD_ALREADY_REQUEST:
-								result = dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_STAGE_REWARD_ALREADY_REQUEST;
+							case dystopia.protocol.packetresult.PACKETRESULT.CAN_TAKES_EXP_OVER:
+								result = dystopia.protocol.packetresult.PACKETRESULT.CAN_TAKES_EXP_OVER;
 							break;
-							case dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_COLLECTION_NOT_EXIST:
-								result = dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_COLLECTION_NOT_EXIST;
+							case dystopia.protocol.packetresult.PACKETRESULT.UNKNOWN_ENEMY_DROP_ITEM:
+								result = dystopia.protocol.packetresult.PACKETRESULT.UNKNOWN_ENEMY_DROP_ITEM;
 							break;
-							case dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_SKILL_NOT_EXIST:
-								result = dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_SKILL_NOT_EXIST;
+							case dystopia.protocol.packetresult.PACKETRESULT.BEFORE_STAGE_NOT_CLEARED:
+								result = dystopia.protocol.packetresult.PACKETRESULT.BEFORE_STAGE_NOT_CLEARED;
 							break;
-							case dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_ITEM_CHARGE_AMOUNT_MISMATCH:
-								result = dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_ITEM_CHARGE_AMOUNT_MISMATCH;
+							case dystopia.protocol.packetresult.PACKETRESULT.ENEMY_DROP_ITEM_LIMIT_OVER:
+								result = dystopia.protocol.packetresult.PACKETRESULT.ENEMY_DROP_ITEM_LIMIT_OVER;
 							break;
-							case dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_ITEM_CHARGEABLE_AMOUNT:
-								result = dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_ITEM_CHARGEABLE_AMOUNT;
+							case dystopia.protocol.packetresult.PACKETRESULT.ALREADY_ENTER_TRAINING:
+								result = dystopia.protocol.packetresult.PACKETRESULT.ALREADY_ENTER_TRAINING;
 							break;
-							case dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_ITEM_USE_AMOUNT_MISMATCH:
-								result = dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_ITEM_USE_AMOUNT_MISMATCH;
+							case dystopia.protocol.packetresult.PACKETRESULT.TRAINING_STATUS_IS_NOT_TRAINING:
+								result = dystopia.protocol.packetresult.PACKETRESULT.TRAINING_STATUS_IS_NOT_TRAINING;
 							break;
-							case dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_ITEM_ALREADY_USED:
-								result = dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_ITEM_ALREADY_USED;
+							case dystopia.protocol.packetresult.PACKETRESULT.IMPOSSIBLE_TRAINING_CHARACTER_LEVEL:
+								result = dystopia.protocol.packetresult.PACKETRESULT.IMPOSSIBLE_TRAINING_CHARACTER_LEVEL;
 							break;
-							case dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_ITEM_TYPE:
-								result = dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_ITEM_TYPE;
+							case dystopia.protocol.packetresult.PACKETRESULT.SKILLPOINT_NOT_ENOUGH:
+								result = dystopia.protocol.packetresult.PACKETRESULT.SKILLPOINT_NOT_ENOUGH;
 							break;
-							case dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_ITEM_TIER:
-								result = dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_ITEM_TIER;
+							case dystopia.protocol.packetresult.PACKETRESULT.ALREADY_LEARNED_SKILL:
+								result = dystopia.protocol.packetresult.PACKETRESULT.ALREADY_LEARNED_SKILL;
 							break;
-							case dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_TOWN_TIER:
-								result = dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_TOWN_TIER;
+							case dystopia.protocol.packetresult.PACKETRESULT.ACTIVE_LEVEL_IS_OVER:
+								result = dystopia.protocol.packetresult.PACKETRESULT.ACTIVE_LEVEL_IS_OVER;
 							break;
-							case dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_ITEM_NOT_ENOUGH:
-								result = dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_ITEM_NOT_ENOUGH;
+							case dystopia.protocol.packetresult.PACKETRESULT.DUPLICATED_LEADING_SKILL:
+								result = dystopia.protocol.packetresult.PACKETRESULT.DUPLICATED_LEADING_SKILL;
 							break;
-							case dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_CHARACTER_NOT_EXIST:
-								result = dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_CHARACTER_NOT_EXIST;
+							case dystopia.protocol.packetresult.PACKETRESULT.NOT_LEARN_LEADINGSKILL:
+								result = dystopia.protocol.packetresult.PACKETRESULT.NOT_LEARN_LEADINGSKILL;
 							break;
-							case dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_CHARACTER_MONEY_NOT_ENOUGH:
-								result = dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_CHARACTER_MONEY_NOT_ENOUGH;
+							case dystopia.protocol.packetresult.PACKETRESULT.SKILL_POINT_NOT_MATCHED:
+								result = dystopia.protocol.packetresult.PACKETRESULT.SKILL_POINT_NOT_MATCHED;
 							break;
-							case dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_CHARACTER_CASH_NOT_ENOUGH:
-								result = dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_CHARACTER_CASH_NOT_ENOUGH;
+							case dystopia.protocol.packetresult.PACKETRESULT.SKILL_CATEGORY_NOT_MATCHED:
+								result = dystopia.protocol.packetresult.PACKETRESULT.SKILL_CATEGORY_NOT_MATCHED;
 							break;
-							case dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_CHARACTER_NAME_ALREADY_EXIST:
-								result = dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_CHARACTER_NAME_ALREADY_EXIST;
+							case dystopia.protocol.packetresult.PACKETRESULT.SKILL_CHARACTERID_NOT_MATCHED:
+								result = dystopia.protocol.packetresult.PACKETRESULT.SKILL_CHARACTERID_NOT_MATCHED;
 							break;
-							case dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_HELL_CONTROLLER_NOT_ENOUGH:
-								result = dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_HELL_CONTROLLER_NOT_ENOUGH;
+							case dystopia.protocol.packetresult.PACKETRESULT.QUEST_STATUS_IS_NOT_STANBY:
+								result = dystopia.protocol.packetresult.PACKETRESULT.QUEST_STATUS_IS_NOT_STANBY;
 							break;
-							case dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_ALAM_NOT_ENOUGH:
-								result = dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_ALAM_NOT_ENOUGH;
+							case dystopia.protocol.packetresult.PACKETRESULT.ITEM_SELL_COUNT_NOT_ENOUGH:
+								result = dystopia.protocol.packetresult.PACKETRESULT.ITEM_SELL_COUNT_NOT_ENOUGH;
 							break;
-							case dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_MONSTER_NOT_EXIST:
-								result = dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_MONSTER_NOT_EXIST;
+							case dystopia.protocol.packetresult.PACKETRESULT.IMPOSSIBLE_REINFORCE_ITEM:
+								result = dystopia.protocol.packetresult.PACKETRESULT.IMPOSSIBLE_REINFORCE_ITEM;
 							break;
-							case dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_MONSTER_ALREADY_EXIST:
-								result = dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_MONSTER_ALREADY_EXIST;
+							case dystopia.protocol.packetresult.PACKETRESULT.IMPOSSIBLE_MATERIAL_ITEM:
+								result = dystopia.protocol.packetresult.PACKETRESULT.IMPOSSIBLE_MATERIAL_ITEM;
 							break;
-							case dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_SIGN_ALREADY_REGIST:
-								result = dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_SIGN_ALREADY_REGIST;
+							case dystopia.protocol.packetresult.PACKETRESULT.REINFORCE_ITEM_ISLOCK:
+								result = dystopia.protocol.packetresult.PACKETRESULT.REINFORCE_ITEM_ISLOCK;
 							break;
-							case dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_INITIAL_PART_EQUIP_FAILED:
-								result = dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_INITIAL_PART_EQUIP_FAILED;
+							case dystopia.protocol.packetresult.PACKETRESULT.REINFORCE_ITEM_MAXIMUN_REINFORCENUM:
+								result = dystopia.protocol.packetresult.PACKETRESULT.REINFORCE_ITEM_MAXIMUN_REINFORCENUM;
 							break;
-							case dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_EQUIP_IN_PROGRESS:
-								result = dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_EQUIP_IN_PROGRESS;
+							case dystopia.protocol.packetresult.PACKETRESULT.DIFFERENT_ITEMCOLUMNTYPE:
+								result = dystopia.protocol.packetresult.PACKETRESULT.DIFFERENT_ITEMCOLUMNTYPE;
 							break;
-							case dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_UPGRADE_MATERIAL_ALREADY:
-								result = dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_UPGRADE_MATERIAL_ALREADY;
+							case dystopia.protocol.packetresult.PACKETRESULT.ENTERED_PRESET_IS_NOT_MATCHED:
+								result = dystopia.protocol.packetresult.PACKETRESULT.ENTERED_PRESET_IS_NOT_MATCHED;
 							break;
-							case dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_CHARACTER_ALREADY_MAXLEVEL:
-								result = dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_CHARACTER_ALREADY_MAXLEVEL;
+							case dystopia.protocol.packetresult.PACKETRESULT.TAKEGOLD_IS_UNDER_THAN_KILLINFO:
+								result = dystopia.protocol.packetresult.PACKETRESULT.TAKEGOLD_IS_UNDER_THAN_KILLINFO;
 							break;
-							case dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_CHARGE_NEED_SHOPPING:
-								result = dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_CHARGE_NEED_SHOPPING;
+							case dystopia.protocol.packetresult.PACKETRESULT.TAKEGOLD_IS_OVER_THAN_KILLINFO:
+								result = dystopia.protocol.packetresult.PACKETRESULT.TAKEGOLD_IS_OVER_THAN_KILLINFO;
 							break;
-							case dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_CHARACTER_CURRENCY_MISMATCH:
-								result = dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_CHARACTER_CURRENCY_MISMATCH;
+							case dystopia.protocol.packetresult.PACKETRESULT.DIFFERENT_TAKESEXPSUM_AND_TAKEEXP:
+								result = dystopia.protocol.packetresult.PACKETRESULT.DIFFERENT_TAKESEXPSUM_AND_TAKEEXP;
 							break;
-							case dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_INFILTRATE_NOT_REQUEST:
-								result = dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_INFILTRATE_NOT_REQUEST;
+							case dystopia.protocol.packetresult.PACKETRESULT.LASTE_CLEARDED_STAGE_IS_NOT_UNLOCKED:
+								result = dystopia.protocol.packetresult.PACKETRESULT.LASTE_CLEARDED_STAGE_IS_NOT_UNLOCKED;
 							break;
-							case dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_INFILTRATE_ALREADY_REQUEST:
-								result = dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_INFILTRATE_ALREADY_REQUEST;
+							case dystopia.protocol.packetresult.PACKETRESULT.CLEAR_REWARD_INFO_IS_NONE:
+								result = dystopia.protocol.packetresult.PACKETRESULT.CLEAR_REWARD_INFO_IS_NONE;
 							break;
-							case dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_TOWERDEFENSE_IS_NOT_REQUESTED:
-								result = dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_TOWERDEFENSE_IS_NOT_REQUESTED;
+							case dystopia.protocol.packetresult.PACKETRESULT.ALREADY_TAKED_CLEAR_REWARD:
+								result = dystopia.protocol.packetresult.PACKETRESULT.ALREADY_TAKED_CLEAR_REWARD;
 							break;
-							case dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_TOWERDEFENSE_ALREADY_REQUESTED:
-								result = dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_TOWERDEFENSE_ALREADY_REQUESTED;
+							case dystopia.protocol.packetresult.PACKETRESULT.SLOT_IS_NOT_EMPTY:
+								result = dystopia.protocol.packetresult.PACKETRESULT.SLOT_IS_NOT_EMPTY;
 							break;
-							case dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_TOWERDEFENSE_PET_IS_NO_MATCH:
-								result = dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_TOWERDEFENSE_PET_IS_NO_MATCH;
+							case dystopia.protocol.packetresult.PACKETRESULT.HAVE_SLOT_IS_EMPTY:
+								result = dystopia.protocol.packetresult.PACKETRESULT.HAVE_SLOT_IS_EMPTY;
 							break;
-							case dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_QUEST_ALREADY_COMPLETE:
-								result = dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_QUEST_ALREADY_COMPLETE;
+							case dystopia.protocol.packetresult.PACKETRESULT.HAVE_SLOT_OVER:
+								result = dystopia.protocol.packetresult.PACKETRESULT.HAVE_SLOT_OVER;
 							break;
-							case dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_QUEST_ALREADY_REWARDED:
-								result = dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_QUEST_ALREADY_REWARDED;
+							case dystopia.protocol.packetresult.PACKETRESULT.IS_FIRST_CHARCTER_SLOT:
+								result = dystopia.protocol.packetresult.PACKETRESULT.IS_FIRST_CHARCTER_SLOT;
 							break;
-							case dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_TOWN_LEVEL_UP_NOT_FOUND_CONDITION:
-								result = dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_TOWN_LEVEL_UP_NOT_FOUND_CONDITION;
+							case dystopia.protocol.packetresult.PACKETRESULT.SLOT_IS_MAX:
+								result = dystopia.protocol.packetresult.PACKETRESULT.SLOT_IS_MAX;
 							break;
-							case dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_TOWN_LEVEL_UP_NOT_ENOUGH_TIME:
-								result = dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_TOWN_LEVEL_UP_NOT_ENOUGH_TIME;
+							case dystopia.protocol.packetresult.PACKETRESULT.SLOT_IS_EMPTY:
+								result = dystopia.protocol.packetresult.PACKETRESULT.SLOT_IS_EMPTY;
 							break;
-							case dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_TOWN_LEVEL_UP_ALREADY_MAX:
-								result = dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_TOWN_LEVEL_UP_ALREADY_MAX;
+							case dystopia.protocol.packetresult.PACKETRESULT.SELECTED_CHARACTER_CAN_NOT_DELETE:
+								result = dystopia.protocol.packetresult.PACKETRESULT.SELECTED_CHARACTER_CAN_NOT_DELETE;
 							break;
-							case dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_TOWN_NOT_ACCUMULATE_RESOURCE:
-								result = dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_TOWN_NOT_ACCUMULATE_RESOURCE;
+							case dystopia.protocol.packetresult.PACKETRESULT.CHARACTER_MUST_HAVE_ONE_MORE:
+								result = dystopia.protocol.packetresult.PACKETRESULT.CHARACTER_MUST_HAVE_ONE_MORE;
 							break;
-							case dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_LOBBY_MONSTER_COLLECTION_LEVEL_MAX_REQUIRED:
-								result = dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_LOBBY_MONSTER_COLLECTION_LEVEL_MAX_REQUIRED;
+							case dystopia.protocol.packetresult.PACKETRESULT.IMPOSSIBLE_REEVALUATE_ITEM:
+								result = dystopia.protocol.packetresult.PACKETRESULT.IMPOSSIBLE_REEVALUATE_ITEM;
 							break;
-							case dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_LOBBY_MONSTER_COLLECTION_ALREADY_MAX_LEVEL:
-								result = dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_LOBBY_MONSTER_COLLECTION_ALREADY_MAX_LEVEL;
+							case dystopia.protocol.packetresult.PACKETRESULT.EVOLUTION_ITEM_GRADE_IS_S:
+								result = dystopia.protocol.packetresult.PACKETRESULT.EVOLUTION_ITEM_GRADE_IS_S;
 							break;
-							case dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_CATACOMB_CONDITION_NOT_FOUND:
-								result = dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_CATACOMB_CONDITION_NOT_FOUND;
+							case dystopia.protocol.packetresult.PACKETRESULT.REINFORCE_IS_NOT_FIVE:
+								result = dystopia.protocol.packetresult.PACKETRESULT.REINFORCE_IS_NOT_FIVE;
 							break;
-							case dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_CATACOMB_PASSIVECOUNT_NOT_FOUND:
-								result = dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_CATACOMB_PASSIVECOUNT_NOT_FOUND;
+							case dystopia.protocol.packetresult.PACKETRESULT.EVOLUTION_ID_DOSE_NOT_EXISTS:
+								result = dystopia.protocol.packetresult.PACKETRESULT.EVOLUTION_ID_DOSE_NOT_EXISTS;
 							break;
-							case dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_CATACOMB_NOT_REQUEST_SEASON:
-								result = dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_CATACOMB_NOT_REQUEST_SEASON;
+							case dystopia.protocol.packetresult.PACKETRESULT.IS_NOT_AVAILABLE_LEVEL:
+								result = dystopia.protocol.packetresult.PACKETRESULT.IS_NOT_AVAILABLE_LEVEL;
 							break;
-							case dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_CATACOMB_ALEADY_REQUEST_SEASON:
-								result = dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_CATACOMB_ALEADY_REQUEST_SEASON;
+							case dystopia.protocol.packetresult.PACKETRESULT.ALREADY_SYNAPSE_EQUIPPED:
+								result = dystopia.protocol.packetresult.PACKETRESULT.ALREADY_SYNAPSE_EQUIPPED;
 							break;
-							case dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_PVP_NOT_REQUSTED:
-								result = dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_PVP_NOT_REQUSTED;
+							case dystopia.protocol.packetresult.PACKETRESULT.ALREADY_SYNAPSE_CLEAR:
+								result = dystopia.protocol.packetresult.PACKETRESULT.ALREADY_SYNAPSE_CLEAR;
 							break;
-							case dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_PVP_ALREADY_END:
-								result = dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_PVP_ALREADY_END;
+							case dystopia.protocol.packetresult.PACKETRESULT.ALREADY_ANOTHER_SYNAPSE_EQUIPPED:
+								result = dystopia.protocol.packetresult.PACKETRESULT.ALREADY_ANOTHER_SYNAPSE_EQUIPPED;
 							break;
-							case dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_PVP_ALREADY_REWARDED:
-								result = dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_PVP_ALREADY_REWARDED;
+							case dystopia.protocol.packetresult.PACKETRESULT.NOT_OPEN_SYNAPSE_SLOT:
+								result = dystopia.protocol.packetresult.PACKETRESULT.NOT_OPEN_SYNAPSE_SLOT;
 							break;
-							case dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_PVP_OPPONENT_NOT_EXIST:
-								result = dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_PVP_OPPONENT_NOT_EXIST;
+							case dystopia.protocol.packetresult.PACKETRESULT.NOT_MATCHED_CATEGORY:
+								result = dystopia.protocol.packetresult.PACKETRESULT.NOT_MATCHED_CATEGORY;
 							break;
-							case dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_PVP_OPPONENT_IS_LEVEL_LOWER:
-								result = dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_PVP_OPPONENT_IS_LEVEL_LOWER;
+							case dystopia.protocol.packetresult.PACKETRESULT.NOT_SLOT_OPEN_LEVEL:
+								result = dystopia.protocol.packetresult.PACKETRESULT.NOT_SLOT_OPEN_LEVEL;
 							break;
-							case dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_PVP_SCORE_NOT_ENOUGH:
-								result = dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_PVP_SCORE_NOT_ENOUGH;
+							case dystopia.protocol.packetresult.PACKETRESULT.SYNAPSE_COUNT_NOT_ENOUGH:
+								result = dystopia.protocol.packetresult.PACKETRESULT.SYNAPSE_COUNT_NOT_ENOUGH;
 							break;
-							case dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_PVP_DOUBLELOG:
-								result = dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_PVP_DOUBLELOG;
+							case dystopia.protocol.packetresult.PACKETRESULT.SYNAPSE_ALREADY_MAX_LEVEL:
+								result = dystopia.protocol.packetresult.PACKETRESULT.SYNAPSE_ALREADY_MAX_LEVEL;
 							break;
-							case dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_POINT_NOT_ENOUGH:
-								result = dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_POINT_NOT_ENOUGH;
+							case dystopia.protocol.packetresult.PACKETRESULT.SYNAPSE_EVOLUTION_LEVEL_IS_MAX:
+								result = dystopia.protocol.packetresult.PACKETRESULT.SYNAPSE_EVOLUTION_LEVEL_IS_MAX;
 							break;
-							case dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_POINT_ALREADY_EXCEEDED:
-								result = dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_POINT_ALREADY_EXCEEDED;
+							case dystopia.protocol.packetresult.PACKETRESULT.UNKNOW_SYNAPSE_MATERIAL:
+								result = dystopia.protocol.packetresult.PACKETRESULT.UNKNOW_SYNAPSE_MATERIAL;
 							break;
-							case dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_SHOPPING_INVALID_SHOP_TYPE:
-								result = dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_SHOPPING_INVALID_SHOP_TYPE;
+							case dystopia.protocol.packetresult.PACKETRESULT.SYNAOSESLOT_PERIOD_LEFT:
+								result = dystopia.protocol.packetresult.PACKETRESULT.SYNAOSESLOT_PERIOD_LEFT;
 							break;
-							case dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_SHOPPING_NO_MERCENARY_SHOP_INFO:
-								result = dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_SHOPPING_NO_MERCENARY_SHOP_INFO;
+							case dystopia.protocol.packetresult.PACKETRESULT.NOT_SALE_SLOT_ID:
+								result = dystopia.protocol.packetresult.PACKETRESULT.NOT_SALE_SLOT_ID;
 							break;
-							case dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_SHOPPING_MERCENARY_SHOP_ALREADY_GET_REWARD:
-								result = dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_SHOPPING_MERCENARY_SHOP_ALREADY_GET_REWARD;
+							case dystopia.protocol.packetresult.PACKETRESULT.ALREADY_FRIEND:
+								result = dystopia.protocol.packetresult.PACKETRESULT.ALREADY_FRIEND;
 							break;
-							case dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_CHARGE_ALREADY_BUY_MONTHLY_ITEM:
-								result = dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_CHARGE_ALREADY_BUY_MONTHLY_ITEM;
+							case dystopia.protocol.packetresult.PACKETRESULT.FRIEND_REQUESTLIST_MAX:
+								result = dystopia.protocol.packetresult.PACKETRESULT.FRIEND_REQUESTLIST_MAX;
 							break;
-							case dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_CHARACTER_TASK_REWARD_CLEAR_FAILED:
-								result = dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_CHARACTER_TASK_REWARD_CLEAR_FAILED;
+							case dystopia.protocol.packetresult.PACKETRESULT.ALREADY_FRIEND_REQUEST:
+								result = dystopia.protocol.packetresult.PACKETRESULT.ALREADY_FRIEND_REQUEST;
 							break;
-							case dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_SQLITE_NOT_OPEN:
-								result = dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_SQLITE_NOT_OPEN;
+							case dystopia.protocol.packetresult.PACKETRESULT.RECIVE_FRIEND_RECEIVELIST_MAX:
+								result = dystopia.protocol.packetresult.PACKETRESULT.RECIVE_FRIEND_RECEIVELIST_MAX;
 							break;
-							case dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_SQLITE_DATABSE_IS_NULL:
-								result = dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_SQLITE_DATABSE_IS_NULL;
+							case dystopia.protocol.packetresult.PACKETRESULT.FRIEND_NOT_HAVE_RECIVELIST:
+								result = dystopia.protocol.packetresult.PACKETRESULT.FRIEND_NOT_HAVE_RECIVELIST;
 							break;
-							case dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_NOT_CONNECTED_GAME_SERVER:
-								result = dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_NOT_CONNECTED_GAME_SERVER;
+							case dystopia.protocol.packetresult.PACKETRESULT.FRIEND_LIST_MAX:
+								result = dystopia.protocol.packetresult.PACKETRESULT.FRIEND_LIST_MAX;
 							break;
-							case dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_LOGIN_REQUEST_FAIL:
-								result = dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_LOGIN_REQUEST_FAIL;
+							case dystopia.protocol.packetresult.PACKETRESULT.ACCEPT_FRIEND_FRIENDLIST_MAX:
+								result = dystopia.protocol.packetresult.PACKETRESULT.ACCEPT_FRIEND_FRIENDLIST_MAX;
 							break;
-							case dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_LOGIN_REQUEST_RECEIVED_FAIL:
-								result = dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_LOGIN_REQUEST_RECEIVED_FAIL;
+							case dystopia.protocol.packetresult.PACKETRESULT.NOT_FRIENDS:
+								result = dystopia.protocol.packetresult.PACKETRESULT.NOT_FRIENDS;
 							break;
-							case dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_QUERY_FAIL:
-								result = dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_QUERY_FAIL;
+							case dystopia.protocol.packetresult.PACKETRESULT.FRIEND_NOT_HAVE_REQUSETLIST:
+								result = dystopia.protocol.packetresult.PACKETRESULT.FRIEND_NOT_HAVE_REQUSETLIST;
 							break;
-							case dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_POSTMAN_SAVE_ACCOUNT_FAIL:
-								result = dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_POSTMAN_SAVE_ACCOUNT_FAIL;
+							case dystopia.protocol.packetresult.PACKETRESULT.DUPLICATE_ROOM_GUID:
+								result = dystopia.protocol.packetresult.PACKETRESULT.DUPLICATE_ROOM_GUID;
 							break;
-							case dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_LOGIN_RECEIVED_FAIL:
-								result = dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_LOGIN_RECEIVED_FAIL;
+							case dystopia.protocol.packetresult.PACKETRESULT.ROOM_GUID_NOT_FOUNDED:
+								result = dystopia.protocol.packetresult.PACKETRESULT.ROOM_GUID_NOT_FOUNDED;
 							break;
-							case dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_ALREADY_LOGIN:
-								result = dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_ALREADY_LOGIN;
+							case dystopia.protocol.packetresult.PACKETRESULT.PLAYER_ENTER_INFO_NOT_FOUNDED:
+								result = dystopia.protocol.packetresult.PACKETRESULT.PLAYER_ENTER_INFO_NOT_FOUNDED;
 							break;
-							case dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_INVALID_ACCOUNT:
-								result = dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_INVALID_ACCOUNT;
+							case dystopia.protocol.packetresult.PACKETRESULT.ALREADY_MAX_EXTENDED_INVEN:
+								result = dystopia.protocol.packetresult.PACKETRESULT.ALREADY_MAX_EXTENDED_INVEN;
 							break;
-							case dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_INVALID_USERKEY:
-								result = dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_INVALID_USERKEY;
+							case dystopia.protocol.packetresult.PACKETRESULT.NOT_ENOUGH_RESEARCH_TIME:
+								result = dystopia.protocol.packetresult.PACKETRESULT.NOT_ENOUGH_RESEARCH_TIME;
 							break;
-							case dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_EXPIRED_USERKEY:
-								result = dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_EXPIRED_USERKEY;
+							case dystopia.protocol.packetresult.PACKETRESULT.NOT_REGISTER_BEFORE_RESEARCH:
+								result = dystopia.protocol.packetresult.PACKETRESULT.NOT_REGISTER_BEFORE_RESEARCH;
 							break;
-							case dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_INVALID_AUTHKEY:
-								result = dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_INVALID_AUTHKEY;
+							case dystopia.protocol.packetresult.PACKETRESULT.ALREADY_REGISTERED_RESEARCH:
+								result = dystopia.protocol.packetresult.PACKETRESULT.ALREADY_REGISTERED_RESEARCH;
 							break;
-							case dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_HELLO_REQUEST_FAIL:
-								result = dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_HELLO_REQUEST_FAIL;
+							case dystopia.protocol.packetresult.PACKETRESULT.ALREADY_APPLIED_RESEARCH:
+								result = dystopia.protocol.packetresult.PACKETRESULT.ALREADY_APPLIED_RESEARCH;
 							break;
-							case dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_HELLO_RECEIVED_FAIL:
-								result = dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_HELLO_RECEIVED_FAIL;
+							case dystopia.protocol.packetresult.PACKETRESULT.NOT_REGISTERED_RESEARCH:
+								result = dystopia.protocol.packetresult.PACKETRESULT.NOT_REGISTERED_RESEARCH;
 							break;
-							case dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_INVALID_APPLICATION:
-								result = dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_INVALID_APPLICATION;
+							case dystopia.protocol.packetresult.PACKETRESULT.SKIP_BEFORE_RESEARCH:
+								result = dystopia.protocol.packetresult.PACKETRESULT.SKIP_BEFORE_RESEARCH;
 							break;
-							case dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_BLOCKED_ACCOUNT:
-								result = dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_BLOCKED_ACCOUNT;
+							case dystopia.protocol.packetresult.PACKETRESULT.IS_NOT_MOSTLATE_RESEARCH:
+								result = dystopia.protocol.packetresult.PACKETRESULT.IS_NOT_MOSTLATE_RESEARCH;
 							break;
-							case dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_ENTER_REQUEST_FAIL:
-								result = dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_ENTER_REQUEST_FAIL;
+							case dystopia.protocol.packetresult.PACKETRESULT.NOT_EQUIP_ITEM:
+								result = dystopia.protocol.packetresult.PACKETRESULT.NOT_EQUIP_ITEM;
 							break;
-							case dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_ENTER_RECEIVED_FAIL:
-								result = dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_ENTER_RECEIVED_FAIL;
+							case dystopia.protocol.packetresult.PACKETRESULT.ATTENDANCE_NOT_TIME:
+								result = dystopia.protocol.packetresult.PACKETRESULT.ATTENDANCE_NOT_TIME;
 							break;
-							case dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_INVALID_PROTOCOL:
-								result = dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_INVALID_PROTOCOL;
+							case dystopia.protocol.packetresult.PACKETRESULT.ONE_AREA_IS_NOT_ABLE_TO_TRANSFER:
+								result = dystopia.protocol.packetresult.PACKETRESULT.ONE_AREA_IS_NOT_ABLE_TO_TRANSFER;
 							break;
-							case dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_CHANNEL_LIMIT_OVER:
-								result = dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_CHANNEL_LIMIT_OVER;
+							case dystopia.protocol.packetresult.PACKETRESULT.IS_NO_DIFFERENCE_OF_ONEAREA:
+								result = dystopia.protocol.packetresult.PACKETRESULT.IS_NO_DIFFERENCE_OF_ONEAREA;
 							break;
-							case dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_PLAYER_TABLE_MEMORY_IS_NULL:
-								result = dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_PLAYER_TABLE_MEMORY_IS_NULL;
+							case dystopia.protocol.packetresult.PACKETRESULT.DIFFERENT_ITEMTYPE:
+								result = dystopia.protocol.packetresult.PACKETRESULT.DIFFERENT_ITEMTYPE;
 							break;
-							case dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_DISCONNECT_REQUEST_FAIL:
-								result = dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_DISCONNECT_REQUEST_FAIL;
+							case dystopia.protocol.packetresult.PACKETRESULT.ITEM_IS_NOT_TRANSFER_MATERIAL:
+								result = dystopia.protocol.packetresult.PACKETRESULT.ITEM_IS_NOT_TRANSFER_MATERIAL;
 							break;
-							case dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_DISCONNECT_RECEIVED_FAIL:
-								result = dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_DISCONNECT_RECEIVED_FAIL;
+							case dystopia.protocol.packetresult.PACKETRESULT.ITEM_IS_NOT_TOP_GRADE:
+								result = dystopia.protocol.packetresult.PACKETRESULT.ITEM_IS_NOT_TOP_GRADE;
 							break;
-							case dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_LEAVE_REQUEST_FAIL:
-								result = dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_LEAVE_REQUEST_FAIL;
+							case dystopia.protocol.packetresult.PACKETRESULT.MATERIAL_ITEM_IS_D_GRADE:
+								result = dystopia.protocol.packetresult.PACKETRESULT.MATERIAL_ITEM_IS_D_GRADE;
 							break;
-							case dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_LEAVE_RECEIVED_FAIL:
-								result = dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_LEAVE_RECEIVED_FAIL;
+							case dystopia.protocol.packetresult.PACKETRESULT.MATERIAL_IS_NOT_MACHED:
+								result = dystopia.protocol.packetresult.PACKETRESULT.MATERIAL_IS_NOT_MACHED;
 							break;
-							case dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_SHUTDOWN_REQUEST_FAIL:
-								result = dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_SHUTDOWN_REQUEST_FAIL;
+							case dystopia.protocol.packetresult.PACKETRESULT.RESEND_GIFT:
+								result = dystopia.protocol.packetresult.PACKETRESULT.RESEND_GIFT;
 							break;
 							default:
                                 // A value that is a declared PACKETRESULT member but has no case

@@ -42,486 +42,486 @@ public sealed partial class ProtoBufDLL : global::ProtoBuf.Meta.TypeModel {
                   case 0:
                     // Zero is the only code that maps to SUCCESS. Every other listed code is
                     // negative, except 500 below.
-                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.SUCCESS;
+                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.RESULT_OK;
                     break;
                   case -1:
-                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.PACKET_WIFI_FAIL;
+                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.UNKNOWN_ERROR;
                     break;
                   case -2:
-                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.PACKET_EMPTY;
+                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.VERSION_IS_LOWER;
                     break;
                   case -3:
-                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.PACKET_PARSING_FAIL;
+                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.GAMEDATA_VERSION_IS_NOT_MATCHED;
                     break;
                   case -10:
-                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.IS_NOT_EXIST_DATA;
+                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.PACKET_ERROR;
                     break;
                   case -11:
-                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.IS_NOT_EXIST_CHARACTER_DATA;
+                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.INVALIDE_PLATFORM_ERROR;
                     break;
                   case -12:
-                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.IS_NOT_EXIST_CHARACTER_DEVICE;
+                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.DB_SELECTION_FAILED;
                     break;
                   case -13:
-                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.IS_NOT_EXIST_USER_DEVICE;
+                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.COST_NOT_ENOUGH;
                     break;
                   case -14:
-                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.IS_NOT_EXIST_WALLET_DATA;
+                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.COST_LIMIT_OVER;
                     break;
                   case -15:
-                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.ALREADY_EXIST_CHARACTER_DEVICE;
+                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.COST_NOT_MATCHED;
                     break;
                   case -16:
-                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.ALREADY_EXIST_USER_DEVICE;
+                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.COST_TYPE_NOT_MATCHED;
                     break;
                   case -17:
-                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.IS_NOT_EXIST_WORLD_ITEM;
+                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.NOT_END_TIME;
                     break;
                   case -18:
-                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.IS_NOT_EXIST_WORLD_ITEM_SHOP;
+                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.CHARACTER_STATUS_IS_NOT_NORMAL;
                     break;
                   case -19:
-                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.HAS_NOT_WEIGHT;
+                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.STATUS_NOT_ENTER;
                     break;
                   case -20:
-                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.IS_NOT_EXIST_REWARD;
+                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.ABNORMAL_VALUES;
                     break;
                   case -21:
-                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.IS_SERVER_MAINTENANCE;
+                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.REQUESTDATA_NOT_MATCHED;
                     break;
                   case -22:
-                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.IS_NOT_EXIST_QUEST;
+                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.DATA_SELECTION_FAILED;
                     break;
                   case -23:
-                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.IS_NOT_EXIST_QUEST_USER;
+                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.UNKNOWN_REWARD_TYPE;
                     break;
                   case -24:
-                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.IS_NOT_EXIST_STAGE_USER;
+                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.CHARACTER_NOT_MATCHED;
                     break;
                   case -25:
-                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.IS_NOT_EXIST_STAGE;
+                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.ITEM_NOT_MATCHED;
                     break;
                   case -26:
-                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.IS_NOT_EXIST_CLEAR_REWARD;
+                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.EXPIRE_TIME_OUT;
                     break;
                   case -27:
-                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.IS_NOT_EXIST_NOW_QUEST_STEP;
+                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.EXCEEDING_USE_COUNT;
                     break;
                   case -28:
-                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.ALREADY_EXIST_USER_WALLET;
+                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.ITEM_IS_LOCKED;
                     break;
                   case -29:
-                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.IS_NOT_EXIST_TUTORIAL_STEP;
+                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.ITEM_STATUS_IS_EQUIP;
                     break;
                   case -30:
-                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.IS_NOT_EXIST_GOODS;
+                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.USE_COUNT_REMAINS;
                     break;
                   case -31:
-                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.IS_NOT_EXIST_SHOP;
+                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.CHARACTER_LEVEL_IS_NOT_UNLOCKED;
                     break;
                   case -32:
-                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.IS_NOT_EXIST_SHOP_DATA;
+                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.SYNAPSE_NOT_MATCHED;
                     break;
                   case -33:
-                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.IS_NOT_EXIST_MONSTERBOOK;
+                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.MATERIAL_IS_NOT_MATERIALTYPE;
                     break;
                   case -34:
-                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.IS_NOT_EXIST_MONSTERBOOK_DATA;
+                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.MATERIAL_ITEM_NOT_ENOUGH;
                     break;
                   case -35:
-                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.IS_NOT_ENOUGH_MONSTERBOOK_ADVENTURE_CAPACITY;
+                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.MATERIAL_ITEM_COUNT_DIFFERENT;
                     break;
                   case -36:
-                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.IS_NOT_EXIST_ARENA_TEAM;
+                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.INVENTORY_IS_FULL;
                     break;
                   case -37:
-                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.IS_NOT_EXIST_ARENA_MATCH;
+                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.UNKNOWN_USER;
                     break;
                   case -38:
-                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.IS_NOT_EXIST_ARENA_OPPONENT;
+                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.ITEM_DOES_NOT_EXIST;
                     break;
                   case -100:
-                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.ERR_2_STONE_PURCHASE_NOT_VALID_ITEM;
+                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.ACCOUNT_INFO_IS_NONE;
                     break;
                   case -101:
-                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.ERR_2_STONE_PURCHASE_NOT_ENOUGH_SPECIALSTONE;
+                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.PASSWORD_NOT_MATCHED;
                     break;
                   case -200:
-                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.IS_CASH_PURCHASE_FAIL;
+                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.ALEADY_GENERATED_ACCOUNT_ID;
                     break;
                   case -201:
-                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.IS_NOT_EXIST_CASH_ITEM;
+                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.DUPLICATED_NICKNAME;
                     break;
                   case -300:
-                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.ERR_3_STONE_PURCHASE_NOT_VALID_ITEM;
+                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.CAN_TAKES_GOLD_OVER;
                     break;
                   case -301:
-                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.ERR_3_STONE_PURCHASE_NOT_ENOUGH_CASH;
+                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.STAGE_STATUS_IS_NOT_NORMAL;
                     break;
                   case -302:
-                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.ERR_3_STONE_PURCHASE_NOT_ENOUGH_GOLD;
+                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.CAN_TAKES_EXP_OVER;
                     break;
                   case -303:
-                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.ERR_ETC_STONE_PURCHASE_NOT_ENOUGH_ADVENTURE_CAPACITY;
+                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.UNKNOWN_ENEMY_DROP_ITEM;
                     break;
                   case -304:
-                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.ERR_ETC_STONE_PURCHASE_NOT_ENOUGH_MONSTERBOOK_CAPACITY;
+                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.BEFORE_STAGE_NOT_CLEARED;
                     break;
                   case -305:
-                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.ERR_ETC_STONE_PURCHASE_NOT_ENOUGH_CAPACITY;
+                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.ENEMY_DROP_ITEM_LIMIT_OVER;
                     break;
                   case -400:
-                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.ERR_ROMAN_TOWER_DOOR_IS_NOT_MAIN;
+                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.ALREADY_ENTER_TRAINING;
                     break;
                   case -401:
-                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.IS_NOT_EXIST_ROMAN_TOWER;
+                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.TRAINING_STATUS_IS_NOT_TRAINING;
                     break;
                   case -402:
-                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.ERR_ROMAN_TOWER_DOOR_NOT_VALID;
+                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.IMPOSSIBLE_TRAINING_CHARACTER_LEVEL;
                     break;
                   case 500:
                     // This case matches positive 500, unlike the negative codes around it, so the
                     // sign on the wire must match exactly.
-                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.DUPLICATE_ACCOUNT;
+                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.SKILLPOINT_NOT_ENOUGH;
                     break;
                   case -501:
-                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.USER_GEM_IS_INVALID;
+                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.ALREADY_LEARNED_SKILL;
                     break;
                   case -502:
-                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.CHARACTER_SP_IS_INVALID;
+                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.ACTIVE_LEVEL_IS_OVER;
                     break;
                   case -503:
-                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.ITEM_PURCHASE_REMAIN_IS_INVALID;
+                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.DUPLICATED_LEADING_SKILL;
                     break;
                   case -504:
-                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.D_ITEM_CHANGE_IS_INVALID;
+                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.NOT_LEARN_LEADINGSKILL;
                     break;
                   case -505:
-                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.MONSTER_CARD_IS_INVALID;
+                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.SKILL_POINT_NOT_MATCHED;
                     break;
                   case -506:
-                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.USER_DEVICE_IS_INVALID;
+                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.SKILL_CATEGORY_NOT_MATCHED;
                     break;
                   case -507:
-                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.TOWER_DOOR_STATE_IS_INVALID;
+                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.SKILL_CHARACTERID_NOT_MATCHED;
                     break;
                   case -600:
-                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.CHARACTER_GROWTH_POINT_IS_INVALID;
+                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.QUEST_STATUS_IS_NOT_STANBY;
                     break;
                   case -700:
-                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.QUEST_USER_DATA_IS_INVALID;
+                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.ITEM_SELL_COUNT_NOT_ENOUGH;
                     break;
                   case -800:
-                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.STAGE_ID_IS_INVALID;
+                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.IMPOSSIBLE_REINFORCE_ITEM;
                     break;
                   case -801:
-                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.STAGE_USER_DATA_IS_INVALID;
+                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.IMPOSSIBLE_MATERIAL_ITEM;
                     break;
                   case -802:
-                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.STAGE_STEP_LEVEL_IS_INVALID;
+                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.REINFORCE_ITEM_ISLOCK;
                     break;
                   case -803:
-                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.STAGE_REMAIN_COMPLETE_COUNT_IS_INVALID;
+                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.REINFORCE_ITEM_MAXIMUN_REINFORCENUM;
                     break;
                   case -804:
-                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.STAGE_CLEAR_REWARD_DATA_IS_INVALID;
+                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.DIFFERENT_ITEMCOLUMNTYPE;
                     break;
                   case -900:
-                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.TUTORIAL_STEP_DATA_IS_INVALID;
+                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.ENTERED_PRESET_IS_NOT_MATCHED;
                     break;
                   case -901:
-                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.TUTORIAL_STEP_DATA_CANT_BE_SKIPPED;
+                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.TAKEGOLD_IS_UNDER_THAN_KILLINFO;
                     break;
                   case -902:
-                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.TUTORIAL_STEP_DATA_IS_ALREADY_FINISHED;
+                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.TAKEGOLD_IS_OVER_THAN_KILLINFO;
                     break;
                   case -903:
-                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.IS_NOT_EXIST_USER_WALLET;
+                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.DIFFERENT_TAKESEXPSUM_AND_TAKEEXP;
                     break;
                   case -1000:
-                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.PAY_VALIDATE;
+                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.LASTE_CLEARDED_STAGE_IS_NOT_UNLOCKED;
                     break;
                   case -1010:
-                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.IS_NOT_EXIST_SPECIALSHOP_INFO;
+                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.CLEAR_REWARD_INFO_IS_NONE;
                     break;
                   case -1011:
-                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.IS_NOT_EXIST_EVENT;
+                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.ALREADY_TAKED_CLEAR_REWARD;
                     break;
                   case -1110:
-                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.IS_NOT_EXIST_TEAM_NAME;
+                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.SLOT_IS_NOT_EMPTY;
                     break;
                   case -1111:
-                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.IS_NOT_EXIST_TEAM;
+                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.HAVE_SLOT_IS_EMPTY;
                     break;
                   case -1112:
-                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.IS_NOT_EXIST_NOTIFICATION;
+                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.HAVE_SLOT_OVER;
                     break;
                   case -1113:
-                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.IS_NOT_EXIST_TEAM_APPLY;
+                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.IS_FIRST_CHARCTER_SLOT;
                     break;
                   case -1120:
-                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.IS_NOT_ENOUGH_DESCRIPTION_LENGTH;
+                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.SLOT_IS_MAX;
                     break;
                   case -1130:
-                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.MAX_TEAM_USER;
+                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.SLOT_IS_EMPTY;
                     break;
                   case -1140:
-                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.MAX_TEAM_APPLY;
+                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.SELECTED_CHARACTER_CAN_NOT_DELETE;
                     break;
                   case -1141:
-                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.MAX_TEAM_APPROVE;
+                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.CHARACTER_MUST_HAVE_ONE_MORE;
                     break;
                   case -1150:
-                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.ALREADY_TEAM_ADD;
+                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.IMPOSSIBLE_REEVALUATE_ITEM;
                     break;
                   case -1160:
-                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.ALREADY_DELEGATE;
+                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.EVOLUTION_ITEM_GRADE_IS_S;
                     break;
                   case -1161:
-                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.IS_TEAM_MEMBER_DELEGATE_SELF;
+                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.REINFORCE_IS_NOT_FIVE;
                     break;
                   case -1162:
-                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.IS_TEAM_DELEGATE_DELETE_SELF;
+                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.EVOLUTION_ID_DOSE_NOT_EXISTS;
                     break;
                   case -1170:
-                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.ALREADY_VICE_DELEGATE;
+                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.IS_NOT_AVAILABLE_LEVEL;
                     break;
                   case -1171:
-                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.MAX_TEAM_VICE_DELEGATE;
+                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.ALREADY_SYNAPSE_EQUIPPED;
                     break;
                   case -1172:
-                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.IS_NOT_TEAM_VICE_DELEGATE;
+                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.ALREADY_SYNAPSE_CLEAR;
                     break;
                   case -1173:
-                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.NOT_TEAM_DELEGATE;
+                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.ALREADY_ANOTHER_SYNAPSE_EQUIPPED;
                     break;
                   case -1174:
-                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.NOT_TEAM_DELEGATE_AND_VICE_DELEGATE;
+                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.NOT_OPEN_SYNAPSE_SLOT;
                     break;
                   case -1175:
-                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.NOT_TEAM_DELEGATE_OR_VICE_DELEGATE_OR_NORMAL;
+                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.NOT_MATCHED_CATEGORY;
                     break;
                   case -1176:
-                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.NOT_TEAM_VICE_DELEGATE;
+                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.NOT_SLOT_OPEN_LEVEL;
                     break;
                   case -1180:
-                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.ALREADY_NORMAL;
+                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.SYNAPSE_COUNT_NOT_ENOUGH;
                     break;
                   case -1181:
-                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.IS_TEAM_NORMAL_DELEGATE_SELF;
+                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.SYNAPSE_ALREADY_MAX_LEVEL;
                     break;
                   case -1190:
-                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.IS_TEAM_NORMAL_VICE_DELEGATE_SELF;
+                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.SYNAPSE_EVOLUTION_LEVEL_IS_MAX;
                     break;
                   case -1191:
-                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.IS_TEAM_VICE_DELEGATE_DELETE_SELF;
+                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.UNKNOW_SYNAPSE_MATERIAL;
                     break;
                   case -1200:
-                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.IS_TEAM_DELEGATE_ONLY_DELETE;
+                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.SYNAOSESLOT_PERIOD_LEFT;
                     break;
                   case -1201:
-                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.IS_TEAM_TOO_MANY_LEVEL;
+                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.NOT_SALE_SLOT_ID;
                     break;
                   case -1300:
-                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.ARENA_CLASS_ID_IS_INVALID;
+                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.ALREADY_FRIEND;
                     break;
                   case -1301:
-                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.ARENA_SEASON_CLOSED;
+                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.FRIEND_REQUESTLIST_MAX;
                     break;
                   case -1302:
-                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.ARENA_TEAM_NAME_IS_LIMITED;
+                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.ALREADY_FRIEND_REQUEST;
                     break;
                   case -1303:
-                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.ARENA_TEAM_ID_IS_INVALID;
+                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.RECIVE_FRIEND_RECEIVELIST_MAX;
                     break;
                   case -1400:
-                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.ARENA_MATCH_IS_ALREADY_COMPLETED;
+                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.FRIEND_NOT_HAVE_RECIVELIST;
                     break;
                   case -1401:
-                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.ARENA_MATCH_IS_ALREADY_START;
+                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.FRIEND_LIST_MAX;
                     break;
                   case -1402:
-                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.ARENA_MATCH_RANK_IS_NOT_ENOUGH;
+                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.ACCEPT_FRIEND_FRIENDLIST_MAX;
                     break;
                   case -1500:
-                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.ARENA_OPPONENT_SHOULD_BE_TEAM_SIZE_4;
+                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.NOT_FRIENDS;
                     break;
                   case -1600:
-                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.ARENA_CHALLENGER_IS_ALREADY_COMPLETED_MATCH;
+                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.FRIEND_NOT_HAVE_REQUSETLIST;
                     break;
                   case -1700:
-                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.ARENA_OPPONENT_RANK_IS_INVALID;
+                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.DUPLICATE_ROOM_GUID;
                     break;
                   case -1701:
-                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.ARENA_MATCH_NOT_FOUND;
+                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.ROOM_GUID_NOT_FOUNDED;
                     break;
                   case -1702:
-                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.ARENA_ASKING_PASS_FAIL;
+                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.PLAYER_ENTER_INFO_NOT_FOUNDED;
                     break;
                   case -1800:
-                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.ARENA_IS_NOT_SCOUT_TRY_RANGE;
+                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.ALREADY_MAX_EXTENDED_INVEN;
                     break;
                   case -1900:
-                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.TEAM_NAME_IS_INVALID;
+                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.NOT_ENOUGH_RESEARCH_TIME;
                     break;
                   case -1901:
-                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.IS_EXIST_DYSTOPIA_TEAM_NAME;
+                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.NOT_REGISTER_BEFORE_RESEARCH;
                     break;
                   case -1902:
-                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.IS_NOT_EXIST_BANK;
+                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.ALREADY_REGISTERED_RESEARCH;
                     break;
                   case -2000:
-                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.IS_NOT_EXIST_TRANSFER_BANK;
+                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.ALREADY_APPLIED_RESEARCH;
                     break;
                   case -2001:
-                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.IS_NOT_EXIST_BANKBOOK;
+                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.NOT_REGISTERED_RESEARCH;
                     break;
                   case -2100:
-                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.IS_NOT_EXIST_BANK_TRANSFER;
+                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.SKIP_BEFORE_RESEARCH;
                     break;
                   case -2200:
-                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.IS_NOT_EXIST_BANKBOOK_TRANSFER;
+                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.IS_NOT_MOSTLATE_RESEARCH;
                     break;
                   case -2300:
-                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.IS_NOT_EXIST_ARENA_TEAM_RECORD;
+                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.NOT_EQUIP_ITEM;
                     break;
                   case -2400:
-                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.IS_NOT_EXIST_ARENA_TEAM_MERCENARY;
+                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.ATTENDANCE_NOT_TIME;
                     break;
                   case -2500:
-                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.ALREADY_REGISTER_ARENA_TEAM;
+                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.ONE_AREA_IS_NOT_ABLE_TO_TRANSFER;
                     break;
                   case -2501:
-                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.INVALID_FORMAT;
+                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.IS_NO_DIFFERENCE_OF_ONEAREA;
                     break;
                   case -2502:
-                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.DYSTOPIA_TEAM_NAME_LENGTH;
+                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.DIFFERENT_ITEMTYPE;
                     break;
                   case -2503:
-                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.DYSTOPIA_TEAM_STAR_POINT;
+                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.ITEM_IS_NOT_TRANSFER_MATERIAL;
                     break;
                   case -2504:
-                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.IS_NOT_EXIST_STAR_POINT_LOG;
+                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.ITEM_IS_NOT_TOP_GRADE;
                     break;
                   case -2505:
-                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.ARENA_TEAM_RECORD_STATE;
+                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.MATERIAL_ITEM_IS_D_GRADE;
                     break;
                   case -2506:
-                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.IS_NOT_EXIST_REWARD_TEMPLET;
+                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.MATERIAL_IS_NOT_MACHED;
                     break;
                   case -2600:
-                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.HAS_NOT_LEVEL;
+                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.RESEND_GIFT;
                     break;
                   case -2700:
-                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.IS_NOT_EXIST_SKILL_SLOT_INFO;
+                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.RESPONSE_STATUS_ERROR;
                     break;
                   case -2701:
-                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.THERE_IS_SLOT_INFO;
+                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.RESPONSE_RESULT_IS_NONE;
                     break;
                   // These codes sit between the -2700 and -2800 groups in the listing. Matching is
                   // by exact value, so their place in the switch does not affect which code maps
                   // to which member.
                   case -2072:
-                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.ALREADY_EXIST_DESIGNATE_CHARACTER;
+                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.RESPONSE_EXCEPTION;
                     break;
                   case -2073:
-                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.IS_NOT_EXIST_DESIGNATE_CHARACTER;
+                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.RESPONSE_RESULT_ERROR;
                     break;
                   case -2074:
-                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.TIME_IS_NOT_PLENTY;
+                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.REQUEST_DATA_IS_NONE;
                     break;
                   case -2800:
-                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.IS_NOT_EXIST_GACHA;
+                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.IS_NOT_SAFETY_STAGE;
                     break;
                   case -2900:
-                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.IS_NOT_EXIST_GACHA_STEP;
+                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.SYNAPSE_INVENTORY_IS_MAX;
                     break;
                   case -2901:
-                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.ALREADY_EXIST_GACHA_LOG;
+                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.CASH_IS_MAX;
                     break;
                   case -2902:
-                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.ALREADY_GACHA_COMPLETE;
+                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.GOLD_IS_MAX;
                     break;
                   case -2903:
-                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.IS_NOT_EXIST_COMMON_QUESTION;
+                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.SOCIALPOINT_IS_MAX;
                     break;
                   case -2904:
-                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.IS_NOT_EXIST_COUPON;
+                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.TICKE_IS_MAX;
                     break;
                   case -2905:
-                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.ALREADY_COUPON_USED;
+                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.MEDAL_IS_MAX;
                     break;
                   case -2906:
-                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.COUPON_CANT_USED;
+                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.COUPON_IS_MAX;
                     break;
                   case -2907:
-                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.IS_NOT_EXIST_GM_ADMIN;
+                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.WALLET_IS_MAX;
                     break;
                   case -2908:
-                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.RANK_DATA_IS_INVALID;
+                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.TICKET_IS_MAXIMUM_VALUE;
                     break;
                   case -2909:
-                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.RANK_DATE_IS_WRONG;
+                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.ALREADY_BUY;
                     break;
                   case -2910:
-                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.NOT_EXIST_RANK_TYPE;
+                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.IS_REWARD_PERIOD_REMAINS;
                     break;
                   case -2911:
-                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.RANK_MATCH_INFO_IS_NOT_EXIST;
+                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.IS_OVER_BUY_LEVEL;
                     break;
                   case -2912:
-                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.RANK_NOT_EXIST_PARTICIPANTS;
+                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.IS_OVER_FREE_BUY_COUNT;
                     break;
                   case -2913:
-                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.RANK_LIST_OF_PERIOD_IS_NOT_EXIST;
+                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.UNKNOW_ORDERID;
                     break;
                   case -2914:
-                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.ALREADY_RANK_CONCLUDE;
+                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.UNKNOW_RECEIPT;
                     break;
                   case -2915:
-                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.HONOR_RANK_DATA_IS_NOT_EXIST;
+                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.ALREADY_COMPLETED_STATUS;
                     break;
                   case -3000:
-                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.CAPACITY_IS_NOT_ENOUGH;
+                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.REQUEST_PARAMETER_IS_NOT_NORMAL;
                     break;
                   case -3001:
-                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.NOMAL_WARE_CAPACITY_IS_NOT_ENOUGH;
+                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.CAN_NOT_REVENGE;
                     break;
                   case -3002:
-                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.NOMAL_WARE_CAPACITY_IS_INVALID;
+                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.DUEL_ENTER_INFO_IS_NONE;
                     break;
                   case -3003:
-                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.RARE_WARE_CAPACITY_IS_NOT_ENOUGH;
+                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.DUEL_RESULT_IS_NOT_MATCH_ON_SERVER;
                     break;
                   case -3004:
-                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.RARE_WARE_CAPACITY_IS_INVALID;
+                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.DUEL_STATUS_IS_NOT_MATCHED;
                     break;
                   case -3005:
-                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.MONSTERBOOK_ADVENTURE_CAPACITY_IS_NOT_ENOUGH;
+                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.DUEL_STATUS_IS_NOT_PREPARE;
                     break;
                   case -3006:
-                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.MONSTERBOOK_NOMAL_CAPACITY_IS_NOT_ENOUGH;
+                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.AI_MATCHING_FAIL;
                     break;
                   case -3007:
-                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.MONSTERBOOK_ADVENTURE_LEADER_CAPACITY_INVALID;
+                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.REJECTED_DUEL_REVENGE;
                     break;
                   case -3008:
-                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.MONSTERBOOK_ADVENTURE_PARTY_CAPACITY_INVALID;
+                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.MATCH_USERINFO_IS_NONE;
                     break;
                   case -3009:
-                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.MONSTERBOOK_NOMAL_CAPACITY_INVALID;
+                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.MATCH_USER_ENTER_INFO_IS_NONE;
                     break;
                   case -3100:
-                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.NOT_MATCH_QTICKET_TYPE;
+                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.UNKOWN_REGTYPE;
                     break;
                   case -3101:
-                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.IS_NOT_ENOUGH_QTICKET_TYPE;
+                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.ALREADY_INSERTED_REGID;
                     break;
                   case -3102:
-                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.ALREADY_PURCHASE_MONSTERBOOK_NOMAL_CAPACITY;
+                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.NOT_REGISTERED_ID;
                     break;
                   case -3200:
-                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.IS_SERVER_INTERNAL_FAIL;
+                    result__enum = global::dystopia.protocol.packetresult.PACKETRESULT.ALREADY_COMPLETE_TUTORIAL;
                     break;
                   default:
                     // ThrowEnumException throws, so an unknown code aborts the read of the entire

@@ -35,486 +35,486 @@ public sealed partial class ProtoBufDLL : ProtoBuf.Meta.TypeModel
             // The wire numbers fall into blocks: mails from -900 to -903, friends from -800 to
             // -804, and so on. A new code added to the enum needs its own case here, or it falls
             // through to the default and fails the whole write.
-            case PACKETRESULT.SUCCESS:
+            case PACKETRESULT.RESULT_OK:
                 ProtoWriter.WriteInt32((int) 0, writer);
                 break;
-            case PACKETRESULT.DB_ERROR:
+            case PACKETRESULT.UNKNOWN_ERROR:
                 ProtoWriter.WriteInt32((int) -1, writer);
                 break;
-            case PACKETRESULT.WRONG_INDEX:
+            case PACKETRESULT.VERSION_IS_LOWER:
                 ProtoWriter.WriteInt32((int) -2, writer);
                 break;
-            case PACKETRESULT.WRONG_INFO:
+            case PACKETRESULT.GAMEDATA_VERSION_IS_NOT_MATCHED:
                 ProtoWriter.WriteInt32((int) -3, writer);
                 break;
-            case PACKETRESULT.WRONG_SEQUENCE:
+            case PACKETRESULT.PACKET_ERROR:
                 ProtoWriter.WriteInt32((int) -10, writer);
                 break;
-            case PACKETRESULT.WRONG_TRANSACTION:
+            case PACKETRESULT.INVALIDE_PLATFORM_ERROR:
                 ProtoWriter.WriteInt32((int) -11, writer);
                 break;
-            case PACKETRESULT.WRONG_MONEYLOG:
+            case PACKETRESULT.DB_SELECTION_FAILED:
                 ProtoWriter.WriteInt32((int) -12, writer);
                 break;
-            case PACKETRESULT.WRONG_ITEMLOG:
+            case PACKETRESULT.COST_NOT_ENOUGH:
                 ProtoWriter.WriteInt32((int) -13, writer);
                 break;
-            case PACKETRESULT.ALREADY_ID:
+            case PACKETRESULT.COST_LIMIT_OVER:
                 ProtoWriter.WriteInt32((int) -14, writer);
                 break;
-            case PACKETRESULT.LOGIN_ALREADY_LOGON:
+            case PACKETRESULT.COST_NOT_MATCHED:
                 ProtoWriter.WriteInt32((int) -15, writer);
                 break;
-            case PACKETRESULT.CANT_GET_LOCK:
+            case PACKETRESULT.COST_TYPE_NOT_MATCHED:
                 ProtoWriter.WriteInt32((int) -16, writer);
                 break;
-            case PACKETRESULT.NO_CONTENT:
+            case PACKETRESULT.NOT_END_TIME:
                 ProtoWriter.WriteInt32((int) -17, writer);
                 break;
-            case PACKETRESULT.WRONG_CONTENT:
+            case PACKETRESULT.CHARACTER_STATUS_IS_NOT_NORMAL:
                 ProtoWriter.WriteInt32((int) -18, writer);
                 break;
-            case PACKETRESULT.DATA_VERSION:
+            case PACKETRESULT.STATUS_NOT_ENTER:
                 ProtoWriter.WriteInt32((int) -19, writer);
                 break;
-            case PACKETRESULT.NOT_ENOUGH_GOLD:
+            case PACKETRESULT.ABNORMAL_VALUES:
                 ProtoWriter.WriteInt32((int) -20, writer);
                 break;
-            case PACKETRESULT.NOT_ENOUGH_RUBY:
+            case PACKETRESULT.REQUESTDATA_NOT_MATCHED:
                 ProtoWriter.WriteInt32((int) -21, writer);
                 break;
-            case PACKETRESULT.NOT_ENOUGH_ADGOLD:
+            case PACKETRESULT.DATA_SELECTION_FAILED:
                 ProtoWriter.WriteInt32((int) -22, writer);
                 break;
-            case PACKETRESULT.NOT_ENOUGH_ADRUBY:
+            case PACKETRESULT.UNKNOWN_REWARD_TYPE:
                 ProtoWriter.WriteInt32((int) -23, writer);
                 break;
-            case PACKETRESULT.NOT_ENOUGH_STAT:
+            case PACKETRESULT.CHARACTER_NOT_MATCHED:
                 ProtoWriter.WriteInt32((int) -24, writer);
                 break;
-            case PACKETRESULT.NOT_ENOUGH_ITEM:
+            case PACKETRESULT.ITEM_NOT_MATCHED:
                 ProtoWriter.WriteInt32((int) -25, writer);
                 break;
-            case PACKETRESULT.NOT_ENOUGH_LEVEL:
+            case PACKETRESULT.EXPIRE_TIME_OUT:
                 ProtoWriter.WriteInt32((int) -26, writer);
                 break;
-            case PACKETRESULT.NOT_ENOUGH_RANK:
+            case PACKETRESULT.EXCEEDING_USE_COUNT:
                 ProtoWriter.WriteInt32((int) -27, writer);
                 break;
-            case PACKETRESULT.NOT_ENOUGH_TIME:
+            case PACKETRESULT.ITEM_IS_LOCKED:
                 ProtoWriter.WriteInt32((int) -28, writer);
                 break;
-            case PACKETRESULT.NOT_ENOUGH_AMOUNT:
+            case PACKETRESULT.ITEM_STATUS_IS_EQUIP:
                 ProtoWriter.WriteInt32((int) -29, writer);
                 break;
-            case PACKETRESULT.NOT_RECEIVE:
+            case PACKETRESULT.USE_COUNT_REMAINS:
                 ProtoWriter.WriteInt32((int) -30, writer);
                 break;
-            case PACKETRESULT.ALREADY_RECEIVE:
+            case PACKETRESULT.CHARACTER_LEVEL_IS_NOT_UNLOCKED:
                 ProtoWriter.WriteInt32((int) -31, writer);
                 break;
-            case PACKETRESULT.NOT_REACHED:
+            case PACKETRESULT.SYNAPSE_NOT_MATCHED:
                 ProtoWriter.WriteInt32((int) -32, writer);
                 break;
-            case PACKETRESULT.FULL_DAILYWORK:
+            case PACKETRESULT.MATERIAL_IS_NOT_MATERIALTYPE:
                 ProtoWriter.WriteInt32((int) -33, writer);
                 break;
-            case PACKETRESULT.FULL_ONEDAY:
+            case PACKETRESULT.MATERIAL_ITEM_NOT_ENOUGH:
                 ProtoWriter.WriteInt32((int) -34, writer);
                 break;
-            case PACKETRESULT.FULL_WEEK:
+            case PACKETRESULT.MATERIAL_ITEM_COUNT_DIFFERENT:
                 ProtoWriter.WriteInt32((int) -35, writer);
                 break;
-            case PACKETRESULT.FULL_ITEM:
+            case PACKETRESULT.INVENTORY_IS_FULL:
                 ProtoWriter.WriteInt32((int) -36, writer);
                 break;
-            case PACKETRESULT.FULL_EVENT:
+            case PACKETRESULT.UNKNOWN_USER:
                 ProtoWriter.WriteInt32((int) -37, writer);
                 break;
-            case PACKETRESULT.FULL_PRESET:
+            case PACKETRESULT.ITEM_DOES_NOT_EXIST:
                 ProtoWriter.WriteInt32((int) -38, writer);
                 break;
-            case PACKETRESULT.LAST_NOTI_ID:
+            case PACKETRESULT.ACCOUNT_INFO_IS_NONE:
                 ProtoWriter.WriteInt32((int) -100, writer);
                 break;
-            case PACKETRESULT.NONE_NOTI:
+            case PACKETRESULT.PASSWORD_NOT_MATCHED:
                 ProtoWriter.WriteInt32((int) -101, writer);
                 break;
-            case PACKETRESULT.AlREADY_PAID:
+            case PACKETRESULT.ALEADY_GENERATED_ACCOUNT_ID:
                 ProtoWriter.WriteInt32((int) -200, writer);
                 break;
-            case PACKETRESULT.PAIDTYPE_ERROR:
+            case PACKETRESULT.DUPLICATED_NICKNAME:
                 ProtoWriter.WriteInt32((int) -201, writer);
                 break;
-            case PACKETRESULT.WRONG_PRODUCT_ID:
+            case PACKETRESULT.CAN_TAKES_GOLD_OVER:
                 ProtoWriter.WriteInt32((int) -300, writer);
                 break;
-            case PACKETRESULT.WRONG_TOPAZ_PID:
+            case PACKETRESULT.STAGE_STATUS_IS_NOT_NORMAL:
                 ProtoWriter.WriteInt32((int) -301, writer);
                 break;
-            case PACKETRESULT.WRONG_TOPAZ_PRECEIPT:
+            case PACKETRESULT.CAN_TAKES_EXP_OVER:
                 ProtoWriter.WriteInt32((int) -302, writer);
                 break;
-            case PACKETRESULT.WRONG_TPID_IAP:
+            case PACKETRESULT.UNKNOWN_ENEMY_DROP_ITEM:
                 ProtoWriter.WriteInt32((int) -303, writer);
                 break;
-            case PACKETRESULT.WRONG_TPID_PRECEIPT:
+            case PACKETRESULT.BEFORE_STAGE_NOT_CLEARED:
                 ProtoWriter.WriteInt32((int) -304, writer);
                 break;
-            case PACKETRESULT.WRONG_GATE_PIN:
+            case PACKETRESULT.ENEMY_DROP_ITEM_LIMIT_OVER:
                 ProtoWriter.WriteInt32((int) -305, writer);
                 break;
-            case PACKETRESULT.WRONG_BATTLE_CODE:
+            case PACKETRESULT.ALREADY_ENTER_TRAINING:
                 ProtoWriter.WriteInt32((int) -400, writer);
                 break;
-            case PACKETRESULT.WRONG_BATTLE_DATA:
+            case PACKETRESULT.TRAINING_STATUS_IS_NOT_TRAINING:
                 ProtoWriter.WriteInt32((int) -401, writer);
                 break;
-            case PACKETRESULT.NOT_COMPATIBLE_BATTLE:
+            case PACKETRESULT.IMPOSSIBLE_TRAINING_CHARACTER_LEVEL:
                 ProtoWriter.WriteInt32((int) -402, writer);
                 break;
-            case PACKETRESULT.NOT_ENOUGH_BATTLE:
+            case PACKETRESULT.SKILLPOINT_NOT_ENOUGH:
                 // This case writes a positive 500. A reader decodes whatever integer is present,
                 // so this exact value is what the peer receives for this member.
                 ProtoWriter.WriteInt32((int) 500, writer);
                 break;
-            case PACKETRESULT.WRONG_UNITCODE:
+            case PACKETRESULT.ALREADY_LEARNED_SKILL:
                 ProtoWriter.WriteInt32((int) -501, writer);
                 break;
-            case PACKETRESULT.WRONG_BUFFCODE:
+            case PACKETRESULT.ACTIVE_LEVEL_IS_OVER:
                 ProtoWriter.WriteInt32((int) -502, writer);
                 break;
-            case PACKETRESULT.WRONG_CHUNKCODE:
+            case PACKETRESULT.DUPLICATED_LEADING_SKILL:
                 ProtoWriter.WriteInt32((int) -503, writer);
                 break;
-            case PACKETRESULT.NO_BATTLE_DATA:
+            case PACKETRESULT.NOT_LEARN_LEADINGSKILL:
                 ProtoWriter.WriteInt32((int) -504, writer);
                 break;
-            case PACKETRESULT.WRONG_BOSSCODE:
+            case PACKETRESULT.SKILL_POINT_NOT_MATCHED:
                 ProtoWriter.WriteInt32((int) -505, writer);
                 break;
-            case PACKETRESULT.WRONG_MONSTERGROUPCODE:
+            case PACKETRESULT.SKILL_CATEGORY_NOT_MATCHED:
                 ProtoWriter.WriteInt32((int) -506, writer);
                 break;
-            case PACKETRESULT.WRONG_PVP_DATA:
+            case PACKETRESULT.SKILL_CHARACTERID_NOT_MATCHED:
                 ProtoWriter.WriteInt32((int) -507, writer);
                 break;
-            case PACKETRESULT.SPROTAL_RECEIVED:
+            case PACKETRESULT.QUEST_STATUS_IS_NOT_STANBY:
                 ProtoWriter.WriteInt32((int) -600, writer);
                 break;
-            case PACKETRESULT.NOT_AD_APP:
+            case PACKETRESULT.ITEM_SELL_COUNT_NOT_ENOUGH:
                 ProtoWriter.WriteInt32((int) -700, writer);
                 break;
-            case PACKETRESULT.NOT_EXIST_FRIEND:
+            case PACKETRESULT.IMPOSSIBLE_REINFORCE_ITEM:
                 ProtoWriter.WriteInt32((int) -800, writer);
                 break;
-            case PACKETRESULT.ALREADY_FRIEND:
+            case PACKETRESULT.IMPOSSIBLE_MATERIAL_ITEM:
                 ProtoWriter.WriteInt32((int) -801, writer);
                 break;
-            case PACKETRESULT.ADDFRIEND_REQUESTED:
+            case PACKETRESULT.REINFORCE_ITEM_ISLOCK:
                 ProtoWriter.WriteInt32((int) -802, writer);
                 break;
-            case PACKETRESULT.ADDFRIEND_NOP:
+            case PACKETRESULT.REINFORCE_ITEM_MAXIMUN_REINFORCENUM:
                 ProtoWriter.WriteInt32((int) -803, writer);
                 break;
-            case PACKETRESULT.ADDFRIEND_REQUESTER:
+            case PACKETRESULT.DIFFERENT_ITEMCOLUMNTYPE:
                 ProtoWriter.WriteInt32((int) -804, writer);
                 break;
-            case PACKETRESULT.NOT_EXIST_MAIL:
+            case PACKETRESULT.ENTERED_PRESET_IS_NOT_MATCHED:
                 ProtoWriter.WriteInt32((int) -900, writer);
                 break;
-            case PACKETRESULT.NOT_SELF_MAIL:
+            case PACKETRESULT.TAKEGOLD_IS_UNDER_THAN_KILLINFO:
                 ProtoWriter.WriteInt32((int) -901, writer);
                 break;
-            case PACKETRESULT.WRONG_MAIL_DATE:
+            case PACKETRESULT.TAKEGOLD_IS_OVER_THAN_KILLINFO:
                 ProtoWriter.WriteInt32((int) -902, writer);
                 break;
-            case PACKETRESULT.WRONG_MAIL_TYPE:
+            case PACKETRESULT.DIFFERENT_TAKESEXPSUM_AND_TAKEEXP:
                 ProtoWriter.WriteInt32((int) -903, writer);
                 break;
-            case PACKETRESULT.ALREADY_UPGRADE_ABIL:
+            case PACKETRESULT.LASTE_CLEARDED_STAGE_IS_NOT_UNLOCKED:
                 ProtoWriter.WriteInt32((int) -1000, writer);
                 break;
-            case PACKETRESULT.NOT_WEAR_ALLPART:
+            case PACKETRESULT.CLEAR_REWARD_INFO_IS_NONE:
                 ProtoWriter.WriteInt32((int) -1010, writer);
                 break;
-            case PACKETRESULT.FULL_ENCHANT:
+            case PACKETRESULT.ALREADY_TAKED_CLEAR_REWARD:
                 ProtoWriter.WriteInt32((int) -1011, writer);
                 break;
-            case PACKETRESULT.NOT_FULL_ALLPART:
+            case PACKETRESULT.SLOT_IS_NOT_EMPTY:
                 ProtoWriter.WriteInt32((int) -1110, writer);
                 break;
-            case PACKETRESULT.NOT_EXIST_ITEM:
+            case PACKETRESULT.HAVE_SLOT_IS_EMPTY:
                 ProtoWriter.WriteInt32((int) -1111, writer);
                 break;
-            case PACKETRESULT.RECIPETYPE_ERROR:
+            case PACKETRESULT.HAVE_SLOT_OVER:
                 ProtoWriter.WriteInt32((int) -1112, writer);
                 break;
-            case PACKETRESULT.RECIPEID_ERROR:
+            case PACKETRESULT.IS_FIRST_CHARCTER_SLOT:
                 ProtoWriter.WriteInt32((int) -1113, writer);
                 break;
-            case PACKETRESULT.EXPIRED_CRAFT:
+            case PACKETRESULT.SLOT_IS_MAX:
                 ProtoWriter.WriteInt32((int) -1120, writer);
                 break;
-            case PACKETRESULT.WRONG_NPC_INDEX:
+            case PACKETRESULT.SLOT_IS_EMPTY:
                 ProtoWriter.WriteInt32((int) -1130, writer);
                 break;
-            case PACKETRESULT.NOT_PURCHASED_GOODS:
+            case PACKETRESULT.SELECTED_CHARACTER_CAN_NOT_DELETE:
                 ProtoWriter.WriteInt32((int) -1140, writer);
                 break;
-            case PACKETRESULT.ALREADY_LIMIT_GOODS:
+            case PACKETRESULT.CHARACTER_MUST_HAVE_ONE_MORE:
                 ProtoWriter.WriteInt32((int) -1141, writer);
                 break;
-            case PACKETRESULT.ALREADY_BUYGOODS:
+            case PACKETRESULT.IMPOSSIBLE_REEVALUATE_ITEM:
                 ProtoWriter.WriteInt32((int) -1150, writer);
                 break;
-            case PACKETRESULT.ENABLE_ITEM_1:
+            case PACKETRESULT.EVOLUTION_ITEM_GRADE_IS_S:
                 ProtoWriter.WriteInt32((int) -1160, writer);
                 break;
-            case PACKETRESULT.ENABLE_ITEM_2:
+            case PACKETRESULT.REINFORCE_IS_NOT_FIVE:
                 ProtoWriter.WriteInt32((int) -1161, writer);
                 break;
-            case PACKETRESULT.ENABLE_ITEM_3:
+            case PACKETRESULT.EVOLUTION_ID_DOSE_NOT_EXISTS:
                 ProtoWriter.WriteInt32((int) -1162, writer);
                 break;
-            case PACKETRESULT.ALREADY_EQUIPED:
+            case PACKETRESULT.IS_NOT_AVAILABLE_LEVEL:
                 ProtoWriter.WriteInt32((int) -1170, writer);
                 break;
-            case PACKETRESULT.NOT_ONESELF_ITEM:
+            case PACKETRESULT.ALREADY_SYNAPSE_EQUIPPED:
                 ProtoWriter.WriteInt32((int) -1171, writer);
                 break;
-            case PACKETRESULT.NOT_MATERIAL_ITEM:
+            case PACKETRESULT.ALREADY_SYNAPSE_CLEAR:
                 ProtoWriter.WriteInt32((int) -1172, writer);
                 break;
-            case PACKETRESULT.EQUIPED_FORGETPART:
+            case PACKETRESULT.ALREADY_ANOTHER_SYNAPSE_EQUIPPED:
                 ProtoWriter.WriteInt32((int) -1173, writer);
                 break;
-            case PACKETRESULT.UNREMOVEABLE_1:
+            case PACKETRESULT.NOT_OPEN_SYNAPSE_SLOT:
                 ProtoWriter.WriteInt32((int) -1174, writer);
                 break;
-            case PACKETRESULT.UNREMOVEABLE_2:
+            case PACKETRESULT.NOT_MATCHED_CATEGORY:
                 ProtoWriter.WriteInt32((int) -1175, writer);
                 break;
-            case PACKETRESULT.UNREMOVEABLE_3:
+            case PACKETRESULT.NOT_SLOT_OPEN_LEVEL:
                 ProtoWriter.WriteInt32((int) -1176, writer);
                 break;
-            case PACKETRESULT.NONE_ENOUGH_OPTION:
+            case PACKETRESULT.SYNAPSE_COUNT_NOT_ENOUGH:
                 ProtoWriter.WriteInt32((int) -1180, writer);
                 break;
-            case PACKETRESULT.NONE_ENOUGH_RERROLL_STONE:
+            case PACKETRESULT.SYNAPSE_ALREADY_MAX_LEVEL:
                 ProtoWriter.WriteInt32((int) -1181, writer);
                 break;
-            case PACKETRESULT.NONE_ENOUGH_RERROLL_GOLD:
+            case PACKETRESULT.SYNAPSE_EVOLUTION_LEVEL_IS_MAX:
                 ProtoWriter.WriteInt32((int) -1190, writer);
                 break;
-            case PACKETRESULT.NONE_ENOUGH_RESPEC_RUBY:
+            case PACKETRESULT.UNKNOW_SYNAPSE_MATERIAL:
                 ProtoWriter.WriteInt32((int) -1191, writer);
                 break;
-            case PACKETRESULT.NONE_ENOUGH_RESPEC_STONE:
+            case PACKETRESULT.SYNAOSESLOT_PERIOD_LEFT:
                 ProtoWriter.WriteInt32((int) -1200, writer);
                 break;
-            case PACKETRESULT.NONE_ENOUGH_RESTAT_STONE:
+            case PACKETRESULT.NOT_SALE_SLOT_ID:
                 ProtoWriter.WriteInt32((int) -1201, writer);
                 break;
-            case PACKETRESULT.ACCESORY_IS_NOT_RESPEC:
+            case PACKETRESULT.ALREADY_FRIEND:
                 ProtoWriter.WriteInt32((int) -1300, writer);
                 break;
-            case PACKETRESULT.ACCESORY_IS_NOT_REROLL:
+            case PACKETRESULT.FRIEND_REQUESTLIST_MAX:
                 ProtoWriter.WriteInt32((int) -1301, writer);
                 break;
-            case PACKETRESULT.ALREADY_PLUS_ALLITEM:
+            case PACKETRESULT.ALREADY_FRIEND_REQUEST:
                 ProtoWriter.WriteInt32((int) -1302, writer);
                 break;
-            case PACKETRESULT.ALREADY_REFINING_MAX:
+            case PACKETRESULT.RECIVE_FRIEND_RECEIVELIST_MAX:
                 ProtoWriter.WriteInt32((int) -1303, writer);
                 break;
-            case PACKETRESULT.NOT_PA1_ORETYPE:
+            case PACKETRESULT.FRIEND_NOT_HAVE_RECIVELIST:
                 ProtoWriter.WriteInt32((int) -1400, writer);
                 break;
-            case PACKETRESULT.NOT_VALID_ORETYPE:
+            case PACKETRESULT.FRIEND_LIST_MAX:
                 ProtoWriter.WriteInt32((int) -1401, writer);
                 break;
-            case PACKETRESULT.LOCKED_PET_SLOT:
+            case PACKETRESULT.ACCEPT_FRIEND_FRIENDLIST_MAX:
                 ProtoWriter.WriteInt32((int) -1402, writer);
                 break;
-            case PACKETRESULT.RESTAT_START_GRADE:
+            case PACKETRESULT.NOT_FRIENDS:
                 ProtoWriter.WriteInt32((int) -1500, writer);
                 break;
-            case PACKETRESULT.BPI_TOPLAYER:
+            case PACKETRESULT.FRIEND_NOT_HAVE_REQUSETLIST:
                 ProtoWriter.WriteInt32((int) -1600, writer);
                 break;
-            case PACKETRESULT.NOT_ENOUGH_STONE:
+            case PACKETRESULT.DUPLICATE_ROOM_GUID:
                 ProtoWriter.WriteInt32((int) -1700, writer);
                 break;
-            case PACKETRESULT.NOT_ZERO_GAMBLE:
+            case PACKETRESULT.ROOM_GUID_NOT_FOUNDED:
                 ProtoWriter.WriteInt32((int) -1701, writer);
                 break;
-            case PACKETRESULT.ALREADY_GAMBLEITEM:
+            case PACKETRESULT.PLAYER_ENTER_INFO_NOT_FOUNDED:
                 ProtoWriter.WriteInt32((int) -1702, writer);
                 break;
-            case PACKETRESULT.NOT_MARGET_TIME:
+            case PACKETRESULT.ALREADY_MAX_EXTENDED_INVEN:
                 ProtoWriter.WriteInt32((int) -1800, writer);
                 break;
-            case PACKETRESULT.NOT_EXIST_MARGET:
+            case PACKETRESULT.NOT_ENOUGH_RESEARCH_TIME:
                 ProtoWriter.WriteInt32((int) -1900, writer);
                 break;
-            case PACKETRESULT.NOT_RECEIPT_MARGET:
+            case PACKETRESULT.NOT_REGISTER_BEFORE_RESEARCH:
                 ProtoWriter.WriteInt32((int) -1901, writer);
                 break;
-            case PACKETRESULT.NOT_SELF_MARGET:
+            case PACKETRESULT.ALREADY_REGISTERED_RESEARCH:
                 ProtoWriter.WriteInt32((int) -1902, writer);
                 break;
-            case PACKETRESULT.NUMBEROVERFLOW_PAYPASSWORD:
+            case PACKETRESULT.ALREADY_APPLIED_RESEARCH:
                 ProtoWriter.WriteInt32((int) -2000, writer);
                 break;
-            case PACKETRESULT.ALREADY_EXIST_PAYPASSWORD:
+            case PACKETRESULT.NOT_REGISTERED_RESEARCH:
                 ProtoWriter.WriteInt32((int) -2001, writer);
                 break;
-            case PACKETRESULT.NOT_COST_BACKUPPASSWORD:
+            case PACKETRESULT.SKIP_BEFORE_RESEARCH:
                 ProtoWriter.WriteInt32((int) -2100, writer);
                 break;
-            case PACKETRESULT.EMPTY_MERCHANT_DATA:
+            case PACKETRESULT.IS_NOT_MOSTLATE_RESEARCH:
                 ProtoWriter.WriteInt32((int) -2200, writer);
                 break;
-            case PACKETRESULT.NOT_EXIST_OBJECT:
+            case PACKETRESULT.NOT_EQUIP_ITEM:
                 ProtoWriter.WriteInt32((int) -2300, writer);
                 break;
-            case PACKETRESULT.NOT_ENOUGH_HP:
+            case PACKETRESULT.ATTENDANCE_NOT_TIME:
                 ProtoWriter.WriteInt32((int) -2400, writer);
                 break;
-            case PACKETRESULT.NOT_EXIST_TOWN:
+            case PACKETRESULT.ONE_AREA_IS_NOT_ABLE_TO_TRANSFER:
                 ProtoWriter.WriteInt32((int) -2500, writer);
                 break;
-            case PACKETRESULT.WRONG_DISTANCE:
+            case PACKETRESULT.IS_NO_DIFFERENCE_OF_ONEAREA:
                 ProtoWriter.WriteInt32((int) -2501, writer);
                 break;
-            case PACKETRESULT.WRONG_RANGE:
+            case PACKETRESULT.DIFFERENT_ITEMTYPE:
                 ProtoWriter.WriteInt32((int) -2502, writer);
                 break;
-            case PACKETRESULT.WRONG_KCOLLECT:
+            case PACKETRESULT.ITEM_IS_NOT_TRANSFER_MATERIAL:
                 ProtoWriter.WriteInt32((int) -2503, writer);
                 break;
-            case PACKETRESULT.IS_NOT_KCOLLECT_OBJECT:
+            case PACKETRESULT.ITEM_IS_NOT_TOP_GRADE:
                 ProtoWriter.WriteInt32((int) -2504, writer);
                 break;
-            case PACKETRESULT.NOT_ENOUGH_TOWNRANK:
+            case PACKETRESULT.MATERIAL_ITEM_IS_D_GRADE:
                 ProtoWriter.WriteInt32((int) -2505, writer);
                 break;
-            case PACKETRESULT.NOT_EXIST_CAMP:
+            case PACKETRESULT.MATERIAL_IS_NOT_MACHED:
                 ProtoWriter.WriteInt32((int) -2506, writer);
                 break;
-            case PACKETRESULT.ALREADY_OCCUPATION_TOWN:
+            case PACKETRESULT.RESEND_GIFT:
                 ProtoWriter.WriteInt32((int) -2600, writer);
                 break;
-            case PACKETRESULT.TITLE_IS_ALREADY:
+            case PACKETRESULT.RESPONSE_STATUS_ERROR:
                 ProtoWriter.WriteInt32((int) -2700, writer);
                 break;
-            case PACKETRESULT.TITLE_IS_NOT_EXIST:
+            case PACKETRESULT.RESPONSE_RESULT_IS_NONE:
                 ProtoWriter.WriteInt32((int) -2701, writer);
                 break;
-            case PACKETRESULT.ALREADY_RECEIVE_GROWTHPASS:
+            case PACKETRESULT.RESPONSE_EXCEPTION:
                 // These three codes sit in the -2072 to -2074 range, which lies between the -2000
                 // and -2100 blocks instead of next to the -2700 block around them in the source.
                 // The wire value comes from the case, not from its position in this list.
                 ProtoWriter.WriteInt32((int) -2072, writer);
                 break;
-            case PACKETRESULT.FULL_RECEIVE_GROWTHPASS_DAILY:
+            case PACKETRESULT.RESPONSE_RESULT_ERROR:
                 ProtoWriter.WriteInt32((int) -2073, writer);
                 break;
-            case PACKETRESULT.FULL_RECEIVE_GROWTHPASS_WEEKLY:
+            case PACKETRESULT.REQUEST_DATA_IS_NONE:
                 ProtoWriter.WriteInt32((int) -2074, writer);
                 break;
-            case PACKETRESULT.ENOUGH_PVP_TICKET:
+            case PACKETRESULT.IS_NOT_SAFETY_STAGE:
                 ProtoWriter.WriteInt32((int) -2800, writer);
                 break;
-            case PACKETRESULT.NOT_EXIST_RANKING:
+            case PACKETRESULT.SYNAPSE_INVENTORY_IS_MAX:
                 ProtoWriter.WriteInt32((int) -2900, writer);
                 break;
-            case PACKETRESULT.NOT_EXIST_ASSETPARAM:
+            case PACKETRESULT.CASH_IS_MAX:
                 ProtoWriter.WriteInt32((int) -2901, writer);
                 break;
-            case PACKETRESULT.NOT_EXIST_PKPLAYER:
+            case PACKETRESULT.GOLD_IS_MAX:
                 ProtoWriter.WriteInt32((int) -2902, writer);
                 break;
-            case PACKETRESULT.NOT_EXIST_RESULTEQUIP:
+            case PACKETRESULT.SOCIALPOINT_IS_MAX:
                 ProtoWriter.WriteInt32((int) -2903, writer);
                 break;
-            case PACKETRESULT.NOT_EXIST_ITEMS:
+            case PACKETRESULT.TICKE_IS_MAX:
                 ProtoWriter.WriteInt32((int) -2904, writer);
                 break;
-            case PACKETRESULT.NOT_EXIST_ROCKOUT:
+            case PACKETRESULT.MEDAL_IS_MAX:
                 ProtoWriter.WriteInt32((int) -2905, writer);
                 break;
-            case PACKETRESULT.NOT_EXIST_ROCKEFFECT:
+            case PACKETRESULT.COUPON_IS_MAX:
                 ProtoWriter.WriteInt32((int) -2906, writer);
                 break;
-            case PACKETRESULT.NOT_EXIST_ROCKEQUIP:
+            case PACKETRESULT.WALLET_IS_MAX:
                 ProtoWriter.WriteInt32((int) -2907, writer);
                 break;
-            case PACKETRESULT.NOT_EXIST_CTABLESLOT:
+            case PACKETRESULT.TICKET_IS_MAXIMUM_VALUE:
                 ProtoWriter.WriteInt32((int) -2908, writer);
                 break;
-            case PACKETRESULT.NOT_EXIST_PETUID:
+            case PACKETRESULT.ALREADY_BUY:
                 ProtoWriter.WriteInt32((int) -2909, writer);
                 break;
-            case PACKETRESULT.NOT_EXIST_CHARUID:
+            case PACKETRESULT.IS_REWARD_PERIOD_REMAINS:
                 ProtoWriter.WriteInt32((int) -2910, writer);
                 break;
-            case PACKETRESULT.NOT_EXIST_RESULTROCK:
+            case PACKETRESULT.IS_OVER_BUY_LEVEL:
                 ProtoWriter.WriteInt32((int) -2911, writer);
                 break;
-            case PACKETRESULT.NOT_EXIST_BAGIRA_POINT:
+            case PACKETRESULT.IS_OVER_FREE_BUY_COUNT:
                 ProtoWriter.WriteInt32((int) -2912, writer);
                 break;
-            case PACKETRESULT.NOT_EXIST_RESULT_FACE:
+            case PACKETRESULT.UNKNOW_ORDERID:
                 ProtoWriter.WriteInt32((int) -2913, writer);
                 break;
-            case PACKETRESULT.NOT_EXIST_MIRACLE_INFO:
+            case PACKETRESULT.UNKNOW_RECEIPT:
                 ProtoWriter.WriteInt32((int) -2914, writer);
                 break;
-            case PACKETRESULT.NOT_EXIST_TUTORIAL_INFO:
+            case PACKETRESULT.ALREADY_COMPLETED_STATUS:
                 ProtoWriter.WriteInt32((int) -2915, writer);
                 break;
-            case PACKETRESULT.NOT_EXIST_EQUIPCT:
+            case PACKETRESULT.REQUEST_PARAMETER_IS_NOT_NORMAL:
                 ProtoWriter.WriteInt32((int) -3000, writer);
                 break;
-            case PACKETRESULT.USED_EQUIPCT:
+            case PACKETRESULT.CAN_NOT_REVENGE:
                 ProtoWriter.WriteInt32((int) -3001, writer);
                 break;
-            case PACKETRESULT.NOT_WEAR_EQUIPCT:
+            case PACKETRESULT.DUEL_ENTER_INFO_IS_NONE:
                 ProtoWriter.WriteInt32((int) -3002, writer);
                 break;
-            case PACKETRESULT.EQUIPCT_SETTING:
+            case PACKETRESULT.DUEL_RESULT_IS_NOT_MATCH_ON_SERVER:
                 ProtoWriter.WriteInt32((int) -3003, writer);
                 break;
-            case PACKETRESULT.NOT_EQUIPCT_SETTING:
+            case PACKETRESULT.DUEL_STATUS_IS_NOT_MATCHED:
                 ProtoWriter.WriteInt32((int) -3004, writer);
                 break;
-            case PACKETRESULT.CANT_CHANGE_EQUIPCT_SETTING:
+            case PACKETRESULT.DUEL_STATUS_IS_NOT_PREPARE:
                 ProtoWriter.WriteInt32((int) -3005, writer);
                 break;
-            case PACKETRESULT.CANT_SETTING_LEGEND_CT:
+            case PACKETRESULT.AI_MATCHING_FAIL:
                 ProtoWriter.WriteInt32((int) -3006, writer);
                 break;
-            case PACKETRESULT.CANT_WEAR_5GRADE_CT:
+            case PACKETRESULT.REJECTED_DUEL_REVENGE:
                 ProtoWriter.WriteInt32((int) -3007, writer);
                 break;
-            case PACKETRESULT.EQUIPCT_SETTING_BOTH:
+            case PACKETRESULT.MATCH_USERINFO_IS_NONE:
                 ProtoWriter.WriteInt32((int) -3008, writer);
                 break;
-            case PACKETRESULT.NOT_RANLEVEL:
+            case PACKETRESULT.MATCH_USER_ENTER_INFO_IS_NONE:
                 ProtoWriter.WriteInt32((int) -3009, writer);
                 break;
-            case PACKETRESULT.NOT_EXIST_RANK_EPIC_MONSTER:
+            case PACKETRESULT.UNKOWN_REGTYPE:
                 ProtoWriter.WriteInt32((int) -3100, writer);
                 break;
-            case PACKETRESULT.NOT_ACTION_RANK_EPIC:
+            case PACKETRESULT.ALREADY_INSERTED_REGID:
                 ProtoWriter.WriteInt32((int) -3101, writer);
                 break;
-            case PACKETRESULT.FATIGUE_1:
+            case PACKETRESULT.NOT_REGISTERED_ID:
                 ProtoWriter.WriteInt32((int) -3102, writer);
                 break;
-            case PACKETRESULT.NOT_DICE_EMPTY:
+            case PACKETRESULT.ALREADY_COMPLETE_TUTORIAL:
                 ProtoWriter.WriteInt32((int) -3200, writer);
                 break;
             // Any enum value without a case, such as an undefined integer cast to PACKETRESULT,

@@ -49,639 +49,639 @@ public sealed partial class ProtoBufDLL : pbc::TypeModel {
                         // is whatever the enum's zero member is. An explicit 0 on the wire maps to
                         // NONE here.
                         case 0: {
-                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.NONE;
+                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.RESULT_OK;
                             break;
                         }
                         case -1: {
-                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.SUCCESS;
+                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.UNKNOWN_ERROR;
                             break;
                         }
                         case -2: {
-                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.FAIL;
+                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.VERSION_IS_LOWER;
                             break;
                         }
                         case -3: {
-                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.SYSTEM_ERROR;
+                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.GAMEDATA_VERSION_IS_NOT_MATCHED;
                             break;
                         }
                         case -10: {
-                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.INSERT_FAIL;
+                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.PACKET_ERROR;
                             break;
                         }
                         case -11: {
-                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.UPDATE_FAIL;
+                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.INVALIDE_PLATFORM_ERROR;
                             break;
                         }
                         case -12: {
-                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.DELETE_FAIL;
+                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.DB_SELECTION_FAILED;
                             break;
                         }
                         case -13: {
-                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.SELECT_FAIL;
+                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.COST_NOT_ENOUGH;
                             break;
                         }
                         case -14: {
-                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.HIGH_LATENCY;
+                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.COST_LIMIT_OVER;
                             break;
                         }
                         case -15: {
-                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.ALREADY_EXIST;
+                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.COST_NOT_MATCHED;
                             break;
                         }
                         case -16: {
-                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.INSERT_NO_EFFECT;
+                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.COST_TYPE_NOT_MATCHED;
                             break;
                         }
                         case -17: {
-                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.UPDATE_NO_EFFECT;
+                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.NOT_END_TIME;
                             break;
                         }
                         case -18: {
-                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.DELETE_NO_EFFECT;
+                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.CHARACTER_STATUS_IS_NOT_NORMAL;
                             break;
                         }
                         case -19: {
-                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.INSERT_MANY_NO_EFFECT;
+                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.STATUS_NOT_ENTER;
                             break;
                         }
                         case -20: {
-                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.UPDATE_MANY_NO_EFFECT;
+                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.ABNORMAL_VALUES;
                             break;
                         }
                         case -21: {
-                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.DELETE_MANY_NO_EFFECT;
+                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.REQUESTDATA_NOT_MATCHED;
                             break;
                         }
                         case -22: {
-                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.INSERT_NO_INCOMPLETE;
+                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.DATA_SELECTION_FAILED;
                             break;
                         }
                         case -23: {
-                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.UPDATE_NO_INCOMPLETE;
+                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.UNKNOWN_REWARD_TYPE;
                             break;
                         }
                         case -24: {
-                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.DELETE_NO_INCOMPLETE;
+                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.CHARACTER_NOT_MATCHED;
                             break;
                         }
                         case -25: {
-                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.INSERT_MANY_NO_INCOMPLETE;
+                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.ITEM_NOT_MATCHED;
                             break;
                         }
                         case -26: {
-                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.UPDATE_MANY_NO_INCOMPLETE;
+                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.EXPIRE_TIME_OUT;
                             break;
                         }
                         case -27: {
-                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.DELETE_MANY_NO_INCOMPLETE;
+                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.EXCEEDING_USE_COUNT;
                             break;
                         }
                         case -28: {
-                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.INSERT_NO_INCOMPLETE_NO_EFFECT;
+                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.ITEM_IS_LOCKED;
                             break;
                         }
                         case -29: {
-                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.UPDATE_NO_INCOMPLETE_NO_EFFECT;
+                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.ITEM_STATUS_IS_EQUIP;
                             break;
                         }
                         case -30: {
-                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.DELETE_NO_INCOMPLETE_NO_EFFECT;
+                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.USE_COUNT_REMAINS;
                             break;
                         }
                         case -31: {
-                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.INSERT_MANY_NO_INCOMPLETE_NO_EFFECT;
+                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.CHARACTER_LEVEL_IS_NOT_UNLOCKED;
                             break;
                         }
                         case -32: {
-                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.UPDATE_MANY_NO_INCOMPLETE_NO_EFFECT;
+                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.SYNAPSE_NOT_MATCHED;
                             break;
                         }
                         case -33: {
-                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.DELETE_MANY_NO_INCOMPLETE_NO_EFFECT;
+                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.MATERIAL_IS_NOT_MATERIALTYPE;
                             break;
                         }
                         case -34: {
-                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.INSERT_MANY_CHARACTER_INCOMPLETE_NO_EFFECT;
+                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.MATERIAL_ITEM_NOT_ENOUGH;
                             break;
                         }
                         case -35: {
-                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.UPDATE_MANY_CHARACTER_INCOMPLETE_NO_EFFECT;
+                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.MATERIAL_ITEM_COUNT_DIFFERENT;
                             break;
                         }
                         case -36: {
-                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.DELETE_MANY_CHARACTER_INCOMPLETE_NO_EFFECT;
+                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.INVENTORY_IS_FULL;
                             break;
                         }
                         case -37: {
-                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.INSERT_MANY_CLASS_INCOMPLETE_NO_EFFECT;
+                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.UNKNOWN_USER;
                             break;
                         }
                         case -38: {
-                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.UPDATE_MANY_CLASS_INCOMPLETE_NO_EFFECT;
+                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.ITEM_DOES_NOT_EXIST;
                             break;
                         }
                         case -100: {
-                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.EMPTY_ACCOUNT;
+                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.ACCOUNT_INFO_IS_NONE;
                             break;
                         }
                         case -101: {
-                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.NOT_EXIST_ACCOUNT;
+                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.PASSWORD_NOT_MATCHED;
                             break;
                         }
                         case -200: {
-                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.EMPTY_RANK;
+                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.ALEADY_GENERATED_ACCOUNT_ID;
                             break;
                         }
                         case -201: {
-                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.NOT_EXIST_RANK;
+                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.DUPLICATED_NICKNAME;
                             break;
                         }
                         case -300: {
-                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.EMPTY_CHARACTER;
+                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.CAN_TAKES_GOLD_OVER;
                             break;
                         }
                         case -301: {
-                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.NOT_EXIST_CHARACTER;
+                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.STAGE_STATUS_IS_NOT_NORMAL;
                             break;
                         }
                         case -302: {
-                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.NOT_GET_CHARACTER;
+                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.CAN_TAKES_EXP_OVER;
                             break;
                         }
                         case -303: {
-                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.CHARACTER_COUNT;
+                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.UNKNOWN_ENEMY_DROP_ITEM;
                             break;
                         }
                         case -304: {
-                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.CHARACTER_MAX_NICKNAME;
+                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.BEFORE_STAGE_NOT_CLEARED;
                             break;
                         }
                         case -305: {
-                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.CHARACTER_NICKNAME;
+                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.ENEMY_DROP_ITEM_LIMIT_OVER;
                             break;
                         }
                         case -400: {
-                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.NOT_GET_CHARACTER_INVEN;
+                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.ALREADY_ENTER_TRAINING;
                             break;
                         }
                         case -401: {
-                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.INVEN_COUNT;
+                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.TRAINING_STATUS_IS_NOT_TRAINING;
                             break;
                         }
                         case -402: {
-                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.NOT_EMPTY_SLOT;
+                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.IMPOSSIBLE_TRAINING_CHARACTER_LEVEL;
                             break;
                         }
                         case 500: {
-                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.NOT_EXIST_VERSION;
+                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.SKILLPOINT_NOT_ENOUGH;
                             break;
                         }
                         case -501: {
-                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.INSERT_VERSION;
+                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.ALREADY_LEARNED_SKILL;
                             break;
                         }
                         case -502: {
-                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.HEADER_NULL;
+                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.ACTIVE_LEVEL_IS_OVER;
                             break;
                         }
                         case -503: {
-                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.NOT_AUTHENTICATED;
+                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.DUPLICATED_LEADING_SKILL;
                             break;
                         }
                         case -504: {
-                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.NOT_DIFFERENT_VERSION;
+                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.NOT_LEARN_LEADINGSKILL;
                             break;
                         }
                         case -505: {
-                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.NOT_SCENE_DEFAULT;
+                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.SKILL_POINT_NOT_MATCHED;
                             break;
                         }
                         case -506: {
-                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.NONSERIALIZE;
+                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.SKILL_CATEGORY_NOT_MATCHED;
                             break;
                         }
                         case -507: {
-                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.PACKET_VERIFY;
+                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.SKILL_CHARACTERID_NOT_MATCHED;
                             break;
                         }
                         case -600: {
-                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.CHANGE_CLASS;
+                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.QUEST_STATUS_IS_NOT_STANBY;
                             break;
                         }
                         case -700: {
-                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.ALREADY_ITEM;
+                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.ITEM_SELL_COUNT_NOT_ENOUGH;
                             break;
                         }
                         case -800: {
-                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.NOT_EXIST_STAT;
+                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.IMPOSSIBLE_REINFORCE_ITEM;
                             break;
                         }
                         case -801: {
-                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.INSERT_STAT;
+                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.IMPOSSIBLE_MATERIAL_ITEM;
                             break;
                         }
                         case -802: {
-                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.ENOUGH_STAT_POINT;
+                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.REINFORCE_ITEM_ISLOCK;
                             break;
                         }
                         case -803: {
-                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.ENOUGH_STAT_ELEMENT;
+                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.REINFORCE_ITEM_MAXIMUN_REINFORCENUM;
                             break;
                         }
                         case -804: {
-                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.NOT_ENOUGH_STAT;
+                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.DIFFERENT_ITEMCOLUMNTYPE;
                             break;
                         }
                         case -900: {
-                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.NOT_DURATION;
+                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.ENTERED_PRESET_IS_NOT_MATCHED;
                             break;
                         }
                         case -901: {
-                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.EMPTY_DURATION;
+                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.TAKEGOLD_IS_UNDER_THAN_KILLINFO;
                             break;
                         }
                         case -902: {
-                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.INSERT_DURATION;
+                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.TAKEGOLD_IS_OVER_THAN_KILLINFO;
                             break;
                         }
                         case -903: {
-                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.USE_DURATION;
+                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.DIFFERENT_TAKESEXPSUM_AND_TAKEEXP;
                             break;
                         }
                         case -1000: {
-                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.INSERT_BANK;
+                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.LASTE_CLEARDED_STAGE_IS_NOT_UNLOCKED;
                             break;
                         }
                         case -1010: {
-                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.NOT_ITEM_EXIST_BANK;
+                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.CLEAR_REWARD_INFO_IS_NONE;
                             break;
                         }
                         case -1011: {
-                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.NOT_MONEY_EXIST_BANK;
+                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.ALREADY_TAKED_CLEAR_REWARD;
                             break;
                         }
                         case -1110: {
-                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.MAX_COUNT_ITEM_TAKE;
+                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.SLOT_IS_NOT_EMPTY;
                             break;
                         }
                         case -1111: {
-                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.EMPTY_ITEM;
+                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.HAVE_SLOT_IS_EMPTY;
                             break;
                         }
                         case -1112: {
-                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.NOT_ITEM_BUY;
+                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.HAVE_SLOT_OVER;
                             break;
                         }
                         case -1113: {
-                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.NOT_ITEM_SELL;
+                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.IS_FIRST_CHARCTER_SLOT;
                             break;
                         }
                         case -1120: {
-                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.NOT_MONEY;
+                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.SLOT_IS_MAX;
                             break;
                         }
                         case -1130: {
-                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.NOT_EXIST_ITEM;
+                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.SLOT_IS_EMPTY;
                             break;
                         }
                         case -1140: {
-                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.NOT_EXIST_COSTUME;
+                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.SELECTED_CHARACTER_CAN_NOT_DELETE;
                             break;
                         }
                         case -1141: {
-                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.NOT_WEAR_COSTUME;
+                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.CHARACTER_MUST_HAVE_ONE_MORE;
                             break;
                         }
                         case -1150: {
-                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.NOT_EXIST_COSTUME_MOUNT;
+                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.IMPOSSIBLE_REEVALUATE_ITEM;
                             break;
                         }
                         case -1160: {
-                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.NOT_EXIST_GEM;
+                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.EVOLUTION_ITEM_GRADE_IS_S;
                             break;
                         }
                         case -1161: {
-                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.NOT_ENOUGH_GEM;
+                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.REINFORCE_IS_NOT_FIVE;
                             break;
                         }
                         case -1162: {
-                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.MAX_COUNT_GEM;
+                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.EVOLUTION_ID_DOSE_NOT_EXISTS;
                             break;
                         }
                         case -1170: {
-                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.NOT_EQUIP;
+                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.IS_NOT_AVAILABLE_LEVEL;
                             break;
                         }
                         case -1171: {
-                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.NOT_ENOUGH_REPAIR;
+                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.ALREADY_SYNAPSE_EQUIPPED;
                             break;
                         }
                         case -1172: {
-                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.MAX_REPAIR;
+                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.ALREADY_SYNAPSE_CLEAR;
                             break;
                         }
                         case -1173: {
-                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.ENHANCE_FAIL;
+                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.ALREADY_ANOTHER_SYNAPSE_EQUIPPED;
                             break;
                         }
                         case -1174: {
-                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.EXTERIOR_OWN;
+                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.NOT_OPEN_SYNAPSE_SLOT;
                             break;
                         }
                         case -1175: {
-                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.EXTERIOR_POSSIBLE;
+                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.NOT_MATCHED_CATEGORY;
                             break;
                         }
                         case -1176: {
-                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.NOT_ENOUGH_EXTERIOR;
+                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.NOT_SLOT_OPEN_LEVEL;
                             break;
                         }
                         case -1180: {
-                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.QUEST_ITEM_CANT_REGISTER;
+                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.SYNAPSE_COUNT_NOT_ENOUGH;
                             break;
                         }
                         case -1181: {
-                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.NOT_ENOUGH_STACK;
+                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.SYNAPSE_ALREADY_MAX_LEVEL;
                             break;
                         }
                         case -1190: {
-                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.INSERT_UPDATE_WINGCODE;
+                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.SYNAPSE_EVOLUTION_LEVEL_IS_MAX;
                             break;
                         }
                         case -1191: {
-                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.NOT_APPLY_WINGTYPE;
+                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.UNKNOW_SYNAPSE_MATERIAL;
                             break;
                         }
                         case -1200: {
-                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.NOT_UPDATE_CRYSTAL;
+                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.SYNAOSESLOT_PERIOD_LEFT;
                             break;
                         }
                         case -1201: {
-                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.MAX_UPDATE_CRYSTAL;
+                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.NOT_SALE_SLOT_ID;
                             break;
                         }
                         case -1300: {
-                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.SHORT_CASH;
+                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.ALREADY_FRIEND;
                             break;
                         }
                         case -1301: {
-                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.INSERT_CASH_SHOP_ITEM;
+                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.FRIEND_REQUESTLIST_MAX;
                             break;
                         }
                         case -1302: {
-                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.NOT_EXIST_CASH_SHOP_ITEM;
+                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.ALREADY_FRIEND_REQUEST;
                             break;
                         }
                         case -1303: {
-                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.NOT_INSERT_CASH_SHOP_ITEM;
+                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.RECIVE_FRIEND_RECEIVELIST_MAX;
                             break;
                         }
                         case -1400: {
-                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.COMPLETE_TUTORIAL;
+                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.FRIEND_NOT_HAVE_RECIVELIST;
                             break;
                         }
                         case -1401: {
-                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.ALREADY_TUTORIAL;
+                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.FRIEND_LIST_MAX;
                             break;
                         }
                         case -1402: {
-                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.NOT_EXIST_TUTORIAL;
+                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.ACCEPT_FRIEND_FRIENDLIST_MAX;
                             break;
                         }
                         case -1500: {
-                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.NOT_EXIST_ACCOUNT_ATTANDANCE;
+                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.NOT_FRIENDS;
                             break;
                         }
                         case -1600: {
-                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.DUPLICATION_EVENT_RECEIVE;
+                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.FRIEND_NOT_HAVE_REQUSETLIST;
                             break;
                         }
                         case -1700: {
-                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.NOT_FIND_FRIEND;
+                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.DUPLICATE_ROOM_GUID;
                             break;
                         }
                         case -1701: {
-                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.NOT_FIND_FRIEND_REQUEST;
+                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.ROOM_GUID_NOT_FOUNDED;
                             break;
                         }
                         case -1702: {
-                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.EXIST_FRIEND_REQUEST;
+                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.PLAYER_ENTER_INFO_NOT_FOUNDED;
                             break;
                         }
                         case -1800: {
-                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.EXIST_ACTIVE_QUEST;
+                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.ALREADY_MAX_EXTENDED_INVEN;
                             break;
                         }
                         case -1900: {
-                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.INSERT_QUEST_BOARD;
+                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.NOT_ENOUGH_RESEARCH_TIME;
                             break;
                         }
                         case -1901: {
-                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.UPDATE_QUEST_BOARD;
+                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.NOT_REGISTER_BEFORE_RESEARCH;
                             break;
                         }
                         case -1902: {
-                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.NOT_EXIST_QUEST_BOARD;
+                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.ALREADY_REGISTERED_RESEARCH;
                             break;
                         }
                         case -2000: {
-                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.NOT_EXIST_STAGE;
+                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.ALREADY_APPLIED_RESEARCH;
                             break;
                         }
                         case -2001: {
-                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.INSERT_STAGE_CLEAR;
+                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.NOT_REGISTERED_RESEARCH;
                             break;
                         }
                         case -2100: {
-                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.USE_SKILL_COOLTIME;
+                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.SKIP_BEFORE_RESEARCH;
                             break;
                         }
                         case -2200: {
-                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.BUILD_UP_FORTRESS;
+                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.IS_NOT_MOSTLATE_RESEARCH;
                             break;
                         }
                         case -2300: {
-                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.SERIAL_CODE;
+                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.NOT_EQUIP_ITEM;
                             break;
                         }
                         case -2400: {
-                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.NOT_EXIST_SERIAL_CODE;
+                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.ATTENDANCE_NOT_TIME;
                             break;
                         }
                         case -2500: {
-                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.EXIST_CLOVER;
+                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.ONE_AREA_IS_NOT_ABLE_TO_TRANSFER;
                             break;
                         }
                         case -2501: {
-                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.NOT_EXIST_CLOVER;
+                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.IS_NO_DIFFERENCE_OF_ONEAREA;
                             break;
                         }
                         case -2502: {
-                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.EXIST_GOLDEN_CLOVER;
+                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.DIFFERENT_ITEMTYPE;
                             break;
                         }
                         case -2503: {
-                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.INSERT_MANY_EXIST_GOLDEN_CLOVER;
+                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.ITEM_IS_NOT_TRANSFER_MATERIAL;
                             break;
                         }
                         case -2504: {
-                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.NOT_EXIST_GOLDEN_CLOVER;
+                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.ITEM_IS_NOT_TOP_GRADE;
                             break;
                         }
                         case -2505: {
-                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.NOT_OPEN_GOLDEN_CLOVER;
+                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.MATERIAL_ITEM_IS_D_GRADE;
                             break;
                         }
                         case -2506: {
-                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.NOT_OPEN_SLOT;
+                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.MATERIAL_IS_NOT_MACHED;
                             break;
                         }
                         case -2600: {
-                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.NOT_EXIST_INTRO_CODE;
+                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.RESEND_GIFT;
                             break;
                         }
                         case -2700: {
-                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.ALREADY_ATTENDANCE;
+                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.RESPONSE_STATUS_ERROR;
                             break;
                         }
                         case -2701: {
-                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.EVENT_TIME_OUT;
+                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.RESPONSE_RESULT_IS_NONE;
                             break;
                         }
                         case -2072: {
-                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.USE_STAGE_COOLTIME;
+                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.RESPONSE_EXCEPTION;
                             break;
                         }
                         case -2073: {
-                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.IFRIT_SEALED_RESET;
+                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.RESPONSE_RESULT_ERROR;
                             break;
                         }
                         case -2074: {
-                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.IFRIT_SEALED_EXCEPTION;
+                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.REQUEST_DATA_IS_NONE;
                             break;
                         }
                         case -2800: {
-                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.INSERT_LEVPOINT;
+                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.IS_NOT_SAFETY_STAGE;
                             break;
                         }
                         case -2900: {
-                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.INSERT_CHARACTER_MOUNT;
+                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.SYNAPSE_INVENTORY_IS_MAX;
                             break;
                         }
                         case -2901: {
-                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.USE_CHARACTER_MOUNT;
+                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.CASH_IS_MAX;
                             break;
                         }
                         case -2902: {
-                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.NOT_EXIST_CHARACTER_MOUNT;
+                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.GOLD_IS_MAX;
                             break;
                         }
                         case -2903: {
-                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.INSERT_MOUNT;
+                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.SOCIALPOINT_IS_MAX;
                             break;
                         }
                         case -2904: {
-                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.INSERT_MOUNT_TRANSPORTATION_COUNT;
+                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.TICKE_IS_MAX;
                             break;
                         }
                         case -2905: {
-                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.INIT_MOUNT_TRANSPORTATION_COUNT;
+                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.MEDAL_IS_MAX;
                             break;
                         }
                         case -2906: {
-                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.EXIST_MOUNT;
+                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.COUPON_IS_MAX;
                             break;
                         }
                         case -2907: {
-                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.NOT_EXIST_MOUNT;
+                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.WALLET_IS_MAX;
                             break;
                         }
                         case -2908: {
-                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.CHANGE_EFFECT_SOUL;
+                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.TICKET_IS_MAXIMUM_VALUE;
                             break;
                         }
                         case -2909: {
-                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.SET_CHARACTER_MOUNT;
+                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.ALREADY_BUY;
                             break;
                         }
                         case -2910: {
-                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.STAR_MOUNT_TRANSPORTATION;
+                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.IS_REWARD_PERIOD_REMAINS;
                             break;
                         }
                         case -2911: {
-                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.MOUNT_STAMINA_NONE;
+                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.IS_OVER_BUY_LEVEL;
                             break;
                         }
                         case -2912: {
-                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.MAX_MOUNT_UP;
+                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.IS_OVER_FREE_BUY_COUNT;
                             break;
                         }
                         case -2913: {
-                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.NOT_ENOUGH_MOUNT_MONEY;
+                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.UNKNOW_ORDERID;
                             break;
                         }
                         case -2914: {
-                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.NOT_UPDATE_FOOD_MOUNT;
+                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.UNKNOW_RECEIPT;
                             break;
                         }
                         case -2915: {
-                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.NOT_ENOUGH_FOOD;
+                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.ALREADY_COMPLETED_STATUS;
                             break;
                         }
                         case -3000: {
-                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.INSERT_SOUL;
+                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.REQUEST_PARAMETER_IS_NOT_NORMAL;
                             break;
                         }
                         case -3001: {
-                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.INSERT_LEGACY;
+                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.CAN_NOT_REVENGE;
                             break;
                         }
                         case -3002: {
-                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.MAX_SOUL_RESON;
+                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.DUEL_ENTER_INFO_IS_NONE;
                             break;
                         }
                         case -3003: {
-                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.MAX_LEGACY_RESON;
+                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.DUEL_RESULT_IS_NOT_MATCH_ON_SERVER;
                             break;
                         }
                         case -3004: {
-                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.MAX_SOUL_SIZE;
+                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.DUEL_STATUS_IS_NOT_MATCHED;
                             break;
                         }
                         case -3005: {
-                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.MAX_LEGACY_RANK;
+                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.DUEL_STATUS_IS_NOT_PREPARE;
                             break;
                         }
                         case -3006: {
-                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.MAX_LEGACY_SIZE;
+                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.AI_MATCHING_FAIL;
                             break;
                         }
                         case -3007: {
-                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.CANT_DELETE_RESONANCE_SOUL;
+                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.REJECTED_DUEL_REVENGE;
                             break;
                         }
                         case -3008: {
-                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.NOT_ENOUGH_SOUL;
+                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.MATCH_USERINFO_IS_NONE;
                             break;
                         }
                         case -3009: {
-                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.NOT_ENOUGH_LEGACY;
+                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.MATCH_USER_ENTER_INFO_IS_NONE;
                             break;
                         }
                         case -3100: {
-                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.NOT_EQUIP_RANK;
+                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.UNKOWN_REGTYPE;
                             break;
                         }
                         case -3101: {
-                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.NOT_EQUIP_COUNT;
+                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.ALREADY_INSERTED_REGID;
                             break;
                         }
                         case -3102: {
-                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.NOT_INSERT_LEGACY;
+                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.NOT_REGISTERED_ID;
                             break;
                         }
                         case -3200: {
-                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.NOT_MOVE_TO_ARTIFACT;
+                            instance.result = global::dystopia.protocol.packetresult.PACKETRESULT.ALREADY_COMPLETE_TUTORIAL;
                             break;
                         }
                     }

@@ -17,7 +17,7 @@ if (__pbn__.GetType() != typeof(dystopia.protocol.stage.RRetryInfiltrateStage)) 
 // The field 1 header is written before the code is checked. If the code is unknown, the throw in
 // the default branch leaves a header with no value in dest, so that output must be discarded.
 // Unlike retry_count, result is written even when it is 0, so 0 always appears on the wire.
-PACKETRESULT result = __pbn__.result;ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);switch ((Int32)result) {
+PACKETRESULT result = __pbn__.result;ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);switch ((Int32)result) {
 	// Each case writes the same value it matched. The switch works as a whitelist, so a new
 	// PACKETRESULT value needs its own case here or serialization throws. Negative codes are
 	// sign-extended to 64 bits as varints, so -1 takes ten bytes on the wire while 0 takes one.
@@ -509,6 +509,6 @@ PACKETRESULT result = __pbn__.result;ProtoWriter.WriteFieldHeader(1, WireType.Va
 		// read pass through unchanged.
 		ProtoWriter.ThrowEnumException(dest, result);
 		break;
-}Wallet wallet = __pbn__.wallet;if (wallet != null) {ProtoWriter.WriteFieldHeader(2, WireType.String, dest);SubItemToken token = ProtoWriter.StartSubItem(wallet, dest);Write(wallet, dest);ProtoWriter.EndSubItem(token, dest);}Int32 retry_count = __pbn__.retry_count;if(retry_count != default(Int32)) {ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);ProtoWriter.WriteInt32(retry_count, dest);}ProtoWriter.AppendExtensionData(__pbn__, dest);
+}Wallet wallet = __pbn__.wallet;if (wallet != null) {ProtoWriter.WriteFieldHeader(2, WireType.String, dest);SubItemToken token = ProtoWriter.StartSubItem(wallet, dest);Write(wallet, dest);ProtoWriter.EndSubItem(token, dest);}Int32 retry_count = __pbn__.retry_count;if(retry_count != default(Int32)) {ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);ProtoWriter.WriteInt32(retry_count, dest);}ProtoWriter.AppendExtensionData(__pbn__, dest);
 }
 }

@@ -19,648 +19,648 @@ public sealed partial class ProtoBufDLL : ProtoBuf.Meta.TypeModel
         }
         // The header for field 1 is always written, even for SUCCESS. That means a reader always
         // finds a result, unlike field 3, which is dropped when it is zero.
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         // Each case maps an enum member to a fixed wire number, not to the enum's own underlying
         // value. Peers decode by these numbers, so changing one changes the meaning of replies for
         // every existing client. Negative numbers go through WriteInt32 as sign-extended varints
         // and take ten bytes each; -1 is ten bytes, while 0 is one byte.
         switch (message.result)
         {
-            case PACKETRESULT.SUCCESS:
+            case PACKETRESULT.RESULT_OK:
                 // SUCCESS is the only zero wire value. Every failure code in this list is sent as
                 // a number other than zero.
                 ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                 break;
 
-            case PACKETRESULT.ERROR_UNKNOWN:
+            case PACKETRESULT.UNKNOWN_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(-1, writer);
                 break;
 
-            case PACKETRESULT.ERROR_SYSTEM:
+            case PACKETRESULT.VERSION_IS_LOWER:
                 ProtoBuf.ProtoWriter.WriteInt32(-2, writer);
                 break;
 
-            case PACKETRESULT.ERROR_DB:
+            case PACKETRESULT.GAMEDATA_VERSION_IS_NOT_MATCHED:
                 ProtoBuf.ProtoWriter.WriteInt32(-3, writer);
                 break;
 
-            case PACKETRESULT.ERROR_ALREADY_EXIST_OBJECT:
+            case PACKETRESULT.PACKET_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(-10, writer);
                 break;
 
-            case PACKETRESULT.ERROR_NOT_EXIST_OBJECT:
+            case PACKETRESULT.INVALIDE_PLATFORM_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(-11, writer);
                 break;
 
-            case PACKETRESULT.ERROR_UNEXPECTED_OBJECT:
+            case PACKETRESULT.DB_SELECTION_FAILED:
                 ProtoBuf.ProtoWriter.WriteInt32(-12, writer);
                 break;
 
-            case PACKETRESULT.ERROR_NOT_CREATED_DB_OBJECT:
+            case PACKETRESULT.COST_NOT_ENOUGH:
                 ProtoBuf.ProtoWriter.WriteInt32(-13, writer);
                 break;
 
-            case PACKETRESULT.ERROR_DELETED_DB_OBJECT:
+            case PACKETRESULT.COST_LIMIT_OVER:
                 ProtoBuf.ProtoWriter.WriteInt32(-14, writer);
                 break;
 
-            case PACKETRESULT.ERROR_NOT_EXIST_DB_OBJECT:
+            case PACKETRESULT.COST_NOT_MATCHED:
                 ProtoBuf.ProtoWriter.WriteInt32(-15, writer);
                 break;
 
-            case PACKETRESULT.ERROR_ALREADY_EXIST_DB_OBJECT:
+            case PACKETRESULT.COST_TYPE_NOT_MATCHED:
                 ProtoBuf.ProtoWriter.WriteInt32(-16, writer);
                 break;
 
-            case PACKETRESULT.ERROR_NOT_IMPLEMENT_OBJECT_TYPE:
+            case PACKETRESULT.NOT_END_TIME:
                 ProtoBuf.ProtoWriter.WriteInt32(-17, writer);
                 break;
 
-            case PACKETRESULT.ERROR_NOT_EXIST_KEY:
+            case PACKETRESULT.CHARACTER_STATUS_IS_NOT_NORMAL:
                 ProtoBuf.ProtoWriter.WriteInt32(-18, writer);
                 break;
 
-            case PACKETRESULT.ERROR_NOT_EXIST_OBJECT_G_IDX:
+            case PACKETRESULT.STATUS_NOT_ENTER:
                 ProtoBuf.ProtoWriter.WriteInt32(-19, writer);
                 break;
 
-            case PACKETRESULT.ERROR_NOT_EXIST_OBJECT_GAME_ID:
+            case PACKETRESULT.ABNORMAL_VALUES:
                 ProtoBuf.ProtoWriter.WriteInt32(-20, writer);
                 break;
 
-            case PACKETRESULT.ERROR_ALREADY_EXIST_OBJECT_G_IDX:
+            case PACKETRESULT.REQUESTDATA_NOT_MATCHED:
                 ProtoBuf.ProtoWriter.WriteInt32(-21, writer);
                 break;
 
-            case PACKETRESULT.ERROR_ALREADY_EXIST_OBJECT_GAME_ID:
+            case PACKETRESULT.DATA_SELECTION_FAILED:
                 ProtoBuf.ProtoWriter.WriteInt32(-22, writer);
                 break;
 
-            case PACKETRESULT.ERROR_AUTH_DB_FAIL:
+            case PACKETRESULT.UNKNOWN_REWARD_TYPE:
                 ProtoBuf.ProtoWriter.WriteInt32(-23, writer);
                 break;
 
-            case PACKETRESULT.ERROR_AUTH_NOT_EXIST_USER:
+            case PACKETRESULT.CHARACTER_NOT_MATCHED:
                 ProtoBuf.ProtoWriter.WriteInt32(-24, writer);
                 break;
 
-            case PACKETRESULT.ERROR_AUTH_ALREADY_EXIST_USER:
+            case PACKETRESULT.ITEM_NOT_MATCHED:
                 ProtoBuf.ProtoWriter.WriteInt32(-25, writer);
                 break;
 
-            case PACKETRESULT.ERROR_AUTH_NORMAL_USER:
+            case PACKETRESULT.EXPIRE_TIME_OUT:
                 ProtoBuf.ProtoWriter.WriteInt32(-26, writer);
                 break;
 
-            case PACKETRESULT.ERROR_AUTH_INVALID_USER:
+            case PACKETRESULT.EXCEEDING_USE_COUNT:
                 ProtoBuf.ProtoWriter.WriteInt32(-27, writer);
                 break;
 
-            case PACKETRESULT.ERROR_AUTH_BAN_USER:
+            case PACKETRESULT.ITEM_IS_LOCKED:
                 ProtoBuf.ProtoWriter.WriteInt32(-28, writer);
                 break;
 
-            case PACKETRESULT.ERROR_AUTH_SLEEP_USER:
+            case PACKETRESULT.ITEM_STATUS_IS_EQUIP:
                 ProtoBuf.ProtoWriter.WriteInt32(-29, writer);
                 break;
 
-            case PACKETRESULT.ERROR_AUTH_END_USER:
+            case PACKETRESULT.USE_COUNT_REMAINS:
                 ProtoBuf.ProtoWriter.WriteInt32(-30, writer);
                 break;
 
-            case PACKETRESULT.ERROR_AUTH_GUEST:
+            case PACKETRESULT.CHARACTER_LEVEL_IS_NOT_UNLOCKED:
                 ProtoBuf.ProtoWriter.WriteInt32(-31, writer);
                 break;
 
-            case PACKETRESULT.ERROR_OFFLINE_LOGIN:
+            case PACKETRESULT.SYNAPSE_NOT_MATCHED:
                 ProtoBuf.ProtoWriter.WriteInt32(-32, writer);
                 break;
 
-            case PACKETRESULT.ERROR_OFFLINE_PROCESSING:
+            case PACKETRESULT.MATERIAL_IS_NOT_MATERIALTYPE:
                 ProtoBuf.ProtoWriter.WriteInt32(-33, writer);
                 break;
 
-            case PACKETRESULT.ERROR_OFFLINE_PROCESS_DROP_USER:
+            case PACKETRESULT.MATERIAL_ITEM_NOT_ENOUGH:
                 ProtoBuf.ProtoWriter.WriteInt32(-34, writer);
                 break;
 
-            case PACKETRESULT.ERROR_OFFLINE_INTERNAL_SERVER_CONNECTION:
+            case PACKETRESULT.MATERIAL_ITEM_COUNT_DIFFERENT:
                 ProtoBuf.ProtoWriter.WriteInt32(-35, writer);
                 break;
 
-            case PACKETRESULT.STATUS_OFFLINE_AUTHORITY:
+            case PACKETRESULT.INVENTORY_IS_FULL:
                 ProtoBuf.ProtoWriter.WriteInt32(-36, writer);
                 break;
 
-            case PACKETRESULT.STATUS_OFFLINE_BATTLE_READY:
+            case PACKETRESULT.UNKNOWN_USER:
                 ProtoBuf.ProtoWriter.WriteInt32(-37, writer);
                 break;
 
-            case PACKETRESULT.STATUS_OFFLINE_BATTLE_TIMEOUT:
+            case PACKETRESULT.ITEM_DOES_NOT_EXIST:
                 ProtoBuf.ProtoWriter.WriteInt32(-38, writer);
                 break;
 
-            case PACKETRESULT.ERROR_COMMON:
+            case PACKETRESULT.ACCOUNT_INFO_IS_NONE:
                 ProtoBuf.ProtoWriter.WriteInt32(-100, writer);
                 break;
 
-            case PACKETRESULT.ERROR_DUPLICATE_PACKET:
+            case PACKETRESULT.PASSWORD_NOT_MATCHED:
                 ProtoBuf.ProtoWriter.WriteInt32(-101, writer);
                 break;
 
-            case PACKETRESULT.ERROR_NOT_ENOUGH_GOODS:
+            case PACKETRESULT.ALEADY_GENERATED_ACCOUNT_ID:
                 ProtoBuf.ProtoWriter.WriteInt32(-200, writer);
                 break;
 
-            case PACKETRESULT.ERROR_ALREADY_BUY_ITEM:
+            case PACKETRESULT.DUPLICATED_NICKNAME:
                 ProtoBuf.ProtoWriter.WriteInt32(-201, writer);
                 break;
 
-            case PACKETRESULT.ERROR_ALREADY_GET_ITEM:
+            case PACKETRESULT.CAN_TAKES_GOLD_OVER:
                 ProtoBuf.ProtoWriter.WriteInt32(-300, writer);
                 break;
 
-            case PACKETRESULT.ERROR_ITEM_INVENTORY_FULL:
+            case PACKETRESULT.STAGE_STATUS_IS_NOT_NORMAL:
                 ProtoBuf.ProtoWriter.WriteInt32(-301, writer);
                 break;
 
-            case PACKETRESULT.ERROR_ENCHANT_SAME_ITEM:
+            case PACKETRESULT.CAN_TAKES_EXP_OVER:
                 ProtoBuf.ProtoWriter.WriteInt32(-302, writer);
                 break;
 
-            case PACKETRESULT.ERROR_ENCHANT_MATERIAL_ITEMS_TYPE:
+            case PACKETRESULT.UNKNOWN_ENEMY_DROP_ITEM:
                 ProtoBuf.ProtoWriter.WriteInt32(-303, writer);
                 break;
 
-            case PACKETRESULT.ERROR_ENCHANT_MATERIAL_ITEMS_EXCEED:
+            case PACKETRESULT.BEFORE_STAGE_NOT_CLEARED:
                 ProtoBuf.ProtoWriter.WriteInt32(-304, writer);
                 break;
 
-            case PACKETRESULT.ERROR_ENCHANT_MATERIAL_ITEM_EXCEED:
+            case PACKETRESULT.ENEMY_DROP_ITEM_LIMIT_OVER:
                 ProtoBuf.ProtoWriter.WriteInt32(-305, writer);
                 break;
 
-            case PACKETRESULT.ERROR_ENCHANT_PROTECTOR_ITEM_EXCEED:
+            case PACKETRESULT.ALREADY_ENTER_TRAINING:
                 ProtoBuf.ProtoWriter.WriteInt32(-400, writer);
                 break;
 
-            case PACKETRESULT.ERROR_INVALID_SERIAL_NUMBER:
+            case PACKETRESULT.TRAINING_STATUS_IS_NOT_TRAINING:
                 ProtoBuf.ProtoWriter.WriteInt32(-401, writer);
                 break;
 
-            case PACKETRESULT.ERROR_ALREADY_USED_SERIAL_NUMBER:
+            case PACKETRESULT.IMPOSSIBLE_TRAINING_CHARACTER_LEVEL:
                 ProtoBuf.ProtoWriter.WriteInt32(-402, writer);
                 break;
 
-            case PACKETRESULT.ERROR_FRIEND_NICKNAME_NOT_FOUND:
+            case PACKETRESULT.SKILLPOINT_NOT_ENOUGH:
                 ProtoBuf.ProtoWriter.WriteInt32(0x1f4, writer);
                 break;
 
-            case PACKETRESULT.ERROR_INVALID_FRIEND_REQUEST:
+            case PACKETRESULT.ALREADY_LEARNED_SKILL:
                 ProtoBuf.ProtoWriter.WriteInt32(-501, writer);
                 break;
 
-            case PACKETRESULT.ERROR_FRIEND_IS_DELETED:
+            case PACKETRESULT.ACTIVE_LEVEL_IS_OVER:
                 ProtoBuf.ProtoWriter.WriteInt32(-502, writer);
                 break;
 
-            case PACKETRESULT.ERROR_FRIEND_IS_ALREADY_ADDED:
+            case PACKETRESULT.DUPLICATED_LEADING_SKILL:
                 ProtoBuf.ProtoWriter.WriteInt32(-503, writer);
                 break;
 
-            case PACKETRESULT.ERROR_FRIEND_ADD_MAX:
+            case PACKETRESULT.NOT_LEARN_LEADINGSKILL:
                 ProtoBuf.ProtoWriter.WriteInt32(-504, writer);
                 break;
 
-            case PACKETRESULT.ERROR_FRIEND_YOUR_FRIEND_ADD_MAX:
+            case PACKETRESULT.SKILL_POINT_NOT_MATCHED:
                 ProtoBuf.ProtoWriter.WriteInt32(-505, writer);
                 break;
 
-            case PACKETRESULT.ERROR_FRIEND_IS_ALREADY_REQUESTED:
+            case PACKETRESULT.SKILL_CATEGORY_NOT_MATCHED:
                 ProtoBuf.ProtoWriter.WriteInt32(-506, writer);
                 break;
 
-            case PACKETRESULT.ERROR_FRIEND_IS_SUGGESTED_FRIEND:
+            case PACKETRESULT.SKILL_CHARACTERID_NOT_MATCHED:
                 ProtoBuf.ProtoWriter.WriteInt32(-507, writer);
                 break;
 
-            case PACKETRESULT.ERROR_NOT_EXIST_FRIEND:
+            case PACKETRESULT.QUEST_STATUS_IS_NOT_STANBY:
                 ProtoBuf.ProtoWriter.WriteInt32(-600, writer);
                 break;
 
-            case PACKETRESULT.ERROR_TBL_MapInfo:
+            case PACKETRESULT.ITEM_SELL_COUNT_NOT_ENOUGH:
                 ProtoBuf.ProtoWriter.WriteInt32(-700, writer);
                 break;
 
-            case PACKETRESULT.ERROR_SEARCH_BATTLE_USER:
+            case PACKETRESULT.IMPOSSIBLE_REINFORCE_ITEM:
                 ProtoBuf.ProtoWriter.WriteInt32(-800, writer);
                 break;
 
-            case PACKETRESULT.ERROR_SEARCH_BATTLE_USER_INVALID_WIN_COUNT:
+            case PACKETRESULT.IMPOSSIBLE_MATERIAL_ITEM:
                 ProtoBuf.ProtoWriter.WriteInt32(-801, writer);
                 break;
 
-            case PACKETRESULT.ERROR_SEARCH_BATTLE_USER_INVALID_CARDDECK_COUNT:
+            case PACKETRESULT.REINFORCE_ITEM_ISLOCK:
                 ProtoBuf.ProtoWriter.WriteInt32(-802, writer);
                 break;
 
-            case PACKETRESULT.ERROR_SEARCH_BATTLE_USER_INVALID_RATING:
+            case PACKETRESULT.REINFORCE_ITEM_MAXIMUN_REINFORCENUM:
                 ProtoBuf.ProtoWriter.WriteInt32(-803, writer);
                 break;
 
-            case PACKETRESULT.ERROR_SEARCH_BATTLE_USER_INVALID_SCORE:
+            case PACKETRESULT.DIFFERENT_ITEMCOLUMNTYPE:
                 ProtoBuf.ProtoWriter.WriteInt32(-804, writer);
                 break;
 
-            case PACKETRESULT.ERROR_ATTENDANCE_FAIL_BY_ALREADY_ATTENDANCE:
+            case PACKETRESULT.ENTERED_PRESET_IS_NOT_MATCHED:
                 ProtoBuf.ProtoWriter.WriteInt32(-900, writer);
                 break;
 
-            case PACKETRESULT.ERROR_ATTENDANCE_EVENT_INFO_ERROR:
+            case PACKETRESULT.TAKEGOLD_IS_UNDER_THAN_KILLINFO:
                 ProtoBuf.ProtoWriter.WriteInt32(-901, writer);
                 break;
 
-            case PACKETRESULT.ERROR_ATTENDANCE_USER_DB_ERROR:
+            case PACKETRESULT.TAKEGOLD_IS_OVER_THAN_KILLINFO:
                 ProtoBuf.ProtoWriter.WriteInt32(-902, writer);
                 break;
 
-            case PACKETRESULT.ERROR_ATTENDANCE_FAIL_BY_NO_LEVELUP_REWARD:
+            case PACKETRESULT.DIFFERENT_TAKESEXPSUM_AND_TAKEEXP:
                 ProtoBuf.ProtoWriter.WriteInt32(-903, writer);
                 break;
 
-            case PACKETRESULT.ERROR_DOMINION_INSERT_REVIVE_WAIT_LIST_FAIL:
+            case PACKETRESULT.LASTE_CLEARDED_STAGE_IS_NOT_UNLOCKED:
                 ProtoBuf.ProtoWriter.WriteInt32(-1000, writer);
                 break;
 
-            case PACKETRESULT.ERROR_MINIGAME_LOBBY_NOT_EXIST:
+            case PACKETRESULT.CLEAR_REWARD_INFO_IS_NONE:
                 ProtoBuf.ProtoWriter.WriteInt32(-1010, writer);
                 break;
 
-            case PACKETRESULT.ERROR_MINIGAME_LOBBY_UNEXPECTED_PARTICIPANTS:
+            case PACKETRESULT.ALREADY_TAKED_CLEAR_REWARD:
                 ProtoBuf.ProtoWriter.WriteInt32(-1011, writer);
                 break;
 
-            case PACKETRESULT.ERROR_SPOOF_USER_DOMINION_BALANCE:
+            case PACKETRESULT.SLOT_IS_NOT_EMPTY:
                 ProtoBuf.ProtoWriter.WriteInt32(-1110, writer);
                 break;
 
-            case PACKETRESULT.ERROR_USER_SELECT_FAIL:
+            case PACKETRESULT.HAVE_SLOT_IS_EMPTY:
                 ProtoBuf.ProtoWriter.WriteInt32(-1111, writer);
                 break;
 
-            case PACKETRESULT.ERROR_INVALID_HERO_DECK_MINIMUM_COUNT:
+            case PACKETRESULT.HAVE_SLOT_OVER:
                 ProtoBuf.ProtoWriter.WriteInt32(-1112, writer);
                 break;
 
-            case PACKETRESULT.ERROR_EXCEED_HERO_DECK_NORMAL_COUNT:
+            case PACKETRESULT.IS_FIRST_CHARCTER_SLOT:
                 ProtoBuf.ProtoWriter.WriteInt32(-1113, writer);
                 break;
 
-            case PACKETRESULT.ERROR_EXCEED_HERO_DECK_EPIC_COUNT:
+            case PACKETRESULT.SLOT_IS_MAX:
                 ProtoBuf.ProtoWriter.WriteInt32(-1120, writer);
                 break;
 
-            case PACKETRESULT.ERROR_INVALID_HERO_DECK_MY_HERO:
+            case PACKETRESULT.SLOT_IS_EMPTY:
                 ProtoBuf.ProtoWriter.WriteInt32(-1130, writer);
                 break;
 
-            case PACKETRESULT.ERROR_INVALID_HERODECK_COMMON_CARD:
+            case PACKETRESULT.SELECTED_CHARACTER_CAN_NOT_DELETE:
                 ProtoBuf.ProtoWriter.WriteInt32(-1140, writer);
                 break;
 
-            case PACKETRESULT.ERROR_INVALID_HERODECK_EPIC_CARD:
+            case PACKETRESULT.CHARACTER_MUST_HAVE_ONE_MORE:
                 ProtoBuf.ProtoWriter.WriteInt32(-1141, writer);
                 break;
 
-            case PACKETRESULT.ERROR_INVALID_HERODECK_HERO_CARD:
+            case PACKETRESULT.IMPOSSIBLE_REEVALUATE_ITEM:
                 ProtoBuf.ProtoWriter.WriteInt32(-1150, writer);
                 break;
 
-            case PACKETRESULT.ERROR_INVALID_STAGE:
+            case PACKETRESULT.EVOLUTION_ITEM_GRADE_IS_S:
                 ProtoBuf.ProtoWriter.WriteInt32(-1160, writer);
                 break;
 
-            case PACKETRESULT.ERROR_NOT_COMPLETED_STAGE:
+            case PACKETRESULT.REINFORCE_IS_NOT_FIVE:
                 ProtoBuf.ProtoWriter.WriteInt32(-1161, writer);
                 break;
 
-            case PACKETRESULT.ERROR_STAGE_RETRY_COUNT:
+            case PACKETRESULT.EVOLUTION_ID_DOSE_NOT_EXISTS:
                 ProtoBuf.ProtoWriter.WriteInt32(-1162, writer);
                 break;
 
-            case PACKETRESULT.ERROR_PARTY_EXCEED_NICKNAME_COUNT:
+            case PACKETRESULT.IS_NOT_AVAILABLE_LEVEL:
                 ProtoBuf.ProtoWriter.WriteInt32(-1170, writer);
                 break;
 
-            case PACKETRESULT.ERROR_PARTY_CROSS_NICKNAME:
+            case PACKETRESULT.ALREADY_SYNAPSE_EQUIPPED:
                 ProtoBuf.ProtoWriter.WriteInt32(-1171, writer);
                 break;
 
-            case PACKETRESULT.ERROR_PARTY_NOT_EXIST_NICKNAME:
+            case PACKETRESULT.ALREADY_SYNAPSE_CLEAR:
                 ProtoBuf.ProtoWriter.WriteInt32(-1172, writer);
                 break;
 
-            case PACKETRESULT.ERROR_PARTY_NOT_EXIST_INVITER:
+            case PACKETRESULT.ALREADY_ANOTHER_SYNAPSE_EQUIPPED:
                 ProtoBuf.ProtoWriter.WriteInt32(-1173, writer);
                 break;
 
-            case PACKETRESULT.ERROR_PARTY_NOT_FOUND_INVITATION:
+            case PACKETRESULT.NOT_OPEN_SYNAPSE_SLOT:
                 ProtoBuf.ProtoWriter.WriteInt32(-1174, writer);
                 break;
 
-            case PACKETRESULT.ERROR_PARTY_EXCEED_COUNT_OF_ACCEPTED:
+            case PACKETRESULT.NOT_MATCHED_CATEGORY:
                 ProtoBuf.ProtoWriter.WriteInt32(-1175, writer);
                 break;
 
-            case PACKETRESULT.ERROR_NOT_EXIST_USER_NICKNAME:
+            case PACKETRESULT.NOT_SLOT_OPEN_LEVEL:
                 ProtoBuf.ProtoWriter.WriteInt32(-1176, writer);
                 break;
 
-            case PACKETRESULT.ERROR_MISSING_TAG:
+            case PACKETRESULT.SYNAPSE_COUNT_NOT_ENOUGH:
                 ProtoBuf.ProtoWriter.WriteInt32(-1180, writer);
                 break;
 
-            case PACKETRESULT.ERROR_INVALID_TAG:
+            case PACKETRESULT.SYNAPSE_ALREADY_MAX_LEVEL:
                 ProtoBuf.ProtoWriter.WriteInt32(-1181, writer);
                 break;
 
-            case PACKETRESULT.ERROR_MISSING_KEY:
+            case PACKETRESULT.SYNAPSE_EVOLUTION_LEVEL_IS_MAX:
                 ProtoBuf.ProtoWriter.WriteInt32(-1190, writer);
                 break;
 
-            case PACKETRESULT.ERROR_INVALID_VALUE:
+            case PACKETRESULT.UNKNOW_SYNAPSE_MATERIAL:
                 ProtoBuf.ProtoWriter.WriteInt32(-1191, writer);
                 break;
 
-            case PACKETRESULT.ERROR_EVENT_NOT_EXIST:
+            case PACKETRESULT.SYNAOSESLOT_PERIOD_LEFT:
                 ProtoBuf.ProtoWriter.WriteInt32(-1200, writer);
                 break;
 
-            case PACKETRESULT.ERROR_EVENT_NOT_IN_PROGRESS:
+            case PACKETRESULT.NOT_SALE_SLOT_ID:
                 ProtoBuf.ProtoWriter.WriteInt32(-1201, writer);
                 break;
 
-            case PACKETRESULT.ERROR_USER_NOT_FOUND:
+            case PACKETRESULT.ALREADY_FRIEND:
                 ProtoBuf.ProtoWriter.WriteInt32(-1300, writer);
                 break;
 
-            case PACKETRESULT.ERROR_USER_NOT_EQUAL_SESSION:
+            case PACKETRESULT.FRIEND_REQUESTLIST_MAX:
                 ProtoBuf.ProtoWriter.WriteInt32(-1301, writer);
                 break;
 
-            case PACKETRESULT.ERROR_USER_NOT_EQUAL_PACKET_COUNT:
+            case PACKETRESULT.ALREADY_FRIEND_REQUEST:
                 ProtoBuf.ProtoWriter.WriteInt32(-1302, writer);
                 break;
 
-            case PACKETRESULT.ERROR_USER_EXCEED_MAX_LEVEL:
+            case PACKETRESULT.RECIVE_FRIEND_RECEIVELIST_MAX:
                 ProtoBuf.ProtoWriter.WriteInt32(-1303, writer);
                 break;
 
-            case PACKETRESULT.ERROR_OFFLINE_NOT_FOUND:
+            case PACKETRESULT.FRIEND_NOT_HAVE_RECIVELIST:
                 ProtoBuf.ProtoWriter.WriteInt32(-1400, writer);
                 break;
 
-            case PACKETRESULT.ERROR_OFFLINE_ALREADY_ENDED:
+            case PACKETRESULT.FRIEND_LIST_MAX:
                 ProtoBuf.ProtoWriter.WriteInt32(-1401, writer);
                 break;
 
-            case PACKETRESULT.ERROR_OFFLINE_CHEATING:
+            case PACKETRESULT.ACCEPT_FRIEND_FRIENDLIST_MAX:
                 ProtoBuf.ProtoWriter.WriteInt32(-1402, writer);
                 break;
 
-            case PACKETRESULT.ERROR_GUILD_IS_USER_GUILD:
+            case PACKETRESULT.NOT_FRIENDS:
                 ProtoBuf.ProtoWriter.WriteInt32(-1500, writer);
                 break;
 
-            case PACKETRESULT.ERROR_ACHIEVEMENT_NOT_FOUND:
+            case PACKETRESULT.FRIEND_NOT_HAVE_REQUSETLIST:
                 ProtoBuf.ProtoWriter.WriteInt32(-1600, writer);
                 break;
 
-            case PACKETRESULT.ERROR_RALLY_NOT_FOUND:
+            case PACKETRESULT.DUPLICATE_ROOM_GUID:
                 ProtoBuf.ProtoWriter.WriteInt32(-1700, writer);
                 break;
 
-            case PACKETRESULT.ERROR_RALLY_ALREADY_PARTICIPATED:
+            case PACKETRESULT.ROOM_GUID_NOT_FOUNDED:
                 ProtoBuf.ProtoWriter.WriteInt32(-1701, writer);
                 break;
 
-            case PACKETRESULT.ERROR_RALLY_NOT_ENOUGH_INVITED:
+            case PACKETRESULT.PLAYER_ENTER_INFO_NOT_FOUNDED:
                 ProtoBuf.ProtoWriter.WriteInt32(-1702, writer);
                 break;
 
-            case PACKETRESULT.ERROR_RALLY_DUPLICATE_REWARD:
+            case PACKETRESULT.ALREADY_MAX_EXTENDED_INVEN:
                 ProtoBuf.ProtoWriter.WriteInt32(-1800, writer);
                 break;
 
-            case PACKETRESULT.ERROR_MAIL_NOT_FOUND:
+            case PACKETRESULT.NOT_ENOUGH_RESEARCH_TIME:
                 ProtoBuf.ProtoWriter.WriteInt32(-1900, writer);
                 break;
 
-            case PACKETRESULT.ERROR_MAIL_NO_RECEIVE_AUTHORITY:
+            case PACKETRESULT.NOT_REGISTER_BEFORE_RESEARCH:
                 ProtoBuf.ProtoWriter.WriteInt32(-1901, writer);
                 break;
 
-            case PACKETRESULT.ERROR_MAIL_ALREADY_END:
+            case PACKETRESULT.ALREADY_REGISTERED_RESEARCH:
                 ProtoBuf.ProtoWriter.WriteInt32(-1902, writer);
                 break;
 
-            case PACKETRESULT.ERROR_SHOP_LIST_EMPTY:
+            case PACKETRESULT.ALREADY_APPLIED_RESEARCH:
                 ProtoBuf.ProtoWriter.WriteInt32(-2000, writer);
                 break;
 
-            case PACKETRESULT.ERROR_SHOP_NOT_FOUND:
+            case PACKETRESULT.NOT_REGISTERED_RESEARCH:
                 ProtoBuf.ProtoWriter.WriteInt32(-2001, writer);
                 break;
 
-            case PACKETRESULT.ERROR_EXCHANGE_SHOP_NOT_FOUND:
+            case PACKETRESULT.SKIP_BEFORE_RESEARCH:
                 ProtoBuf.ProtoWriter.WriteInt32(-2100, writer);
                 break;
 
-            case PACKETRESULT.ERROR_ATTENDNACE_ALREADY_RECEIVED:
+            case PACKETRESULT.IS_NOT_MOSTLATE_RESEARCH:
                 ProtoBuf.ProtoWriter.WriteInt32(-2200, writer);
                 break;
 
-            case PACKETRESULT.ERROR_PACT_SEAL_ALREADY_COMPLETED:
+            case PACKETRESULT.NOT_EQUIP_ITEM:
                 ProtoBuf.ProtoWriter.WriteInt32(-2300, writer);
                 break;
 
-            case PACKETRESULT.ERROR_FLEXIBLEEVENT_EVENT_LIST_TIMEOUT:
+            case PACKETRESULT.ATTENDANCE_NOT_TIME:
                 ProtoBuf.ProtoWriter.WriteInt32(-2400, writer);
                 break;
 
-            case PACKETRESULT.ERROR_LEVEL_NOT_FOUND:
+            case PACKETRESULT.ONE_AREA_IS_NOT_ABLE_TO_TRANSFER:
                 ProtoBuf.ProtoWriter.WriteInt32(-2500, writer);
                 break;
 
-            case PACKETRESULT.ERROR_LEVEL_ALREADY_MAX:
+            case PACKETRESULT.IS_NO_DIFFERENCE_OF_ONEAREA:
                 ProtoBuf.ProtoWriter.WriteInt32(-2501, writer);
                 break;
 
-            case PACKETRESULT.ERROR_LEVEL_LACK_OF_GOODS:
+            case PACKETRESULT.DIFFERENT_ITEMTYPE:
                 ProtoBuf.ProtoWriter.WriteInt32(-2502, writer);
                 break;
 
-            case PACKETRESULT.ERROR_GUILD_NOT_FOUND:
+            case PACKETRESULT.ITEM_IS_NOT_TRANSFER_MATERIAL:
                 ProtoBuf.ProtoWriter.WriteInt32(-2503, writer);
                 break;
 
-            case PACKETRESULT.ERROR_GUILD_ALREADY_JOIN:
+            case PACKETRESULT.ITEM_IS_NOT_TOP_GRADE:
                 ProtoBuf.ProtoWriter.WriteInt32(-2504, writer);
                 break;
 
-            case PACKETRESULT.ERROR_GUILD_ALREADY_REQUEST:
+            case PACKETRESULT.MATERIAL_ITEM_IS_D_GRADE:
                 ProtoBuf.ProtoWriter.WriteInt32(-2505, writer);
                 break;
 
-            case PACKETRESULT.ERROR_GUILD_MEMBER_FULL:
+            case PACKETRESULT.MATERIAL_IS_NOT_MACHED:
                 ProtoBuf.ProtoWriter.WriteInt32(-2506, writer);
                 break;
 
-            case PACKETRESULT.ERROR_GUILD_LOCKED:
+            case PACKETRESULT.RESEND_GIFT:
                 ProtoBuf.ProtoWriter.WriteInt32(-2600, writer);
                 break;
 
-            case PACKETRESULT.ERROR_GUILD_NEED_LEVEL:
+            case PACKETRESULT.RESPONSE_STATUS_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(-2700, writer);
                 break;
 
-            case PACKETRESULT.ERROR_GUILD_INVALID_NOTE:
+            case PACKETRESULT.RESPONSE_RESULT_IS_NONE:
                 ProtoBuf.ProtoWriter.WriteInt32(-2701, writer);
                 break;
 
-            case PACKETRESULT.ERROR_GUILD_INVALID_AUTHORITY:
+            case PACKETRESULT.RESPONSE_EXCEPTION:
                 ProtoBuf.ProtoWriter.WriteInt32(-2072, writer);
                 break;
 
-            case PACKETRESULT.ERROR_GUILD_ALREADY_JOIN_ANOTHER_GUILD:
+            case PACKETRESULT.RESPONSE_RESULT_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(-2073, writer);
                 break;
 
-            case PACKETRESULT.ERROR_GUILD_ALREADY_REQUEST_ANOTHER_GUILD:
+            case PACKETRESULT.REQUEST_DATA_IS_NONE:
                 ProtoBuf.ProtoWriter.WriteInt32(-2074, writer);
                 break;
 
-            case PACKETRESULT.ERROR_GUILD_NOT_MORE_ENOUGH_CONTRIBUTION:
+            case PACKETRESULT.IS_NOT_SAFETY_STAGE:
                 ProtoBuf.ProtoWriter.WriteInt32(-2800, writer);
                 break;
 
-            case PACKETRESULT.ERROR_GUILD_MANAGER_NOTFOUND:
+            case PACKETRESULT.SYNAPSE_INVENTORY_IS_MAX:
                 ProtoBuf.ProtoWriter.WriteInt32(-2900, writer);
                 break;
 
-            case PACKETRESULT.ERROR_GUILD_TRANSFER_NOTFOUND:
+            case PACKETRESULT.CASH_IS_MAX:
                 ProtoBuf.ProtoWriter.WriteInt32(-2901, writer);
                 break;
 
-            case PACKETRESULT.ERROR_GUILD_EXCEED_MAX_MEMBER:
+            case PACKETRESULT.GOLD_IS_MAX:
                 ProtoBuf.ProtoWriter.WriteInt32(-2902, writer);
                 break;
 
-            case PACKETRESULT.ERROR_GUILD_ONGOING_RESTORING:
+            case PACKETRESULT.SOCIALPOINT_IS_MAX:
                 ProtoBuf.ProtoWriter.WriteInt32(-2903, writer);
                 break;
 
-            case PACKETRESULT.ERROR_GUILD_ONGOING_CREATION:
+            case PACKETRESULT.TICKE_IS_MAX:
                 ProtoBuf.ProtoWriter.WriteInt32(-2904, writer);
                 break;
 
-            case PACKETRESULT.ERROR_GUILD_CANT_TRANSFER_CREATOR_ROLE_USER_WHO_ARE_IN_CREATION:
+            case PACKETRESULT.MEDAL_IS_MAX:
                 ProtoBuf.ProtoWriter.WriteInt32(-2905, writer);
                 break;
 
-            case PACKETRESULT.ERROR_GUILD_ONGOING_DISBAND_PROCESS:
+            case PACKETRESULT.COUPON_IS_MAX:
                 ProtoBuf.ProtoWriter.WriteInt32(-2906, writer);
                 break;
 
-            case PACKETRESULT.ERROR_GUILD_ONGOING_RECOVERY_PROCESS:
+            case PACKETRESULT.WALLET_IS_MAX:
                 ProtoBuf.ProtoWriter.WriteInt32(-2907, writer);
                 break;
 
-            case PACKETRESULT.ERROR_GUILD_DISBAND_LIMIT_COUNT_EXCEEDED:
+            case PACKETRESULT.TICKET_IS_MAXIMUM_VALUE:
                 ProtoBuf.ProtoWriter.WriteInt32(-2908, writer);
                 break;
 
-            case PACKETRESULT.ERROR_GUILD_NOT_ACHIEVE_POINT_YET:
+            case PACKETRESULT.ALREADY_BUY:
                 ProtoBuf.ProtoWriter.WriteInt32(-2909, writer);
                 break;
 
-            case PACKETRESULT.ERROR_GUILD_CANT_TRANSFER_CREATOR_ROLE_IN_CREATION:
+            case PACKETRESULT.IS_REWARD_PERIOD_REMAINS:
                 ProtoBuf.ProtoWriter.WriteInt32(-2910, writer);
                 break;
 
-            case PACKETRESULT.ERROR_GUILD_CANT_TRANSFER_CREATOR_ROLE_DISBAND_STATE:
+            case PACKETRESULT.IS_OVER_BUY_LEVEL:
                 ProtoBuf.ProtoWriter.WriteInt32(-2911, writer);
                 break;
 
-            case PACKETRESULT.ERROR_GUILD_NOT_EXIST_IN_WAIT_LIST:
+            case PACKETRESULT.IS_OVER_FREE_BUY_COUNT:
                 ProtoBuf.ProtoWriter.WriteInt32(-2912, writer);
                 break;
 
-            case PACKETRESULT.ERROR_GUILD_ALREADY_EXIST_IN_WAIT_LIST:
+            case PACKETRESULT.UNKNOW_ORDERID:
                 ProtoBuf.ProtoWriter.WriteInt32(-2913, writer);
                 break;
 
-            case PACKETRESULT.ERROR_GUILD_COMMON_INSTANT_JOIN_FAIL_BY_ASIA_PACIFIC:
+            case PACKETRESULT.UNKNOW_RECEIPT:
                 ProtoBuf.ProtoWriter.WriteInt32(-2914, writer);
                 break;
 
-            case PACKETRESULT.ERROR_GUILD_ALREADY_JOINED_IN_SPECIAL_REGION_GUILD_ANOTHER_S_GUILD:
+            case PACKETRESULT.ALREADY_COMPLETED_STATUS:
                 ProtoBuf.ProtoWriter.WriteInt32(-2915, writer);
                 break;
 
-            case PACKETRESULT.ERROR_ACHIEVEMENT_ALREADY_COMPLETE:
+            case PACKETRESULT.REQUEST_PARAMETER_IS_NOT_NORMAL:
                 ProtoBuf.ProtoWriter.WriteInt32(-3000, writer);
                 break;
 
-            case PACKETRESULT.ERROR_ACHIEVEMENT_INCOMPLETE:
+            case PACKETRESULT.CAN_NOT_REVENGE:
                 ProtoBuf.ProtoWriter.WriteInt32(-3001, writer);
                 break;
 
-            case PACKETRESULT.ERROR_ACHIEVEMENT_ALREADY_REWARD:
+            case PACKETRESULT.DUEL_ENTER_INFO_IS_NONE:
                 ProtoBuf.ProtoWriter.WriteInt32(-3002, writer);
                 break;
 
-            case PACKETRESULT.ERROR_REVENGE_TARGET_NOT_EXISTS:
+            case PACKETRESULT.DUEL_RESULT_IS_NOT_MATCH_ON_SERVER:
                 ProtoBuf.ProtoWriter.WriteInt32(-3003, writer);
                 break;
 
-            case PACKETRESULT.ERROR_DOMINION_NORMAL_ALREADY_CROSSED:
+            case PACKETRESULT.DUEL_STATUS_IS_NOT_MATCHED:
                 ProtoBuf.ProtoWriter.WriteInt32(-3004, writer);
                 break;
 
-            case PACKETRESULT.ERROR_DOMINION_NORMAL_PLAY_LIMIT:
+            case PACKETRESULT.DUEL_STATUS_IS_NOT_PREPARE:
                 ProtoBuf.ProtoWriter.WriteInt32(-3005, writer);
                 break;
 
-            case PACKETRESULT.ERROR_DOMINION_NORMAL_NOT_QUALIFIED:
+            case PACKETRESULT.AI_MATCHING_FAIL:
                 ProtoBuf.ProtoWriter.WriteInt32(-3006, writer);
                 break;
 
-            case PACKETRESULT.ERROR_DOMINION_NORMAL_CANT_GIVEUP_BENEFIT_COIN:
+            case PACKETRESULT.REJECTED_DUEL_REVENGE:
                 ProtoBuf.ProtoWriter.WriteInt32(-3007, writer);
                 break;
 
-            case PACKETRESULT.ERROR_DOMINION_NORMAL_SERIAL_NUMBER_INVALID_GRANTEE:
+            case PACKETRESULT.MATCH_USERINFO_IS_NONE:
                 ProtoBuf.ProtoWriter.WriteInt32(-3008, writer);
                 break;
 
-            case PACKETRESULT.ERROR_DOMINION_NORMAL_RESPITE_BENEFIT_ALREADY_EXISTS:
+            case PACKETRESULT.MATCH_USER_ENTER_INFO_IS_NONE:
                 ProtoBuf.ProtoWriter.WriteInt32(-3009, writer);
                 break;
 
-            case PACKETRESULT.ERROR_RACE_NOT_TOUCH_MAX_GIVENCOUNT:
+            case PACKETRESULT.UNKOWN_REGTYPE:
                 ProtoBuf.ProtoWriter.WriteInt32(-3100, writer);
                 break;
 
-            case PACKETRESULT.ERROR_RACE_ALREADY_GET_S_POINT:
+            case PACKETRESULT.ALREADY_INSERTED_REGID:
                 ProtoBuf.ProtoWriter.WriteInt32(-3101, writer);
                 break;
 
-            case PACKETRESULT.ERROR_RACE_NOT_TOUCH_HEARTS:
+            case PACKETRESULT.NOT_REGISTERED_ID:
                 ProtoBuf.ProtoWriter.WriteInt32(-3102, writer);
                 break;
 
-            case PACKETRESULT.ERROR_HEROGACHA_INVALID_POLL:
+            case PACKETRESULT.ALREADY_COMPLETE_TUTORIAL:
                 ProtoBuf.ProtoWriter.WriteInt32(-3200, writer);
                 break;
 
@@ -691,7 +691,7 @@ public sealed partial class ProtoBufDLL : ProtoBuf.Meta.TypeModel
         int retry_count = message.retry_count;
         if (retry_count != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(retry_count, writer);
         }
         // Appended last so that unknown fields kept from an earlier read go back out after the

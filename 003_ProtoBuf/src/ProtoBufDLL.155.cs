@@ -40,481 +40,481 @@ public sealed partial class ProtoBufDLL : TypeModel {
     				switch (num1)
     				{
     					case 0:
-    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.PRESULT_SUCCESS;
+    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.RESULT_OK;
     						break;
     					case -1:
-    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.PRESULT_FAIL_EXCEED_LIMIT;
+    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.UNKNOWN_ERROR;
     						break;
     					case -2:
-    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.PRESULT_FAIL_ILLEGAL;
+    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.VERSION_IS_LOWER;
     						break;
     					case -3:
-    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.PRESULT_FAIL_ALREADY_EXISTS;
+    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.GAMEDATA_VERSION_IS_NOT_MATCHED;
     						break;
     					case -10:
-    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.PRESULT_FAIL_CHECK_ADDRESS;
+    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.PACKET_ERROR;
     						break;
     					case -11:
-    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.PRESULT_FAIL_CHECK_ACCESS_KEY;
+    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.INVALIDE_PLATFORM_ERROR;
     						break;
     					case -12:
-    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.PRESULT_FAIL_CHECK_SIGNATURE;
+    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.DB_SELECTION_FAILED;
     						break;
     					case -13:
-    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.PRESULT_FAIL_CHECK_INFO;
+    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.COST_NOT_ENOUGH;
     						break;
     					case -14:
-    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.PRESULT_FAIL_WRIGHT_ON;
+    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.COST_LIMIT_OVER;
     						break;
     					case -15:
-    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.PRESULT_FAIL_NO_PERMISSION;
+    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.COST_NOT_MATCHED;
     						break;
     					case -16:
-    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.PRESULT_FAIL_INSUFFICIENT_BALANCE;
+    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.COST_TYPE_NOT_MATCHED;
     						break;
     					case -17:
-    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.PRESULT_FAIL_IMPOSSIBLE_FEE;
+    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.NOT_END_TIME;
     						break;
     					case -18:
-    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.PRESULT_FAIL_CHECK_BLANCE;
+    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.CHARACTER_STATUS_IS_NOT_NORMAL;
     						break;
     					case -19:
-    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.PRESULT_FAIL_CHECK_DELEGATED;
+    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.STATUS_NOT_ENTER;
     						break;
     					case -20:
-    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.PRESULT_FAIL_BALACE_MOVE;
+    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.ABNORMAL_VALUES;
     						break;
     					case -21:
-    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.PRESULT_FAIL_PRIVATE_PACKAGE_CAST_ERROR;
+    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.REQUESTDATA_NOT_MATCHED;
     						break;
     					case -22:
-    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.PRESULT_FAIL_LOCKED;
+    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.DATA_SELECTION_FAILED;
     						break;
     					case -23:
-    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.PRESULT_FAIL_CHECK_ID;
+    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.UNKNOWN_REWARD_TYPE;
     						break;
     					case -24:
-    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.PRESULT_FAIL_HAS_RECEIVED_REWORD;
+    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.CHARACTER_NOT_MATCHED;
     						break;
     					case -25:
-    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.PRESULT_FAIL_CAN_NOT_RECEIVED_REWORD;
+    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.ITEM_NOT_MATCHED;
     						break;
     					case -26:
-    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.PRESULT_FAIL_NOT_READY;
+    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.EXPIRE_TIME_OUT;
     						break;
     					case -27:
-    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.PRESULT_FAIL_ARRIVED_TIME_tERM;
+    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.EXCEEDING_USE_COUNT;
     						break;
     					case -28:
-    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.PRESULT_FAIL_RANK_MIN;
+    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.ITEM_IS_LOCKED;
     						break;
     					case -29:
-    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.PRESULT_FAIL_NOT_ALLOWED_TX_TYPE;
+    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.ITEM_STATUS_IS_EQUIP;
     						break;
     					case -30:
-    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.PRESULT_FAIL_ALREADY_ARE_THE_MEMBERSHIP;
+    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.USE_COUNT_REMAINS;
     						break;
     					case -31:
-    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.PRESULT_FAIL_CONTRACT_FAILED_REMOVE_ACCOUNT;
+    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.CHARACTER_LEVEL_IS_NOT_UNLOCKED;
     						break;
     					case -32:
-    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.PRESULT_FAIL_CONTRACT_FAILED_CREATE_OBJECT;
+    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.SYNAPSE_NOT_MATCHED;
     						break;
     					case -33:
-    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.PRESULT_FAIL_CONTRACT_FAILED_PROCESS;
+    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.MATERIAL_IS_NOT_MATERIALTYPE;
     						break;
     					case -34:
-    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.PRESULT_FAIL_CONTRACT_NORMAL_UN_CONDITIONAL;
+    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.MATERIAL_ITEM_NOT_ENOUGH;
     						break;
     					case -35:
-    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.PRESULT_FAIL_CONTRACT_DENIED_RECEIVE;
+    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.MATERIAL_ITEM_COUNT_DIFFERENT;
     						break;
     					case -36:
-    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.PRESULT_FAIL_CONTRACT_NOT_ALLOWED_TOKEN_TYPE;
+    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.INVENTORY_IS_FULL;
     						break;
     					case -37:
-    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.PRESULT_FAIL_CONTRACT_NOT_ALLOWED_STAKE_TYPE;
+    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.UNKNOWN_USER;
     						break;
     					case -38:
-    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.PRESULT_FAIL_CONTRACT_FAILED_DELETE_CONTENT;
+    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.ITEM_DOES_NOT_EXIST;
     						break;
     					case -100:
-    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.PRESULT_FAIL_EXCEED_LIMIT_ISSUE_AMOUNT;
+    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.ACCOUNT_INFO_IS_NONE;
     						break;
     					case -101:
-    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.PRESULT_FAIL_EXCEED_LIMIT_ITEMS;
+    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.PASSWORD_NOT_MATCHED;
     						break;
     					case -200:
-    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.PRESULT_FAIL_ALREADY_CONFIRMED;
+    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.ALEADY_GENERATED_ACCOUNT_ID;
     						break;
     					case -201:
-    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.PRESULT_FAIL_FORECAST_ALREADY_CONFIRMED;
+    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.DUPLICATED_NICKNAME;
     						break;
     					case -300:
-    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.PRESULT_FAIL_CHECK_PASSWORD;
+    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.CAN_TAKES_GOLD_OVER;
     						break;
     					case -301:
-    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.PRESULT_FAIL_CHECK_LOCK;
+    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.STAGE_STATUS_IS_NOT_NORMAL;
     						break;
     					case -302:
-    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.PRESULT_FAIL_UPDATE_CONTENTS_FIRST;
+    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.CAN_TAKES_EXP_OVER;
     						break;
     					case -303:
-    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.PRESULT_FAIL_ARRIVED_TIME_TERM;
+    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.UNKNOWN_ENEMY_DROP_ITEM;
     						break;
     					case -304:
-    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.PRESULT_FAIL_NO_PICKS;
+    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.BEFORE_STAGE_NOT_CLEARED;
     						break;
     					case -305:
-    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.PRESULT_FAIL_CAN_NOT_BUY;
+    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.ENEMY_DROP_ITEM_LIMIT_OVER;
     						break;
     					case -400:
-    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.PRESULT_FAIL_LOCK_REMAIN_TIME;
+    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.ALREADY_ENTER_TRAINING;
     						break;
     					case -401:
-    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.PRESULT_FAIL_CHECK_NONCE;
+    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.TRAINING_STATUS_IS_NOT_TRAINING;
     						break;
     					case -402:
-    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.PRESULT_FAIL_EXCEED_LIMIT_LOCK;
+    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.IMPOSSIBLE_TRAINING_CHARACTER_LEVEL;
     						break;
     					case 500:
-    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.PRESULT_CALIBRATION_SIGN_THE_CALIBRATION;
+    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.SKILLPOINT_NOT_ENOUGH;
     						break;
     					case -501:
-    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.PRESULT_FAIL_ALREADY_SIGN_THE_CALIBRATION;
+    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.ALREADY_LEARNED_SKILL;
     						break;
     					case -502:
-    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.PRESULT_FAIL_IS_CALIBRATION;
+    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.ACTIVE_LEVEL_IS_OVER;
     						break;
     					case -503:
-    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.PRESULT_FAIL_CHECK_AMOUNT;
+    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.DUPLICATED_LEADING_SKILL;
     						break;
     					case -504:
-    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.PRESULT_FAIL_NOT_CAPACITY;
+    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.NOT_LEARN_LEADINGSKILL;
     						break;
     					case -505:
-    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.PRESULT_FAIL_ALREADY_CHOOSE;
+    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.SKILL_POINT_NOT_MATCHED;
     						break;
     					case -506:
-    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.PRESULT_FAIL_REVERSAL_WAIT_FOR_REWARD;
+    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.SKILL_CATEGORY_NOT_MATCHED;
     						break;
     					case -507:
-    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.PRESULT_FAIL_NOT_CHOOSE;
+    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.SKILL_CHARACTERID_NOT_MATCHED;
     						break;
     					case -600:
-    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.PRESULT_FAIL_CHECK_INPUT_COIN;
+    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.QUEST_STATUS_IS_NOT_STANBY;
     						break;
     					case -700:
-    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.PRESULT_FAIL_ALREADY_PLACED;
+    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.ITEM_SELL_COUNT_NOT_ENOUGH;
     						break;
     					case -800:
-    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.PRESULT_FAIL_NO_CANDIDATE;
+    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.IMPOSSIBLE_REINFORCE_ITEM;
     						break;
     					case -801:
-    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.PRESULT_FAIL_NO_APPLY;
+    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.IMPOSSIBLE_MATERIAL_ITEM;
     						break;
     					case -802:
-    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.PRESULT_FAIL_NO_AUTHOR;
+    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.REINFORCE_ITEM_ISLOCK;
     						break;
     					case -803:
-    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.PRESULT_FAIL_CUT_OFF_COMMISSION;
+    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.REINFORCE_ITEM_MAXIMUN_REINFORCENUM;
     						break;
     					case -804:
-    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.PRESULT_FAIL_NEED_MORE_APPLIES;
+    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.DIFFERENT_ITEMCOLUMNTYPE;
     						break;
     					case -900:
-    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.PRESULT_FAIL_CHECK_RLNKID;
+    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.ENTERED_PRESET_IS_NOT_MATCHED;
     						break;
     					case -901:
-    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.PRESULT_FAIL_ALREADY_LINKED;
+    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.TAKEGOLD_IS_UNDER_THAN_KILLINFO;
     						break;
     					case -902:
-    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.PRESULT_FAIL_CAN_NOT_PAYMENT;
+    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.TAKEGOLD_IS_OVER_THAN_KILLINFO;
     						break;
     					case -903:
-    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.PRESULT_FAIL_NO_USE;
+    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.DIFFERENT_TAKESEXPSUM_AND_TAKEEXP;
     						break;
     					case -1000:
-    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.PRESULT_FAIL_NO_SOURCE_OF_FUNDS;
+    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.LASTE_CLEARDED_STAGE_IS_NOT_UNLOCKED;
     						break;
     					case -1010:
-    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.PRESULT_FAIL_COINSWAP_NO_SUPPORTEX_COIN;
+    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.CLEAR_REWARD_INFO_IS_NONE;
     						break;
     					case -1011:
-    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.PRESULT_FAIL_COINSWAP_AMOUNT_NOT_MATCH;
+    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.ALREADY_TAKED_CLEAR_REWARD;
     						break;
     					case -1110:
-    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.PRESULT_FAIL_COIN_INPUT_MISMATCH_CONTRACTTX;
+    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.SLOT_IS_NOT_EMPTY;
     						break;
     					case -1111:
-    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.PRESULT_FAIL_COIN_INVALID_TICKER_INFO;
+    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.HAVE_SLOT_IS_EMPTY;
     						break;
     					case -1112:
-    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.PRESULT_FAIL_COIN_AMOUNT_NOT_MATCH;
+    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.HAVE_SLOT_OVER;
     						break;
     					case -1113:
-    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.PRESULT_FAIL_COIN_INVALID_TOKENID;
+    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.IS_FIRST_CHARCTER_SLOT;
     						break;
     					case -1120:
-    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.PRESULT_FAIL_COIN_BLOCK_NUMBER_MISMATCH;
+    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.SLOT_IS_MAX;
     						break;
     					case -1130:
-    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.PRESULT_FAIL_RELAY_INVALID_INPUTADDRESS;
+    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.SLOT_IS_EMPTY;
     						break;
     					case -1140:
-    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.PRESULT_FAIL_LINKACCOUNT_DISCARD;
+    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.SELECTED_CHARACTER_CAN_NOT_DELETE;
     						break;
     					case -1141:
-    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.PRESULT_FAIL_NOT_LINKABLE_COIN;
+    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.CHARACTER_MUST_HAVE_ONE_MORE;
     						break;
     					case -1150:
-    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.PRESULT_FAIL_LINKACCOUNT_ALREADY_EXIST;
+    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.IMPOSSIBLE_REEVALUATE_ITEM;
     						break;
     					case -1160:
-    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.PRESULT_FAIL_ACCOUNT_NOT_VALIDATE;
+    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.EVOLUTION_ITEM_GRADE_IS_S;
     						break;
     					case -1161:
-    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.PRESULT_FAIL_INVALID_ACCOUNT_ADDRESS;
+    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.REINFORCE_IS_NOT_FIVE;
     						break;
     					case -1162:
-    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.PRESULT_FAIL_NOT_STAKE_ALLOW_ACCOUNT;
+    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.EVOLUTION_ID_DOSE_NOT_EXISTS;
     						break;
     					case -1170:
-    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.PRESULT_FAIL_COINRELAY_ALREADY_REQUESTED;
+    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.IS_NOT_AVAILABLE_LEVEL;
     						break;
     					case -1171:
-    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.PRESULT_FAIL_COINRELAY_NOT_ENOUGH_COIN_BALANCE;
+    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.ALREADY_SYNAPSE_EQUIPPED;
     						break;
     					case -1172:
-    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.PRESULT_FAIL_COINRELAY_NOT_ACCEPT;
+    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.ALREADY_SYNAPSE_CLEAR;
     						break;
     					case -1173:
-    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.PRESULT_FAIL_COINRELAY_ADDRESS_MISMATCH;
+    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.ALREADY_ANOTHER_SYNAPSE_EQUIPPED;
     						break;
     					case -1174:
-    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.PRESULT_FAIL_COINRELAY_SYSTEM_ERROR;
+    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.NOT_OPEN_SYNAPSE_SLOT;
     						break;
     					case -1175:
-    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.PRESULT_FAIL_COINRELAY_BLOCK_CREATE_FAIL;
+    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.NOT_MATCHED_CATEGORY;
     						break;
     					case -1176:
-    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.PRESULT_FAIL_COINRELAY_DIFFICULTY_NOT_MATCH;
+    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.NOT_SLOT_OPEN_LEVEL;
     						break;
     					case -1180:
-    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.PRESULT_FAIL_COINRELAY_FORK_CLOSE;
+    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.SYNAPSE_COUNT_NOT_ENOUGH;
     						break;
     					case -1181:
-    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.PRESULT_FAIL_COINRELAY_FORK_ERROR;
+    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.SYNAPSE_ALREADY_MAX_LEVEL;
     						break;
     					case -1190:
-    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.PRESULT_FAIL_COINRELAY_REFUND_MISMATCH;
+    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.SYNAPSE_EVOLUTION_LEVEL_IS_MAX;
     						break;
     					case -1191:
-    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.PRESULT_FAIL_COINRELAY_REFUND_TIMEOUT;
+    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.UNKNOW_SYNAPSE_MATERIAL;
     						break;
     					case -1200:
-    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.PRESULT_FAIL_COINRELAY_UNKNOWN_CHAINCOIN;
+    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.SYNAOSESLOT_PERIOD_LEFT;
     						break;
     					case -1201:
-    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.PRESULT_FAIL_COINRELAY_INVALID_CHAINCOIN;
+    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.NOT_SALE_SLOT_ID;
     						break;
     					case -1300:
-    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.PRESULT_FAIL_RP_REQUESTED;
+    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.ALREADY_FRIEND;
     						break;
     					case -1301:
-    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.PRESULT_FAIL_RP_NOT_READY;
+    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.FRIEND_REQUESTLIST_MAX;
     						break;
     					case -1302:
-    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.PRESULT_FAIL_INSUFFICIENT_PENALTY;
+    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.ALREADY_FRIEND_REQUEST;
     						break;
     					case -1303:
-    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.PRESULT_FAIL_REWARD_APPLIED;
+    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.RECIVE_FRIEND_RECEIVELIST_MAX;
     						break;
     					case -1400:
-    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.PRESULT_FAIL_DUPLCATED_VALIDATOR;
+    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.FRIEND_NOT_HAVE_RECIVELIST;
     						break;
     					case -1401:
-    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.PRESULT_FAIL_INVALID_FORGER_COMMISSION;
+    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.FRIEND_LIST_MAX;
     						break;
     					case -1402:
-    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.PRESULT_FAIL_INVALID_MAX_CCCAPACITY;
+    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.ACCEPT_FRIEND_FRIENDLIST_MAX;
     						break;
     					case -1500:
-    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.PRESULT_FAIL_GC_NOT_READY;
+    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.NOT_FRIENDS;
     						break;
     					case -1600:
-    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.PRESULT_FAIL_COIN_NEW_PRICE_RECORDING;
+    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.FRIEND_NOT_HAVE_REQUSETLIST;
     						break;
     					case -1700:
-    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.PRESULT_FAIL_COIN_SUSPENDED;
+    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.DUPLICATE_ROOM_GUID;
     						break;
     					case -1701:
-    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.PRESULT_FAIL_COIN_SUSPENDED_WITH_REASON;
+    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.ROOM_GUID_NOT_FOUNDED;
     						break;
     					case -1702:
-    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.PRESULT_FAIL_COIN_WITHDRAWAL_LIMIT;
+    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.PLAYER_ENTER_INFO_NOT_FOUNDED;
     						break;
     					case -1800:
-    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.PRESULT_FAIL_CC_NOT_ESTIMATED;
+    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.ALREADY_MAX_EXTENDED_INVEN;
     						break;
     					case -1900:
-    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.PRESULT_FAIL_EXCEED_FEE_RATE;
+    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.NOT_ENOUGH_RESEARCH_TIME;
     						break;
     					case -1901:
-    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.PRESULT_FAIL_EXCEED_FEE_LIMIT;
+    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.NOT_REGISTER_BEFORE_RESEARCH;
     						break;
     					case -1902:
-    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.PRESULT_FAIL_UNSUFFICIENT_WORK;
+    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.ALREADY_REGISTERED_RESEARCH;
     						break;
     					case -2000:
-    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.PRESULT_FAIL_LCDRELAY_REQUESTED;
+    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.ALREADY_APPLIED_RESEARCH;
     						break;
     					case -2001:
-    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.PRESULT_FAIL_LCDRELAY_TIMIT_EXCEED;
+    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.NOT_REGISTERED_RESEARCH;
     						break;
     					case -2100:
-    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.PRESULT_FAIL_UH_UNABLE_APPEND;
+    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.SKIP_BEFORE_RESEARCH;
     						break;
     					case -2200:
-    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.PRESULT_FAIL_GH_UNABLE_APPEND;
+    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.IS_NOT_MOSTLATE_RESEARCH;
     						break;
     					case -2300:
-    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.PRESULT_FAIL_USG_UNABLE_APPEND;
+    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.NOT_EQUIP_ITEM;
     						break;
     					case -2400:
-    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.PRESULT_FAIL_FORGER_WITHDRAW_LIMIT;
+    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.ATTENDANCE_NOT_TIME;
     						break;
     					case -2500:
-    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.PRESULT_FAIL_MC_NO_DATA;
+    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.ONE_AREA_IS_NOT_ABLE_TO_TRANSFER;
     						break;
     					case -2501:
-    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.PRESULT_FAIL_MC_TIME_ERROR;
+    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.IS_NO_DIFFERENCE_OF_ONEAREA;
     						break;
     					case -2502:
-    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.PRESULT_FAIL_MC_FINISHED;
+    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.DIFFERENT_ITEMTYPE;
     						break;
     					case -2503:
-    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.PRESULT_FAIL_MC_ALREADY;
+    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.ITEM_IS_NOT_TRANSFER_MATERIAL;
     						break;
     					case -2504:
-    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.PRESULT_FAIL_MC_AMOUNT_EXCEED;
+    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.ITEM_IS_NOT_TOP_GRADE;
     						break;
     					case -2505:
-    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.PRESULT_FAIL_MARKET_TRANSFER_LIMIT;
+    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.MATERIAL_ITEM_IS_D_GRADE;
     						break;
     					case -2506:
-    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.PRESULT_FAIL_MC_ZERO_AMOUNT_CHO_REQUIRED;
+    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.MATERIAL_IS_NOT_MACHED;
     						break;
     					case -2600:
-    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.PRESULT_FAIL_BLIND_UPPER_LIMIT;
+    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.RESEND_GIFT;
     						break;
     					case -2700:
-    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.PRESULT_FAIL_REWARD_TX_MINING_CLOSED;
+    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.RESPONSE_STATUS_ERROR;
     						break;
     					case -2701:
-    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.PRESULT_FAIL_NOT_P2P_STACKABLE_HEIGHT;
+    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.RESPONSE_RESULT_IS_NONE;
     						break;
     					case -2072:
-    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.PRESULT_FAIL_CONTRACT_EXCEED_AMOUNT_SELL;
+    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.RESPONSE_EXCEPTION;
     						break;
     					case -2073:
-    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.PRESULT_FAIL_CONTRACT_EXCEED_AMOUNT_BUY;
+    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.RESPONSE_RESULT_ERROR;
     						break;
     					case -2074:
-    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.PRESULT_FAIL_CONTRACT_ALREADY_COMPLETED;
+    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.REQUEST_DATA_IS_NONE;
     						break;
     					case -2800:
-    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.PRESULT_FAIL_VTS_TOTAL_AMOUNT_INVALID;
+    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.IS_NOT_SAFETY_STAGE;
     						break;
     					case -2900:
-    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.PRESULT_FAIL_WORKORDER_NOT_ALLOW_SAME_ADDRESS;
+    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.SYNAPSE_INVENTORY_IS_MAX;
     						break;
     					case -2901:
-    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.PRESULT_FAIL_WORKORDER_NOT_ALLOW_SAME_PROBLEM_HASH;
+    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.CASH_IS_MAX;
     						break;
     					case -2902:
-    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.PRESULT_FAIL_WORKORDER_NOT_ALLOW_REPEAT_FEE_RATIO;
+    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.GOLD_IS_MAX;
     						break;
     					case -2903:
-    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.PRESULT_FAIL_WORKORDER_REDUCED_REWARD;
+    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.SOCIALPOINT_IS_MAX;
     						break;
     					case -2904:
-    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.PRESULT_FAIL_WORKORDER_NOT_ALLOW_DOUBLE_VALIDATION_REWARD;
+    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.TICKE_IS_MAX;
     						break;
     					case -2905:
-    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.PRESULT_FAIL_WORKORDER_NOT_REFUND_PROBLEM_FEE;
+    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.MEDAL_IS_MAX;
     						break;
     					case -2906:
-    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.PRESULT_FAIL_WORKORDER_NOT_REFUND_WORK_FEE;
+    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.COUPON_IS_MAX;
     						break;
     					case -2907:
-    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.PRESULT_FAIL_WORKORDER_NOT_VALIDATOR;
+    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.WALLET_IS_MAX;
     						break;
     					case -2908:
-    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.PRESULT_FAIL_WORKORDER_ALLOW_WORKER;
+    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.TICKET_IS_MAXIMUM_VALUE;
     						break;
     					case -2909:
-    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.PRESULT_FAIL_WORKORDER_STAKE_TOKEN_ID_NOT_SAME;
+    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.ALREADY_BUY;
     						break;
     					case -2910:
-    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.PRESULT_FAIL_WORKORDER_VALIDATIOR_NOT_SAME;
+    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.IS_REWARD_PERIOD_REMAINS;
     						break;
     					case -2911:
-    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.PRESULT_FAIL_WORKORDER_OUT_OF_VALIDATORS_PENALTY_DAY;
+    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.IS_OVER_BUY_LEVEL;
     						break;
     					case -2912:
-    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.PRESULT_FAIL_WORKORDER_ESTIMATION_OPEN_RATIO_CHANGE_FROM_NFT;
+    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.IS_OVER_FREE_BUY_COUNT;
     						break;
     					case -2913:
-    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.PRESULT_FAIL_WORKORDER_WORKER_STKAE_UNLOCK;
+    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.UNKNOW_ORDERID;
     						break;
     					case -2914:
-    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.PRESULT_FAIL_WORKORDER_WORKER_STAKE_UNLOCK_LACK;
+    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.UNKNOW_RECEIPT;
     						break;
     					case -2915:
-    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.PRESULT_FAIL_WORKORDER_WORKER_WORKORDER_NOT_ALLOW;
+    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.ALREADY_COMPLETED_STATUS;
     						break;
     					case -3000:
-    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.PRESULT_FAIL_NFT_EXCEED_LIMIT_ISSUE_AMOUNT;
+    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.REQUEST_PARAMETER_IS_NOT_NORMAL;
     						break;
     					case -3001:
-    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.PRESULT_FAIL_NFT_EXCEED_LIMIT_ITEMS;
+    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.CAN_NOT_REVENGE;
     						break;
     					case -3002:
-    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.PRESULT_FAIL_NFT_VALIDATE_PENALTY;
+    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.DUEL_ENTER_INFO_IS_NONE;
     						break;
     					case -3003:
-    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.PRESULT_FAIL_NFT_ILLEGAL_RGP_RATIO;
+    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.DUEL_RESULT_IS_NOT_MATCH_ON_SERVER;
     						break;
     					case -3004:
-    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.PRESULT_FAIL_NFT_ILLEGAL_OPTION;
+    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.DUEL_STATUS_IS_NOT_MATCHED;
     						break;
     					case -3005:
-    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.PRESULT_FAIL_NFT_NOT_APPLIED_PENALTY;
+    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.DUEL_STATUS_IS_NOT_PREPARE;
     						break;
     					case -3006:
-    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.PRESULT_FAIL_NFT_NOT_SUPPLIABLE;
+    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.AI_MATCHING_FAIL;
     						break;
     					case -3007:
-    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.PRESULT_FAIL_NFT_NOT_OWN_NFT;
+    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.REJECTED_DUEL_REVENGE;
     						break;
     					case -3008:
-    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.PRESULT_FAIL_NFT_RGP_REQUESTED;
+    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.MATCH_USERINFO_IS_NONE;
     						break;
     					case -3009:
-    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.PRESULT_FAIL_NFT_RP_READY;
+    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.MATCH_USER_ENTER_INFO_IS_NONE;
     						break;
     					case -3100:
-    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.PRESULT_FAIL_FT_AUTHORITY_MINT;
+    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.UNKOWN_REGTYPE;
     						break;
     					case -3101:
-    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.PRESULT_FAIL_FT_AUTHORITY_BURN;
+    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.ALREADY_INSERTED_REGID;
     						break;
     					case -3102:
-    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.PRESULT_FAIL_FT_NO_TOKEN;
+    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.NOT_REGISTERED_ID;
     						break;
     					case -3200:
-    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.PRESULT_FAIL_WP_PETITION_SUSPENDED;
+    						val0 = global::dystopia.protocol.packetresult.PACKETRESULT.ALREADY_COMPLETE_TUTORIAL;
     						break;
     					default:
     						// Any integer not listed above ends the read here through the reader's

@@ -14,7 +14,7 @@ public sealed partial class ProtoBufDLL : ProtoBuf.Meta.TypeModel {
         // The header is written before the value is checked. For an unknown code the exception
         // below leaves the output incomplete, so the writer's output should not be reused after a
         // failure.
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         // Only the listed codes are written. Any other value, including one cast from an int,
         // throws instead of putting an unknown number on the wire.
         switch ((int)result)

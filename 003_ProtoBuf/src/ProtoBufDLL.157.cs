@@ -40,481 +40,481 @@ public sealed partial class ProtoBufDLL : TypeModel
 				switch (value)
 				{
 				case 0:
-					result = dystopia.protocol.packetresult.PACKETRESULT.PACKET_SUCCESS;
+					result = dystopia.protocol.packetresult.PACKETRESULT.RESULT_OK;
 					break;
 				case -1:
-					result = dystopia.protocol.packetresult.PACKETRESULT.PACKET_FAILURE;
+					result = dystopia.protocol.packetresult.PACKETRESULT.UNKNOWN_ERROR;
 					break;
 				case -2:
-					result = dystopia.protocol.packetresult.PACKETRESULT.PACKET_TIME_OUT;
+					result = dystopia.protocol.packetresult.PACKETRESULT.VERSION_IS_LOWER;
 					break;
 				case -3:
-					result = dystopia.protocol.packetresult.PACKETRESULT.PACKET_ERROR;
+					result = dystopia.protocol.packetresult.PACKETRESULT.GAMEDATA_VERSION_IS_NOT_MATCHED;
 					break;
 				case -10:
-					result = dystopia.protocol.packetresult.PACKETRESULT.ENCODE_SIZE_ERROR;
+					result = dystopia.protocol.packetresult.PACKETRESULT.PACKET_ERROR;
 					break;
 				case -11:
-					result = dystopia.protocol.packetresult.PACKETRESULT.DECODE_SIZE_ERROR;
+					result = dystopia.protocol.packetresult.PACKETRESULT.INVALIDE_PLATFORM_ERROR;
 					break;
 				case -12:
-					result = dystopia.protocol.packetresult.PACKETRESULT.PACKET_ID_ERROR;
+					result = dystopia.protocol.packetresult.PACKETRESULT.DB_SELECTION_FAILED;
 					break;
 				case -13:
-					result = dystopia.protocol.packetresult.PACKETRESULT.ENCODE_HEADER_ERROR;
+					result = dystopia.protocol.packetresult.PACKETRESULT.COST_NOT_ENOUGH;
 					break;
 				case -14:
-					result = dystopia.protocol.packetresult.PACKETRESULT.ENCODE_BODY_ERROR;
+					result = dystopia.protocol.packetresult.PACKETRESULT.COST_LIMIT_OVER;
 					break;
 				case -15:
-					result = dystopia.protocol.packetresult.PACKETRESULT.ENCODE_ERROR;
+					result = dystopia.protocol.packetresult.PACKETRESULT.COST_NOT_MATCHED;
 					break;
 				case -16:
-					result = dystopia.protocol.packetresult.PACKETRESULT.DECODE_BODY_ERROR;
+					result = dystopia.protocol.packetresult.PACKETRESULT.COST_TYPE_NOT_MATCHED;
 					break;
 				case -17:
-					result = dystopia.protocol.packetresult.PACKETRESULT.DECODE_ERROR;
+					result = dystopia.protocol.packetresult.PACKETRESULT.NOT_END_TIME;
 					break;
 				case -18:
-					result = dystopia.protocol.packetresult.PACKETRESULT.ENCRYPT_ERROR;
+					result = dystopia.protocol.packetresult.PACKETRESULT.CHARACTER_STATUS_IS_NOT_NORMAL;
 					break;
 				case -19:
-					result = dystopia.protocol.packetresult.PACKETRESULT.DECRYPT_ERROR;
+					result = dystopia.protocol.packetresult.PACKETRESULT.STATUS_NOT_ENTER;
 					break;
 				case -20:
-					result = dystopia.protocol.packetresult.PACKETRESULT.INPUT_PARAM_ERROR;
+					result = dystopia.protocol.packetresult.PACKETRESULT.ABNORMAL_VALUES;
 					break;
 				case -21:
-					result = dystopia.protocol.packetresult.PACKETRESULT.STATE_ERROR;
+					result = dystopia.protocol.packetresult.PACKETRESULT.REQUESTDATA_NOT_MATCHED;
 					break;
 				case -22:
-					result = dystopia.protocol.packetresult.PACKETRESULT.TIME_ERROR;
+					result = dystopia.protocol.packetresult.PACKETRESULT.DATA_SELECTION_FAILED;
 					break;
 				case -23:
-					result = dystopia.protocol.packetresult.PACKETRESULT.ZERO_EXCEPTION_ERROR;
+					result = dystopia.protocol.packetresult.PACKETRESULT.UNKNOWN_REWARD_TYPE;
 					break;
 				case -24:
-					result = dystopia.protocol.packetresult.PACKETRESULT.CIPHER_128_ERROR;
+					result = dystopia.protocol.packetresult.PACKETRESULT.CHARACTER_NOT_MATCHED;
 					break;
 				case -25:
-					result = dystopia.protocol.packetresult.PACKETRESULT.SEND_MESSAGE_ERROR;
+					result = dystopia.protocol.packetresult.PACKETRESULT.ITEM_NOT_MATCHED;
 					break;
 				case -26:
-					result = dystopia.protocol.packetresult.PACKETRESULT.SERIALIZE_ERROR;
+					result = dystopia.protocol.packetresult.PACKETRESULT.EXPIRE_TIME_OUT;
 					break;
 				case -27:
-					result = dystopia.protocol.packetresult.PACKETRESULT.DESERIALIZE_ERROR;
+					result = dystopia.protocol.packetresult.PACKETRESULT.EXCEEDING_USE_COUNT;
 					break;
 				case -28:
-					result = dystopia.protocol.packetresult.PACKETRESULT.NETWORK_FLOW_LIMIT;
+					result = dystopia.protocol.packetresult.PACKETRESULT.ITEM_IS_LOCKED;
 					break;
 				case -29:
-					result = dystopia.protocol.packetresult.PACKETRESULT.INVALID_MESSAGE_ID;
+					result = dystopia.protocol.packetresult.PACKETRESULT.ITEM_STATUS_IS_EQUIP;
 					break;
 				case -30:
-					result = dystopia.protocol.packetresult.PACKETRESULT.DISABLED_MESSAGE;
+					result = dystopia.protocol.packetresult.PACKETRESULT.USE_COUNT_REMAINS;
 					break;
 				case -31:
-					result = dystopia.protocol.packetresult.PACKETRESULT.NULL_OBJECT;
+					result = dystopia.protocol.packetresult.PACKETRESULT.CHARACTER_LEVEL_IS_NOT_UNLOCKED;
 					break;
 				case -32:
-					result = dystopia.protocol.packetresult.PACKETRESULT.CREATE_RESPONSE_ERROR;
+					result = dystopia.protocol.packetresult.PACKETRESULT.SYNAPSE_NOT_MATCHED;
 					break;
 				case -33:
-					result = dystopia.protocol.packetresult.PACKETRESULT.ENCRYPTION_KEY_ERROR;
+					result = dystopia.protocol.packetresult.PACKETRESULT.MATERIAL_IS_NOT_MATERIALTYPE;
 					break;
 				case -34:
-					result = dystopia.protocol.packetresult.PACKETRESULT.NULL_CONNECTION_ERROR;
+					result = dystopia.protocol.packetresult.PACKETRESULT.MATERIAL_ITEM_NOT_ENOUGH;
 					break;
 				case -35:
-					result = dystopia.protocol.packetresult.PACKETRESULT.CONNECTION_ERROR;
+					result = dystopia.protocol.packetresult.PACKETRESULT.MATERIAL_ITEM_COUNT_DIFFERENT;
 					break;
 				case -36:
-					result = dystopia.protocol.packetresult.PACKETRESULT.CONNECTION_TIMEOUT_ERROR;
+					result = dystopia.protocol.packetresult.PACKETRESULT.INVENTORY_IS_FULL;
 					break;
 				case -37:
-					result = dystopia.protocol.packetresult.PACKETRESULT.PROTOCOL_VERSION_ERROR;
+					result = dystopia.protocol.packetresult.PACKETRESULT.UNKNOWN_USER;
 					break;
 				case -38:
-					result = dystopia.protocol.packetresult.PACKETRESULT.NOT_ALLOWED_ID;
+					result = dystopia.protocol.packetresult.PACKETRESULT.ITEM_DOES_NOT_EXIST;
 					break;
 				case -100:
-					result = dystopia.protocol.packetresult.PACKETRESULT.LOCAL_INVALID_ARCHIVE;
+					result = dystopia.protocol.packetresult.PACKETRESULT.ACCOUNT_INFO_IS_NONE;
 					break;
 				case -101:
-					result = dystopia.protocol.packetresult.PACKETRESULT.LOCAL_ALREADY_CHARACTER_IN_ACCOUNT;
+					result = dystopia.protocol.packetresult.PACKETRESULT.PASSWORD_NOT_MATCHED;
 					break;
 				case -200:
-					result = dystopia.protocol.packetresult.PACKETRESULT.LOGIN_INVALID_USER_PASSWORD;
+					result = dystopia.protocol.packetresult.PACKETRESULT.ALEADY_GENERATED_ACCOUNT_ID;
 					break;
 				case -201:
-					result = dystopia.protocol.packetresult.PACKETRESULT.LOGIN_ACCOUNT_BANNED;
+					result = dystopia.protocol.packetresult.PACKETRESULT.DUPLICATED_NICKNAME;
 					break;
 				case -300:
-					result = dystopia.protocol.packetresult.PACKETRESULT.LOBBY_ENTER_GAME_NOT_ACCESSED;
+					result = dystopia.protocol.packetresult.PACKETRESULT.CAN_TAKES_GOLD_OVER;
 					break;
 				case -301:
-					result = dystopia.protocol.packetresult.PACKETRESULT.LOBBY_INVALID_ARCHIVE;
+					result = dystopia.protocol.packetresult.PACKETRESULT.STAGE_STATUS_IS_NOT_NORMAL;
 					break;
 				case -302:
-					result = dystopia.protocol.packetresult.PACKETRESULT.LOBBY_CHARACTER_AUTH_FAILURE;
+					result = dystopia.protocol.packetresult.PACKETRESULT.CAN_TAKES_EXP_OVER;
 					break;
 				case -303:
-					result = dystopia.protocol.packetresult.PACKETRESULT.LOBBY_ALREADY_SELECT_CHARACTER;
+					result = dystopia.protocol.packetresult.PACKETRESULT.UNKNOWN_ENEMY_DROP_ITEM;
 					break;
 				case -304:
-					result = dystopia.protocol.packetresult.PACKETRESULT.LOBBY_NOT_SELECTED_CHARACTER;
+					result = dystopia.protocol.packetresult.PACKETRESULT.BEFORE_STAGE_NOT_CLEARED;
 					break;
 				case -305:
-					result = dystopia.protocol.packetresult.PACKETRESULT.LOBBY_USER_CURRENCY_NOT_EQUALS;
+					result = dystopia.protocol.packetresult.PACKETRESULT.ENEMY_DROP_ITEM_LIMIT_OVER;
 					break;
 				case -400:
-					result = dystopia.protocol.packetresult.PACKETRESULT.LOGOUT_STATE_NOT_ACCESSED;
+					result = dystopia.protocol.packetresult.PACKETRESULT.ALREADY_ENTER_TRAINING;
 					break;
 				case -401:
-					result = dystopia.protocol.packetresult.PACKETRESULT.LOGOUT_INVALID_ARCHIVE;
+					result = dystopia.protocol.packetresult.PACKETRESULT.TRAINING_STATUS_IS_NOT_TRAINING;
 					break;
 				case -402:
-					result = dystopia.protocol.packetresult.PACKETRESULT.LOGOUT_AUTH_FAILURE;
+					result = dystopia.protocol.packetresult.PACKETRESULT.IMPOSSIBLE_TRAINING_CHARACTER_LEVEL;
 					break;
 				case 500:
-					result = dystopia.protocol.packetresult.PACKETRESULT.GATEWAY_SUCCESS;
+					result = dystopia.protocol.packetresult.PACKETRESULT.SKILLPOINT_NOT_ENOUGH;
 					break;
 				case -501:
-					result = dystopia.protocol.packetresult.PACKETRESULT.GATEWAY_AUTH_FAILURE;
+					result = dystopia.protocol.packetresult.PACKETRESULT.ALREADY_LEARNED_SKILL;
 					break;
 				case -502:
-					result = dystopia.protocol.packetresult.PACKETRESULT.GATEWAY_FAILURE;
+					result = dystopia.protocol.packetresult.PACKETRESULT.ACTIVE_LEVEL_IS_OVER;
 					break;
 				case -503:
-					result = dystopia.protocol.packetresult.PACKETRESULT.ANTI_HACK_AUTH_FAILURE;
+					result = dystopia.protocol.packetresult.PACKETRESULT.DUPLICATED_LEADING_SKILL;
 					break;
 				case -504:
-					result = dystopia.protocol.packetresult.PACKETRESULT.IFILTRATION_CHECK_INVALID;
+					result = dystopia.protocol.packetresult.PACKETRESULT.NOT_LEARN_LEADINGSKILL;
 					break;
 				case -505:
-					result = dystopia.protocol.packetresult.PACKETRESULT.SERVER_MAINTENANCE;
+					result = dystopia.protocol.packetresult.PACKETRESULT.SKILL_POINT_NOT_MATCHED;
 					break;
 				case -506:
-					result = dystopia.protocol.packetresult.PACKETRESULT.LOCAL_GATEWAY_CONNECT_ERROR;
+					result = dystopia.protocol.packetresult.PACKETRESULT.SKILL_CATEGORY_NOT_MATCHED;
 					break;
 				case -507:
-					result = dystopia.protocol.packetresult.PACKETRESULT.IFILTRATION_REQUEST_INVALID;
+					result = dystopia.protocol.packetresult.PACKETRESULT.SKILL_CHARACTERID_NOT_MATCHED;
 					break;
 				case -600:
-					result = dystopia.protocol.packetresult.PACKETRESULT.ANTI_HACK_INVALID_GATEWAY;
+					result = dystopia.protocol.packetresult.PACKETRESULT.QUEST_STATUS_IS_NOT_STANBY;
 					break;
 				case -700:
-					result = dystopia.protocol.packetresult.PACKETRESULT.ZONECHANNEL_AUTH_FAILURE;
+					result = dystopia.protocol.packetresult.PACKETRESULT.ITEM_SELL_COUNT_NOT_ENOUGH;
 					break;
 				case -800:
-					result = dystopia.protocol.packetresult.PACKETRESULT.SYNC_PLAYER_ERROR;
+					result = dystopia.protocol.packetresult.PACKETRESULT.IMPOSSIBLE_REINFORCE_ITEM;
 					break;
 				case -801:
-					result = dystopia.protocol.packetresult.PACKETRESULT.SYNC_PLAYER_INVALID_ARCHIVE;
+					result = dystopia.protocol.packetresult.PACKETRESULT.IMPOSSIBLE_MATERIAL_ITEM;
 					break;
 				case -802:
-					result = dystopia.protocol.packetresult.PACKETRESULT.CHARACTER_ANOTHER_DEVICE_CONNECT;
+					result = dystopia.protocol.packetresult.PACKETRESULT.REINFORCE_ITEM_ISLOCK;
 					break;
 				case -803:
-					result = dystopia.protocol.packetresult.PACKETRESULT.LOGIN_ANOTHER_DEVICE_CONNECT;
+					result = dystopia.protocol.packetresult.PACKETRESULT.REINFORCE_ITEM_MAXIMUN_REINFORCENUM;
 					break;
 				case -804:
-					result = dystopia.protocol.packetresult.PACKETRESULT.ACCOUNT_IN_GAME_USER_DISCONNECT;
+					result = dystopia.protocol.packetresult.PACKETRESULT.DIFFERENT_ITEMCOLUMNTYPE;
 					break;
 				case -900:
-					result = dystopia.protocol.packetresult.PACKETRESULT.STAGE_INVALID_ARCHIVE;
+					result = dystopia.protocol.packetresult.PACKETRESULT.ENTERED_PRESET_IS_NOT_MATCHED;
 					break;
 				case -901:
-					result = dystopia.protocol.packetresult.PACKETRESULT.STAGE_ENTER_FAILURE;
+					result = dystopia.protocol.packetresult.PACKETRESULT.TAKEGOLD_IS_UNDER_THAN_KILLINFO;
 					break;
 				case -902:
-					result = dystopia.protocol.packetresult.PACKETRESULT.STAGE_PLAYER_NOT_FOUND;
+					result = dystopia.protocol.packetresult.PACKETRESULT.TAKEGOLD_IS_OVER_THAN_KILLINFO;
 					break;
 				case -903:
-					result = dystopia.protocol.packetresult.PACKETRESULT.STAGE_EXIT_FAILURE;
+					result = dystopia.protocol.packetresult.PACKETRESULT.DIFFERENT_TAKESEXPSUM_AND_TAKEEXP;
 					break;
 				case -1000:
-					result = dystopia.protocol.packetresult.PACKETRESULT.CHARACTER_NOT_EXIST;
+					result = dystopia.protocol.packetresult.PACKETRESULT.LASTE_CLEARDED_STAGE_IS_NOT_UNLOCKED;
 					break;
 				case -1010:
-					result = dystopia.protocol.packetresult.PACKETRESULT.NEW_CHARACTER_NAME_EMPTY;
+					result = dystopia.protocol.packetresult.PACKETRESULT.CLEAR_REWARD_INFO_IS_NONE;
 					break;
 				case -1011:
-					result = dystopia.protocol.packetresult.PACKETRESULT.NEW_CHARACTER_NAME_SIZE_FAILURE;
+					result = dystopia.protocol.packetresult.PACKETRESULT.ALREADY_TAKED_CLEAR_REWARD;
 					break;
 				case -1110:
-					result = dystopia.protocol.packetresult.PACKETRESULT.CURRENCY_FAILURE;
+					result = dystopia.protocol.packetresult.PACKETRESULT.SLOT_IS_NOT_EMPTY;
 					break;
 				case -1111:
-					result = dystopia.protocol.packetresult.PACKETRESULT.CURRENCY_NOT_ENOUGH_CURRENCY;
+					result = dystopia.protocol.packetresult.PACKETRESULT.HAVE_SLOT_IS_EMPTY;
 					break;
 				case -1112:
-					result = dystopia.protocol.packetresult.PACKETRESULT.INIT_CURRENCY_ERROR;
+					result = dystopia.protocol.packetresult.PACKETRESULT.HAVE_SLOT_OVER;
 					break;
 				case -1113:
-					result = dystopia.protocol.packetresult.PACKETRESULT.CURRENCY_INVALID_CURRENCY_TYPE;
+					result = dystopia.protocol.packetresult.PACKETRESULT.IS_FIRST_CHARCTER_SLOT;
 					break;
 				case -1120:
-					result = dystopia.protocol.packetresult.PACKETRESULT.EXPERIENCE_NOT_FOUND;
+					result = dystopia.protocol.packetresult.PACKETRESULT.SLOT_IS_MAX;
 					break;
 				case -1130:
-					result = dystopia.protocol.packetresult.PACKETRESULT.ITEM_NOT_FOUND;
+					result = dystopia.protocol.packetresult.PACKETRESULT.SLOT_IS_EMPTY;
 					break;
 				case -1140:
-					result = dystopia.protocol.packetresult.PACKETRESULT.MEGADICE_NOT_FOUND;
+					result = dystopia.protocol.packetresult.PACKETRESULT.SELECTED_CHARACTER_CAN_NOT_DELETE;
 					break;
 				case -1141:
-					result = dystopia.protocol.packetresult.PACKETRESULT.MEGADICE_NOT_ENOUGH_DICE;
+					result = dystopia.protocol.packetresult.PACKETRESULT.CHARACTER_MUST_HAVE_ONE_MORE;
 					break;
 				case -1150:
-					result = dystopia.protocol.packetresult.PACKETRESULT.EFFECT_NOT_FOUND;
+					result = dystopia.protocol.packetresult.PACKETRESULT.IMPOSSIBLE_REEVALUATE_ITEM;
 					break;
 				case -1160:
-					result = dystopia.protocol.packetresult.PACKETRESULT.STATUS_NOT_FOUND;
+					result = dystopia.protocol.packetresult.PACKETRESULT.EVOLUTION_ITEM_GRADE_IS_S;
 					break;
 				case -1161:
-					result = dystopia.protocol.packetresult.PACKETRESULT.STATUS_INIT_ERROR;
+					result = dystopia.protocol.packetresult.PACKETRESULT.REINFORCE_IS_NOT_FIVE;
 					break;
 				case -1162:
-					result = dystopia.protocol.packetresult.PACKETRESULT.STAT_NOT_FOUND;
+					result = dystopia.protocol.packetresult.PACKETRESULT.EVOLUTION_ID_DOSE_NOT_EXISTS;
 					break;
 				case -1170:
-					result = dystopia.protocol.packetresult.PACKETRESULT.SKILL_NOT_FOUND;
+					result = dystopia.protocol.packetresult.PACKETRESULT.IS_NOT_AVAILABLE_LEVEL;
 					break;
 				case -1171:
-					result = dystopia.protocol.packetresult.PACKETRESULT.SKILL_LEARNED_NOT_FOUND;
+					result = dystopia.protocol.packetresult.PACKETRESULT.ALREADY_SYNAPSE_EQUIPPED;
 					break;
 				case -1172:
-					result = dystopia.protocol.packetresult.PACKETRESULT.SKILL_LEVELUP_NOT_FOUND;
+					result = dystopia.protocol.packetresult.PACKETRESULT.ALREADY_SYNAPSE_CLEAR;
 					break;
 				case -1173:
-					result = dystopia.protocol.packetresult.PACKETRESULT.SKILL_LEVELUP_ERROR;
+					result = dystopia.protocol.packetresult.PACKETRESULT.ALREADY_ANOTHER_SYNAPSE_EQUIPPED;
 					break;
 				case -1174:
-					result = dystopia.protocol.packetresult.PACKETRESULT.SKILL_LEVELUP_ALREADY_MAX;
+					result = dystopia.protocol.packetresult.PACKETRESULT.NOT_OPEN_SYNAPSE_SLOT;
 					break;
 				case -1175:
-					result = dystopia.protocol.packetresult.PACKETRESULT.SKILL_COOLDOWN_NOT_FOUND;
+					result = dystopia.protocol.packetresult.PACKETRESULT.NOT_MATCHED_CATEGORY;
 					break;
 				case -1176:
-					result = dystopia.protocol.packetresult.PACKETRESULT.SKILL_STACK_NOT_FOUND;
+					result = dystopia.protocol.packetresult.PACKETRESULT.NOT_SLOT_OPEN_LEVEL;
 					break;
 				case -1180:
-					result = dystopia.protocol.packetresult.PACKETRESULT.FREEDOM_POINT_NOT_FOUND;
+					result = dystopia.protocol.packetresult.PACKETRESULT.SYNAPSE_COUNT_NOT_ENOUGH;
 					break;
 				case -1181:
-					result = dystopia.protocol.packetresult.PACKETRESULT.FREEDOM_POINT_NEXT_LEVEL_NOT_FOUND;
+					result = dystopia.protocol.packetresult.PACKETRESULT.SYNAPSE_ALREADY_MAX_LEVEL;
 					break;
 				case -1190:
-					result = dystopia.protocol.packetresult.PACKETRESULT.PING_NOT_FOUND;
+					result = dystopia.protocol.packetresult.PACKETRESULT.SYNAPSE_EVOLUTION_LEVEL_IS_MAX;
 					break;
 				case -1191:
-					result = dystopia.protocol.packetresult.PACKETRESULT.PING_MODE_NOT_FOUND;
+					result = dystopia.protocol.packetresult.PACKETRESULT.UNKNOW_SYNAPSE_MATERIAL;
 					break;
 				case -1200:
-					result = dystopia.protocol.packetresult.PACKETRESULT.COLLECTION_NOT_FOUND;
+					result = dystopia.protocol.packetresult.PACKETRESULT.SYNAOSESLOT_PERIOD_LEFT;
 					break;
 				case -1201:
-					result = dystopia.protocol.packetresult.PACKETRESULT.COLLECTION_BOOK_GAIN_ERROR;
+					result = dystopia.protocol.packetresult.PACKETRESULT.NOT_SALE_SLOT_ID;
 					break;
 				case -1300:
-					result = dystopia.protocol.packetresult.PACKETRESULT.CHAR_BATTLE_NOT_FOUND;
+					result = dystopia.protocol.packetresult.PACKETRESULT.ALREADY_FRIEND;
 					break;
 				case -1301:
-					result = dystopia.protocol.packetresult.PACKETRESULT.CHAR_DMG_NOT_FOUND;
+					result = dystopia.protocol.packetresult.PACKETRESULT.FRIEND_REQUESTLIST_MAX;
 					break;
 				case -1302:
-					result = dystopia.protocol.packetresult.PACKETRESULT.CHAR_MENTAL_NOT_FOUND;
+					result = dystopia.protocol.packetresult.PACKETRESULT.ALREADY_FRIEND_REQUEST;
 					break;
 				case -1303:
-					result = dystopia.protocol.packetresult.PACKETRESULT.CHAR_CRIT_POINT_NOT_FOUND;
+					result = dystopia.protocol.packetresult.PACKETRESULT.RECIVE_FRIEND_RECEIVELIST_MAX;
 					break;
 				case -1400:
-					result = dystopia.protocol.packetresult.PACKETRESULT.PARTS_LEVELUP_FAILURE;
+					result = dystopia.protocol.packetresult.PACKETRESULT.FRIEND_NOT_HAVE_RECIVELIST;
 					break;
 				case -1401:
-					result = dystopia.protocol.packetresult.PACKETRESULT.PARTS_LEVELUP_INVALID_LIST;
+					result = dystopia.protocol.packetresult.PACKETRESULT.FRIEND_LIST_MAX;
 					break;
 				case -1402:
-					result = dystopia.protocol.packetresult.PACKETRESULT.PARTS_LEVELUP_INVALID_ONE_PARTS;
+					result = dystopia.protocol.packetresult.PACKETRESULT.ACCEPT_FRIEND_FRIENDLIST_MAX;
 					break;
 				case -1500:
-					result = dystopia.protocol.packetresult.PACKETRESULT.SKILL_ROULETTE_SPIN_FAILURE;
+					result = dystopia.protocol.packetresult.PACKETRESULT.NOT_FRIENDS;
 					break;
 				case -1600:
-					result = dystopia.protocol.packetresult.PACKETRESULT.GACHA_SPIN_FAILURE;
+					result = dystopia.protocol.packetresult.PACKETRESULT.FRIEND_NOT_HAVE_REQUSETLIST;
 					break;
 				case -1700:
-					result = dystopia.protocol.packetresult.PACKETRESULT.CHARACTER_PARTS_EQUIP_FAILURE;
+					result = dystopia.protocol.packetresult.PACKETRESULT.DUPLICATE_ROOM_GUID;
 					break;
 				case -1701:
-					result = dystopia.protocol.packetresult.PACKETRESULT.CHARACTER_PARTS_EQUIP_INVALID_TYPE;
+					result = dystopia.protocol.packetresult.PACKETRESULT.ROOM_GUID_NOT_FOUNDED;
 					break;
 				case -1702:
-					result = dystopia.protocol.packetresult.PACKETRESULT.CHARACTER_PARTS_EQUIP_CAN_NOT_WEARING;
+					result = dystopia.protocol.packetresult.PACKETRESULT.PLAYER_ENTER_INFO_NOT_FOUNDED;
 					break;
 				case -1800:
-					result = dystopia.protocol.packetresult.PACKETRESULT.ADD_COMPLETE_NOT_FOUND;
+					result = dystopia.protocol.packetresult.PACKETRESULT.ALREADY_MAX_EXTENDED_INVEN;
 					break;
 				case -1900:
-					result = dystopia.protocol.packetresult.PACKETRESULT.COOKIE_LEVELUP_ERROR;
+					result = dystopia.protocol.packetresult.PACKETRESULT.NOT_ENOUGH_RESEARCH_TIME;
 					break;
 				case -1901:
-					result = dystopia.protocol.packetresult.PACKETRESULT.COOKIE_LEVELUP_INVALID;
+					result = dystopia.protocol.packetresult.PACKETRESULT.NOT_REGISTER_BEFORE_RESEARCH;
 					break;
 				case -1902:
-					result = dystopia.protocol.packetresult.PACKETRESULT.COOKIE_LEVELUP_MAX_LEVEL;
+					result = dystopia.protocol.packetresult.PACKETRESULT.ALREADY_REGISTERED_RESEARCH;
 					break;
 				case -2000:
-					result = dystopia.protocol.packetresult.PACKETRESULT.COOKIE_SLOT_NOT_FOUND;
+					result = dystopia.protocol.packetresult.PACKETRESULT.ALREADY_APPLIED_RESEARCH;
 					break;
 				case -2001:
-					result = dystopia.protocol.packetresult.PACKETRESULT.COOKIE_SLOT_EMPTY_FAILURE;
+					result = dystopia.protocol.packetresult.PACKETRESULT.NOT_REGISTERED_RESEARCH;
 					break;
 				case -2100:
-					result = dystopia.protocol.packetresult.PACKETRESULT.QUEST_CLEAR_FAILURE;
+					result = dystopia.protocol.packetresult.PACKETRESULT.SKIP_BEFORE_RESEARCH;
 					break;
 				case -2200:
-					result = dystopia.protocol.packetresult.PACKETRESULT.QUEST_MISSION_FAILURE;
+					result = dystopia.protocol.packetresult.PACKETRESULT.IS_NOT_MOSTLATE_RESEARCH;
 					break;
 				case -2300:
-					result = dystopia.protocol.packetresult.PACKETRESULT.MAIL_DELETE_FAILURE;
+					result = dystopia.protocol.packetresult.PACKETRESULT.NOT_EQUIP_ITEM;
 					break;
 				case -2400:
-					result = dystopia.protocol.packetresult.PACKETRESULT.PARTS_ENCHANT_FAILURE;
+					result = dystopia.protocol.packetresult.PACKETRESULT.ATTENDANCE_NOT_TIME;
 					break;
 				case -2500:
-					result = dystopia.protocol.packetresult.PACKETRESULT.MINION_MERGE_FAILURE;
+					result = dystopia.protocol.packetresult.PACKETRESULT.ONE_AREA_IS_NOT_ABLE_TO_TRANSFER;
 					break;
 				case -2501:
-					result = dystopia.protocol.packetresult.PACKETRESULT.MINION_MERGE_ALREADY_SAME;
+					result = dystopia.protocol.packetresult.PACKETRESULT.IS_NO_DIFFERENCE_OF_ONEAREA;
 					break;
 				case -2502:
-					result = dystopia.protocol.packetresult.PACKETRESULT.MINION_MERGE_NOT_SAME_TYPE;
+					result = dystopia.protocol.packetresult.PACKETRESULT.DIFFERENT_ITEMTYPE;
 					break;
 				case -2503:
-					result = dystopia.protocol.packetresult.PACKETRESULT.MINION_MERGE_INSUFFICIENT_SIZE;
+					result = dystopia.protocol.packetresult.PACKETRESULT.ITEM_IS_NOT_TRANSFER_MATERIAL;
 					break;
 				case -2504:
-					result = dystopia.protocol.packetresult.PACKETRESULT.MINION_MERGE_INVALID_SIZE;
+					result = dystopia.protocol.packetresult.PACKETRESULT.ITEM_IS_NOT_TOP_GRADE;
 					break;
 				case -2505:
-					result = dystopia.protocol.packetresult.PACKETRESULT.MINION_MERGE_ALREADY_MAX_LEVEL;
+					result = dystopia.protocol.packetresult.PACKETRESULT.MATERIAL_ITEM_IS_D_GRADE;
 					break;
 				case -2506:
-					result = dystopia.protocol.packetresult.PACKETRESULT.MINION_MERGE_CANNOT;
+					result = dystopia.protocol.packetresult.PACKETRESULT.MATERIAL_IS_NOT_MACHED;
 					break;
 				case -2600:
-					result = dystopia.protocol.packetresult.PACKETRESULT.MINION_TALENT_GACHA_FAILURE;
+					result = dystopia.protocol.packetresult.PACKETRESULT.RESEND_GIFT;
 					break;
 				case -2700:
-					result = dystopia.protocol.packetresult.PACKETRESULT.EMPERIUM_RUNE_SYNTHESIS_FAILURE;
+					result = dystopia.protocol.packetresult.PACKETRESULT.RESPONSE_STATUS_ERROR;
 					break;
 				case -2701:
-					result = dystopia.protocol.packetresult.PACKETRESULT.EMPERIUM_RUNE_SYNTHESIS_NO_MATERIAL;
+					result = dystopia.protocol.packetresult.PACKETRESULT.RESPONSE_RESULT_IS_NONE;
 					break;
 				case -2072:
-					result = dystopia.protocol.packetresult.PACKETRESULT.EMPERIUM_RUNE_SYNTHESIS_INVALID_GRADE;
+					result = dystopia.protocol.packetresult.PACKETRESULT.RESPONSE_EXCEPTION;
 					break;
 				case -2073:
-					result = dystopia.protocol.packetresult.PACKETRESULT.EMPERIUM_RUNE_SYNTHESIS_MAX_GRADE;
+					result = dystopia.protocol.packetresult.PACKETRESULT.RESPONSE_RESULT_ERROR;
 					break;
 				case -2074:
-					result = dystopia.protocol.packetresult.PACKETRESULT.EMPERIUM_RUNE_SYNTHESIS_NOT_ENOUGH_CURRENCY;
+					result = dystopia.protocol.packetresult.PACKETRESULT.REQUEST_DATA_IS_NONE;
 					break;
 				case -2800:
-					result = dystopia.protocol.packetresult.PACKETRESULT.EMPERIUM_RUNE_OPTION_OPEN_FAILURE;
+					result = dystopia.protocol.packetresult.PACKETRESULT.IS_NOT_SAFETY_STAGE;
 					break;
 				case -2900:
-					result = dystopia.protocol.packetresult.PACKETRESULT.PAGODA_ENTER_FAILURE;
+					result = dystopia.protocol.packetresult.PACKETRESULT.SYNAPSE_INVENTORY_IS_MAX;
 					break;
 				case -2901:
-					result = dystopia.protocol.packetresult.PACKETRESULT.PAGODA_LEAVE_FAILURE;
+					result = dystopia.protocol.packetresult.PACKETRESULT.CASH_IS_MAX;
 					break;
 				case -2902:
-					result = dystopia.protocol.packetresult.PACKETRESULT.PAGODA_FLOOR_FAILURE;
+					result = dystopia.protocol.packetresult.PACKETRESULT.GOLD_IS_MAX;
 					break;
 				case -2903:
-					result = dystopia.protocol.packetresult.PACKETRESULT.PAGODA_END_FLOOR_FAILURE;
+					result = dystopia.protocol.packetresult.PACKETRESULT.SOCIALPOINT_IS_MAX;
 					break;
 				case -2904:
-					result = dystopia.protocol.packetresult.PACKETRESULT.PAGODA_MONSTER_ID_FAILURE;
+					result = dystopia.protocol.packetresult.PACKETRESULT.TICKE_IS_MAX;
 					break;
 				case -2905:
-					result = dystopia.protocol.packetresult.PACKETRESULT.PAGODA_MONSTER_INFO_FAILURE;
+					result = dystopia.protocol.packetresult.PACKETRESULT.MEDAL_IS_MAX;
 					break;
 				case -2906:
-					result = dystopia.protocol.packetresult.PACKETRESULT.PAGODA_MONSTER_SPAWN_FAILURE;
+					result = dystopia.protocol.packetresult.PACKETRESULT.COUPON_IS_MAX;
 					break;
 				case -2907:
-					result = dystopia.protocol.packetresult.PACKETRESULT.PAGODA_RESULT_FAILURE;
+					result = dystopia.protocol.packetresult.PACKETRESULT.WALLET_IS_MAX;
 					break;
 				case -2908:
-					result = dystopia.protocol.packetresult.PACKETRESULT.PAGODA_AUTH_FAILURE;
+					result = dystopia.protocol.packetresult.PACKETRESULT.TICKET_IS_MAXIMUM_VALUE;
 					break;
 				case -2909:
-					result = dystopia.protocol.packetresult.PACKETRESULT.PAGODA_MONSTER_HP_FAILURE;
+					result = dystopia.protocol.packetresult.PACKETRESULT.ALREADY_BUY;
 					break;
 				case -2910:
-					result = dystopia.protocol.packetresult.PACKETRESULT.PAGODA_CLEAR;
+					result = dystopia.protocol.packetresult.PACKETRESULT.IS_REWARD_PERIOD_REMAINS;
 					break;
 				case -2911:
-					result = dystopia.protocol.packetresult.PACKETRESULT.PAGODA_MONSTER_DEATH_FAILURE;
+					result = dystopia.protocol.packetresult.PACKETRESULT.IS_OVER_BUY_LEVEL;
 					break;
 				case -2912:
-					result = dystopia.protocol.packetresult.PACKETRESULT.PAGODA_MONSTER_TURN_FAILURE;
+					result = dystopia.protocol.packetresult.PACKETRESULT.IS_OVER_FREE_BUY_COUNT;
 					break;
 				case -2913:
-					result = dystopia.protocol.packetresult.PACKETRESULT.PAGODA_ANTI_HACK_MOVE_COUNT_FAILURE;
+					result = dystopia.protocol.packetresult.PACKETRESULT.UNKNOW_ORDERID;
 					break;
 				case -2914:
-					result = dystopia.protocol.packetresult.PACKETRESULT.PAGODA_ACCOUNT_INFO_NULL;
+					result = dystopia.protocol.packetresult.PACKETRESULT.UNKNOW_RECEIPT;
 					break;
 				case -2915:
-					result = dystopia.protocol.packetresult.PACKETRESULT.PAGODA_RANKING_NULL;
+					result = dystopia.protocol.packetresult.PACKETRESULT.ALREADY_COMPLETED_STATUS;
 					break;
 				case -3000:
-					result = dystopia.protocol.packetresult.PACKETRESULT.DUNGEON_ENTER_FAILURE;
+					result = dystopia.protocol.packetresult.PACKETRESULT.REQUEST_PARAMETER_IS_NOT_NORMAL;
 					break;
 				case -3001:
-					result = dystopia.protocol.packetresult.PACKETRESULT.DUNGEON_LEAVE_FAILURE;
+					result = dystopia.protocol.packetresult.PACKETRESULT.CAN_NOT_REVENGE;
 					break;
 				case -3002:
-					result = dystopia.protocol.packetresult.PACKETRESULT.DUNKULA_FLOOR_FAILURE;
+					result = dystopia.protocol.packetresult.PACKETRESULT.DUEL_ENTER_INFO_IS_NONE;
 					break;
 				case -3003:
-					result = dystopia.protocol.packetresult.PACKETRESULT.DUNGEON_END_FLOOR_FAILURE;
+					result = dystopia.protocol.packetresult.PACKETRESULT.DUEL_RESULT_IS_NOT_MATCH_ON_SERVER;
 					break;
 				case -3004:
-					result = dystopia.protocol.packetresult.PACKETRESULT.DUNGEON_MONSTER_ID_FAILURE;
+					result = dystopia.protocol.packetresult.PACKETRESULT.DUEL_STATUS_IS_NOT_MATCHED;
 					break;
 				case -3005:
-					result = dystopia.protocol.packetresult.PACKETRESULT.DUNGEON_MONSTER_INFO_FAILURE;
+					result = dystopia.protocol.packetresult.PACKETRESULT.DUEL_STATUS_IS_NOT_PREPARE;
 					break;
 				case -3006:
-					result = dystopia.protocol.packetresult.PACKETRESULT.DUNGEON_MONSTER_SPAWN_FAILURE;
+					result = dystopia.protocol.packetresult.PACKETRESULT.AI_MATCHING_FAIL;
 					break;
 				case -3007:
-					result = dystopia.protocol.packetresult.PACKETRESULT.DUNGEON_RESULT_FAILURE;
+					result = dystopia.protocol.packetresult.PACKETRESULT.REJECTED_DUEL_REVENGE;
 					break;
 				case -3008:
-					result = dystopia.protocol.packetresult.PACKETRESULT.DUNKULA_AUTH_FAILURE;
+					result = dystopia.protocol.packetresult.PACKETRESULT.MATCH_USERINFO_IS_NONE;
 					break;
 				case -3009:
-					result = dystopia.protocol.packetresult.PACKETRESULT.DUNGEON_MONSTER_HP_FAILURE;
+					result = dystopia.protocol.packetresult.PACKETRESULT.MATCH_USER_ENTER_INFO_IS_NONE;
 					break;
 				case -3100:
-					result = dystopia.protocol.packetresult.PACKETRESULT.NPC_INFO_NULL;
+					result = dystopia.protocol.packetresult.PACKETRESULT.UNKOWN_REGTYPE;
 					break;
 				case -3101:
-					result = dystopia.protocol.packetresult.PACKETRESULT.NPC_FEAST_ENTER_FAILURE;
+					result = dystopia.protocol.packetresult.PACKETRESULT.ALREADY_INSERTED_REGID;
 					break;
 				case -3102:
-					result = dystopia.protocol.packetresult.PACKETRESULT.NPC_FEAST_CLOSE;
+					result = dystopia.protocol.packetresult.PACKETRESULT.NOT_REGISTERED_ID;
 					break;
 				case -3200:
-					result = dystopia.protocol.packetresult.PACKETRESULT.DUNGEON_LEVELUP_ENTER_FAILURE;
+					result = dystopia.protocol.packetresult.PACKETRESULT.ALREADY_COMPLETE_TUTORIAL;
 					break;
 				default:
 					// Any value with no case ends the read with an enum exception. Because of

@@ -37,481 +37,481 @@ public sealed partial class ProtoBufDLL : TypeModel{
           switch (num)
           {
             case 0:
-              result = PACKETRESULT.PR_SUCCESS;
+              result = PACKETRESULT.RESULT_OK;
               break;
             case -1:
-              result = PACKETRESULT.PR_ERR_WRONG_PROTOCOL;
+              result = PACKETRESULT.UNKNOWN_ERROR;
               break;
             case -2:
-              result = PACKETRESULT.PR_ERR_WRONG_VERSION;
+              result = PACKETRESULT.VERSION_IS_LOWER;
               break;
             case -3:
-              result = PACKETRESULT.PR_ERR_WRONG_ARGUMENTS;
+              result = PACKETRESULT.GAMEDATA_VERSION_IS_NOT_MATCHED;
               break;
             case -10:
-              result = PACKETRESULT.PR_ERR_ALREADY_LOGIN;
+              result = PACKETRESULT.PACKET_ERROR;
               break;
             case -11:
-              result = PACKETRESULT.PR_ERR_ID_OR_PASSWORD;
+              result = PACKETRESULT.INVALIDE_PLATFORM_ERROR;
               break;
             case -12:
-              result = PACKETRESULT.PR_ERR_ALREADY_BAN;
+              result = PACKETRESULT.DB_SELECTION_FAILED;
               break;
             case -13:
-              result = PACKETRESULT.PR_ERR_ID_NOT_FOUND;
+              result = PACKETRESULT.COST_NOT_ENOUGH;
               break;
             case -14:
-              result = PACKETRESULT.PR_ERR_TIMEOUT;
+              result = PACKETRESULT.COST_LIMIT_OVER;
               break;
             case -15:
-              result = PACKETRESULT.PR_ERR_ALREADY_CONNECT;
+              result = PACKETRESULT.COST_NOT_MATCHED;
               break;
             case -16:
-              result = PACKETRESULT.PR_ERR_ALREADY_REGISTER;
+              result = PACKETRESULT.COST_TYPE_NOT_MATCHED;
               break;
             case -17:
-              result = PACKETRESULT.PR_ERR_BAD_NICKNAME;
+              result = PACKETRESULT.NOT_END_TIME;
               break;
             case -18:
-              result = PACKETRESULT.PR_ERR_INVAILD_CHARACTER_COUNT;
+              result = PACKETRESULT.CHARACTER_STATUS_IS_NOT_NORMAL;
               break;
             case -19:
-              result = PACKETRESULT.PR_ERR_INVAILD_SERVER_COUNT;
+              result = PACKETRESULT.STATUS_NOT_ENTER;
               break;
             case -20:
-              result = PACKETRESULT.PR_ERR_REGISTER_FAIL;
+              result = PACKETRESULT.ABNORMAL_VALUES;
               break;
             case -21:
-              result = PACKETRESULT.PR_ERR_NEW_PROTOCOL;
+              result = PACKETRESULT.REQUESTDATA_NOT_MATCHED;
               break;
             case -22:
-              result = PACKETRESULT.PR_ERR_NEW_VERSION;
+              result = PACKETRESULT.DATA_SELECTION_FAILED;
               break;
             case -23:
-              result = PACKETRESULT.PR_ERR_SERVER_VERIFY;
+              result = PACKETRESULT.UNKNOWN_REWARD_TYPE;
               break;
             case -24:
-              result = PACKETRESULT.PR_ERR_CONNECT_FULL;
+              result = PACKETRESULT.CHARACTER_NOT_MATCHED;
               break;
             case -25:
-              result = PACKETRESULT.PR_ERR_ENTERKEY_VERIFY_FAIL;
+              result = PACKETRESULT.ITEM_NOT_MATCHED;
               break;
             case -26:
-              result = PACKETRESULT.PR_ERR_ALREADY_ENTERWORLD;
+              result = PACKETRESULT.EXPIRE_TIME_OUT;
               break;
             case -27:
-              result = PACKETRESULT.PR_ERR_NOT_ENTERWORLD;
+              result = PACKETRESULT.EXCEEDING_USE_COUNT;
               break;
             case -28:
-              result = PACKETRESULT.PR_ERR_SERVER_DISCONNECT;
+              result = PACKETRESULT.ITEM_IS_LOCKED;
               break;
             case -29:
-              result = PACKETRESULT.PR_ERR_RESUME_EXPIRE;
+              result = PACKETRESULT.ITEM_STATUS_IS_EQUIP;
               break;
             case -30:
-              result = PACKETRESULT.PR_ERR_RESUME_FAIL;
+              result = PACKETRESULT.USE_COUNT_REMAINS;
               break;
             case -31:
-              result = PACKETRESULT.PR_ERR_ALREADY_DELETE;
+              result = PACKETRESULT.CHARACTER_LEVEL_IS_NOT_UNLOCKED;
               break;
             case -32:
-              result = PACKETRESULT.PR_ERR_BAN_CHAT;
+              result = PACKETRESULT.SYNAPSE_NOT_MATCHED;
               break;
             case -33:
-              result = PACKETRESULT.PR_ERR_KARMA;
+              result = PACKETRESULT.MATERIAL_IS_NOT_MATERIALTYPE;
               break;
             case -34:
-              result = PACKETRESULT.PR_ERR_NOT_ENUGH_CHIP;
+              result = PACKETRESULT.MATERIAL_ITEM_NOT_ENOUGH;
               break;
             case -35:
-              result = PACKETRESULT.PR_ERR_ID_NOT_FULFILL_LENGTH;
+              result = PACKETRESULT.MATERIAL_ITEM_COUNT_DIFFERENT;
               break;
             case -36:
-              result = PACKETRESULT.PR_ERR_PASSWORD_NOT_FULFILL_LENGTH;
+              result = PACKETRESULT.INVENTORY_IS_FULL;
               break;
             case -37:
-              result = PACKETRESULT.PR_ERR_EMAIL_NOT_FULFILL_LENGTH;
+              result = PACKETRESULT.UNKNOWN_USER;
               break;
             case -38:
-              result = PACKETRESULT.PR_ERR_CHECK_PARAM;
+              result = PACKETRESULT.ITEM_DOES_NOT_EXIST;
               break;
             case -100:
-              result = PACKETRESULT.PR_ERR_DUPLICATE_NICKNAME;
+              result = PACKETRESULT.ACCOUNT_INFO_IS_NONE;
               break;
             case -101:
-              result = PACKETRESULT.PR_ERR_ALREADY_HAD_GUILD;
+              result = PACKETRESULT.PASSWORD_NOT_MATCHED;
               break;
             case -200:
-              result = PACKETRESULT.PR_ERR_LIST_FULL;
+              result = PACKETRESULT.ALEADY_GENERATED_ACCOUNT_ID;
               break;
             case -201:
-              result = PACKETRESULT.PR_ERR_NO_ID;
+              result = PACKETRESULT.DUPLICATED_NICKNAME;
               break;
             case -300:
-              result = PACKETRESULT.PR_ERR_LEVEL;
+              result = PACKETRESULT.CAN_TAKES_GOLD_OVER;
               break;
             case -301:
-              result = PACKETRESULT.PR_ERR_KARMA_MUCH_LOW;
+              result = PACKETRESULT.STAGE_STATUS_IS_NOT_NORMAL;
               break;
             case -302:
-              result = PACKETRESULT.PR_ERR_PK_LIMIT;
+              result = PACKETRESULT.CAN_TAKES_EXP_OVER;
               break;
             case -303:
-              result = PACKETRESULT.PR_ERR_NOT_ONLINE_USER;
+              result = PACKETRESULT.UNKNOWN_ENEMY_DROP_ITEM;
               break;
             case -304:
-              result = PACKETRESULT.PR_ERR_INVITE_OVERTIME;
+              result = PACKETRESULT.BEFORE_STAGE_NOT_CLEARED;
               break;
             case -305:
-              result = PACKETRESULT.PR_ERR_READY;
+              result = PACKETRESULT.ENEMY_DROP_ITEM_LIMIT_OVER;
               break;
             case -400:
-              result = PACKETRESULT.PR_ERR_ALREADY_PARTY;
+              result = PACKETRESULT.ALREADY_ENTER_TRAINING;
               break;
             case -401:
-              result = PACKETRESULT.PR_ERR_INVITE_USER;
+              result = PACKETRESULT.TRAINING_STATUS_IS_NOT_TRAINING;
               break;
             case -402:
-              result = PACKETRESULT.PR_ERR_PLS_RECV_PARTY_SYN;
+              result = PACKETRESULT.IMPOSSIBLE_TRAINING_CHARACTER_LEVEL;
               break;
             case 500:
               result = (PACKETRESULT)500;
               break;
             case -501:
-              result = PACKETRESULT.PR_ERR_WRONG_CONDITION_QUEST;
+              result = PACKETRESULT.ALREADY_LEARNED_SKILL;
               break;
             case -502:
-              result = PACKETRESULT.PR_ERR_NOT_ENOUGH_INVEN;
+              result = PACKETRESULT.ACTIVE_LEVEL_IS_OVER;
               break;
             case -503:
-              result = PACKETRESULT.PR_ERR_NON_QUEST_NPC;
+              result = PACKETRESULT.DUPLICATED_LEADING_SKILL;
               break;
             case -504:
-              result = PACKETRESULT.PR_ERR_WIN_OVERTIME;
+              result = PACKETRESULT.NOT_LEARN_LEADINGSKILL;
               break;
             case -505:
-              result = PACKETRESULT.PR_ERR_NOT_ALREADY_PARTY;
+              result = PACKETRESULT.SKILL_POINT_NOT_MATCHED;
               break;
             case -506:
-              result = PACKETRESULT.PR_ERR_NONE_ALL_COMPLETE;
+              result = PACKETRESULT.SKILL_CATEGORY_NOT_MATCHED;
               break;
             case -507:
-              result = PACKETRESULT.PR_ERR_NOT_ENOUGH_HP;
+              result = PACKETRESULT.SKILL_CHARACTERID_NOT_MATCHED;
               break;
             case -600:
-              result = PACKETRESULT.PR_ERR_LIMIT_MAX_COUNT_QUICK;
+              result = PACKETRESULT.QUEST_STATUS_IS_NOT_STANBY;
               break;
             case -700:
-              result = PACKETRESULT.PR_ERR_NEED_LESS_COIN;
+              result = PACKETRESULT.ITEM_SELL_COUNT_NOT_ENOUGH;
               break;
             case -800:
-              result = PACKETRESULT.PR_ERR_GUILD_MAX_USER;
+              result = PACKETRESULT.IMPOSSIBLE_REINFORCE_ITEM;
               break;
             case -801:
-              result = PACKETRESULT.PR_ERR_CANT_LEAVE;
+              result = PACKETRESULT.IMPOSSIBLE_MATERIAL_ITEM;
               break;
             case -802:
-              result = PACKETRESULT.PR_ERR_NOT_MASTER_OR_VICE;
+              result = PACKETRESULT.REINFORCE_ITEM_ISLOCK;
               break;
             case -803:
-              result = PACKETRESULT.PR_ERR_NOT_OWNED_AREA;
+              result = PACKETRESULT.REINFORCE_ITEM_MAXIMUN_REINFORCENUM;
               break;
             case -804:
-              result = PACKETRESULT.PR_ERR_GIVE_UP_GUILD_WAR;
+              result = PACKETRESULT.DIFFERENT_ITEMCOLUMNTYPE;
               break;
             case -900:
-              result = PACKETRESULT.PR_ERR_STORE_UPGRADE;
+              result = PACKETRESULT.ENTERED_PRESET_IS_NOT_MATCHED;
               break;
             case -901:
-              result = PACKETRESULT.PR_ERR_UPGRADE_HIGHER;
+              result = PACKETRESULT.TAKEGOLD_IS_UNDER_THAN_KILLINFO;
               break;
             case -902:
-              result = PACKETRESULT.PR_ERR_UPGRADE_ENCHANT_FULL;
+              result = PACKETRESULT.TAKEGOLD_IS_OVER_THAN_KILLINFO;
               break;
             case -903:
-              result = PACKETRESULT.PR_ERR_ENTER_KEY_SAME_PARTY;
+              result = PACKETRESULT.DIFFERENT_TAKESEXPSUM_AND_TAKEEXP;
               break;
             case -1000:
-              result = PACKETRESULT.PR_ERR_DISASSEMBLING_REJECT_ITEM;
+              result = PACKETRESULT.LASTE_CLEARDED_STAGE_IS_NOT_UNLOCKED;
               break;
             case -1010:
-              result = PACKETRESULT.PR_ERR_NOT_A_MEMBER;
+              result = PACKETRESULT.CLEAR_REWARD_INFO_IS_NONE;
               break;
             case -1011:
-              result = PACKETRESULT.PR_ERR_AREADY_MEMBER;
+              result = PACKETRESULT.ALREADY_TAKED_CLEAR_REWARD;
               break;
             case -1110:
-              result = PACKETRESULT.PR_ERR_NOT_A_FRIEND;
+              result = PACKETRESULT.SLOT_IS_NOT_EMPTY;
               break;
             case -1111:
-              result = PACKETRESULT.PR_ERR_AREADY_FRIEND;
+              result = PACKETRESULT.HAVE_SLOT_IS_EMPTY;
               break;
             case -1112:
-              result = PACKETRESULT.PR_ERR_CANNT_FIND;
+              result = PACKETRESULT.HAVE_SLOT_OVER;
               break;
             case -1113:
-              result = PACKETRESULT.PR_ERR_CANT_ADD_ADD_FRIEND_LIST_USER_APPLY_TO_FRIEND_LIST;
+              result = PACKETRESULT.IS_FIRST_CHARCTER_SLOT;
               break;
             case -1120:
-              result = PACKETRESULT.PR_ERR_NOT_ONLINE_FRIEND;
+              result = PACKETRESULT.SLOT_IS_MAX;
               break;
             case -1130:
-              result = PACKETRESULT.PR_ERR_CANT_BE_FRIEND_WITH_SELF;
+              result = PACKETRESULT.SLOT_IS_EMPTY;
               break;
             case -1140:
-              result = PACKETRESULT.PR_ERR_DUPLICATED_GROUP_NAME;
+              result = PACKETRESULT.SELECTED_CHARACTER_CAN_NOT_DELETE;
               break;
             case -1141:
-              result = PACKETRESULT.PR_ERR_GROUP_COUNT_OVERFLOW_;
+              result = PACKETRESULT.CHARACTER_MUST_HAVE_ONE_MORE;
               break;
             case -1150:
-              result = PACKETRESULT.PR_ERR_NOT_EXIST_GROUP;
+              result = PACKETRESULT.IMPOSSIBLE_REEVALUATE_ITEM;
               break;
             case -1160:
-              result = PACKETRESULT.PR_ERR_FULLED_LIST;
+              result = PACKETRESULT.EVOLUTION_ITEM_GRADE_IS_S;
               break;
             case -1161:
-              result = PACKETRESULT.PR_ERR_EXCEED_MAXIMUM_OF_BLOCK;
+              result = PACKETRESULT.REINFORCE_IS_NOT_FIVE;
               break;
             case -1162:
-              result = PACKETRESULT.PR_ERR_MUST_DEGROUP_BEFORE_DELETE;
+              result = PACKETRESULT.EVOLUTION_ID_DOSE_NOT_EXISTS;
               break;
             case -1170:
-              result = PACKETRESULT.PR_ERR_DUPLICATED_FRIEND_APPLY;
+              result = PACKETRESULT.IS_NOT_AVAILABLE_LEVEL;
               break;
             case -1171:
-              result = PACKETRESULT.PR_ERR_RESTRICT_OPTION_ON;
+              result = PACKETRESULT.ALREADY_SYNAPSE_EQUIPPED;
               break;
             case -1172:
-              result = PACKETRESULT.PR_ERR_CHAT_RESTRICTION_PERIOD;
+              result = PACKETRESULT.ALREADY_SYNAPSE_CLEAR;
               break;
             case -1173:
-              result = PACKETRESULT.PR_ERR_OPTION_RESTRICTED_USER;
+              result = PACKETRESULT.ALREADY_ANOTHER_SYNAPSE_EQUIPPED;
               break;
             case -1174:
-              result = PACKETRESULT.PR_ERR_UNREADY_TO_FRIEND;
+              result = PACKETRESULT.NOT_OPEN_SYNAPSE_SLOT;
               break;
             case -1175:
-              result = PACKETRESULT.PR_ERR_ALREADY_RESPONSE;
+              result = PACKETRESULT.NOT_MATCHED_CATEGORY;
               break;
             case -1176:
-              result = PACKETRESULT.PR_ERR_NOT_APPLIED_FRIEND;
+              result = PACKETRESULT.NOT_SLOT_OPEN_LEVEL;
               break;
             case -1180:
-              result = PACKETRESULT.PR_ERR_ALREADY_SAME_FRIENDPOINT;
+              result = PACKETRESULT.SYNAPSE_COUNT_NOT_ENOUGH;
               break;
             case -1181:
-              result = PACKETRESULT.PR_ERR_ALREADY_SAME_FRIEND_STATE;
+              result = PACKETRESULT.SYNAPSE_ALREADY_MAX_LEVEL;
               break;
             case -1190:
-              result = PACKETRESULT.PR_ERR_NOTEXIST_MEMO_INDEX;
+              result = PACKETRESULT.SYNAPSE_EVOLUTION_LEVEL_IS_MAX;
               break;
             case -1191:
-              result = PACKETRESULT.PR_ERR_EXCEED_MAXIMUM_OF_MEMO;
+              result = PACKETRESULT.UNKNOW_SYNAPSE_MATERIAL;
               break;
             case -1200:
-              result = PACKETRESULT.PR_ERR_EXCEED_MAXIMUM_OF_BLACK;
+              result = PACKETRESULT.SYNAOSESLOT_PERIOD_LEFT;
               break;
             case -1201:
-              result = PACKETRESULT.PR_ERR_NOT_BLOCKED_USER;
+              result = PACKETRESULT.NOT_SALE_SLOT_ID;
               break;
             case -1300:
-              result = PACKETRESULT.PR_ERR_NOT_APPLIED_COMMUNITY;
+              result = PACKETRESULT.ALREADY_FRIEND;
               break;
             case -1301:
-              result = PACKETRESULT.PR_ERR_ALREADY_RESPONSE_COMMUNITY;
+              result = PACKETRESULT.FRIEND_REQUESTLIST_MAX;
               break;
             case -1302:
-              result = PACKETRESULT.PR_ERR_INVITED_MEMBER_MAXIMUM_PERIOD;
+              result = PACKETRESULT.ALREADY_FRIEND_REQUEST;
               break;
             case -1303:
-              result = PACKETRESULT.PR_ERR_NOTEXIST_INVITATION_INFO_CANT_DB;
+              result = PACKETRESULT.RECIVE_FRIEND_RECEIVELIST_MAX;
               break;
             case -1400:
-              result = PACKETRESULT.PR_ERR_EXCEED_MAXIMUM_OF_APPLY_LIST_CAPACITY;
+              result = PACKETRESULT.FRIEND_NOT_HAVE_RECIVELIST;
               break;
             case -1401:
-              result = PACKETRESULT.PR_ERR_EXCEED_MAXIMUM_APPLY_MEMBER_WRONG_BUT_MAYBE_NTIMES;
+              result = PACKETRESULT.FRIEND_LIST_MAX;
               break;
             case -1402:
-              result = PACKETRESULT.PR_ERR_NOTEXIST_APPLIED_USER_WRONG;
+              result = PACKETRESULT.ACCEPT_FRIEND_FRIENDLIST_MAX;
               break;
             case -1500:
-              result = PACKETRESULT.PR_ERR_GROUP_CHAT_USER_CAPACITY;
+              result = PACKETRESULT.NOT_FRIENDS;
               break;
             case -1600:
-              result = PACKETRESULT.PR_ERR_CHARACTER_LIMIT;
+              result = PACKETRESULT.FRIEND_NOT_HAVE_REQUSETLIST;
               break;
             case -1700:
-              result = PACKETRESULT.PR_ERR_MESSENGER_NOT_EXIST;
+              result = PACKETRESULT.DUPLICATE_ROOM_GUID;
               break;
             case -1701:
-              result = PACKETRESULT.PR_ERR_ALREADY_APPLY_MESSENGER;
+              result = PACKETRESULT.ROOM_GUID_NOT_FOUNDED;
               break;
             case -1702:
-              result = PACKETRESULT.PR_ERR_FULLED_NUMBER_MESSENGER;
+              result = PACKETRESULT.PLAYER_ENTER_INFO_NOT_FOUNDED;
               break;
             case -1800:
-              result = PACKETRESULT.PR_ERR_MESSENGER_USER_BANK_FULL;
+              result = PACKETRESULT.ALREADY_MAX_EXTENDED_INVEN;
               break;
             case -1900:
-              result = PACKETRESULT.PR_ERR_CANNOT_APPLY;
+              result = PACKETRESULT.NOT_ENOUGH_RESEARCH_TIME;
               break;
             case -1901:
-              result = PACKETRESULT.PR_ERR_EXCEED_MAXIMUM_PERIOD_OF_APPLIED_MESSENGER;
+              result = PACKETRESULT.NOT_REGISTER_BEFORE_RESEARCH;
               break;
             case -1902:
-              result = PACKETRESULT.PR_ERR_ALREADY_INVITED_MESSENGER;
+              result = PACKETRESULT.ALREADY_REGISTERED_RESEARCH;
               break;
             case -2000:
-              result = PACKETRESULT.PR_ERR_MESSENGER_USER_FULLED_TO_BE_JOINED;
+              result = PACKETRESULT.ALREADY_APPLIED_RESEARCH;
               break;
             case -2001:
-              result = PACKETRESULT.PR_ERR_EMOTICON_PACK_NOT_EXIST;
+              result = PACKETRESULT.NOT_REGISTERED_RESEARCH;
               break;
             case -2100:
-              result = PACKETRESULT.PR_ERR_MESSENGER_USER_FULLED_TO_BE_OUT;
+              result = PACKETRESULT.SKIP_BEFORE_RESEARCH;
               break;
             case -2200:
-              result = PACKETRESULT.PR_ERR_EMOTICON_ALLOW_MESSENGER_MEMBER_ONLY;
+              result = PACKETRESULT.IS_NOT_MOSTLATE_RESEARCH;
               break;
             case -2300:
-              result = PACKETRESULT.PR_ERR_ALREADY_EXILED_MESSENGER;
+              result = PACKETRESULT.NOT_EQUIP_ITEM;
               break;
             case -2400:
-              result = PACKETRESULT.PR_ERR_NOTICE_LEVEL_TOO_LOW;
+              result = PACKETRESULT.ATTENDANCE_NOT_TIME;
               break;
             case -2500:
-              result = PACKETRESULT.PR_ERR_FUNCTION_RESTRCITED;
+              result = PACKETRESULT.ONE_AREA_IS_NOT_ABLE_TO_TRANSFER;
               break;
             case -2501:
-              result = PACKETRESULT.PR_ERR_MUST_WAIT_1_PERIOD;
+              result = PACKETRESULT.IS_NO_DIFFERENCE_OF_ONEAREA;
               break;
             case -2502:
-              result = PACKETRESULT.PR_ERR_POINT_1_LIMITED;
+              result = PACKETRESULT.DIFFERENT_ITEMTYPE;
               break;
             case -2503:
-              result = PACKETRESULT.PR_ERR_POINT_2_LIMITED;
+              result = PACKETRESULT.ITEM_IS_NOT_TRANSFER_MATERIAL;
               break;
             case -2504:
-              result = PACKETRESULT.PR_ERR_ZERO_LENGTH_MESSAGE;
+              result = PACKETRESULT.ITEM_IS_NOT_TOP_GRADE;
               break;
             case -2505:
-              result = PACKETRESULT.PR_ERR_EXCEED_MAXIMUM_LENGTH_MESSAGE;
+              result = PACKETRESULT.MATERIAL_ITEM_IS_D_GRADE;
               break;
             case -2506:
-              result = PACKETRESULT.PR_ERR_NOT_ONLINE_COMMUNITY;
+              result = PACKETRESULT.MATERIAL_IS_NOT_MACHED;
               break;
             case -2600:
-              result = PACKETRESULT.PR_ERR_MSG_BAN;
+              result = PACKETRESULT.RESEND_GIFT;
               break;
             case -2700:
-              result = PACKETRESULT.PR_ERR_ALREADY_EXIST_IN_BLACKLIST;
+              result = PACKETRESULT.RESPONSE_STATUS_ERROR;
               break;
             case -2701:
-              result = PACKETRESULT.PR_ERR_NOT_EXIST_IN_BLACKLIST;
+              result = PACKETRESULT.RESPONSE_RESULT_IS_NONE;
               break;
             case -2072:
-              result = PACKETRESULT.PR_ERR_MESSENGER_MAX_MEMBER;
+              result = PACKETRESULT.RESPONSE_EXCEPTION;
               break;
             case -2073:
-              result = PACKETRESULT.PR_ERR_MESSENGER_MUTED_MEMBER;
+              result = PACKETRESULT.RESPONSE_RESULT_ERROR;
               break;
             case -2074:
-              result = PACKETRESULT.PR_ERR_ALREADY_COMMUNITY_INVITATION;
+              result = PACKETRESULT.REQUEST_DATA_IS_NONE;
               break;
             case -2800:
-              result = PACKETRESULT.PR_ERR_FRIEND_MAX_COUNT_DAY;
+              result = PACKETRESULT.IS_NOT_SAFETY_STAGE;
               break;
             case -2900:
-              result = PACKETRESULT.PR_ERR_GROUP_HAS_MEMBER;
+              result = PACKETRESULT.SYNAPSE_INVENTORY_IS_MAX;
               break;
             case -2901:
-              result = PACKETRESULT.PR_ERR_GROUP_HAS_FRIEND;
+              result = PACKETRESULT.CASH_IS_MAX;
               break;
             case -2902:
-              result = PACKETRESULT.PR_ERR_NOT_DELETE_MESSENGER_USER;
+              result = PACKETRESULT.GOLD_IS_MAX;
               break;
             case -2903:
-              result = PACKETRESULT.PR_ERR_PRIVACY_SIGNET_ON;
+              result = PACKETRESULT.SOCIALPOINT_IS_MAX;
               break;
             case -2904:
-              result = PACKETRESULT.PR_ERR_PRIVACY_MSG_OFF;
+              result = PACKETRESULT.TICKE_IS_MAX;
               break;
             case -2905:
-              result = PACKETRESULT.PR_ERR_PRIVACY_ADD_FRIEND_OFF;
+              result = PACKETRESULT.MEDAL_IS_MAX;
               break;
             case -2906:
-              result = PACKETRESULT.PR_ERR_PRIVACY_MOBILE_OFF;
+              result = PACKETRESULT.COUPON_IS_MAX;
               break;
             case -2907:
-              result = PACKETRESULT.PR_ERR_PRIVACY_MESSENGER_LISTTYPE_INVITE;
+              result = PACKETRESULT.WALLET_IS_MAX;
               break;
             case -2908:
-              result = PACKETRESULT.PR_ERR_PRIVACY_MESSENGER_LISTTYPE_OPEN_APPLY;
+              result = PACKETRESULT.TICKET_IS_MAXIMUM_VALUE;
               break;
             case -2909:
-              result = PACKETRESULT.PR_ERR_PRIVACY_MESSENGER_OFF;
+              result = PACKETRESULT.ALREADY_BUY;
               break;
             case -2910:
-              result = PACKETRESULT.PR_ERR_PRIVACY_ADD_ME_FROM_OTHER;
+              result = PACKETRESULT.IS_REWARD_PERIOD_REMAINS;
               break;
             case -2911:
-              result = PACKETRESULT.PR_ERR_PRIVACY_ADD_ME_BY_COMMUNITY_INVITE;
+              result = PACKETRESULT.IS_OVER_BUY_LEVEL;
               break;
             case -2912:
-              result = PACKETRESULT.PR_ERR_PRIVACY_ADD_ME_FROM_SEARCH;
+              result = PACKETRESULT.IS_OVER_FREE_BUY_COUNT;
               break;
             case -2913:
-              result = PACKETRESULT.PR_ERR_PRIVACY_ADD_ME_BY_ID_SEARCH;
+              result = PACKETRESULT.UNKNOW_ORDERID;
               break;
             case -2914:
-              result = PACKETRESULT.PR_ERR_PRIVACY_ADD_ME_BY_NICKNAME_SEARCH;
+              result = PACKETRESULT.UNKNOW_RECEIPT;
               break;
             case -2915:
-              result = PACKETRESULT.PR_ERR_PRIVACY_MESSENGER_LISTTYPE_LIMITED;
+              result = PACKETRESULT.ALREADY_COMPLETED_STATUS;
               break;
             case -3000:
-              result = PACKETRESULT.PR_ERR_FRIENDS_BLOCKED;
+              result = PACKETRESULT.REQUEST_PARAMETER_IS_NOT_NORMAL;
               break;
             case -3001:
-              result = PACKETRESULT.PR_ERR_NOT_ENOUGH_COIN;
+              result = PACKETRESULT.CAN_NOT_REVENGE;
               break;
             case -3002:
-              result = PACKETRESULT.PR_ERR_NOT_ENOUGH_IRON;
+              result = PACKETRESULT.DUEL_ENTER_INFO_IS_NONE;
               break;
             case -3003:
-              result = PACKETRESULT.PR_ERR_CANT_TERMINATE_CONQUEST;
+              result = PACKETRESULT.DUEL_RESULT_IS_NOT_MATCH_ON_SERVER;
               break;
             case -3004:
-              result = PACKETRESULT.PR_ERR_ALREADY_CONQUEST;
+              result = PACKETRESULT.DUEL_STATUS_IS_NOT_MATCHED;
               break;
             case -3005:
-              result = PACKETRESULT.PR_ERR_GUILD_UPDATE_ANNOUNCE;
+              result = PACKETRESULT.DUEL_STATUS_IS_NOT_PREPARE;
               break;
             case -3006:
-              result = PACKETRESULT.PR_ERR_NOT_ENOUGH_VICE_CAPTAIN;
+              result = PACKETRESULT.AI_MATCHING_FAIL;
               break;
             case -3007:
-              result = PACKETRESULT.PR_ERR_NOT_ENOUGH_MEMBER;
+              result = PACKETRESULT.REJECTED_DUEL_REVENGE;
               break;
             case -3008:
-              result = PACKETRESULT.PR_ERR_OWNERCHANGE_FAIL;
+              result = PACKETRESULT.MATCH_USERINFO_IS_NONE;
               break;
             case -3009:
-              result = PACKETRESULT.PR_ERR_CANT_PROGRESS_QUEST;
+              result = PACKETRESULT.MATCH_USER_ENTER_INFO_IS_NONE;
               break;
             case -3100:
-              result = PACKETRESULT.PR_ERR_BLOCKED_USER;
+              result = PACKETRESULT.UNKOWN_REGTYPE;
               break;
             case -3101:
-              result = PACKETRESULT.PR_ERR_ALREADY_INVITE;
+              result = PACKETRESULT.ALREADY_INSERTED_REGID;
               break;
             case -3102:
-              result = PACKETRESULT.PR_ERR_MAX_MEMBERS_EXCEEDED;
+              result = PACKETRESULT.NOT_REGISTERED_ID;
               break;
             case -3200:
-              result = PACKETRESULT.PR_ERR_ALREADY_SET_MOB_SYNERGY;
+              result = PACKETRESULT.ALREADY_COMPLETE_TUTORIAL;
               break;
             // Any number without a case ends decoding with an exception, so one unknown result
             // code rejects the whole reply.

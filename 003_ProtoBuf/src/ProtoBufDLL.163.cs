@@ -18,494 +18,494 @@ public sealed partial class ProtoBufDLL : TypeModel
         // default case throws. After that exception the buffer holds a field header with no value
         // and has to be thrown away, not sent. With field 1 and Varint the tag is the single byte
         // 0x08.
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         // This maps each result enum member to the number the peer expects on the wire. The wire
         // number is the contract, not the enum's own ordinal. Changing a number here changes how
         // every reader decodes that result, so existing entries must keep their values. A new enum
         // member needs its own case, or it falls into the default and throws.
         switch (result)
         {
-            case dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_SUCCESS:
+            case dystopia.protocol.packetresult.PACKETRESULT.RESULT_OK:
                 // Success is written as zero. A varint zero takes one byte, so field 1 of a
                 // success reply is the two bytes 0x08 0x00.
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)0, writer);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_UPDATED_FIELD_INVALID:
+			case dystopia.protocol.packetresult.PACKETRESULT.UNKNOWN_ERROR:
                 // Negative values sent through WriteInt32 as a varint are sign-extended to 64
                 // bits. Each negative code therefore costs ten bytes after the tag. For example,
                 // -1 goes out as nine 0xFF bytes followed by 0x01.
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)-1, writer);
+                ProtoBuf.ProtoWriter.WriteInt32((Int32)(-1), writer);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_LOGIN_FAIL:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)-2, writer);
+			case dystopia.protocol.packetresult.PACKETRESULT.VERSION_IS_LOWER:
+                ProtoBuf.ProtoWriter.WriteInt32((Int32)(-2), writer);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_LOGIN_EMAIL_NOT_VALIDATED:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)-3, writer);
+			case dystopia.protocol.packetresult.PACKETRESULT.GAMEDATA_VERSION_IS_NOT_MATCHED:
+                ProtoBuf.ProtoWriter.WriteInt32((Int32)(-3), writer);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_LOGIN_MISSING_FULFILLMENT:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)-10, writer);
+			case dystopia.protocol.packetresult.PACKETRESULT.PACKET_ERROR:
+                ProtoBuf.ProtoWriter.WriteInt32((Int32)(-10), writer);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_LOGIN_PACKET_TOO_LARGE:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)-11, writer);
+			case dystopia.protocol.packetresult.PACKETRESULT.INVALIDE_PLATFORM_ERROR:
+                ProtoBuf.ProtoWriter.WriteInt32((Int32)(-11), writer);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_LOGIN_OUTDATED:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)-12, writer);
+			case dystopia.protocol.packetresult.PACKETRESULT.DB_SELECTION_FAILED:
+                ProtoBuf.ProtoWriter.WriteInt32((Int32)(-12), writer);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_INVALID_LOGIN_ATTEMPT:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)-13, writer);
+			case dystopia.protocol.packetresult.PACKETRESULT.COST_NOT_ENOUGH:
+                ProtoBuf.ProtoWriter.WriteInt32((Int32)(-13), writer);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_EMAIL_CLASH:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)-14, writer);
+			case dystopia.protocol.packetresult.PACKETRESULT.COST_LIMIT_OVER:
+                ProtoBuf.ProtoWriter.WriteInt32((Int32)(-14), writer);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_EMAIL_UPDATE_FAIL:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)-15, writer);
+			case dystopia.protocol.packetresult.PACKETRESULT.COST_NOT_MATCHED:
+                ProtoBuf.ProtoWriter.WriteInt32((Int32)(-15), writer);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_EMAIL_UPDATE_INTERVAL:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)-16, writer);
+			case dystopia.protocol.packetresult.PACKETRESULT.COST_TYPE_NOT_MATCHED:
+                ProtoBuf.ProtoWriter.WriteInt32((Int32)(-16), writer);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_EMAIL_NOT_VALIDATED:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)-17, writer);
+			case dystopia.protocol.packetresult.PACKETRESULT.NOT_END_TIME:
+                ProtoBuf.ProtoWriter.WriteInt32((Int32)(-17), writer);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_REGISTER_SCRIPTED_EMAIL:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)-18, writer);
+			case dystopia.protocol.packetresult.PACKETRESULT.CHARACTER_STATUS_IS_NOT_NORMAL:
+                ProtoBuf.ProtoWriter.WriteInt32((Int32)(-18), writer);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_REGISTER_INVALID_EMAIL:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)-19, writer);
+			case dystopia.protocol.packetresult.PACKETRESULT.STATUS_NOT_ENTER:
+                ProtoBuf.ProtoWriter.WriteInt32((Int32)(-19), writer);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_REGISTER_CONFIRM_EMAIL_MISMATCH:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)-20, writer);
+			case dystopia.protocol.packetresult.PACKETRESULT.ABNORMAL_VALUES:
+                ProtoBuf.ProtoWriter.WriteInt32((Int32)(-20), writer);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_REGISTER_INVALID_PASSWORD:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)-21, writer);
+			case dystopia.protocol.packetresult.PACKETRESULT.REQUESTDATA_NOT_MATCHED:
+                ProtoBuf.ProtoWriter.WriteInt32((Int32)(-21), writer);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_REGISTER_CONFIRM_PASSWORD_MISMATCH:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)-22, writer);
+			case dystopia.protocol.packetresult.PACKETRESULT.DATA_SELECTION_FAILED:
+                ProtoBuf.ProtoWriter.WriteInt32((Int32)(-22), writer);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_REGISTER_INVALID_NICK:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)-23, writer);
+			case dystopia.protocol.packetresult.PACKETRESULT.UNKNOWN_REWARD_TYPE:
+                ProtoBuf.ProtoWriter.WriteInt32((Int32)(-23), writer);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_REGISTER_SCRIPTED_NICK:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)-24, writer);
+			case dystopia.protocol.packetresult.PACKETRESULT.CHARACTER_NOT_MATCHED:
+                ProtoBuf.ProtoWriter.WriteInt32((Int32)(-24), writer);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_REGISTER_NICK_TAKEN:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)-25, writer);
+			case dystopia.protocol.packetresult.PACKETRESULT.ITEM_NOT_MATCHED:
+                ProtoBuf.ProtoWriter.WriteInt32((Int32)(-25), writer);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_REGISTER_INVALID_TOSID:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)-26, writer);
+			case dystopia.protocol.packetresult.PACKETRESULT.EXPIRE_TIME_OUT:
+                ProtoBuf.ProtoWriter.WriteInt32((Int32)(-26), writer);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_REGISTER_BANNED_ACCOUNT:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)-27, writer);
+			case dystopia.protocol.packetresult.PACKETRESULT.EXCEEDING_USE_COUNT:
+                ProtoBuf.ProtoWriter.WriteInt32((Int32)(-27), writer);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_REGISTER_SENT_VALIDATION:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)-28, writer);
+			case dystopia.protocol.packetresult.PACKETRESULT.ITEM_IS_LOCKED:
+                ProtoBuf.ProtoWriter.WriteInt32((Int32)(-28), writer);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_REGISTER_COLORCONFLICT:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)-29, writer);
+			case dystopia.protocol.packetresult.PACKETRESULT.ITEM_STATUS_IS_EQUIP:
+                ProtoBuf.ProtoWriter.WriteInt32((Int32)(-29), writer);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_REGISTER_COLORMISSING:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)-30, writer);
+			case dystopia.protocol.packetresult.PACKETRESULT.USE_COUNT_REMAINS:
+                ProtoBuf.ProtoWriter.WriteInt32((Int32)(-30), writer);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_DEACTIVATION_FAIL:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)-31, writer);
+			case dystopia.protocol.packetresult.PACKETRESULT.CHARACTER_LEVEL_IS_NOT_UNLOCKED:
+                ProtoBuf.ProtoWriter.WriteInt32((Int32)(-31), writer);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_RESERVATION_FAILED:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)-32, writer);
+			case dystopia.protocol.packetresult.PACKETRESULT.SYNAPSE_NOT_MATCHED:
+                ProtoBuf.ProtoWriter.WriteInt32((Int32)(-32), writer);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_MISSING_PILE:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)-33, writer);
+			case dystopia.protocol.packetresult.PACKETRESULT.MATERIAL_IS_NOT_MATERIALTYPE:
+                ProtoBuf.ProtoWriter.WriteInt32((Int32)(-33), writer);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_UNIQUE_NICK_FAILED:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)-34, writer);
+			case dystopia.protocol.packetresult.PACKETRESULT.MATERIAL_ITEM_NOT_ENOUGH:
+                ProtoBuf.ProtoWriter.WriteInt32((Int32)(-34), writer);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_ALREADY_VALIDATED:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)-35, writer);
+			case dystopia.protocol.packetresult.PACKETRESULT.MATERIAL_ITEM_COUNT_DIFFERENT:
+                ProtoBuf.ProtoWriter.WriteInt32((Int32)(-35), writer);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_TIME_LIMIT_NOT_REACHED:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)-36, writer);
+			case dystopia.protocol.packetresult.PACKETRESULT.INVENTORY_IS_FULL:
+                ProtoBuf.ProtoWriter.WriteInt32((Int32)(-36), writer);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_SYNAPSE_NOT_LIVE:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)-37, writer);
+			case dystopia.protocol.packetresult.PACKETRESULT.UNKNOWN_USER:
+                ProtoBuf.ProtoWriter.WriteInt32((Int32)(-37), writer);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_SYNAPSE_ALREADY_LIVE:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)-38, writer);
+			case dystopia.protocol.packetresult.PACKETRESULT.ITEM_DOES_NOT_EXIST:
+                ProtoBuf.ProtoWriter.WriteInt32((Int32)(-38), writer);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_INVALID_PLATFORM:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)-100, writer);
+			case dystopia.protocol.packetresult.PACKETRESULT.ACCOUNT_INFO_IS_NONE:
+                ProtoBuf.ProtoWriter.WriteInt32((Int32)(-100), writer);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_INVALID_USER:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)-101, writer);
+			case dystopia.protocol.packetresult.PACKETRESULT.PASSWORD_NOT_MATCHED:
+                ProtoBuf.ProtoWriter.WriteInt32((Int32)(-101), writer);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_MESSAGE_MISSING_DATA:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)-200, writer);
+			case dystopia.protocol.packetresult.PACKETRESULT.ALEADY_GENERATED_ACCOUNT_ID:
+                ProtoBuf.ProtoWriter.WriteInt32((Int32)(-200), writer);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_USER_NOT_IN_MESSAGE_CHANNEL:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)-201, writer);
+			case dystopia.protocol.packetresult.PACKETRESULT.DUPLICATED_NICKNAME:
+                ProtoBuf.ProtoWriter.WriteInt32((Int32)(-201), writer);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_GUILD_INVALID_NAME:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)-300, writer);
+			case dystopia.protocol.packetresult.PACKETRESULT.CAN_TAKES_GOLD_OVER:
+                ProtoBuf.ProtoWriter.WriteInt32((Int32)(-300), writer);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_GUILD_NAME_TAKEN:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)-301, writer);
+			case dystopia.protocol.packetresult.PACKETRESULT.STAGE_STATUS_IS_NOT_NORMAL:
+                ProtoBuf.ProtoWriter.WriteInt32((Int32)(-301), writer);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_GUILD_NO_FOUNDER:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)-302, writer);
+			case dystopia.protocol.packetresult.PACKETRESULT.CAN_TAKES_EXP_OVER:
+                ProtoBuf.ProtoWriter.WriteInt32((Int32)(-302), writer);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_GUILD_NO_MEMBER:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)-303, writer);
+			case dystopia.protocol.packetresult.PACKETRESULT.UNKNOWN_ENEMY_DROP_ITEM:
+                ProtoBuf.ProtoWriter.WriteInt32((Int32)(-303), writer);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_GUILD_FOUNDING_FEE_MISSING:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)-304, writer);
+			case dystopia.protocol.packetresult.PACKETRESULT.BEFORE_STAGE_NOT_CLEARED:
+                ProtoBuf.ProtoWriter.WriteInt32((Int32)(-304), writer);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_GUILD_INVALID_PRIVILEGES:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)-305, writer);
+			case dystopia.protocol.packetresult.PACKETRESULT.ENEMY_DROP_ITEM_LIMIT_OVER:
+                ProtoBuf.ProtoWriter.WriteInt32((Int32)(-305), writer);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_BID_NO_MARKET:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)-400, writer);
+			case dystopia.protocol.packetresult.PACKETRESULT.ALREADY_ENTER_TRAINING:
+                ProtoBuf.ProtoWriter.WriteInt32((Int32)(-400), writer);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_BID_WRONG_CURRENCY:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)-401, writer);
+			case dystopia.protocol.packetresult.PACKETRESULT.TRAINING_STATUS_IS_NOT_TRAINING:
+                ProtoBuf.ProtoWriter.WriteInt32((Int32)(-401), writer);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_BID_BALANCE_BELOW:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)-402, writer);
+			case dystopia.protocol.packetresult.PACKETRESULT.IMPOSSIBLE_TRAINING_CHARACTER_LEVEL:
+                ProtoBuf.ProtoWriter.WriteInt32((Int32)(-402), writer);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_BALANCE_COHERENCY_FAILED:
+			case dystopia.protocol.packetresult.PACKETRESULT.SKILLPOINT_NOT_ENOUGH:
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)500, writer);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_ITEM_MISSING_FROM_WALLET:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)-501, writer);
+			case dystopia.protocol.packetresult.PACKETRESULT.ALREADY_LEARNED_SKILL:
+                ProtoBuf.ProtoWriter.WriteInt32((Int32)(-501), writer);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_ITEM_CANNOT_BE_CONSUMED:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)-502, writer);
+			case dystopia.protocol.packetresult.PACKETRESULT.ACTIVE_LEVEL_IS_OVER:
+                ProtoBuf.ProtoWriter.WriteInt32((Int32)(-502), writer);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_ITEM_AMOUNT_FAIL:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)-503, writer);
+			case dystopia.protocol.packetresult.PACKETRESULT.DUPLICATED_LEADING_SKILL:
+                ProtoBuf.ProtoWriter.WriteInt32((Int32)(-503), writer);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_QUEST_NO_QUEST_FOUND:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)-504, writer);
+			case dystopia.protocol.packetresult.PACKETRESULT.NOT_LEARN_LEADINGSKILL:
+                ProtoBuf.ProtoWriter.WriteInt32((Int32)(-504), writer);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_QUEST_INVALID_CALLBACK:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)-505, writer);
+			case dystopia.protocol.packetresult.PACKETRESULT.SKILL_POINT_NOT_MATCHED:
+                ProtoBuf.ProtoWriter.WriteInt32((Int32)(-505), writer);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_QUEST_NO_REAL_STARTER:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)-506, writer);
+			case dystopia.protocol.packetresult.PACKETRESULT.SKILL_CATEGORY_NOT_MATCHED:
+                ProtoBuf.ProtoWriter.WriteInt32((Int32)(-506), writer);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_QUEST_HAS_DIRECT_STARTER:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)-507, writer);
+			case dystopia.protocol.packetresult.PACKETRESULT.SKILL_CHARACTERID_NOT_MATCHED:
+                ProtoBuf.ProtoWriter.WriteInt32((Int32)(-507), writer);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_TOURNAMENT_TICKET_MISSING:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)-600, writer);
+			case dystopia.protocol.packetresult.PACKETRESULT.QUEST_STATUS_IS_NOT_STANBY:
+                ProtoBuf.ProtoWriter.WriteInt32((Int32)(-600), writer);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_PARTNER_CODE_MISSING:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)-700, writer);
+			case dystopia.protocol.packetresult.PACKETRESULT.ITEM_SELL_COUNT_NOT_ENOUGH:
+                ProtoBuf.ProtoWriter.WriteInt32((Int32)(-700), writer);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_SOCIAL_SEND_FRIEND_REQUEST_NICK:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)-800, writer);
+			case dystopia.protocol.packetresult.PACKETRESULT.IMPOSSIBLE_REINFORCE_ITEM:
+                ProtoBuf.ProtoWriter.WriteInt32((Int32)(-800), writer);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_SOCIAL_BLOCK_FRIEND:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)-801, writer);
+			case dystopia.protocol.packetresult.PACKETRESULT.IMPOSSIBLE_MATERIAL_ITEM:
+                ProtoBuf.ProtoWriter.WriteInt32((Int32)(-801), writer);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_SOCIAL_SEND_FRIEND_REQUEST_ALREADY_EXISTING:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)-802, writer);
+			case dystopia.protocol.packetresult.PACKETRESULT.REINFORCE_ITEM_ISLOCK:
+                ProtoBuf.ProtoWriter.WriteInt32((Int32)(-802), writer);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_SOCIAL_SEND_FRIEND_REQUEST_ALREADY_ESTABLISHED:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)-803, writer);
+			case dystopia.protocol.packetresult.PACKETRESULT.REINFORCE_ITEM_MAXIMUN_REINFORCENUM:
+                ProtoBuf.ProtoWriter.WriteInt32((Int32)(-803), writer);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_SOCIAL_INCOME_FRIEND_REQUEST_NONEXISTING:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)-804, writer);
+			case dystopia.protocol.packetresult.PACKETRESULT.DIFFERENT_ITEMCOLUMNTYPE:
+                ProtoBuf.ProtoWriter.WriteInt32((Int32)(-804), writer);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_USERDATA_NOT_FOUND:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)-900, writer);
+			case dystopia.protocol.packetresult.PACKETRESULT.ENTERED_PRESET_IS_NOT_MATCHED:
+                ProtoBuf.ProtoWriter.WriteInt32((Int32)(-900), writer);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_USERDATA_FILE_TOO_SMALL:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)-901, writer);
+			case dystopia.protocol.packetresult.PACKETRESULT.TAKEGOLD_IS_UNDER_THAN_KILLINFO:
+                ProtoBuf.ProtoWriter.WriteInt32((Int32)(-901), writer);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_USERDATA_FILE_TOO_LARGE:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)-902, writer);
+			case dystopia.protocol.packetresult.PACKETRESULT.TAKEGOLD_IS_OVER_THAN_KILLINFO:
+                ProtoBuf.ProtoWriter.WriteInt32((Int32)(-902), writer);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_USERDATA_FILE_INVALID:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)-903, writer);
+			case dystopia.protocol.packetresult.PACKETRESULT.DIFFERENT_TAKESEXPSUM_AND_TAKEEXP:
+                ProtoBuf.ProtoWriter.WriteInt32((Int32)(-903), writer);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_REPLAY_NOT_FOUND:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)-1000, writer);
+			case dystopia.protocol.packetresult.PACKETRESULT.LASTE_CLEARDED_STAGE_IS_NOT_UNLOCKED:
+                ProtoBuf.ProtoWriter.WriteInt32((Int32)(-1000), writer);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_QUERY_USERNAME_TAKEN:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)-1010, writer);
+			case dystopia.protocol.packetresult.PACKETRESULT.CLEAR_REWARD_INFO_IS_NONE:
+                ProtoBuf.ProtoWriter.WriteInt32((Int32)(-1010), writer);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_QUERY_USERNAME_IS_FREE:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)-1011, writer);
+			case dystopia.protocol.packetresult.PACKETRESULT.ALREADY_TAKED_CLEAR_REWARD:
+                ProtoBuf.ProtoWriter.WriteInt32((Int32)(-1011), writer);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_LEAGUE_MATCH_SCORE_TIE:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)-1110, writer);
+			case dystopia.protocol.packetresult.PACKETRESULT.SLOT_IS_NOT_EMPTY:
+                ProtoBuf.ProtoWriter.WriteInt32((Int32)(-1110), writer);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_LEAGUE_MATCH_TIERED_DRAW:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)-1111, writer);
+			case dystopia.protocol.packetresult.PACKETRESULT.HAVE_SLOT_IS_EMPTY:
+                ProtoBuf.ProtoWriter.WriteInt32((Int32)(-1111), writer);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_LEAGUE_MATCH_TIERRED_RESULT_COINCIDE:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)-1112, writer);
+			case dystopia.protocol.packetresult.PACKETRESULT.HAVE_SLOT_OVER:
+                ProtoBuf.ProtoWriter.WriteInt32((Int32)(-1112), writer);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_LEAGUE_LIMIT_KARMA_REACHED:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)-1113, writer);
+			case dystopia.protocol.packetresult.PACKETRESULT.IS_FIRST_CHARCTER_SLOT:
+                ProtoBuf.ProtoWriter.WriteInt32((Int32)(-1113), writer);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_LEAGUE_BAD_PLATFORM:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)-1120, writer);
+			case dystopia.protocol.packetresult.PACKETRESULT.SLOT_IS_MAX:
+                ProtoBuf.ProtoWriter.WriteInt32((Int32)(-1120), writer);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_LEAGUE_DEACTIVATION_FAIL:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)-1130, writer);
+			case dystopia.protocol.packetresult.PACKETRESULT.SLOT_IS_EMPTY:
+                ProtoBuf.ProtoWriter.WriteInt32((Int32)(-1130), writer);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_LEAGUE_SYSTEM_MATCH_NOT_FOUND:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)-1140, writer);
+			case dystopia.protocol.packetresult.PACKETRESULT.SELECTED_CHARACTER_CAN_NOT_DELETE:
+                ProtoBuf.ProtoWriter.WriteInt32((Int32)(-1140), writer);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_LEAGUE_SYSTEM_MATCH_TOO_MANY_ATTEMPTS:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)-1141, writer);
+			case dystopia.protocol.packetresult.PACKETRESULT.CHARACTER_MUST_HAVE_ONE_MORE:
+                ProtoBuf.ProtoWriter.WriteInt32((Int32)(-1141), writer);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_LEAGUE_PVP_INVALID_CHALLENGE:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)-1150, writer);
+			case dystopia.protocol.packetresult.PACKETRESULT.IMPOSSIBLE_REEVALUATE_ITEM:
+                ProtoBuf.ProtoWriter.WriteInt32((Int32)(-1150), writer);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_LEAGUE_GAME_SERVER_CANNOT_ALLOCATE:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)-1160, writer);
+			case dystopia.protocol.packetresult.PACKETRESULT.EVOLUTION_ITEM_GRADE_IS_S:
+                ProtoBuf.ProtoWriter.WriteInt32((Int32)(-1160), writer);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_LEAGUE_GAME_SERVER_TOKEN_MISSING:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)-1161, writer);
+			case dystopia.protocol.packetresult.PACKETRESULT.REINFORCE_IS_NOT_FIVE:
+                ProtoBuf.ProtoWriter.WriteInt32((Int32)(-1161), writer);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_LEAGUE_GAME_SERVER_REGISTER_FAIL:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)-1162, writer);
+			case dystopia.protocol.packetresult.PACKETRESULT.EVOLUTION_ID_DOSE_NOT_EXISTS:
+                ProtoBuf.ProtoWriter.WriteInt32((Int32)(-1162), writer);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_LEAGUE_TOURNAMENT_CODE_INVALID:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)-1170, writer);
+			case dystopia.protocol.packetresult.PACKETRESULT.IS_NOT_AVAILABLE_LEVEL:
+                ProtoBuf.ProtoWriter.WriteInt32((Int32)(-1170), writer);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_LEAGUE_TOURNAMENT_CANNOT_PARTICIPATE:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)-1171, writer);
+			case dystopia.protocol.packetresult.PACKETRESULT.ALREADY_SYNAPSE_EQUIPPED:
+                ProtoBuf.ProtoWriter.WriteInt32((Int32)(-1171), writer);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_LEAGUE_TOURNAMENT_IS_FULL:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)-1172, writer);
+			case dystopia.protocol.packetresult.PACKETRESULT.ALREADY_SYNAPSE_CLEAR:
+                ProtoBuf.ProtoWriter.WriteInt32((Int32)(-1172), writer);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_LEAGUE_TOURNAMENT_BAD_PLATFORM:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)-1173, writer);
+			case dystopia.protocol.packetresult.PACKETRESULT.ALREADY_ANOTHER_SYNAPSE_EQUIPPED:
+                ProtoBuf.ProtoWriter.WriteInt32((Int32)(-1173), writer);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_LEAGUE_TOURNAMENT_IS_FINISHED:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)-1174, writer);
+			case dystopia.protocol.packetresult.PACKETRESULT.NOT_OPEN_SYNAPSE_SLOT:
+                ProtoBuf.ProtoWriter.WriteInt32((Int32)(-1174), writer);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_LEAGUE_TOURNAMENT_BAD_ROUND:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)-1175, writer);
+			case dystopia.protocol.packetresult.PACKETRESULT.NOT_MATCHED_CATEGORY:
+                ProtoBuf.ProtoWriter.WriteInt32((Int32)(-1175), writer);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_LEAGUE_TOURNAMENT_INVALID_LIVE_ID:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)-1176, writer);
+			case dystopia.protocol.packetresult.PACKETRESULT.NOT_SLOT_OPEN_LEVEL:
+                ProtoBuf.ProtoWriter.WriteInt32((Int32)(-1176), writer);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_LEAGUE_INVALID_PERSONAL_RULE_RULESET:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)-1180, writer);
+			case dystopia.protocol.packetresult.PACKETRESULT.SYNAPSE_COUNT_NOT_ENOUGH:
+                ProtoBuf.ProtoWriter.WriteInt32((Int32)(-1180), writer);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_LEAGUE_INSUFFICIENT_PERSONAL_RULE_AMOUNT:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)-1181, writer);
+			case dystopia.protocol.packetresult.PACKETRESULT.SYNAPSE_ALREADY_MAX_LEVEL:
+                ProtoBuf.ProtoWriter.WriteInt32((Int32)(-1181), writer);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_LEAGUE_PERSONAL_RULE_DATA_MISSING:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)-1190, writer);
+			case dystopia.protocol.packetresult.PACKETRESULT.SYNAPSE_EVOLUTION_LEVEL_IS_MAX:
+                ProtoBuf.ProtoWriter.WriteInt32((Int32)(-1190), writer);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_LEAGUE_PERSONAL_RULE_EMPTY_QUEUE:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)-1191, writer);
+			case dystopia.protocol.packetresult.PACKETRESULT.UNKNOW_SYNAPSE_MATERIAL:
+                ProtoBuf.ProtoWriter.WriteInt32((Int32)(-1191), writer);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_LEAGUE_SURRENDER_MATCH_CHECKING:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)-1200, writer);
+			case dystopia.protocol.packetresult.PACKETRESULT.SYNAOSESLOT_PERIOD_LEFT:
+                ProtoBuf.ProtoWriter.WriteInt32((Int32)(-1200), writer);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_LEAGUE_SURRENDER_MATCH_COOLDOWN:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)-1201, writer);
+			case dystopia.protocol.packetresult.PACKETRESULT.NOT_SALE_SLOT_ID:
+                ProtoBuf.ProtoWriter.WriteInt32((Int32)(-1201), writer);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_LEAGUE_GAME_TOKEN_INVALID:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)-1300, writer);
+			case dystopia.protocol.packetresult.PACKETRESULT.ALREADY_FRIEND:
+                ProtoBuf.ProtoWriter.WriteInt32((Int32)(-1300), writer);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_LEAGUE_GAME_CONTEXT_INVALID:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)-1301, writer);
+			case dystopia.protocol.packetresult.PACKETRESULT.FRIEND_REQUESTLIST_MAX:
+                ProtoBuf.ProtoWriter.WriteInt32((Int32)(-1301), writer);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_LEAGUE_GAME_PLAYER_DATA_INVALID:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)-1302, writer);
+			case dystopia.protocol.packetresult.PACKETRESULT.ALREADY_FRIEND_REQUEST:
+                ProtoBuf.ProtoWriter.WriteInt32((Int32)(-1302), writer);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_LEAGUE_GAME_NOT_WHITELISTED:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)-1303, writer);
+			case dystopia.protocol.packetresult.PACKETRESULT.RECIVE_FRIEND_RECEIVELIST_MAX:
+                ProtoBuf.ProtoWriter.WriteInt32((Int32)(-1303), writer);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_MYSTERY_CRATE_EMPTY_POOL:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)-1400, writer);
+			case dystopia.protocol.packetresult.PACKETRESULT.FRIEND_NOT_HAVE_RECIVELIST:
+                ProtoBuf.ProtoWriter.WriteInt32((Int32)(-1400), writer);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_CANT_FIND_CARD_ELEMENTS:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)-1401, writer);
+			case dystopia.protocol.packetresult.PACKETRESULT.FRIEND_LIST_MAX:
+                ProtoBuf.ProtoWriter.WriteInt32((Int32)(-1401), writer);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_INVALID_CARD_GROUP_ID:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)-1402, writer);
+			case dystopia.protocol.packetresult.PACKETRESULT.ACCEPT_FRIEND_FRIENDLIST_MAX:
+                ProtoBuf.ProtoWriter.WriteInt32((Int32)(-1402), writer);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_SHADE_UPGRADE_INVALID_CATEGORIES:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)-1500, writer);
+			case dystopia.protocol.packetresult.PACKETRESULT.NOT_FRIENDS:
+                ProtoBuf.ProtoWriter.WriteInt32((Int32)(-1500), writer);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_PROMO_DATA_MISSING:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)-1600, writer);
+			case dystopia.protocol.packetresult.PACKETRESULT.FRIEND_NOT_HAVE_REQUSETLIST:
+                ProtoBuf.ProtoWriter.WriteInt32((Int32)(-1600), writer);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_CHARACTER_CONVERSION_NOT_EXIST:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)-1700, writer);
+			case dystopia.protocol.packetresult.PACKETRESULT.DUPLICATE_ROOM_GUID:
+                ProtoBuf.ProtoWriter.WriteInt32((Int32)(-1700), writer);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_CHARACTER_CONVERSION_ALREADY_CONVERTED:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)-1701, writer);
+			case dystopia.protocol.packetresult.PACKETRESULT.ROOM_GUID_NOT_FOUNDED:
+                ProtoBuf.ProtoWriter.WriteInt32((Int32)(-1701), writer);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_CHARACTER_CONVERSION_COOLDOWN:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)-1702, writer);
+			case dystopia.protocol.packetresult.PACKETRESULT.PLAYER_ENTER_INFO_NOT_FOUNDED:
+                ProtoBuf.ProtoWriter.WriteInt32((Int32)(-1702), writer);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_CHARACTER_QUEST_REWARDING_COOLDOWN:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)-1800, writer);
+			case dystopia.protocol.packetresult.PACKETRESULT.ALREADY_MAX_EXTENDED_INVEN:
+                ProtoBuf.ProtoWriter.WriteInt32((Int32)(-1800), writer);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_LUCKY_WHEEL_INSUFFICIENT_COIN:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)-1900, writer);
+			case dystopia.protocol.packetresult.PACKETRESULT.NOT_ENOUGH_RESEARCH_TIME:
+                ProtoBuf.ProtoWriter.WriteInt32((Int32)(-1900), writer);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_LUCKY_WHEEL_ALREADY_FULL:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)-1901, writer);
+			case dystopia.protocol.packetresult.PACKETRESULT.NOT_REGISTER_BEFORE_RESEARCH:
+                ProtoBuf.ProtoWriter.WriteInt32((Int32)(-1901), writer);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_LUCKY_WHEEL_NO_GUARANTEED_POOL:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)-1902, writer);
+			case dystopia.protocol.packetresult.PACKETRESULT.ALREADY_REGISTERED_RESEARCH:
+                ProtoBuf.ProtoWriter.WriteInt32((Int32)(-1902), writer);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_CHERRY_SPIN_INSUFFICIENT_COIN:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)-2000, writer);
+			case dystopia.protocol.packetresult.PACKETRESULT.ALREADY_APPLIED_RESEARCH:
+                ProtoBuf.ProtoWriter.WriteInt32((Int32)(-2000), writer);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_CHERRY_SPIN_NO_GUARANTEED_POOL:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)-2001, writer);
+			case dystopia.protocol.packetresult.PACKETRESULT.NOT_REGISTERED_RESEARCH:
+                ProtoBuf.ProtoWriter.WriteInt32((Int32)(-2001), writer);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_HIT_IT_UP_INSUFFICIENT_COIN:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)-2100, writer);
+			case dystopia.protocol.packetresult.PACKETRESULT.SKIP_BEFORE_RESEARCH:
+                ProtoBuf.ProtoWriter.WriteInt32((Int32)(-2100), writer);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_SWING_IT_UP_INSUFFICIENT_COIN:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)-2200, writer);
+			case dystopia.protocol.packetresult.PACKETRESULT.IS_NOT_MOSTLATE_RESEARCH:
+                ProtoBuf.ProtoWriter.WriteInt32((Int32)(-2200), writer);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_BLACK_HOLE_INSUFFICIENT_COIN:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)-2300, writer);
+			case dystopia.protocol.packetresult.PACKETRESULT.NOT_EQUIP_ITEM:
+                ProtoBuf.ProtoWriter.WriteInt32((Int32)(-2300), writer);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_TUTORIAL_REPLAY_COULDNT_SAVE:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)-2400, writer);
+			case dystopia.protocol.packetresult.PACKETRESULT.ATTENDANCE_NOT_TIME:
+                ProtoBuf.ProtoWriter.WriteInt32((Int32)(-2400), writer);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_POOL_EXTRACTING_CARD_INSUFFICIENT_COIN:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)-2500, writer);
+			case dystopia.protocol.packetresult.PACKETRESULT.ONE_AREA_IS_NOT_ABLE_TO_TRANSFER:
+                ProtoBuf.ProtoWriter.WriteInt32((Int32)(-2500), writer);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_POOL_PICK_A_PICK_INSUFFICIENT_COIN:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)-2501, writer);
+			case dystopia.protocol.packetresult.PACKETRESULT.IS_NO_DIFFERENCE_OF_ONEAREA:
+                ProtoBuf.ProtoWriter.WriteInt32((Int32)(-2501), writer);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_POOL_GAMBLE_A_TILE_INSUFFICIENT_COIN:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)-2502, writer);
+			case dystopia.protocol.packetresult.PACKETRESULT.DIFFERENT_ITEMTYPE:
+                ProtoBuf.ProtoWriter.WriteInt32((Int32)(-2502), writer);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_POOL_SHUFFLE_PICK_INSUFFICIENT_COIN:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)-2503, writer);
+			case dystopia.protocol.packetresult.PACKETRESULT.ITEM_IS_NOT_TRANSFER_MATERIAL:
+                ProtoBuf.ProtoWriter.WriteInt32((Int32)(-2503), writer);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_POOL_LUCKY_PICK_INSUFFICIENT_COIN:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)-2504, writer);
+			case dystopia.protocol.packetresult.PACKETRESULT.ITEM_IS_NOT_TOP_GRADE:
+                ProtoBuf.ProtoWriter.WriteInt32((Int32)(-2504), writer);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_POOL_GAMBLE_GEM_INSUFFICIENT_COIN:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)-2505, writer);
+			case dystopia.protocol.packetresult.PACKETRESULT.MATERIAL_ITEM_IS_D_GRADE:
+                ProtoBuf.ProtoWriter.WriteInt32((Int32)(-2505), writer);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_POOL_DOUBLE_UP_INSUFFICIENT_COIN:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)-2506, writer);
+			case dystopia.protocol.packetresult.PACKETRESULT.MATERIAL_IS_NOT_MACHED:
+                ProtoBuf.ProtoWriter.WriteInt32((Int32)(-2506), writer);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_REWARD_SYSTEM_INVALID_TASK_ID:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)-2600, writer);
+			case dystopia.protocol.packetresult.PACKETRESULT.RESEND_GIFT:
+                ProtoBuf.ProtoWriter.WriteInt32((Int32)(-2600), writer);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_REWARD_SYSTEM_DAILY_REWARDED:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)-2700, writer);
+			case dystopia.protocol.packetresult.PACKETRESULT.RESPONSE_STATUS_ERROR:
+                ProtoBuf.ProtoWriter.WriteInt32((Int32)(-2700), writer);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_REWARD_SYSTEM_DAILY_REQUIREMENT_NOT_MET:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)-2701, writer);
+			case dystopia.protocol.packetresult.PACKETRESULT.RESPONSE_RESULT_IS_NONE:
+                ProtoBuf.ProtoWriter.WriteInt32((Int32)(-2701), writer);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_LUCKY_WHEEL_INSUFFICIENT_CODE_NIB:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)-2072, writer);
+			case dystopia.protocol.packetresult.PACKETRESULT.RESPONSE_EXCEPTION:
+                ProtoBuf.ProtoWriter.WriteInt32((Int32)(-2072), writer);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_CHERRY_SPIN_INSUFFICIENT_CODE_NIB:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)-2073, writer);
+			case dystopia.protocol.packetresult.PACKETRESULT.RESPONSE_RESULT_ERROR:
+                ProtoBuf.ProtoWriter.WriteInt32((Int32)(-2073), writer);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_HIT_IT_UP_INSUFFICIENT_CODE_NIB:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)-2074, writer);
+			case dystopia.protocol.packetresult.PACKETRESULT.REQUEST_DATA_IS_NONE:
+                ProtoBuf.ProtoWriter.WriteInt32((Int32)(-2074), writer);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_RARITY_CAP_LIMIT_REACHED:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)-2800, writer);
+			case dystopia.protocol.packetresult.PACKETRESULT.IS_NOT_SAFETY_STAGE:
+                ProtoBuf.ProtoWriter.WriteInt32((Int32)(-2800), writer);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_PURCHASE_DELIVERY_MATERIAL_NOT_FOUND:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)-2900, writer);
+			case dystopia.protocol.packetresult.PACKETRESULT.SYNAPSE_INVENTORY_IS_MAX:
+                ProtoBuf.ProtoWriter.WriteInt32((Int32)(-2900), writer);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_PURCHASE_DELIVERY_ITEM_PER_ACCOUNT_LIMIT:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)-2901, writer);
+			case dystopia.protocol.packetresult.PACKETRESULT.CASH_IS_MAX:
+                ProtoBuf.ProtoWriter.WriteInt32((Int32)(-2901), writer);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_PURCHASE_DELIVERY_ITEM_PER_DAY_LIMIT:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)-2902, writer);
+			case dystopia.protocol.packetresult.PACKETRESULT.GOLD_IS_MAX:
+                ProtoBuf.ProtoWriter.WriteInt32((Int32)(-2902), writer);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_PURCHASE_DELIVERY_EMPTY_GEMPACK:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)-2903, writer);
+			case dystopia.protocol.packetresult.PACKETRESULT.SOCIALPOINT_IS_MAX:
+                ProtoBuf.ProtoWriter.WriteInt32((Int32)(-2903), writer);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_PURCHASE_DELIVERY_PURCHASE_NOT_FOUND:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)-2904, writer);
+			case dystopia.protocol.packetresult.PACKETRESULT.TICKE_IS_MAX:
+                ProtoBuf.ProtoWriter.WriteInt32((Int32)(-2904), writer);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_PURCHASE_DELIVERY_PURCHASE_ALREADY_REDEEMED:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)-2905, writer);
+			case dystopia.protocol.packetresult.PACKETRESULT.MEDAL_IS_MAX:
+                ProtoBuf.ProtoWriter.WriteInt32((Int32)(-2905), writer);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_PURCHASE_DELIVERY_MATERIAL_TIMEOUT:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)-2906, writer);
+			case dystopia.protocol.packetresult.PACKETRESULT.COUPON_IS_MAX:
+                ProtoBuf.ProtoWriter.WriteInt32((Int32)(-2906), writer);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_PURCHASE_DELIVERY_NO_DESCRIPTION:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)-2907, writer);
+			case dystopia.protocol.packetresult.PACKETRESULT.WALLET_IS_MAX:
+                ProtoBuf.ProtoWriter.WriteInt32((Int32)(-2907), writer);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_PURCHASE_DELIVERY_NO_PURCHASE_DESCRIPTION:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)-2908, writer);
+			case dystopia.protocol.packetresult.PACKETRESULT.TICKET_IS_MAXIMUM_VALUE:
+                ProtoBuf.ProtoWriter.WriteInt32((Int32)(-2908), writer);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_PURCHASE_DELIVERY_MISSING_ORIGINAL_REQUEST:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)-2909, writer);
+			case dystopia.protocol.packetresult.PACKETRESULT.ALREADY_BUY:
+                ProtoBuf.ProtoWriter.WriteInt32((Int32)(-2909), writer);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_PURCHASE_DELIVERY_ADJUST_FAIL:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)-2910, writer);
+			case dystopia.protocol.packetresult.PACKETRESULT.IS_REWARD_PERIOD_REMAINS:
+                ProtoBuf.ProtoWriter.WriteInt32((Int32)(-2910), writer);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_PURCHASE_DELIVERY_PURCHASE_PROCEED:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)-2911, writer);
+			case dystopia.protocol.packetresult.PACKETRESULT.IS_OVER_BUY_LEVEL:
+                ProtoBuf.ProtoWriter.WriteInt32((Int32)(-2911), writer);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_PURCHASE_DELIVERY_MISSING_LANGUAGE:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)-2912, writer);
+			case dystopia.protocol.packetresult.PACKETRESULT.IS_OVER_FREE_BUY_COUNT:
+                ProtoBuf.ProtoWriter.WriteInt32((Int32)(-2912), writer);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_PURCHASE_DELIVERY_MISSING_PRODUCT:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)-2913, writer);
+			case dystopia.protocol.packetresult.PACKETRESULT.UNKNOW_ORDERID:
+                ProtoBuf.ProtoWriter.WriteInt32((Int32)(-2913), writer);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_PURCHASE_DELIVERY_INVALID_AMOUNT:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)-2914, writer);
+			case dystopia.protocol.packetresult.PACKETRESULT.UNKNOW_RECEIPT:
+                ProtoBuf.ProtoWriter.WriteInt32((Int32)(-2914), writer);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_PURCHASE_DELIVERY_PARTNER_NOT_AVAILABLE:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)-2915, writer);
+			case dystopia.protocol.packetresult.PACKETRESULT.ALREADY_COMPLETED_STATUS:
+                ProtoBuf.ProtoWriter.WriteInt32((Int32)(-2915), writer);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_TROPHIES_SYSTEM_MALFORMED_SYNAPSE_STATE:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)-3000, writer);
+			case dystopia.protocol.packetresult.PACKETRESULT.REQUEST_PARAMETER_IS_NOT_NORMAL:
+                ProtoBuf.ProtoWriter.WriteInt32((Int32)(-3000), writer);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_TROPHIES_SYSTEM_SAVE_FAILED:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)-3001, writer);
+			case dystopia.protocol.packetresult.PACKETRESULT.CAN_NOT_REVENGE:
+                ProtoBuf.ProtoWriter.WriteInt32((Int32)(-3001), writer);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_TROPHIES_SYSTEM_CHEST_SEQUENCE_INVALID:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)-3002, writer);
+			case dystopia.protocol.packetresult.PACKETRESULT.DUEL_ENTER_INFO_IS_NONE:
+                ProtoBuf.ProtoWriter.WriteInt32((Int32)(-3002), writer);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_TROPHIES_SYSTEM_CHEST_SEQUENCE_FAILED:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)-3003, writer);
+			case dystopia.protocol.packetresult.PACKETRESULT.DUEL_RESULT_IS_NOT_MATCH_ON_SERVER:
+                ProtoBuf.ProtoWriter.WriteInt32((Int32)(-3003), writer);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_TROPHIES_SYSTEM_CHEST_STATUS_FAILED:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)-3004, writer);
+			case dystopia.protocol.packetresult.PACKETRESULT.DUEL_STATUS_IS_NOT_MATCHED:
+                ProtoBuf.ProtoWriter.WriteInt32((Int32)(-3004), writer);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_TROPHIES_SYSTEM_CHEST_TOKEN_INVALID:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)-3005, writer);
+			case dystopia.protocol.packetresult.PACKETRESULT.DUEL_STATUS_IS_NOT_PREPARE:
+                ProtoBuf.ProtoWriter.WriteInt32((Int32)(-3005), writer);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_TROPHIES_SYSTEM_TRANSACTION_ID_MISSING:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)-3006, writer);
+			case dystopia.protocol.packetresult.PACKETRESULT.AI_MATCHING_FAIL:
+                ProtoBuf.ProtoWriter.WriteInt32((Int32)(-3006), writer);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_TROPHIES_SYSTEM_IAP_ERROR:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)-3007, writer);
+			case dystopia.protocol.packetresult.PACKETRESULT.REJECTED_DUEL_REVENGE:
+                ProtoBuf.ProtoWriter.WriteInt32((Int32)(-3007), writer);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_REWARD_TRACK_SYSTEM_TRIGGERED_ALREADY:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)-3008, writer);
+			case dystopia.protocol.packetresult.PACKETRESULT.MATCH_USERINFO_IS_NONE:
+                ProtoBuf.ProtoWriter.WriteInt32((Int32)(-3008), writer);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_SERVICEMAN_CONDITION_NOT_MET:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)-3009, writer);
+			case dystopia.protocol.packetresult.PACKETRESULT.MATCH_USER_ENTER_INFO_IS_NONE:
+                ProtoBuf.ProtoWriter.WriteInt32((Int32)(-3009), writer);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_SEASON_LEADERBOARD_QUERY_FETCH_FAILED:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)-3100, writer);
+			case dystopia.protocol.packetresult.PACKETRESULT.UNKOWN_REGTYPE:
+                ProtoBuf.ProtoWriter.WriteInt32((Int32)(-3100), writer);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_SEASON_LADDER_QUERY_FETCH_FAILED:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)-3101, writer);
+			case dystopia.protocol.packetresult.PACKETRESULT.ALREADY_INSERTED_REGID:
+                ProtoBuf.ProtoWriter.WriteInt32((Int32)(-3101), writer);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_SEASON_LADDER_QUERY_RESPONSE_FAILED:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)-3102, writer);
+			case dystopia.protocol.packetresult.PACKETRESULT.NOT_REGISTERED_ID:
+                ProtoBuf.ProtoWriter.WriteInt32((Int32)(-3102), writer);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_SYNAPSE_CUSTOM_ERROR:
-                ProtoBuf.ProtoWriter.WriteInt32((Int32)-3200, writer);
+			case dystopia.protocol.packetresult.PACKETRESULT.ALREADY_COMPLETE_TUTORIAL:
+                ProtoBuf.ProtoWriter.WriteInt32((Int32)(-3200), writer);
                 break;
             // Every result not listed above stops serialization here. No fallback number is ever
             // written, so a reader never receives a code it could misinterpret.

@@ -18,494 +18,494 @@ public sealed partial class ProtoBufDLL : TypeModel
         dystopia.protocol.packetresult.PACKETRESULT g = a.result;
         // Field 1 is always written, even for SUCCESS. The reader therefore always finds a result,
         // even when its value is 0.
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, b);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
 		// Each enum member is mapped to its wire number here, not cast to int. The numbers sent
 		// depend only on this table, not on the enum's own underlying values, so the reader must
 		// use the same table. A new enum member needs its own case here, or it falls to the
 		// default below and throws.
 		switch(g)
 		{
-			case dystopia.protocol.packetresult.PACKETRESULT.SUCCESS:
+			case dystopia.protocol.packetresult.PACKETRESULT.RESULT_OK:
                 // Zero takes a single byte as a varint. Every negative code below is sign-extended
                 // to 64 bits by WriteInt32, so -1 and -3200 each take ten bytes on the wire.
                 ProtoBuf.ProtoWriter.WriteInt32(0, b);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.ERROR_SESSION_NOT_FOUND:
+			case dystopia.protocol.packetresult.PACKETRESULT.UNKNOWN_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(-1, b);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.ERROR_LOBBY_NOT_FOUND:
+			case dystopia.protocol.packetresult.PACKETRESULT.VERSION_IS_LOWER:
                 ProtoBuf.ProtoWriter.WriteInt32(-2, b);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.ERROR_USER_NOT_FOUND:
+			case dystopia.protocol.packetresult.PACKETRESULT.GAMEDATA_VERSION_IS_NOT_MATCHED:
                 ProtoBuf.ProtoWriter.WriteInt32(-3, b);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.ERROR_USER_NOT_LOGGEDIN:
+			case dystopia.protocol.packetresult.PACKETRESULT.PACKET_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(-10, b);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.ERROR_USER_ALREADY_LOGGEDIN:
+			case dystopia.protocol.packetresult.PACKETRESULT.INVALIDE_PLATFORM_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(-11, b);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.ERROR_ITEM_NOT_FOUND:
+			case dystopia.protocol.packetresult.PACKETRESULT.DB_SELECTION_FAILED:
                 ProtoBuf.ProtoWriter.WriteInt32(-12, b);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.ERROR_NOT_ENOUGH_MONEY:
+			case dystopia.protocol.packetresult.PACKETRESULT.COST_NOT_ENOUGH:
                 ProtoBuf.ProtoWriter.WriteInt32(-13, b);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.ERROR_ALREADY_HAS_ITEM:
+			case dystopia.protocol.packetresult.PACKETRESULT.COST_LIMIT_OVER:
                 ProtoBuf.ProtoWriter.WriteInt32(-14, b);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.ERROR_NEED_SYNAPSE_MODULE:
+			case dystopia.protocol.packetresult.PACKETRESULT.COST_NOT_MATCHED:
                 ProtoBuf.ProtoWriter.WriteInt32(-15, b);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.ERROR_SYNAPSE_FULL:
+			case dystopia.protocol.packetresult.PACKETRESULT.COST_TYPE_NOT_MATCHED:
                 ProtoBuf.ProtoWriter.WriteInt32(-16, b);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.ERROR_MAX_REINFORCE:
+			case dystopia.protocol.packetresult.PACKETRESULT.NOT_END_TIME:
                 ProtoBuf.ProtoWriter.WriteInt32(-17, b);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.ERROR_QUEST_ITEM_NOT_USABLE:
+			case dystopia.protocol.packetresult.PACKETRESULT.CHARACTER_STATUS_IS_NOT_NORMAL:
                 ProtoBuf.ProtoWriter.WriteInt32(-18, b);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.ERROR_QUEST_ITEM_NO_TARGET:
+			case dystopia.protocol.packetresult.PACKETRESULT.STATUS_NOT_ENTER:
                 ProtoBuf.ProtoWriter.WriteInt32(-19, b);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.ERROR_DISMANTLE_NO_TARGET:
+			case dystopia.protocol.packetresult.PACKETRESULT.ABNORMAL_VALUES:
                 ProtoBuf.ProtoWriter.WriteInt32(-20, b);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.ERROR_DISMANTLE_NO_MATERIAL:
+			case dystopia.protocol.packetresult.PACKETRESULT.REQUESTDATA_NOT_MATCHED:
                 ProtoBuf.ProtoWriter.WriteInt32(-21, b);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.ERROR_DISMANTLE_NO_OUTPUT:
+			case dystopia.protocol.packetresult.PACKETRESULT.DATA_SELECTION_FAILED:
                 ProtoBuf.ProtoWriter.WriteInt32(-22, b);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.ERROR_DISMANTLE_NO_RESULT:
+			case dystopia.protocol.packetresult.PACKETRESULT.UNKNOWN_REWARD_TYPE:
                 ProtoBuf.ProtoWriter.WriteInt32(-23, b);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.ERROR_SYNAPSE_NOT_FOUND:
+			case dystopia.protocol.packetresult.PACKETRESULT.CHARACTER_NOT_MATCHED:
                 ProtoBuf.ProtoWriter.WriteInt32(-24, b);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.ERROR_USER_ALREADY_EXISTS:
+			case dystopia.protocol.packetresult.PACKETRESULT.ITEM_NOT_MATCHED:
                 ProtoBuf.ProtoWriter.WriteInt32(-25, b);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.ERROR_PORTKEY_NOT_FOUND:
+			case dystopia.protocol.packetresult.PACKETRESULT.EXPIRE_TIME_OUT:
                 ProtoBuf.ProtoWriter.WriteInt32(-26, b);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.ERROR_EXCEED_MAX_AVATAR:
+			case dystopia.protocol.packetresult.PACKETRESULT.EXCEEDING_USE_COUNT:
                 ProtoBuf.ProtoWriter.WriteInt32(-27, b);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.ERROR_EXCEED_MAX_MATCHITEM:
+			case dystopia.protocol.packetresult.PACKETRESULT.ITEM_IS_LOCKED:
                 ProtoBuf.ProtoWriter.WriteInt32(-28, b);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.ERROR_FAILED_TO_CRAFT:
+			case dystopia.protocol.packetresult.PACKETRESULT.ITEM_STATUS_IS_EQUIP:
                 ProtoBuf.ProtoWriter.WriteInt32(-29, b);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.ERROR_NEED_MATCH_MATERIAL:
+			case dystopia.protocol.packetresult.PACKETRESULT.USE_COUNT_REMAINS:
                 ProtoBuf.ProtoWriter.WriteInt32(-30, b);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.ERROR_DEV_ONLY:
+			case dystopia.protocol.packetresult.PACKETRESULT.CHARACTER_LEVEL_IS_NOT_UNLOCKED:
                 ProtoBuf.ProtoWriter.WriteInt32(-31, b);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.ERROR_HAVENT_USED_FREECRAFT:
+			case dystopia.protocol.packetresult.PACKETRESULT.SYNAPSE_NOT_MATCHED:
                 ProtoBuf.ProtoWriter.WriteInt32(-32, b);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.ERROR_FREECRAFT_TIMEOVER:
+			case dystopia.protocol.packetresult.PACKETRESULT.MATERIAL_IS_NOT_MATERIALTYPE:
                 ProtoBuf.ProtoWriter.WriteInt32(-33, b);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.ERROR_GEM_REINFORCE_SUCCESS:
+			case dystopia.protocol.packetresult.PACKETRESULT.MATERIAL_ITEM_NOT_ENOUGH:
                 ProtoBuf.ProtoWriter.WriteInt32(-34, b);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.ERROR_GEM_REINFORCE_FAIL:
+			case dystopia.protocol.packetresult.PACKETRESULT.MATERIAL_ITEM_COUNT_DIFFERENT:
                 ProtoBuf.ProtoWriter.WriteInt32(-35, b);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.ERROR_CHANGE_MAIN_AVATAR_IN_GACHA:
+			case dystopia.protocol.packetresult.PACKETRESULT.INVENTORY_IS_FULL:
                 ProtoBuf.ProtoWriter.WriteInt32(-36, b);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.ERROR_RETURN_FROM_GACHA:
+			case dystopia.protocol.packetresult.PACKETRESULT.UNKNOWN_USER:
                 ProtoBuf.ProtoWriter.WriteInt32(-37, b);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.ERROR_INVALID_NICKNAME:
+			case dystopia.protocol.packetresult.PACKETRESULT.ITEM_DOES_NOT_EXIST:
                 ProtoBuf.ProtoWriter.WriteInt32(-38, b);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.ERROR_DB_FAILURE:
+			case dystopia.protocol.packetresult.PACKETRESULT.ACCOUNT_INFO_IS_NONE:
                 ProtoBuf.ProtoWriter.WriteInt32(-100, b);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.ERROR_DB_FAILURE_MISC:
+			case dystopia.protocol.packetresult.PACKETRESULT.PASSWORD_NOT_MATCHED:
                 ProtoBuf.ProtoWriter.WriteInt32(-101, b);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.ERROR_INSIDE_SERVER_STATUS_NOT_EQUALS:
+			case dystopia.protocol.packetresult.PACKETRESULT.ALEADY_GENERATED_ACCOUNT_ID:
                 ProtoBuf.ProtoWriter.WriteInt32(-200, b);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.ERROR_INSIDE_SERVER_UNEXPECTED:
+			case dystopia.protocol.packetresult.PACKETRESULT.DUPLICATED_NICKNAME:
                 ProtoBuf.ProtoWriter.WriteInt32(-201, b);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.ERROR_GUEST_NOT_ALLOWED:
+			case dystopia.protocol.packetresult.PACKETRESULT.CAN_TAKES_GOLD_OVER:
                 ProtoBuf.ProtoWriter.WriteInt32(-300, b);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.ERROR_INVENTORY_FULL:
+			case dystopia.protocol.packetresult.PACKETRESULT.STAGE_STATUS_IS_NOT_NORMAL:
                 ProtoBuf.ProtoWriter.WriteInt32(-301, b);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.ERROR_WALLET_NOT_ENOUGH:
+			case dystopia.protocol.packetresult.PACKETRESULT.CAN_TAKES_EXP_OVER:
                 ProtoBuf.ProtoWriter.WriteInt32(-302, b);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.ERROR_WRONG_PARAMETER:
+			case dystopia.protocol.packetresult.PACKETRESULT.UNKNOWN_ENEMY_DROP_ITEM:
                 ProtoBuf.ProtoWriter.WriteInt32(-303, b);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.ERROR_INVALID_OPERATION:
+			case dystopia.protocol.packetresult.PACKETRESULT.BEFORE_STAGE_NOT_CLEARED:
                 ProtoBuf.ProtoWriter.WriteInt32(-304, b);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.ERROR_MISS_CLIENT:
+			case dystopia.protocol.packetresult.PACKETRESULT.ENEMY_DROP_ITEM_LIMIT_OVER:
                 ProtoBuf.ProtoWriter.WriteInt32(-305, b);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.ERROR_AUTH_NOT_ENOUGH:
+			case dystopia.protocol.packetresult.PACKETRESULT.ALREADY_ENTER_TRAINING:
                 ProtoBuf.ProtoWriter.WriteInt32(-400, b);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.ERROR_SESSION_IS_BROKEN:
+			case dystopia.protocol.packetresult.PACKETRESULT.TRAINING_STATUS_IS_NOT_TRAINING:
                 ProtoBuf.ProtoWriter.WriteInt32(-401, b);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.ERROR_SYSTEM_MENTAINING:
+			case dystopia.protocol.packetresult.PACKETRESULT.IMPOSSIBLE_TRAINING_CHARACTER_LEVEL:
                 ProtoBuf.ProtoWriter.WriteInt32(-402, b);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.ERROR_LOGIN_REQUIRED:
+			case dystopia.protocol.packetresult.PACKETRESULT.SKILLPOINT_NOT_ENOUGH:
                 // This is the value the table maps ERROR_LOGIN_REQUIRED to. A reader decoding by
                 // number must use this same value.
                 ProtoBuf.ProtoWriter.WriteInt32(500, b);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.ERROR_REGI_FAIL_EMPTYIDPW:
+			case dystopia.protocol.packetresult.PACKETRESULT.ALREADY_LEARNED_SKILL:
                 ProtoBuf.ProtoWriter.WriteInt32(-501, b);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.ERROR_REGI_FAIL_DUPLICATED_ID:
+			case dystopia.protocol.packetresult.PACKETRESULT.ACTIVE_LEVEL_IS_OVER:
                 ProtoBuf.ProtoWriter.WriteInt32(-502, b);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.ERROR_REGI_FAIL_INVALID_ID:
+			case dystopia.protocol.packetresult.PACKETRESULT.DUPLICATED_LEADING_SKILL:
                 ProtoBuf.ProtoWriter.WriteInt32(-503, b);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.ERROR_REGI_FAIL_INVALID_PW:
+			case dystopia.protocol.packetresult.PACKETRESULT.NOT_LEARN_LEADINGSKILL:
                 ProtoBuf.ProtoWriter.WriteInt32(-504, b);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.ERROR_REGI_FAIL_INVALID_EMAIL:
+			case dystopia.protocol.packetresult.PACKETRESULT.SKILL_POINT_NOT_MATCHED:
                 ProtoBuf.ProtoWriter.WriteInt32(-505, b);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.ERROR_REGI_FAIL_OVER_DEVICE_LIMIT:
+			case dystopia.protocol.packetresult.PACKETRESULT.SKILL_CATEGORY_NOT_MATCHED:
                 ProtoBuf.ProtoWriter.WriteInt32(-506, b);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.ERROR_REGI_FAIL_ABUSULONGIDPW:
+			case dystopia.protocol.packetresult.PACKETRESULT.SKILL_CHARACTERID_NOT_MATCHED:
                 ProtoBuf.ProtoWriter.WriteInt32(-507, b);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.ERROR_REGI_FAIL_RECOVERYFAILED:
+			case dystopia.protocol.packetresult.PACKETRESULT.QUEST_STATUS_IS_NOT_STANBY:
                 ProtoBuf.ProtoWriter.WriteInt32(-600, b);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.ERROR_ITEM_STACK_MISSMATCH:
+			case dystopia.protocol.packetresult.PACKETRESULT.ITEM_SELL_COUNT_NOT_ENOUGH:
                 ProtoBuf.ProtoWriter.WriteInt32(-700, b);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.ERROR_NATION_SERVER_IS_CLOSED:
+			case dystopia.protocol.packetresult.PACKETRESULT.IMPOSSIBLE_REINFORCE_ITEM:
                 ProtoBuf.ProtoWriter.WriteInt32(-800, b);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.ERROR_NATION_SESSION_DISCONNETED:
+			case dystopia.protocol.packetresult.PACKETRESULT.IMPOSSIBLE_MATERIAL_ITEM:
                 ProtoBuf.ProtoWriter.WriteInt32(-801, b);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.ERROR_FACEBOOK_AC_INVALID:
+			case dystopia.protocol.packetresult.PACKETRESULT.REINFORCE_ITEM_ISLOCK:
                 ProtoBuf.ProtoWriter.WriteInt32(-802, b);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.ERROR_GAMECENTER_AUTH_FAIL:
+			case dystopia.protocol.packetresult.PACKETRESULT.REINFORCE_ITEM_MAXIMUN_REINFORCENUM:
                 ProtoBuf.ProtoWriter.WriteInt32(-803, b);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.ERROR_ACCOUNT_SERVICE_FAIL:
+			case dystopia.protocol.packetresult.PACKETRESULT.DIFFERENT_ITEMCOLUMNTYPE:
                 ProtoBuf.ProtoWriter.WriteInt32(-804, b);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.ERROR_ABUSER_SHUTDOWN:
+			case dystopia.protocol.packetresult.PACKETRESULT.ENTERED_PRESET_IS_NOT_MATCHED:
                 ProtoBuf.ProtoWriter.WriteInt32(-900, b);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.ERROR_ABUSER_SHUTDOWN_FIRST:
+			case dystopia.protocol.packetresult.PACKETRESULT.TAKEGOLD_IS_UNDER_THAN_KILLINFO:
                 ProtoBuf.ProtoWriter.WriteInt32(-901, b);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.ERROR_ABUSER_SHUTDOWN_SECOND:
+			case dystopia.protocol.packetresult.PACKETRESULT.TAKEGOLD_IS_OVER_THAN_KILLINFO:
                 ProtoBuf.ProtoWriter.WriteInt32(-902, b);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.ERROR_ABUSER_SHUTDOWN_THIRD:
+			case dystopia.protocol.packetresult.PACKETRESULT.DIFFERENT_TAKESEXPSUM_AND_TAKEEXP:
                 ProtoBuf.ProtoWriter.WriteInt32(-903, b);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.ERROR_DUEL_FIGHT_FULL:
+			case dystopia.protocol.packetresult.PACKETRESULT.LASTE_CLEARDED_STAGE_IS_NOT_UNLOCKED:
                 ProtoBuf.ProtoWriter.WriteInt32(-1000, b);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.ERROR_DUEL_CHECK_FULL:
+			case dystopia.protocol.packetresult.PACKETRESULT.CLEAR_REWARD_INFO_IS_NONE:
                 ProtoBuf.ProtoWriter.WriteInt32(-1010, b);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.ERROR_DUEL_CHECK_SUCCESS:
+			case dystopia.protocol.packetresult.PACKETRESULT.ALREADY_TAKED_CLEAR_REWARD:
                 ProtoBuf.ProtoWriter.WriteInt32(-1011, b);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.ERROR_DUEL_CHECK_KIND_OF_DUPLICATE:
+			case dystopia.protocol.packetresult.PACKETRESULT.SLOT_IS_NOT_EMPTY:
                 ProtoBuf.ProtoWriter.WriteInt32(-1110, b);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.ERROR_DUEL_CHECK_KIND_OF_SYNERGY:
+			case dystopia.protocol.packetresult.PACKETRESULT.HAVE_SLOT_IS_EMPTY:
                 ProtoBuf.ProtoWriter.WriteInt32(-1111, b);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.ERROR_DUEL_CHECK_KIND_OF_EFFECT:
+			case dystopia.protocol.packetresult.PACKETRESULT.HAVE_SLOT_OVER:
                 ProtoBuf.ProtoWriter.WriteInt32(-1112, b);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.ERROR_DUEL_CHECK_KIND_OF_REDUCE:
+			case dystopia.protocol.packetresult.PACKETRESULT.IS_FIRST_CHARCTER_SLOT:
                 ProtoBuf.ProtoWriter.WriteInt32(-1113, b);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.ERROR_DUEL_CHECK_WRONG_TYPE:
+			case dystopia.protocol.packetresult.PACKETRESULT.SLOT_IS_MAX:
                 ProtoBuf.ProtoWriter.WriteInt32(-1120, b);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.ERROR_DUEL_CHECK_WRONG_LIMITCOUNT:
+			case dystopia.protocol.packetresult.PACKETRESULT.SLOT_IS_EMPTY:
                 ProtoBuf.ProtoWriter.WriteInt32(-1130, b);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.ERROR_DUEL_VALIDATE_FAIL:
+			case dystopia.protocol.packetresult.PACKETRESULT.SELECTED_CHARACTER_CAN_NOT_DELETE:
                 ProtoBuf.ProtoWriter.WriteInt32(-1140, b);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.ERROR_DUEL_VALIDATE_FAIL_DATA:
+			case dystopia.protocol.packetresult.PACKETRESULT.CHARACTER_MUST_HAVE_ONE_MORE:
                 ProtoBuf.ProtoWriter.WriteInt32(-1141, b);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.ERROR_DUEL_VALIDATE_FAIL_GROUP:
+			case dystopia.protocol.packetresult.PACKETRESULT.IMPOSSIBLE_REEVALUATE_ITEM:
                 ProtoBuf.ProtoWriter.WriteInt32(-1150, b);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.ERROR_DUEL_VALIDATE_FAIL_RULE:
+			case dystopia.protocol.packetresult.PACKETRESULT.EVOLUTION_ITEM_GRADE_IS_S:
                 ProtoBuf.ProtoWriter.WriteInt32(-1160, b);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.ERROR_DUEL_VALIDATE_WRONG_AVATARCOUNT_MAIN:
+			case dystopia.protocol.packetresult.PACKETRESULT.REINFORCE_IS_NOT_FIVE:
                 ProtoBuf.ProtoWriter.WriteInt32(-1161, b);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.ERROR_DUEL_VALIDATE_WRONG_AVATARCOUNT_SUB:
+			case dystopia.protocol.packetresult.PACKETRESULT.EVOLUTION_ID_DOSE_NOT_EXISTS:
                 ProtoBuf.ProtoWriter.WriteInt32(-1162, b);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.ERROR_DUEL_VALIDATE_WRONG_MATCHITEMCOUNT:
+			case dystopia.protocol.packetresult.PACKETRESULT.IS_NOT_AVAILABLE_LEVEL:
                 ProtoBuf.ProtoWriter.WriteInt32(-1170, b);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.ERROR_DUEL_VALIDATE_DUPLICATED_AVATAR:
+			case dystopia.protocol.packetresult.PACKETRESULT.ALREADY_SYNAPSE_EQUIPPED:
                 ProtoBuf.ProtoWriter.WriteInt32(-1171, b);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.ERROR_DUEL_VALIDATE_DUPLICATED_MATCHITEM:
+			case dystopia.protocol.packetresult.PACKETRESULT.ALREADY_SYNAPSE_CLEAR:
                 ProtoBuf.ProtoWriter.WriteInt32(-1172, b);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.ERROR_DUEL_VALIDATE_WRONG_AVATAR:
+			case dystopia.protocol.packetresult.PACKETRESULT.ALREADY_ANOTHER_SYNAPSE_EQUIPPED:
                 ProtoBuf.ProtoWriter.WriteInt32(-1173, b);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.ERROR_DUEL_VALIDATE_WRONG_MATCHITEM:
+			case dystopia.protocol.packetresult.PACKETRESULT.NOT_OPEN_SYNAPSE_SLOT:
                 ProtoBuf.ProtoWriter.WriteInt32(-1174, b);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.ERROR_DUEL_VALIDATE_MAX_TIER:
+			case dystopia.protocol.packetresult.PACKETRESULT.NOT_MATCHED_CATEGORY:
                 ProtoBuf.ProtoWriter.WriteInt32(-1175, b);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.ERROR_DUEL_VALIDATE_UNMET_CONDITION:
+			case dystopia.protocol.packetresult.PACKETRESULT.NOT_SLOT_OPEN_LEVEL:
                 ProtoBuf.ProtoWriter.WriteInt32(-1176, b);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.ERROR_DUEL_WRONG_MODE:
+			case dystopia.protocol.packetresult.PACKETRESULT.SYNAPSE_COUNT_NOT_ENOUGH:
                 ProtoBuf.ProtoWriter.WriteInt32(-1180, b);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.ERROR_DUEL_WRONG_LOGIC:
+			case dystopia.protocol.packetresult.PACKETRESULT.SYNAPSE_ALREADY_MAX_LEVEL:
                 ProtoBuf.ProtoWriter.WriteInt32(-1181, b);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.ERROR_DUEL_FIGHT_WRONG_TIMESTAMP:
+			case dystopia.protocol.packetresult.PACKETRESULT.SYNAPSE_EVOLUTION_LEVEL_IS_MAX:
                 ProtoBuf.ProtoWriter.WriteInt32(-1190, b);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.ERROR_DUEL_FIGHT_OVER_HOUR24:
+			case dystopia.protocol.packetresult.PACKETRESULT.UNKNOW_SYNAPSE_MATERIAL:
                 ProtoBuf.ProtoWriter.WriteInt32(-1191, b);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.ERROR_MATCH_MODE_OFF:
+			case dystopia.protocol.packetresult.PACKETRESULT.SYNAOSESLOT_PERIOD_LEFT:
                 ProtoBuf.ProtoWriter.WriteInt32(-1200, b);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.ERROR_ALREADY_MATCHING:
+			case dystopia.protocol.packetresult.PACKETRESULT.NOT_SALE_SLOT_ID:
                 ProtoBuf.ProtoWriter.WriteInt32(-1201, b);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.ERROR_SYNAPSE_CANNOT_DELETE_BY_EQUIP:
+			case dystopia.protocol.packetresult.PACKETRESULT.ALREADY_FRIEND:
                 ProtoBuf.ProtoWriter.WriteInt32(-1300, b);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.ERROR_SYNAPSE_CANNOT_DELETE_BY_TYPE:
+			case dystopia.protocol.packetresult.PACKETRESULT.FRIEND_REQUESTLIST_MAX:
                 ProtoBuf.ProtoWriter.WriteInt32(-1301, b);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.ERROR_SYNAPSE_CANNOT_DELETE_BY_KEEPCOUNT:
+			case dystopia.protocol.packetresult.PACKETRESULT.ALREADY_FRIEND_REQUEST:
                 ProtoBuf.ProtoWriter.WriteInt32(-1302, b);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.ERROR_SYNAPSE_CANNOT_DELETE:
+			case dystopia.protocol.packetresult.PACKETRESULT.RECIVE_FRIEND_RECEIVELIST_MAX:
                 ProtoBuf.ProtoWriter.WriteInt32(-1303, b);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.ERROR_SYNAPSE_NOT_ENOUGH:
+			case dystopia.protocol.packetresult.PACKETRESULT.FRIEND_NOT_HAVE_RECIVELIST:
                 ProtoBuf.ProtoWriter.WriteInt32(-1400, b);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.ERROR_USING_SYNAPSE:
+			case dystopia.protocol.packetresult.PACKETRESULT.FRIEND_LIST_MAX:
                 ProtoBuf.ProtoWriter.WriteInt32(-1401, b);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.ERROR_SYNAPSE_INVENTORY_EXCEEDED:
+			case dystopia.protocol.packetresult.PACKETRESULT.ACCEPT_FRIEND_FRIENDLIST_MAX:
                 ProtoBuf.ProtoWriter.WriteInt32(-1402, b);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.ERROR_TUTORIAL_UNKNOWN:
+			case dystopia.protocol.packetresult.PACKETRESULT.NOT_FRIENDS:
                 ProtoBuf.ProtoWriter.WriteInt32(-1500, b);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.ERROR_GACHA_NO_TOKEN:
+			case dystopia.protocol.packetresult.PACKETRESULT.FRIEND_NOT_HAVE_REQUSETLIST:
                 ProtoBuf.ProtoWriter.WriteInt32(-1600, b);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.ERROR_IAP_INVALID_RECEIPT:
+			case dystopia.protocol.packetresult.PACKETRESULT.DUPLICATE_ROOM_GUID:
                 ProtoBuf.ProtoWriter.WriteInt32(-1700, b);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.ERROR_IAP_INVALID_TRANSACTION:
+			case dystopia.protocol.packetresult.PACKETRESULT.ROOM_GUID_NOT_FOUNDED:
                 ProtoBuf.ProtoWriter.WriteInt32(-1701, b);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.ERROR_IAP_WRONG_PURCHASE:
+			case dystopia.protocol.packetresult.PACKETRESULT.PLAYER_ENTER_INFO_NOT_FOUNDED:
                 ProtoBuf.ProtoWriter.WriteInt32(-1702, b);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.ERROR_BOSSREWARD_NOT_ENOUGH_KILL:
+			case dystopia.protocol.packetresult.PACKETRESULT.ALREADY_MAX_EXTENDED_INVEN:
                 ProtoBuf.ProtoWriter.WriteInt32(-1800, b);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.ERROR_BOSSREWARD_ALREADY_CLAIMED:
+			case dystopia.protocol.packetresult.PACKETRESULT.NOT_ENOUGH_RESEARCH_TIME:
                 ProtoBuf.ProtoWriter.WriteInt32(-1900, b);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.ERROR_BOSSREWARD_OUT_OF_REWARD_INDEX:
+			case dystopia.protocol.packetresult.PACKETRESULT.NOT_REGISTER_BEFORE_RESEARCH:
                 ProtoBuf.ProtoWriter.WriteInt32(-1901, b);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.ERROR_BOSSREWARD_OUT_OF_OPTION_INDEX:
+			case dystopia.protocol.packetresult.PACKETRESULT.ALREADY_REGISTERED_RESEARCH:
                 ProtoBuf.ProtoWriter.WriteInt32(-1902, b);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.ERROR_INVALID_QUEST:
+			case dystopia.protocol.packetresult.PACKETRESULT.ALREADY_APPLIED_RESEARCH:
                 ProtoBuf.ProtoWriter.WriteInt32(-2000, b);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.ERROR_QUEST_REWARD_ALREADY_CLAIMED:
+			case dystopia.protocol.packetresult.PACKETRESULT.NOT_REGISTERED_RESEARCH:
                 ProtoBuf.ProtoWriter.WriteInt32(-2001, b);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.ERROR_MONTHLY_ALREADY_HAS_REWARD:
+			case dystopia.protocol.packetresult.PACKETRESULT.SKIP_BEFORE_RESEARCH:
                 ProtoBuf.ProtoWriter.WriteInt32(-2100, b);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.ERROR_MISSION_COMPLETE_NOT_CLAIMED:
+			case dystopia.protocol.packetresult.PACKETRESULT.IS_NOT_MOSTLATE_RESEARCH:
                 ProtoBuf.ProtoWriter.WriteInt32(-2200, b);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.ERROR_NOT_FIRST_ACCESS_TODAY:
+			case dystopia.protocol.packetresult.PACKETRESULT.NOT_EQUIP_ITEM:
                 ProtoBuf.ProtoWriter.WriteInt32(-2300, b);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.ERROR_PRESET_INVALID:
+			case dystopia.protocol.packetresult.PACKETRESULT.ATTENDANCE_NOT_TIME:
                 ProtoBuf.ProtoWriter.WriteInt32(-2400, b);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.ERROR_NOTIFYINFO_SERVER_BUSY:
+			case dystopia.protocol.packetresult.PACKETRESULT.ONE_AREA_IS_NOT_ABLE_TO_TRANSFER:
                 ProtoBuf.ProtoWriter.WriteInt32(-2500, b);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.ERROR_NOTIFYINFO_INVALID_TITLE:
+			case dystopia.protocol.packetresult.PACKETRESULT.IS_NO_DIFFERENCE_OF_ONEAREA:
                 ProtoBuf.ProtoWriter.WriteInt32(-2501, b);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.ERROR_NOTIFYINFO_INVALID_CONTENT:
+			case dystopia.protocol.packetresult.PACKETRESULT.DIFFERENT_ITEMTYPE:
                 ProtoBuf.ProtoWriter.WriteInt32(-2502, b);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.ERROR_NOTIFYINFO_INVALID_HELPTEXT:
+			case dystopia.protocol.packetresult.PACKETRESULT.ITEM_IS_NOT_TRANSFER_MATERIAL:
                 ProtoBuf.ProtoWriter.WriteInt32(-2503, b);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.ERROR_NOTIFYINFO_INVALID_URL:
+			case dystopia.protocol.packetresult.PACKETRESULT.ITEM_IS_NOT_TOP_GRADE:
                 ProtoBuf.ProtoWriter.WriteInt32(-2504, b);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.ERROR_NOTIFYINFO_NOT_FOUND:
+			case dystopia.protocol.packetresult.PACKETRESULT.MATERIAL_ITEM_IS_D_GRADE:
                 ProtoBuf.ProtoWriter.WriteInt32(-2505, b);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.ERROR_MASTERDATA_VERSION_TOO_OLD:
+			case dystopia.protocol.packetresult.PACKETRESULT.MATERIAL_IS_NOT_MACHED:
                 ProtoBuf.ProtoWriter.WriteInt32(-2506, b);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.ERROR_TEST_MODE_ONLY:
+			case dystopia.protocol.packetresult.PACKETRESULT.RESEND_GIFT:
                 ProtoBuf.ProtoWriter.WriteInt32(-2600, b);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.ERROR_REPEAT_BATTLE_UNKNOW:
+			case dystopia.protocol.packetresult.PACKETRESULT.RESPONSE_STATUS_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(-2700, b);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.ERROR_REPEAT_BATTLE_CODE_INVALID:
+			case dystopia.protocol.packetresult.PACKETRESULT.RESPONSE_RESULT_IS_NONE:
                 ProtoBuf.ProtoWriter.WriteInt32(-2701, b);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.ERROR_REPEAT_BATTLE_NO_RECORDED:
+			case dystopia.protocol.packetresult.PACKETRESULT.RESPONSE_EXCEPTION:
                 // The three codes from here down are written exactly as listed. A reader that
                 // expects these numbers must match them one for one.
                 ProtoBuf.ProtoWriter.WriteInt32(-2072, b);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.ERROR_REPEAT_BATTLE_FAIL_LOAD_KEY:
+			case dystopia.protocol.packetresult.PACKETRESULT.RESPONSE_RESULT_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(-2073, b);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.ERROR_REPEAT_BATTLE_FAIL_RECORD:
+			case dystopia.protocol.packetresult.PACKETRESULT.REQUEST_DATA_IS_NONE:
                 ProtoBuf.ProtoWriter.WriteInt32(-2074, b);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.ERROR_RACE_UNKNOWN:
+			case dystopia.protocol.packetresult.PACKETRESULT.IS_NOT_SAFETY_STAGE:
                 ProtoBuf.ProtoWriter.WriteInt32(-2800, b);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.ERROR_RACE_INVALID_STATEMACHINE:
+			case dystopia.protocol.packetresult.PACKETRESULT.SYNAPSE_INVENTORY_IS_MAX:
                 ProtoBuf.ProtoWriter.WriteInt32(-2900, b);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.ERROR_RACE_INVALID_TIER:
+			case dystopia.protocol.packetresult.PACKETRESULT.CASH_IS_MAX:
                 ProtoBuf.ProtoWriter.WriteInt32(-2901, b);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.ERROR_RACE_UNMET_CONDITION:
+			case dystopia.protocol.packetresult.PACKETRESULT.GOLD_IS_MAX:
                 ProtoBuf.ProtoWriter.WriteInt32(-2902, b);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.ERROR_RACE_INVALID_TOKEN_TYPE:
+			case dystopia.protocol.packetresult.PACKETRESULT.SOCIALPOINT_IS_MAX:
                 ProtoBuf.ProtoWriter.WriteInt32(-2903, b);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.ERROR_RACE_INVALID_TOKEN:
+			case dystopia.protocol.packetresult.PACKETRESULT.TICKE_IS_MAX:
                 ProtoBuf.ProtoWriter.WriteInt32(-2904, b);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.ERROR_RACE_INVALID_USER:
+			case dystopia.protocol.packetresult.PACKETRESULT.MEDAL_IS_MAX:
                 ProtoBuf.ProtoWriter.WriteInt32(-2905, b);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.ERROR_RACE_ALREADY_RACING:
+			case dystopia.protocol.packetresult.PACKETRESULT.COUPON_IS_MAX:
                 ProtoBuf.ProtoWriter.WriteInt32(-2906, b);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.ERROR_RACE_INVALID_ITEMPICK:
+			case dystopia.protocol.packetresult.PACKETRESULT.WALLET_IS_MAX:
                 ProtoBuf.ProtoWriter.WriteInt32(-2907, b);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.ERROR_RACE_INVALID_ITEMPICK_CONDITION:
+			case dystopia.protocol.packetresult.PACKETRESULT.TICKET_IS_MAXIMUM_VALUE:
                 ProtoBuf.ProtoWriter.WriteInt32(-2908, b);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.ERROR_RACE_ALREADY_LIMITED:
+			case dystopia.protocol.packetresult.PACKETRESULT.ALREADY_BUY:
                 ProtoBuf.ProtoWriter.WriteInt32(-2909, b);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.ERROR_RACE_INVALID_MISSION_STATUS:
+			case dystopia.protocol.packetresult.PACKETRESULT.IS_REWARD_PERIOD_REMAINS:
                 ProtoBuf.ProtoWriter.WriteInt32(-2910, b);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.ERROR_RACE_REACH_MISSION_LIMIT:
+			case dystopia.protocol.packetresult.PACKETRESULT.IS_OVER_BUY_LEVEL:
                 ProtoBuf.ProtoWriter.WriteInt32(-2911, b);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.ERROR_RACE_THREAT_HACK_USER:
+			case dystopia.protocol.packetresult.PACKETRESULT.IS_OVER_FREE_BUY_COUNT:
                 ProtoBuf.ProtoWriter.WriteInt32(-2912, b);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.ERROR_RACE_UNMET_ITEM_PICKCONDITION:
+			case dystopia.protocol.packetresult.PACKETRESULT.UNKNOW_ORDERID:
                 ProtoBuf.ProtoWriter.WriteInt32(-2913, b);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.ERROR_RACE_INVALID_FIRST_OR_LAST_RESULT:
+			case dystopia.protocol.packetresult.PACKETRESULT.UNKNOW_RECEIPT:
                 ProtoBuf.ProtoWriter.WriteInt32(-2914, b);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.ERROR_RACE_CANT_BEGIN_BATTLE_BY_MISSION_TOKEN:
+			case dystopia.protocol.packetresult.PACKETRESULT.ALREADY_COMPLETED_STATUS:
                 ProtoBuf.ProtoWriter.WriteInt32(-2915, b);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.ERROR_STORE_INVALID_INDEX:
+			case dystopia.protocol.packetresult.PACKETRESULT.REQUEST_PARAMETER_IS_NOT_NORMAL:
                 ProtoBuf.ProtoWriter.WriteInt32(-3000, b);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.ERROR_STORE_INVALID_ITEM:
+			case dystopia.protocol.packetresult.PACKETRESULT.CAN_NOT_REVENGE:
                 ProtoBuf.ProtoWriter.WriteInt32(-3001, b);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.ERROR_STORE_INVALID_OPTION:
+			case dystopia.protocol.packetresult.PACKETRESULT.DUEL_ENTER_INFO_IS_NONE:
                 ProtoBuf.ProtoWriter.WriteInt32(-3002, b);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.ERROR_STORE_INVALID_RANDOMBOX:
+			case dystopia.protocol.packetresult.PACKETRESULT.DUEL_RESULT_IS_NOT_MATCH_ON_SERVER:
                 ProtoBuf.ProtoWriter.WriteInt32(-3003, b);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.ERROR_STORE_INVALID_NATION:
+			case dystopia.protocol.packetresult.PACKETRESULT.DUEL_STATUS_IS_NOT_MATCHED:
                 ProtoBuf.ProtoWriter.WriteInt32(-3004, b);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.ERROR_STORE_INVALID_NUMERIC:
+			case dystopia.protocol.packetresult.PACKETRESULT.DUEL_STATUS_IS_NOT_PREPARE:
                 ProtoBuf.ProtoWriter.WriteInt32(-3005, b);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.ERROR_STORE_INVALID_CONDITION:
+			case dystopia.protocol.packetresult.PACKETRESULT.AI_MATCHING_FAIL:
                 ProtoBuf.ProtoWriter.WriteInt32(-3006, b);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.ERROR_STORE_INVALID_PRICE:
+			case dystopia.protocol.packetresult.PACKETRESULT.REJECTED_DUEL_REVENGE:
                 ProtoBuf.ProtoWriter.WriteInt32(-3007, b);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.ERROR_STORE_INVALID_TABTYPE:
+			case dystopia.protocol.packetresult.PACKETRESULT.MATCH_USERINFO_IS_NONE:
                 ProtoBuf.ProtoWriter.WriteInt32(-3008, b);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.ERROR_STORE_INVALID_TABID:
+			case dystopia.protocol.packetresult.PACKETRESULT.MATCH_USER_ENTER_INFO_IS_NONE:
                 ProtoBuf.ProtoWriter.WriteInt32(-3009, b);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.ERROR_PROMOTION_NOT_ENOUGH:
+			case dystopia.protocol.packetresult.PACKETRESULT.UNKOWN_REGTYPE:
                 ProtoBuf.ProtoWriter.WriteInt32(-3100, b);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.ERROR_PROMOTION_ALREADY_ACHIEVE:
+			case dystopia.protocol.packetresult.PACKETRESULT.ALREADY_INSERTED_REGID:
                 ProtoBuf.ProtoWriter.WriteInt32(-3101, b);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.ERROR_PROMOTION_CANT_GOTO_NEXT_STEP:
+			case dystopia.protocol.packetresult.PACKETRESULT.NOT_REGISTERED_ID:
                 ProtoBuf.ProtoWriter.WriteInt32(-3102, b);
                 break;
-			case dystopia.protocol.packetresult.PACKETRESULT.ERROR_PVP_RANK_INFO_NOT_EXIST:
+			case dystopia.protocol.packetresult.PACKETRESULT.ALREADY_COMPLETE_TUTORIAL:
                 ProtoBuf.ProtoWriter.WriteInt32(-3200, b);
                 break;
 			// This is reached for any value with no case above, including a number cast to the

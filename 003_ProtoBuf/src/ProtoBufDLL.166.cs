@@ -44,487 +44,487 @@ public sealed partial class ProtoBufDLL : ProtoBuf.Meta.TypeModel
                         switch (x)
                         {
                             case 0:
-                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.PR_SUCCESS;
+                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.RESULT_OK;
             break;
                             case -1:
-                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.PR_UNKNOWN;
+                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.UNKNOWN_ERROR;
             break;
                             case -2:
-                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.PR_ERROR;
+                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.VERSION_IS_LOWER;
             break;
                             case -3:
-                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.PR_INVALID_REQUEST;
+                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.GAMEDATA_VERSION_IS_NOT_MATCHED;
             break;
                             case -10:
-                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.PR_NICK_TOO_LONG;
+                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.PACKET_ERROR;
             break;
                             case -11:
-                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.PR_NICK_TOO_SHORT;
+                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.INVALIDE_PLATFORM_ERROR;
             break;
                             case -12:
-                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.PR_NICK_HAS_INFO;
+                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.DB_SELECTION_FAILED;
             break;
                             case -13:
-                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.PR_NICK_HAS_NOT_ALLOWED_CHARACTERS;
+                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.COST_NOT_ENOUGH;
             break;
                             case -14:
-                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.PR_NICK_CONTAINS_BAD_WORD;
+                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.COST_LIMIT_OVER;
             break;
                             case -15:
-                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.PR_NICK_ALREADY_USED;
+                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.COST_NOT_MATCHED;
             break;
                             case -16:
-                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.PR_CODENAME_TOO_LONG;
+                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.COST_TYPE_NOT_MATCHED;
             break;
                             case -17:
-                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.PR_CODENAME_TOO_SHORT;
+                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.NOT_END_TIME;
             break;
                             case -18:
-                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.PR_CODENAME_ALREADY_USED;
+                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.CHARACTER_STATUS_IS_NOT_NORMAL;
             break;
                             case -19:
-                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.PR_CODENAME_CONTAINS_BAD_WORD;
+                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.STATUS_NOT_ENTER;
             break;
                             case -20:
-                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.PR_WRONG_PASSWORD;
+                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.ABNORMAL_VALUES;
             break;
                             case -21:
-                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.PR_CREDENTIAL_NOT_EXIST_;
+                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.REQUESTDATA_NOT_MATCHED;
             break;
                             case -22:
-                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.PR_NUMBER_NOT_FOUND;
+                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.DATA_SELECTION_FAILED;
             break;
                             case -23:
-                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.PR_NOT_YET_CERTIFIED_NUMBER;
+                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.UNKNOWN_REWARD_TYPE;
             break;
                             case -24:
-                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.PR_NOT_FOUND_CERTIFY_NUMBER_REQUEST;
+                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.CHARACTER_NOT_MATCHED;
             break;
                             case -25:
-                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.PR_CERTIFY_NUMBER_WRONG;
+                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.ITEM_NOT_MATCHED;
             break;
                             case -26:
-                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.PR_CERTIFY_NUMBER_EXPIRATION;
+                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.EXPIRE_TIME_OUT;
             break;
                             case -27:
-                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.PR_INVALID_GENDER;
+                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.EXCEEDING_USE_COUNT;
             break;
                             case -28:
-                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.PR_INVALID_NATION;
+                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.ITEM_IS_LOCKED;
             break;
                             case -29:
-                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.PR_ALREADY_CONNECTED;
+                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.ITEM_STATUS_IS_EQUIP;
             break;
                             case -30:
-                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.PR_DISCORD_ID_ALREADY_USED;
+                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.USE_COUNT_REMAINS;
             break;
                             case -31:
-                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.PR_INVALID_REFERRAL_CODE;
+                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.CHARACTER_LEVEL_IS_NOT_UNLOCKED;
             break;
                             case -32:
-                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.PR_INVALID_REFERRAL_CODE_SELF_REQ;
+                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.SYNAPSE_NOT_MATCHED;
             break;
                             case -33:
-                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.PR_ALREADY_REQUEST_REFERRAL_CODE_REWARD;
+                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.MATERIAL_IS_NOT_MATERIALTYPE;
             break;
                             case -34:
-                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.PR_INVALID_PERMISSION;
+                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.MATERIAL_ITEM_NOT_ENOUGH;
             break;
                             case -35:
-                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.PR_INVALID_STATE;
+                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.MATERIAL_ITEM_COUNT_DIFFERENT;
             break;
                             case -36:
-                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.PR_INVALID_PARAMETER;
+                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.INVENTORY_IS_FULL;
             break;
                             case -37:
-                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.PR_INVALID_IP;
+                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.UNKNOWN_USER;
             break;
                             case -38:
-                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.PR_RANDOM_BOX_NOT_FOUND;
+                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.ITEM_DOES_NOT_EXIST;
             break;
                             case -100:
-                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.PR_ACCUMULATE_POINT_NOT_FOUND_DAILY;
+                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.ACCOUNT_INFO_IS_NONE;
             break;
                             case -101:
-                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.PR_ACCUMULATE_POINT_ALREADY_REQ_OR_REWARD;
+                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.PASSWORD_NOT_MATCHED;
             break;
                             case -200:
-                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.PR_LOGIN_INVALID_STAGE;
+                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.ALEADY_GENERATED_ACCOUNT_ID;
             break;
                             case -201:
-                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.PR_LOGIN_INVALID_ACCESS_TOKEN_TYPE;
+                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.DUPLICATED_NICKNAME;
             break;
                             case -300:
-                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.PR_MYROOM_CHARACTER_NOT_FOUND;
+                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.CAN_TAKES_GOLD_OVER;
             break;
                             case -301:
-                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.PR_MYROOM_CHARACTER_VIEW_ID_DUPLICATION;
+                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.STAGE_STATUS_IS_NOT_NORMAL;
             break;
                             case -302:
-                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.PR_MYROOM_CHARACTER_INVENTORY_NOT_USABLE;
+                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.CAN_TAKES_EXP_OVER;
             break;
                             case -303:
-                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.PR_MYROOM_CHARACTER_INVENTORY_NOT_PREMIUM;
+                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.UNKNOWN_ENEMY_DROP_ITEM;
             break;
                             case -304:
-                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.PR_MYROOM_CHARACTER_INVENTORY_ALREADY_EXIST;
+                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.BEFORE_STAGE_NOT_CLEARED;
             break;
                             case -305:
-                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.PR_SYNAPSE_INVENTORY_NOT_FOUND;
+                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.ENEMY_DROP_ITEM_LIMIT_OVER;
             break;
                             case -400:
-                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.PR_WALLET_NOT_FOUND;
+                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.ALREADY_ENTER_TRAINING;
             break;
                             case -401:
-                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.PR_WALLET_INVALID_CURRENCY;
+                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.TRAINING_STATUS_IS_NOT_TRAINING;
             break;
                             case -402:
-                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.PR_WALLET_INSUFFICIENT_BALANCE;
+                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.IMPOSSIBLE_TRAINING_CHARACTER_LEVEL;
             break;
                             // This entry is positive 500, unlike its neighbours -501 to -507. A
                             // wire value of -500 therefore falls through to the default branch and
                             // throws, while +500 decodes to this member.
                             case 500:
-                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.PR_SHOP_ALREADY_EXIST_WHITE_LIST;
+                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.SKILLPOINT_NOT_ENOUGH;
             break;
                             case -501:
-                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.PR_SHOP_FAILED_ADD_WHITE_LIST_DB;
+                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.ALREADY_LEARNED_SKILL;
             break;
                             case -502:
-                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.PR_SHOP_ALREADY_REQ_OR_REWARD_WHITE_LIST;
+                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.ACTIVE_LEVEL_IS_OVER;
             break;
                             case -503:
-                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.PR_SEND_MAIL_SYSTEM_REWARD;
+                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.DUPLICATED_LEADING_SKILL;
             break;
                             case -504:
-                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.PR_REWARD_RECEIVED_OR_RECEIVING;
+                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.NOT_LEARN_LEADINGSKILL;
             break;
                             case -505:
-                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.PR_PURCHASE_ITEM_POINT_STATE_ITEM;
+                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.SKILL_POINT_NOT_MATCHED;
             break;
                             case -506:
-                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.PR_WALLET_EXCEPTION;
+                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.SKILL_CATEGORY_NOT_MATCHED;
             break;
                             case -507:
-                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.PR_SHOP_EXPIRED_PRODUCT_ITEM;
+                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.SKILL_CHARACTERID_NOT_MATCHED;
             break;
                             case -600:
-                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.PR_CASH_POINT_NOT_FOUND;
+                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.QUEST_STATUS_IS_NOT_STANBY;
             break;
                             case -700:
-                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.PR_TITLE_PERMISSION;
+                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.ITEM_SELL_COUNT_NOT_ENOUGH;
             break;
                             case -800:
-                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.PR_INVALID_JSON_FORMAT;
+                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.IMPOSSIBLE_REINFORCE_ITEM;
             break;
                             case -801:
-                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.PR_INVALID_JSON_KEY_NODE_NAME_ERROR;
+                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.IMPOSSIBLE_MATERIAL_ITEM;
             break;
                             case -802:
-                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.PR_INVALID_JSON_KEY;
+                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.REINFORCE_ITEM_ISLOCK;
             break;
                             case -803:
-                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.PR_INVALID_DEVICE_INFO;
+                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.REINFORCE_ITEM_MAXIMUN_REINFORCENUM;
             break;
                             case -804:
-                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.PR_ARENA_RECORD_RESULT;
+                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.DIFFERENT_ITEMCOLUMNTYPE;
             break;
                             case -900:
-                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.PR_QUEST_QUEST_ID;
+                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.ENTERED_PRESET_IS_NOT_MATCHED;
             break;
                             case -901:
-                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.PR_QUEST_FAIL_REWARD;
+                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.TAKEGOLD_IS_UNDER_THAN_KILLINFO;
             break;
                             case -902:
-                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.PR_QUEST_PROGRESS_COMPLETE;
+                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.TAKEGOLD_IS_OVER_THAN_KILLINFO;
             break;
                             case -903:
-                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.PR_QUEST_PREVIOUS_CONDITION;
+                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.DIFFERENT_TAKESEXPSUM_AND_TAKEEXP;
             break;
                             case -1000:
-                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.PR_REINFORCE_SYNAPSE_ACTIVATED;
+                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.LASTE_CLEARDED_STAGE_IS_NOT_UNLOCKED;
             break;
                             case -1010:
-                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.PR_SYNAPSE_NO_LINKED_TFX;
+                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.CLEAR_REWARD_INFO_IS_NONE;
             break;
                             case -1011:
-                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.PR_SYNAPSE_TIER_INVALID_SYNAPSE_TIER;
+                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.ALREADY_TAKED_CLEAR_REWARD;
             break;
                             case -1110:
-                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.PR_FORGE_BIOTROPE_ACTION_INVALID_TYPE;
+                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.SLOT_IS_NOT_EMPTY;
             break;
                             case -1111:
-                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.PR_SYNAPSE_BIOTROPE_TYPE_INSUFFICIENT;
+                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.HAVE_SLOT_IS_EMPTY;
             break;
                             case -1112:
-                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.PR_SYNAPSE_INVALID_BIOTROPE_SOURCE_TYPE;
+                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.HAVE_SLOT_OVER;
             break;
                             case -1113:
-                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.PR_SYNAPSE_NOT_ENOUGH_ENERGY;
+                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.IS_FIRST_CHARCTER_SLOT;
             break;
                             case -1120:
-                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.PR_FORGE_INVALID_TIER;
+                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.SLOT_IS_MAX;
             break;
                             case -1130:
-                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.PR_CORE_NOT_ACTIVATE;
+                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.SLOT_IS_EMPTY;
             break;
                             case -1140:
-                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.PR_FORGE_MODEL_SKIN_DUPLICATE_RANK_0;
+                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.SELECTED_CHARACTER_CAN_NOT_DELETE;
             break;
                             case -1141:
-                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.PR_FORGE_MODEL_SKIN_ALREADY_BASIC;
+                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.CHARACTER_MUST_HAVE_ONE_MORE;
             break;
                             case -1150:
-                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.PR_FORGE_EFFECT_SYNAPSE_NOT_ACTIVATE;
+                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.IMPOSSIBLE_REEVALUATE_ITEM;
             break;
                             case -1160:
-                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.PR_RIBBON_SYNAPSE_NONE_EQUIPPED;
+                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.EVOLUTION_ITEM_GRADE_IS_S;
             break;
                             case -1161:
-                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.PR_RIBBON_ALREADY_HAVE;
+                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.REINFORCE_IS_NOT_FIVE;
             break;
                             case -1162:
-                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.PR_RIBBON_INVALID_ITEM;
+                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.EVOLUTION_ID_DOSE_NOT_EXISTS;
             break;
                             case -1170:
-                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.PR_TFX_EQUIPPED_ALREADY;
+                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.IS_NOT_AVAILABLE_LEVEL;
             break;
                             case -1171:
-                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.PR_BIOTROPE_ENERGY_MAXIMUM;
+                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.ALREADY_SYNAPSE_EQUIPPED;
             break;
                             case -1172:
-                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.PR_FORGE_TFX_STATUS_INVALID_SKILL_USER_SLOT;
+                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.ALREADY_SYNAPSE_CLEAR;
             break;
                             case -1173:
-                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.PR_FORGE_TFX_STATUS_NOT_ENOUGH_ENERGY;
+                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.ALREADY_ANOTHER_SYNAPSE_EQUIPPED;
             break;
                             case -1174:
-                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.PR_FORGE_TFX_STATUS_ALREADY_MAX_LEVEL;
+                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.NOT_OPEN_SYNAPSE_SLOT;
             break;
                             case -1175:
-                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.PR_FORGE_TFX_STATUS_NOT_ENOUGH_GOLD;
+                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.NOT_MATCHED_CATEGORY;
             break;
                             case -1176:
-                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.PR_FORGE_TFX_STATUS_SKILL_USER_SLOT_NONE_IN_SLOT_0;
+                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.NOT_SLOT_OPEN_LEVEL;
             break;
                             case -1180:
-                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.PR_APPEARANCE_EMPTY_APPEARANCE;
+                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.SYNAPSE_COUNT_NOT_ENOUGH;
             break;
                             case -1181:
-                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.PR_APPEARANCE_INVALID_COLOR;
+                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.SYNAPSE_ALREADY_MAX_LEVEL;
             break;
                             case -1190:
-                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.PR_FORGE_BOARD_GAME_INVALID_TIER_FOR_ACTIVATION;
+                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.SYNAPSE_EVOLUTION_LEVEL_IS_MAX;
             break;
                             case -1191:
-                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.PR_FORGE_BOARD_GAME_CONSUMABLE_GIMMICK_APPLY_RULE_VIOLATION;
+                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.UNKNOW_SYNAPSE_MATERIAL;
             break;
                             case -1200:
-                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.PR_REINFORCE_TRACE_DATA_TREE_CYCLE_DETECTED;
+                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.SYNAOSESLOT_PERIOD_LEFT;
             break;
                             case -1201:
-                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.PR_REINFORCE_TRACE_DATA_TREE_PARENT_NOT_FOUND;
+                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.NOT_SALE_SLOT_ID;
             break;
                             case -1300:
-                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.PR_EXPLORER_EXPLORE_NOT_EXIST_EXPLORER;
+                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.ALREADY_FRIEND;
             break;
                             case -1301:
-                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.PR_EXPLORER_EXPLORE_NOT_EXIST_LOCATION;
+                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.FRIEND_REQUESTLIST_MAX;
             break;
                             case -1302:
-                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.PR_EXPLORER_EXPLORE_COMPLETED_LOCATION;
+                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.ALREADY_FRIEND_REQUEST;
             break;
                             case -1303:
-                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.PR_EXPLORER_SYNAPSE_NOT_ENOUGH_BIOTROPE;
+                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.RECIVE_FRIEND_RECEIVELIST_MAX;
             break;
                             case -1400:
-                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.PR_IPS_RANDOM_BOX_NOT_FOUND_BOX_INFO;
+                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.FRIEND_NOT_HAVE_RECIVELIST;
             break;
                             case -1401:
-                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.PR_IPS_RANDOM_OPEN;
+                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.FRIEND_LIST_MAX;
             break;
                             case -1402:
-                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.PR_IPS_RANDOM_OPEN_IN_TODAY;
+                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.ACCEPT_FRIEND_FRIENDLIST_MAX;
             break;
                             case -1500:
-                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.PR_RELAY_EXPIRE_PROGRESS_TIME;
+                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.NOT_FRIENDS;
             break;
                             case -1600:
-                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.PR_WHISPER_UID_IT_SELF;
+                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.FRIEND_NOT_HAVE_REQUSETLIST;
             break;
                             case -1700:
-                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.PR_MOVING_INIT_ALREADY_EXIST_AID;
+                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.DUPLICATE_ROOM_GUID;
             break;
                             case -1701:
-                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.PR_MOVING_INIT_NOT_FOUND_CHARACTER_INVENTORY_AID;
+                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.ROOM_GUID_NOT_FOUNDED;
             break;
                             case -1702:
-                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.PR_MOVING_INIT_PROGRESS_ALREADY_EXIST_WORK;
+                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.PLAYER_ENTER_INFO_NOT_FOUNDED;
             break;
                             case -1800:
-                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.PR_PATCH_ALREADY_GIVE_REWARD;
+                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.ALREADY_MAX_EXTENDED_INVEN;
             break;
                             case -1900:
-                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.PR_RANK_RANK_NO_DATA;
+                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.NOT_ENOUGH_RESEARCH_TIME;
             break;
                             case -1901:
-                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.PR_RANK_RANK_TYPE_NOT_EXIST_HISTORY;
+                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.NOT_REGISTER_BEFORE_RESEARCH;
             break;
                             case -1902:
-                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.PR_RANK_LAST_SEASON_HISTORY_NOT_EXIST;
+                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.ALREADY_REGISTERED_RESEARCH;
             break;
                             case -2000:
-                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.PR_SYNAPSE_SET_ACTIVATE_INVALID_KEY;
+                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.ALREADY_APPLIED_RESEARCH;
             break;
                             case -2001:
-                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.PR_SYNAPSE_SET_ACTIVATE_INVALID_POSITION;
+                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.NOT_REGISTERED_RESEARCH;
             break;
                             case -2100:
-                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.PR_GUILD_MARK_INVALID_MARK_ID;
+                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.SKIP_BEFORE_RESEARCH;
             break;
                             case -2200:
-                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.PR_PLAYER_STATUS_INVALID_STATUS_STATE;
+                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.IS_NOT_MOSTLATE_RESEARCH;
             break;
                             case -2300:
-                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.PR_TFX_STATUS_OVER_PROMOTION_CONDITION;
+                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.NOT_EQUIP_ITEM;
             break;
                             case -2400:
-                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.PR_GMAIL_INVALID_ID;
+                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.ATTENDANCE_NOT_TIME;
             break;
                             case -2500:
-                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.PR_FORGE_TWILIGHT_NOT_OWN;
+                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.ONE_AREA_IS_NOT_ABLE_TO_TRANSFER;
             break;
                             case -2501:
-                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.PR_FORGE_TWILIGHT_WRONG_INDEX;
+                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.IS_NO_DIFFERENCE_OF_ONEAREA;
             break;
                             case -2502:
-                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.PR_TWILIGHT_NOT_OPENS;
+                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.DIFFERENT_ITEMTYPE;
             break;
                             case -2503:
-                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.PR_TWILIGHT_WRONG_COMMAND;
+                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.ITEM_IS_NOT_TRANSFER_MATERIAL;
             break;
                             case -2504:
-                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.PR_TWILIGHT_NOT_SPEAKING_STAGE;
+                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.ITEM_IS_NOT_TOP_GRADE;
             break;
                             case -2505:
-                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.PR_TWILIGHT_NOT_ACTIVE;
+                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.MATERIAL_ITEM_IS_D_GRADE;
             break;
                             case -2506:
-                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.PR_TWILIGHT_WILL_EXPIRE;
+                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.MATERIAL_IS_NOT_MACHED;
             break;
                             case -2600:
-                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.PR_INVENTORY_SIZE_NOT_ENOUGH;
+                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.RESEND_GIFT;
             break;
                             case -2700:
-                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.PR_TFX_ALREADY_MAX_LEVEL;
+                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.RESPONSE_STATUS_ERROR;
             break;
                             case -2701:
-                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.PR_TFX_ALREADY_PROMOTION;
+                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.RESPONSE_RESULT_IS_NONE;
             break;
                             // The values -2072 to -2074 sit here between the -2700 and -2800
                             // groups. Matching depends only on the number, so their position in
                             // the switch has no effect.
                             case -2072:
-                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.PR_KICKOUT_SAME_IP;
+                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.RESPONSE_EXCEPTION;
             break;
                             case -2073:
-                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.PR_KICKOUT_NAME_NOT_FOUND;
+                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.RESPONSE_RESULT_ERROR;
             break;
                             case -2074:
-                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.PR_TWILIGHT_NOT_ALL_BROKEN;
+                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.REQUEST_DATA_IS_NONE;
             break;
                             case -2800:
-                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.PR_LOCAL_CLIENT_VERSION_MISSING;
+                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.IS_NOT_SAFETY_STAGE;
             break;
                             case -2900:
-                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.PR_ACTION_POINT_NOT_ENOUGH;
+                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.SYNAPSE_INVENTORY_IS_MAX;
             break;
                             case -2901:
-                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.PR_ACTION_POINT_INVALID_STATE;
+                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.CASH_IS_MAX;
             break;
                             case -2902:
-                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.PR_ACTION_POINT_EXPIRED;
+                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.GOLD_IS_MAX;
             break;
                             case -2903:
-                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.PR_ACTION_POINT_EXPIRED_PRODUCT;
+                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.SOCIALPOINT_IS_MAX;
             break;
                             case -2904:
-                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.PR_ACTION_POINT_ALREADY_ACTIVATED;
+                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.TICKE_IS_MAX;
             break;
                             case -2905:
-                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.PR_ACTION_POINT_ALREADY_EXTENDED;
+                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.MEDAL_IS_MAX;
             break;
                             case -2906:
-                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.PR_ACTION_POINT_UNAVAILABLE_PRODUCT;
+                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.COUPON_IS_MAX;
             break;
                             case -2907:
-                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.PR_ACTION_POINT_METADATA_PARSE_FAIL;
+                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.WALLET_IS_MAX;
             break;
                             case -2908:
-                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.PR_ACTION_POINT_METADATA_FIELD_MISSING;
+                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.TICKET_IS_MAXIMUM_VALUE;
             break;
                             case -2909:
-                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.PR_ACTION_POINT_METADATA_INVALID_VALUE;
+                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.ALREADY_BUY;
             break;
                             case -2910:
-                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.PR_ACTION_POINT_METADATA_INVALID_PAYLOAD;
+                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.IS_REWARD_PERIOD_REMAINS;
             break;
                             case -2911:
-                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.PR_ACTION_POINT_METADATA_MISSING_PAYLOAD;
+                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.IS_OVER_BUY_LEVEL;
             break;
                             case -2912:
-                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.PR_ACTION_POINT_REINFORCE_LOCK;
+                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.IS_OVER_FREE_BUY_COUNT;
             break;
                             case -2913:
-                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.PR_ACTION_POINT_GIFT_CARD_NOT_OWNED;
+                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.UNKNOW_ORDERID;
             break;
                             case -2914:
-                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.PR_REQUEST_BATTLE_PASS_INFO_DUPLICATED;
+                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.UNKNOW_RECEIPT;
             break;
                             case -2915:
-                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.PR_REQUEST_BATTLE_PASS_REWARD_DUPLICATED;
+                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.ALREADY_COMPLETED_STATUS;
             break;
                             case -3000:
-                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.PR_TEAMMATCH_NO_SPECIAL_AREA;
+                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.REQUEST_PARAMETER_IS_NOT_NORMAL;
             break;
                             case -3001:
-                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.PR_TEAMMATCH_IN_SPECIAL_AREA;
+                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.CAN_NOT_REVENGE;
             break;
                             case -3002:
-                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.PR_TEAMMATCH_NOT_FILLED_EVENT_JOIN_MEMBER;
+                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.DUEL_ENTER_INFO_IS_NONE;
             break;
                             case -3003:
-                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.PR_TEAMMATCH_INVALID_TEAM_MARK;
+                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.DUEL_RESULT_IS_NOT_MATCH_ON_SERVER;
             break;
                             case -3004:
-                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.PR_TEAMMATCH_FAKE_TEAM;
+                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.DUEL_STATUS_IS_NOT_MATCHED;
             break;
                             case -3005:
-                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.PR_TEAMMATCH_BROKEN_TEAM_DATA;
+                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.DUEL_STATUS_IS_NOT_PREPARE;
             break;
                             case -3006:
-                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.PR_TEAMMATCH_ALREADY_ENTERED_TEAM;
+                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.AI_MATCHING_FAIL;
             break;
                             case -3007:
-                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.PR_TEAMMATCH_INVALID_AREA;
+                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.REJECTED_DUEL_REVENGE;
             break;
                             case -3008:
-                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.PR_TEAMMATCH_ONLY_TEAM_LEADER;
+                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.MATCH_USERINFO_IS_NONE;
             break;
                             case -3009:
-                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.PR_TEAMMATCH_CANNOT_AUTO_DETECT_TEAM;
+                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.MATCH_USER_ENTER_INFO_IS_NONE;
             break;
                             case -3100:
-                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.PR_GAME_STATE_UNSTABLE;
+                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.UNKOWN_REGTYPE;
             break;
                             case -3101:
-                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.PR_GAME_STATE_NOT_ALLOWED_REQUEST;
+                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.ALREADY_INSERTED_REGID;
             break;
                             case -3102:
-                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.PR_GAME_PLAYER_REPORT_ONLY_AVAILABLE_IN_BR;
+                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.NOT_REGISTERED_ID;
             break;
                             case -3200:
-                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.PR_TURING_TEST_INVALID_TOKEN_GSM_RESULT;
+                            nrResult = dystopia.protocol.packetresult.PACKETRESULT.ALREADY_COMPLETE_TUTORIAL;
             break;
                             // Any value not listed raises an enum exception through the reader, so
                             // a server that sends a newer code fails the whole read instead of

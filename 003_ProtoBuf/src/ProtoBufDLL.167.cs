@@ -145,7 +145,7 @@ public sealed partial class ProtoBufDLL : global::ProtoBuf.Meta.TypeModel
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
                 global::dystopia.protocol.constant.CharacterStatus tmp19 = val;
-                if (tmp19 == global::dystopia.protocol.constant.CharacterStatus.UNDEFINED_CHARSTATUS)
+                if (tmp19 == global::dystopia.protocol.constant.CharacterStatus.Normal)
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);
                 }
@@ -232,7 +232,7 @@ public sealed partial class ProtoBufDLL : global::ProtoBuf.Meta.TypeModel
                 switch (statusValue)
                 {
                     case 0:
-                        status = global::dystopia.protocol.constant.CharacterStatus.UNDEFINED_CHARSTATUS;
+                        status = global::dystopia.protocol.constant.CharacterStatus.Normal;
                         break;
                     case 1:
                         status = global::dystopia.protocol.constant.CharacterStatus.Training;

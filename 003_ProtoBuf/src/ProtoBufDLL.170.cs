@@ -9,13 +9,8 @@ using System.Collections.Generic;
 /// Precompiled protobuf-net model: each known type gets a hand-written reader instead of
 /// reflection-driven deserialization at runtime.
 /// </summary>
-public sealed class ProtoBufDLL : TypeModel
+public sealed partial class ProtoBufDLL : TypeModel
 {
-    /// <summary>
-    /// Maps each serializable type to the integer key returned by GetKeyImpl; only types present
-    /// here are handled by this model.
-    /// </summary>
-    private static readonly Dictionary<Type, int> knownTypes;
 
     /// <summary>
     /// Merges fields from the stream into instance, creating a new UserInfo only when the caller

@@ -12,7 +12,7 @@ public sealed partial class ProtoBufDLL : TypeModel{
 	/// with no case (negative, or above 263) falls through the switch and returns without writing
 	/// anything or reporting an error, so an unknown type is silently dropped rather than rejected.
 	/// </summary>
-	protected internal void Serialize(int key, object value, ProtoWriter dest){
+	protected override void Serialize(int key, object value, ProtoWriter dest){
 // The cases run in one contiguous block from 0 to 263, grouped by protocol namespace and sorted by
 // type name within each group. Any new type should get its own fresh key rather than reuse or
 // shift an existing one, because other code that maps types to keys has to agree with these

@@ -24,7 +24,7 @@ using dystopia.protocol.user;
 
 public sealed partial class ProtoBufDLL : ProtoBuf.Meta.TypeModel
 {
-    protected internal override object Deserialize(int key, object value, ProtoBuf.ProtoReader source)
+    protected override object Deserialize(int key, object value, ProtoBuf.ProtoReader source)
     {
         switch(key)
         {

@@ -8,10 +8,10 @@ public sealed partial class ProtoBufDLL : ProtoBuf.Meta.TypeModel {
         private static dystopia.protocol.constant.AiType Read(dystopia.protocol.constant.AiType value, ProtoBuf.ProtoReader source) {
                 int num = source.ReadInt32();
                 switch(num) {
-                        case 0: value = dystopia.protocol.constant.AiType.MOVE; break;
-                        case 1: value = dystopia.protocol.constant.AiType.ATTACK; break;
-                        case 2: value = dystopia.protocol.constant.AiType.SUMMON; break;
-                        case 3: value = dystopia.protocol.constant.AiType.BOSS; break;
+                        case 0: value = dystopia.protocol.constant.AiType.AI_None; break;
+                        case 1: value = dystopia.protocol.constant.AiType.AI_Melee; break;
+                        case 2: value = dystopia.protocol.constant.AiType.AI_Range; break;
+                        case 3: value = dystopia.protocol.constant.AiType.AI_Explosion; break;
                   default: source.ThrowEnumException(typeof(dystopia.protocol.constant.AiType), num); break;
                 }
                 return value;
@@ -23,13 +23,13 @@ public sealed partial class ProtoBufDLL : ProtoBuf.Meta.TypeModel {
         private static void Write(dystopia.protocol.constant.BossType value, ProtoBuf.ProtoWriter dest) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                 switch (value) {
-                        case dystopia.protocol.constant.BossType.PERCENT_HP:
+                        case dystopia.protocol.constant.BossType.NormalNPC:
                                 ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);
                                 break;
-                        case dystopia.protocol.constant.BossType.SKILL:
+                        case dystopia.protocol.constant.BossType.MossNPC:
                                 ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
                                 break;
-                        case dystopia.protocol.constant.BossType.SMALL:
+                        case dystopia.protocol.constant.BossType.BossNPC:
                                 ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
                                 break;
                         default:
@@ -45,9 +45,9 @@ public sealed partial class ProtoBufDLL : ProtoBuf.Meta.TypeModel {
         private static dystopia.protocol.constant.BossType Read(dystopia.protocol.constant.BossType value, ProtoBuf.ProtoReader source) {
                 int num = source.ReadInt32();
                 switch(num) {
-                        case 0: value = dystopia.protocol.constant.BossType.PERCENT_HP; break;
-                        case 1: value = dystopia.protocol.constant.BossType.SKILL; break;
-                        case 2: value = dystopia.protocol.constant.BossType.SMALL; break;
+                        case 0: value = dystopia.protocol.constant.BossType.NormalNPC; break;
+                        case 1: value = dystopia.protocol.constant.BossType.MossNPC; break;
+                        case 2: value = dystopia.protocol.constant.BossType.BossNPC; break;
                   default: source.ThrowEnumException(typeof(dystopia.protocol.constant.BossType), num); break;
                 }
                 return value;
@@ -129,19 +129,19 @@ public sealed partial class ProtoBufDLL : ProtoBuf.Meta.TypeModel {
         private static void Write(dystopia.protocol.constant.BuffType value, ProtoBuf.ProtoWriter dest) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                 switch (value) {
-                        case dystopia.protocol.constant.BuffType.MOVE:
+                        case dystopia.protocol.constant.BuffType.BuffAP:
                                 ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);
                                 break;
-                        case dystopia.protocol.constant.BuffType.PHYSIC:
+                        case dystopia.protocol.constant.BuffType.BuffHP:
                                 ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
                                 break;
-                        case dystopia.protocol.constant.BuffType.MAGIC:
+                        case dystopia.protocol.constant.BuffType.BuffDP:
                                 ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
                                 break;
-                        case dystopia.protocol.constant.BuffType.FIXED:
+                        case dystopia.protocol.constant.BuffType.BuffSP:
                                 ProtoBuf.ProtoWriter.WriteInt32((int)3, dest);
                                 break;
-                        case dystopia.protocol.constant.BuffType.NONE:
+                        case dystopia.protocol.constant.BuffType.BuffAuto:
                                 ProtoBuf.ProtoWriter.WriteInt32((int)4, dest);
                                 break;
                         default:
@@ -155,11 +155,11 @@ public sealed partial class ProtoBufDLL : ProtoBuf.Meta.TypeModel {
         private static dystopia.protocol.constant.BuffType Read(dystopia.protocol.constant.BuffType value, ProtoBuf.ProtoReader source) {
                 int num = source.ReadInt32();
                 switch(num) {
-                        case 0: value = dystopia.protocol.constant.BuffType.MOVE; break;
-                        case 1: value = dystopia.protocol.constant.BuffType.PHYSIC; break;
-                        case 2: value = dystopia.protocol.constant.BuffType.MAGIC; break;
-                        case 3: value = dystopia.protocol.constant.BuffType.FIXED; break;
-                        case 4: value = dystopia.protocol.constant.BuffType.NONE; break;
+                        case 0: value = dystopia.protocol.constant.BuffType.BuffAP; break;
+                        case 1: value = dystopia.protocol.constant.BuffType.BuffHP; break;
+                        case 2: value = dystopia.protocol.constant.BuffType.BuffDP; break;
+                        case 3: value = dystopia.protocol.constant.BuffType.BuffSP; break;
+                        case 4: value = dystopia.protocol.constant.BuffType.BuffAuto; break;
                   default: source.ThrowEnumException(typeof(dystopia.protocol.constant.BuffType), num); break;
                 }
                 return value;
@@ -171,16 +171,16 @@ public sealed partial class ProtoBufDLL : ProtoBuf.Meta.TypeModel {
         private static void Write(dystopia.protocol.constant.CharacterId value, ProtoBuf.ProtoWriter dest) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                 switch (value) {
-                        case dystopia.protocol.constant.CharacterId.MUSHROOM:
+                        case dystopia.protocol.constant.CharacterId.System:
                                 ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);
                                 break;
-                        case dystopia.protocol.constant.CharacterId.DRUID:
+                        case dystopia.protocol.constant.CharacterId.Rogue:
                                 ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
                                 break;
-                        case dystopia.protocol.constant.CharacterId.ONI:
+                        case dystopia.protocol.constant.CharacterId.Blade:
                                 ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
                                 break;
-                        case dystopia.protocol.constant.CharacterId.BEETLE:
+                        case dystopia.protocol.constant.CharacterId.Tank:
                                 ProtoBuf.ProtoWriter.WriteInt32((int)3, dest);
                                 break;
                         default:
@@ -194,10 +194,10 @@ public sealed partial class ProtoBufDLL : ProtoBuf.Meta.TypeModel {
         private static dystopia.protocol.constant.CharacterId Read(dystopia.protocol.constant.CharacterId value, ProtoBuf.ProtoReader source) {
                 int num = source.ReadInt32();
                 switch(num) {
-                        case 0: value = dystopia.protocol.constant.CharacterId.MUSHROOM; break;
-                        case 1: value = dystopia.protocol.constant.CharacterId.DRUID; break;
-                        case 2: value = dystopia.protocol.constant.CharacterId.ONI; break;
-                        case 3: value = dystopia.protocol.constant.CharacterId.BEETLE; break;
+                        case 0: value = dystopia.protocol.constant.CharacterId.System; break;
+                        case 1: value = dystopia.protocol.constant.CharacterId.Rogue; break;
+                        case 2: value = dystopia.protocol.constant.CharacterId.Blade; break;
+                        case 3: value = dystopia.protocol.constant.CharacterId.Tank; break;
                   default: source.ThrowEnumException(typeof(dystopia.protocol.constant.CharacterId), num); break;
                 }
                 return value;
@@ -209,10 +209,10 @@ public sealed partial class ProtoBufDLL : ProtoBuf.Meta.TypeModel {
         private static void Write(dystopia.protocol.constant.CharacterStatus value, ProtoBuf.ProtoWriter dest) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                 switch (value) {
-                        case dystopia.protocol.constant.CharacterStatus.FREE:
+                        case dystopia.protocol.constant.CharacterStatus.Normal:
                                 ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);
                                 break;
-                        case dystopia.protocol.constant.CharacterStatus.USE:
+                        case dystopia.protocol.constant.CharacterStatus.Training:
                                 ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
                                 break;
                         default:
@@ -226,8 +226,8 @@ public sealed partial class ProtoBufDLL : ProtoBuf.Meta.TypeModel {
         private static dystopia.protocol.constant.CharacterStatus Read(dystopia.protocol.constant.CharacterStatus value, ProtoBuf.ProtoReader source) {
                 int num = source.ReadInt32();
                 switch(num) {
-                        case 0: value = dystopia.protocol.constant.CharacterStatus.FREE; break;
-                        case 1: value = dystopia.protocol.constant.CharacterStatus.USE; break;
+                        case 0: value = dystopia.protocol.constant.CharacterStatus.Normal; break;
+                        case 1: value = dystopia.protocol.constant.CharacterStatus.Training; break;
                   default: source.ThrowEnumException(typeof(dystopia.protocol.constant.CharacterStatus), num); break;
                 }
                 return value;
@@ -257,91 +257,91 @@ public sealed partial class ProtoBufDLL : ProtoBuf.Meta.TypeModel {
                         // Read(Cost), and both copies for Coupon. Otherwise one side throws on the
                         // other's value.
                         switch (typedValue) {
-                                case dystopia.protocol.constant.WalletType.GOLD:
+                                case dystopia.protocol.constant.WalletType.Cash:
                                         ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);
                                         break;
-                                case dystopia.protocol.constant.WalletType.DIA:
+                                case dystopia.protocol.constant.WalletType.Gold:
                                         ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
                                         break;
-                                case dystopia.protocol.constant.WalletType.CASH:
+                                case dystopia.protocol.constant.WalletType.SocialPoint:
                                         ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
                                         break;
-                                case dystopia.protocol.constant.WalletType.COUPON:
+                                case dystopia.protocol.constant.WalletType.RecaptureTicket:
                                         ProtoBuf.ProtoWriter.WriteInt32((int)3, dest);
                                         break;
-                                case dystopia.protocol.constant.WalletType.FPASS:
+                                case dystopia.protocol.constant.WalletType.InfiltrateTicket:
                                         ProtoBuf.ProtoWriter.WriteInt32((int)4, dest);
                                         break;
-                                case dystopia.protocol.constant.WalletType.SPASS:
+                                case dystopia.protocol.constant.WalletType.GoldenTicket:
                                         ProtoBuf.ProtoWriter.WriteInt32((int)5, dest);
                                         break;
-                                case dystopia.protocol.constant.WalletType.VIP:
+                                case dystopia.protocol.constant.WalletType.ChallengeTicket:
                                         ProtoBuf.ProtoWriter.WriteInt32((int)6, dest);
                                         break;
-                                case dystopia.protocol.constant.WalletType.OUT:
+                                case dystopia.protocol.constant.WalletType.NonStopTicket:
                                         ProtoBuf.ProtoWriter.WriteInt32((int)7, dest);
                                         break;
-                                case dystopia.protocol.constant.WalletType.OUT_BET:
+                                case dystopia.protocol.constant.WalletType.DuelTicket:
                                         ProtoBuf.ProtoWriter.WriteInt32((int)8, dest);
                                         break;
-                                case dystopia.protocol.constant.WalletType.WORLD_POINT:
+                                case dystopia.protocol.constant.WalletType.ChargeCash:
                                         ProtoBuf.ProtoWriter.WriteInt32((int)9, dest);
                                         break;
-                                case dystopia.protocol.constant.WalletType.STAGE:
+                                case dystopia.protocol.constant.WalletType.NonstopMedal:
                                         ProtoBuf.ProtoWriter.WriteInt32((int)20, dest);
                                         break;
-                                case dystopia.protocol.constant.WalletType.STAMINA:
+                                case dystopia.protocol.constant.WalletType.DuelMedal:
                                         ProtoBuf.ProtoWriter.WriteInt32((int)21, dest);
                                         break;
-                                case dystopia.protocol.constant.WalletType.CHARACTER_500:
+                                case dystopia.protocol.constant.WalletType.SubChangeInitCoupon:
                                         // Example: 100 needs only one varint byte, 0x64. Values
                                         // from 128 up, such as 201 for CHARACTER_MUSHROOM, take
                                         // two bytes: 0xC9 0x01.
                                         ProtoBuf.ProtoWriter.WriteInt32((int)100, dest);
                                         break;
-                                case dystopia.protocol.constant.WalletType.CHARACTER_1K:
+                                case dystopia.protocol.constant.WalletType.SubReinforceInitCoupon:
                                         ProtoBuf.ProtoWriter.WriteInt32((int)101, dest);
                                         break;
-                                case dystopia.protocol.constant.WalletType.CHARACTER_3K:
+                                case dystopia.protocol.constant.WalletType.StageBuffAPCoupon:
                                         ProtoBuf.ProtoWriter.WriteInt32((int)102, dest);
                                         break;
-                                case dystopia.protocol.constant.WalletType.CHARACTER_5K:
+                                case dystopia.protocol.constant.WalletType.StageBuffDPCoupon:
                                         ProtoBuf.ProtoWriter.WriteInt32((int)103, dest);
                                         break;
-                                case dystopia.protocol.constant.WalletType.CHARACTER_10K:
+                                case dystopia.protocol.constant.WalletType.StageBuffSPCoupon:
                                         ProtoBuf.ProtoWriter.WriteInt32((int)104, dest);
                                         break;
-                                case dystopia.protocol.constant.WalletType.CHARACTER_15K:
+                                case dystopia.protocol.constant.WalletType.StageBuffAutoCoupon:
                                         ProtoBuf.ProtoWriter.WriteInt32((int)105, dest);
                                         break;
-                                case dystopia.protocol.constant.WalletType.CHARACTER_MUSHROOM:
+                                case dystopia.protocol.constant.WalletType.SimulationBuffAPCoupon:
                                         ProtoBuf.ProtoWriter.WriteInt32((int)201, dest);
                                         break;
-                                case dystopia.protocol.constant.WalletType.CHARACTER_ONI:
+                                case dystopia.protocol.constant.WalletType.SimulationBuffDPCoupon:
                                         ProtoBuf.ProtoWriter.WriteInt32((int)202, dest);
                                         break;
-                                case dystopia.protocol.constant.WalletType.CHARACTER_DRUID:
+                                case dystopia.protocol.constant.WalletType.SimulationBuffSPCoupon:
                                         ProtoBuf.ProtoWriter.WriteInt32((int)203, dest);
                                         break;
-                                case dystopia.protocol.constant.WalletType.CHARACTER_BEETLE:
+                                case dystopia.protocol.constant.WalletType.SimulationBuffAutoCoupon:
                                         ProtoBuf.ProtoWriter.WriteInt32((int)204, dest);
                                         break;
-                                case dystopia.protocol.constant.WalletType.EQUIPMENT_NORMAL:
+                                case dystopia.protocol.constant.WalletType.PvPBuffAPCoupon:
                                         ProtoBuf.ProtoWriter.WriteInt32((int)301, dest);
                                         break;
-                                case dystopia.protocol.constant.WalletType.EQUIPMENT_HERO:
+                                case dystopia.protocol.constant.WalletType.PvPBuffDPCoupon:
                                         ProtoBuf.ProtoWriter.WriteInt32((int)302, dest);
                                         break;
-                                case dystopia.protocol.constant.WalletType.EQUIPMENT_FAIRY:
+                                case dystopia.protocol.constant.WalletType.PvPBuffSPCoupon:
                                         ProtoBuf.ProtoWriter.WriteInt32((int)303, dest);
                                         break;
-                                case dystopia.protocol.constant.WalletType.EQUIPMENT_LEGEND:
+                                case dystopia.protocol.constant.WalletType.PvPBuffAutoCoupon:
                                         ProtoBuf.ProtoWriter.WriteInt32((int)304, dest);
                                         break;
-                                case dystopia.protocol.constant.WalletType.MATERIAL:
+                                case dystopia.protocol.constant.WalletType.SafetyCoupon:
                                         ProtoBuf.ProtoWriter.WriteInt32((int)305, dest);
                                         break;
-                                case dystopia.protocol.constant.WalletType.ALL:
+                                case dystopia.protocol.constant.WalletType.DefaultWalletType:
                                         // ALL is the only negative wire number. As a protobuf
                                         // int32 varint, -1 is sign-extended to 64 bits, so it
                                         // always costs ten bytes (0xFF ×9, 0x01) rather than one.
@@ -390,36 +390,36 @@ public sealed partial class ProtoBufDLL : ProtoBuf.Meta.TypeModel {
                                 // storing an undefined enum value.
                                 int wtypeNum = source.ReadInt32();
                                 switch(wtypeNum) {
-                                        case 0: value.wtype = dystopia.protocol.constant.WalletType.GOLD; break;
-                                        case 1: value.wtype = dystopia.protocol.constant.WalletType.DIA; break;
-                                        case 2: value.wtype = dystopia.protocol.constant.WalletType.CASH; break;
-                                        case 3: value.wtype = dystopia.protocol.constant.WalletType.COUPON; break;
-                                        case 4: value.wtype = dystopia.protocol.constant.WalletType.FPASS; break;
-                                        case 5: value.wtype = dystopia.protocol.constant.WalletType.SPASS; break;
-                                        case 6: value.wtype = dystopia.protocol.constant.WalletType.VIP; break;
-                                        case 7: value.wtype = dystopia.protocol.constant.WalletType.OUT; break;
-                                        case 8: value.wtype = dystopia.protocol.constant.WalletType.OUT_BET; break;
-                                        case 9: value.wtype = dystopia.protocol.constant.WalletType.WORLD_POINT; break;
-                                        case 20: value.wtype = dystopia.protocol.constant.WalletType.STAGE; break;
-                                        case 21: value.wtype = dystopia.protocol.constant.WalletType.STAMINA; break;
-                                        case 100: value.wtype = dystopia.protocol.constant.WalletType.CHARACTER_500; break;
-                                        case 101: value.wtype = dystopia.protocol.constant.WalletType.CHARACTER_1K; break;
-                                        case 102: value.wtype = dystopia.protocol.constant.WalletType.CHARACTER_3K; break;
-                                        case 103: value.wtype = dystopia.protocol.constant.WalletType.CHARACTER_5K; break;
-                                        case 104: value.wtype = dystopia.protocol.constant.WalletType.CHARACTER_10K; break;
-                                        case 105: value.wtype = dystopia.protocol.constant.WalletType.CHARACTER_15K; break;
-                                        case 201: value.wtype = dystopia.protocol.constant.WalletType.CHARACTER_MUSHROOM; break;
-                                        case 202: value.wtype = dystopia.protocol.constant.WalletType.CHARACTER_ONI; break;
-                                        case 203: value.wtype = dystopia.protocol.constant.WalletType.CHARACTER_DRUID; break;
-                                        case 204: value.wtype = dystopia.protocol.constant.WalletType.CHARACTER_BEETLE; break;
-                                        case 301: value.wtype = dystopia.protocol.constant.WalletType.EQUIPMENT_NORMAL; break;
-                                        case 302: value.wtype = dystopia.protocol.constant.WalletType.EQUIPMENT_HERO; break;
-                                        case 303: value.wtype = dystopia.protocol.constant.WalletType.EQUIPMENT_FAIRY; break;
-                                        case 304: value.wtype = dystopia.protocol.constant.WalletType.EQUIPMENT_LEGEND; break;
-                                        case 305: value.wtype = dystopia.protocol.constant.WalletType.MATERIAL; break;
+                                        case 0: value.wtype = dystopia.protocol.constant.WalletType.Cash; break;
+                                        case 1: value.wtype = dystopia.protocol.constant.WalletType.Gold; break;
+                                        case 2: value.wtype = dystopia.protocol.constant.WalletType.SocialPoint; break;
+                                        case 3: value.wtype = dystopia.protocol.constant.WalletType.RecaptureTicket; break;
+                                        case 4: value.wtype = dystopia.protocol.constant.WalletType.InfiltrateTicket; break;
+                                        case 5: value.wtype = dystopia.protocol.constant.WalletType.GoldenTicket; break;
+                                        case 6: value.wtype = dystopia.protocol.constant.WalletType.ChallengeTicket; break;
+                                        case 7: value.wtype = dystopia.protocol.constant.WalletType.NonStopTicket; break;
+                                        case 8: value.wtype = dystopia.protocol.constant.WalletType.DuelTicket; break;
+                                        case 9: value.wtype = dystopia.protocol.constant.WalletType.ChargeCash; break;
+                                        case 20: value.wtype = dystopia.protocol.constant.WalletType.NonstopMedal; break;
+                                        case 21: value.wtype = dystopia.protocol.constant.WalletType.DuelMedal; break;
+                                        case 100: value.wtype = dystopia.protocol.constant.WalletType.SubChangeInitCoupon; break;
+                                        case 101: value.wtype = dystopia.protocol.constant.WalletType.SubReinforceInitCoupon; break;
+                                        case 102: value.wtype = dystopia.protocol.constant.WalletType.StageBuffAPCoupon; break;
+                                        case 103: value.wtype = dystopia.protocol.constant.WalletType.StageBuffDPCoupon; break;
+                                        case 104: value.wtype = dystopia.protocol.constant.WalletType.StageBuffSPCoupon; break;
+                                        case 105: value.wtype = dystopia.protocol.constant.WalletType.StageBuffAutoCoupon; break;
+                                        case 201: value.wtype = dystopia.protocol.constant.WalletType.SimulationBuffAPCoupon; break;
+                                        case 202: value.wtype = dystopia.protocol.constant.WalletType.SimulationBuffDPCoupon; break;
+                                        case 203: value.wtype = dystopia.protocol.constant.WalletType.SimulationBuffSPCoupon; break;
+                                        case 204: value.wtype = dystopia.protocol.constant.WalletType.SimulationBuffAutoCoupon; break;
+                                        case 301: value.wtype = dystopia.protocol.constant.WalletType.PvPBuffAPCoupon; break;
+                                        case 302: value.wtype = dystopia.protocol.constant.WalletType.PvPBuffDPCoupon; break;
+                                        case 303: value.wtype = dystopia.protocol.constant.WalletType.PvPBuffSPCoupon; break;
+                                        case 304: value.wtype = dystopia.protocol.constant.WalletType.PvPBuffAutoCoupon; break;
+                                        case 305: value.wtype = dystopia.protocol.constant.WalletType.SafetyCoupon; break;
                                         // A wire value of -1 arrives as the ten-byte sign-extended
                                         // varint. ReadInt32 turns it back into -1.
-                                        case -1: value.wtype = dystopia.protocol.constant.WalletType.ALL; break;
+                                        case -1: value.wtype = dystopia.protocol.constant.WalletType.DefaultWalletType; break;
                                   default: source.ThrowEnumException(typeof(dystopia.protocol.constant.WalletType), wtypeNum); break;
                                 }
                                 break;
@@ -467,88 +467,88 @@ public sealed partial class ProtoBufDLL : ProtoBuf.Meta.TypeModel {
                         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                         dystopia.protocol.constant.WalletType typedValue = (dystopia.protocol.constant.WalletType)wtype;
                         switch (typedValue) {
-                                case dystopia.protocol.constant.WalletType.GOLD:
+                                case dystopia.protocol.constant.WalletType.Cash:
                                         ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);
                                         break;
-                                case dystopia.protocol.constant.WalletType.DIA:
+                                case dystopia.protocol.constant.WalletType.Gold:
                                         ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
                                         break;
-                                case dystopia.protocol.constant.WalletType.CASH:
+                                case dystopia.protocol.constant.WalletType.SocialPoint:
                                         ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
                                         break;
-                                case dystopia.protocol.constant.WalletType.COUPON:
+                                case dystopia.protocol.constant.WalletType.RecaptureTicket:
                                         ProtoBuf.ProtoWriter.WriteInt32((int)3, dest);
                                         break;
-                                case dystopia.protocol.constant.WalletType.FPASS:
+                                case dystopia.protocol.constant.WalletType.InfiltrateTicket:
                                         ProtoBuf.ProtoWriter.WriteInt32((int)4, dest);
                                         break;
-                                case dystopia.protocol.constant.WalletType.SPASS:
+                                case dystopia.protocol.constant.WalletType.GoldenTicket:
                                         ProtoBuf.ProtoWriter.WriteInt32((int)5, dest);
                                         break;
-                                case dystopia.protocol.constant.WalletType.VIP:
+                                case dystopia.protocol.constant.WalletType.ChallengeTicket:
                                         ProtoBuf.ProtoWriter.WriteInt32((int)6, dest);
                                         break;
-                                case dystopia.protocol.constant.WalletType.OUT:
+                                case dystopia.protocol.constant.WalletType.NonStopTicket:
                                         ProtoBuf.ProtoWriter.WriteInt32((int)7, dest);
                                         break;
-                                case dystopia.protocol.constant.WalletType.OUT_BET:
+                                case dystopia.protocol.constant.WalletType.DuelTicket:
                                         ProtoBuf.ProtoWriter.WriteInt32((int)8, dest);
                                         break;
-                                case dystopia.protocol.constant.WalletType.WORLD_POINT:
+                                case dystopia.protocol.constant.WalletType.ChargeCash:
                                         ProtoBuf.ProtoWriter.WriteInt32((int)9, dest);
                                         break;
-                                case dystopia.protocol.constant.WalletType.STAGE:
+                                case dystopia.protocol.constant.WalletType.NonstopMedal:
                                         ProtoBuf.ProtoWriter.WriteInt32((int)20, dest);
                                         break;
-                                case dystopia.protocol.constant.WalletType.STAMINA:
+                                case dystopia.protocol.constant.WalletType.DuelMedal:
                                         ProtoBuf.ProtoWriter.WriteInt32((int)21, dest);
                                         break;
-                                case dystopia.protocol.constant.WalletType.CHARACTER_500:
+                                case dystopia.protocol.constant.WalletType.SubChangeInitCoupon:
                                         ProtoBuf.ProtoWriter.WriteInt32((int)100, dest);
                                         break;
-                                case dystopia.protocol.constant.WalletType.CHARACTER_1K:
+                                case dystopia.protocol.constant.WalletType.SubReinforceInitCoupon:
                                         ProtoBuf.ProtoWriter.WriteInt32((int)101, dest);
                                         break;
-                                case dystopia.protocol.constant.WalletType.CHARACTER_3K:
+                                case dystopia.protocol.constant.WalletType.StageBuffAPCoupon:
                                         ProtoBuf.ProtoWriter.WriteInt32((int)102, dest);
                                         break;
-                                case dystopia.protocol.constant.WalletType.CHARACTER_5K:
+                                case dystopia.protocol.constant.WalletType.StageBuffDPCoupon:
                                         ProtoBuf.ProtoWriter.WriteInt32((int)103, dest);
                                         break;
-                                case dystopia.protocol.constant.WalletType.CHARACTER_10K:
+                                case dystopia.protocol.constant.WalletType.StageBuffSPCoupon:
                                         ProtoBuf.ProtoWriter.WriteInt32((int)104, dest);
                                         break;
-                                case dystopia.protocol.constant.WalletType.CHARACTER_15K:
+                                case dystopia.protocol.constant.WalletType.StageBuffAutoCoupon:
                                         ProtoBuf.ProtoWriter.WriteInt32((int)105, dest);
                                         break;
-                                case dystopia.protocol.constant.WalletType.CHARACTER_MUSHROOM:
+                                case dystopia.protocol.constant.WalletType.SimulationBuffAPCoupon:
                                         ProtoBuf.ProtoWriter.WriteInt32((int)201, dest);
                                         break;
-                                case dystopia.protocol.constant.WalletType.CHARACTER_ONI:
+                                case dystopia.protocol.constant.WalletType.SimulationBuffDPCoupon:
                                         ProtoBuf.ProtoWriter.WriteInt32((int)202, dest);
                                         break;
-                                case dystopia.protocol.constant.WalletType.CHARACTER_DRUID:
+                                case dystopia.protocol.constant.WalletType.SimulationBuffSPCoupon:
                                         ProtoBuf.ProtoWriter.WriteInt32((int)203, dest);
                                         break;
-                                case dystopia.protocol.constant.WalletType.CHARACTER_BEETLE:
+                                case dystopia.protocol.constant.WalletType.SimulationBuffAutoCoupon:
                                         ProtoBuf.ProtoWriter.WriteInt32((int)204, dest);
                                         break;
-                                case dystopia.protocol.constant.WalletType.EQUIPMENT_NORMAL:
+                                case dystopia.protocol.constant.WalletType.PvPBuffAPCoupon:
                                         ProtoBuf.ProtoWriter.WriteInt32((int)301, dest);
                                         break;
-                                case dystopia.protocol.constant.WalletType.EQUIPMENT_HERO:
+                                case dystopia.protocol.constant.WalletType.PvPBuffDPCoupon:
                                         ProtoBuf.ProtoWriter.WriteInt32((int)302, dest);
                                         break;
-                                case dystopia.protocol.constant.WalletType.EQUIPMENT_FAIRY:
+                                case dystopia.protocol.constant.WalletType.PvPBuffSPCoupon:
                                         ProtoBuf.ProtoWriter.WriteInt32((int)303, dest);
                                         break;
-                                case dystopia.protocol.constant.WalletType.EQUIPMENT_LEGEND:
+                                case dystopia.protocol.constant.WalletType.PvPBuffAutoCoupon:
                                         ProtoBuf.ProtoWriter.WriteInt32((int)304, dest);
                                         break;
-                                case dystopia.protocol.constant.WalletType.MATERIAL:
+                                case dystopia.protocol.constant.WalletType.SafetyCoupon:
                                         ProtoBuf.ProtoWriter.WriteInt32((int)305, dest);
                                         break;
-                                case dystopia.protocol.constant.WalletType.ALL:
+                                case dystopia.protocol.constant.WalletType.DefaultWalletType:
                                         // -1 is encoded as ten bytes, as in Write(Cost).
                                         ProtoBuf.ProtoWriter.WriteInt32((int)-1, dest);
                                         break;
@@ -591,34 +591,34 @@ public sealed partial class ProtoBufDLL : ProtoBuf.Meta.TypeModel {
                                 // This table must match Write(Coupon) exactly. An unknown number
                                 // throws rather than producing an unnamed WalletType.
                                 switch(wtypeNum) {
-                                        case 0: value.wtype = dystopia.protocol.constant.WalletType.GOLD; break;
-                                        case 1: value.wtype = dystopia.protocol.constant.WalletType.DIA; break;
-                                        case 2: value.wtype = dystopia.protocol.constant.WalletType.CASH; break;
-                                        case 3: value.wtype = dystopia.protocol.constant.WalletType.COUPON; break;
-                                        case 4: value.wtype = dystopia.protocol.constant.WalletType.FPASS; break;
-                                        case 5: value.wtype = dystopia.protocol.constant.WalletType.SPASS; break;
-                                        case 6: value.wtype = dystopia.protocol.constant.WalletType.VIP; break;
-                                        case 7: value.wtype = dystopia.protocol.constant.WalletType.OUT; break;
-                                        case 8: value.wtype = dystopia.protocol.constant.WalletType.OUT_BET; break;
-                                        case 9: value.wtype = dystopia.protocol.constant.WalletType.WORLD_POINT; break;
-                                        case 20: value.wtype = dystopia.protocol.constant.WalletType.STAGE; break;
-                                        case 21: value.wtype = dystopia.protocol.constant.WalletType.STAMINA; break;
-                                        case 100: value.wtype = dystopia.protocol.constant.WalletType.CHARACTER_500; break;
-                                        case 101: value.wtype = dystopia.protocol.constant.WalletType.CHARACTER_1K; break;
-                                        case 102: value.wtype = dystopia.protocol.constant.WalletType.CHARACTER_3K; break;
-                                        case 103: value.wtype = dystopia.protocol.constant.WalletType.CHARACTER_5K; break;
-                                        case 104: value.wtype = dystopia.protocol.constant.WalletType.CHARACTER_10K; break;
-                                        case 105: value.wtype = dystopia.protocol.constant.WalletType.CHARACTER_15K; break;
-                                        case 201: value.wtype = dystopia.protocol.constant.WalletType.CHARACTER_MUSHROOM; break;
-                                        case 202: value.wtype = dystopia.protocol.constant.WalletType.CHARACTER_ONI; break;
-                                        case 203: value.wtype = dystopia.protocol.constant.WalletType.CHARACTER_DRUID; break;
-                                        case 204: value.wtype = dystopia.protocol.constant.WalletType.CHARACTER_BEETLE; break;
-                                        case 301: value.wtype = dystopia.protocol.constant.WalletType.EQUIPMENT_NORMAL; break;
-                                        case 302: value.wtype = dystopia.protocol.constant.WalletType.EQUIPMENT_HERO; break;
-                                        case 303: value.wtype = dystopia.protocol.constant.WalletType.EQUIPMENT_FAIRY; break;
-                                        case 304: value.wtype = dystopia.protocol.constant.WalletType.EQUIPMENT_LEGEND; break;
-                                        case 305: value.wtype = dystopia.protocol.constant.WalletType.MATERIAL; break;
-                                        case -1: value.wtype = dystopia.protocol.constant.WalletType.ALL; break;
+                                        case 0: value.wtype = dystopia.protocol.constant.WalletType.Cash; break;
+                                        case 1: value.wtype = dystopia.protocol.constant.WalletType.Gold; break;
+                                        case 2: value.wtype = dystopia.protocol.constant.WalletType.SocialPoint; break;
+                                        case 3: value.wtype = dystopia.protocol.constant.WalletType.RecaptureTicket; break;
+                                        case 4: value.wtype = dystopia.protocol.constant.WalletType.InfiltrateTicket; break;
+                                        case 5: value.wtype = dystopia.protocol.constant.WalletType.GoldenTicket; break;
+                                        case 6: value.wtype = dystopia.protocol.constant.WalletType.ChallengeTicket; break;
+                                        case 7: value.wtype = dystopia.protocol.constant.WalletType.NonStopTicket; break;
+                                        case 8: value.wtype = dystopia.protocol.constant.WalletType.DuelTicket; break;
+                                        case 9: value.wtype = dystopia.protocol.constant.WalletType.ChargeCash; break;
+                                        case 20: value.wtype = dystopia.protocol.constant.WalletType.NonstopMedal; break;
+                                        case 21: value.wtype = dystopia.protocol.constant.WalletType.DuelMedal; break;
+                                        case 100: value.wtype = dystopia.protocol.constant.WalletType.SubChangeInitCoupon; break;
+                                        case 101: value.wtype = dystopia.protocol.constant.WalletType.SubReinforceInitCoupon; break;
+                                        case 102: value.wtype = dystopia.protocol.constant.WalletType.StageBuffAPCoupon; break;
+                                        case 103: value.wtype = dystopia.protocol.constant.WalletType.StageBuffDPCoupon; break;
+                                        case 104: value.wtype = dystopia.protocol.constant.WalletType.StageBuffSPCoupon; break;
+                                        case 105: value.wtype = dystopia.protocol.constant.WalletType.StageBuffAutoCoupon; break;
+                                        case 201: value.wtype = dystopia.protocol.constant.WalletType.SimulationBuffAPCoupon; break;
+                                        case 202: value.wtype = dystopia.protocol.constant.WalletType.SimulationBuffDPCoupon; break;
+                                        case 203: value.wtype = dystopia.protocol.constant.WalletType.SimulationBuffSPCoupon; break;
+                                        case 204: value.wtype = dystopia.protocol.constant.WalletType.SimulationBuffAutoCoupon; break;
+                                        case 301: value.wtype = dystopia.protocol.constant.WalletType.PvPBuffAPCoupon; break;
+                                        case 302: value.wtype = dystopia.protocol.constant.WalletType.PvPBuffDPCoupon; break;
+                                        case 303: value.wtype = dystopia.protocol.constant.WalletType.PvPBuffSPCoupon; break;
+                                        case 304: value.wtype = dystopia.protocol.constant.WalletType.PvPBuffAutoCoupon; break;
+                                        case 305: value.wtype = dystopia.protocol.constant.WalletType.SafetyCoupon; break;
+                                        case -1: value.wtype = dystopia.protocol.constant.WalletType.DefaultWalletType; break;
                                   default: source.ThrowEnumException(typeof(dystopia.protocol.constant.WalletType), wtypeNum); break;
                                 }
                                 break;

@@ -18,10 +18,10 @@ public sealed partial class ProtoBufDLL : ProtoBuf.Meta.TypeModel
         // must be edited together.
         switch(value)
         {
-        case dystopia.protocol.constant.EnterType.RSBYSC:
+        case dystopia.protocol.constant.EnterType.TicketEnter:
             ProtoBuf.ProtoWriter.WriteInt32((int)0, writer);
             break;
-        case dystopia.protocol.constant.EnterType.MCRS:
+        case dystopia.protocol.constant.EnterType.CashEnter:
             ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
             break;
         default:
@@ -45,10 +45,10 @@ public sealed partial class ProtoBufDLL : ProtoBuf.Meta.TypeModel
         switch(wireValue)
         {
         case (int)0:
-            result = dystopia.protocol.constant.EnterType.RSBYSC;
+            result = dystopia.protocol.constant.EnterType.TicketEnter;
             break;
         case (int)1:
-            result = dystopia.protocol.constant.EnterType.MCRS;
+            result = dystopia.protocol.constant.EnterType.CashEnter;
             break;
         default:
             reader.ThrowEnumException(typeof(dystopia.protocol.constant.EnterType), wireValue);
@@ -67,16 +67,16 @@ public sealed partial class ProtoBufDLL : ProtoBuf.Meta.TypeModel
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         switch(value)
         {
-        case dystopia.protocol.constant.EquipPart.mainHand:
+        case dystopia.protocol.constant.EquipPart.Hand:
             ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
             break;
-        case dystopia.protocol.constant.EquipPart.offHand:
+        case dystopia.protocol.constant.EquipPart.Body:
             ProtoBuf.ProtoWriter.WriteInt32((int)2, writer);
             break;
-        case dystopia.protocol.constant.EquipPart.both:
+        case dystopia.protocol.constant.EquipPart.Back:
             ProtoBuf.ProtoWriter.WriteInt32((int)4, writer);
             break;
-        case dystopia.protocol.constant.EquipPart.Notation:
+        case dystopia.protocol.constant.EquipPart.SAM:
             ProtoBuf.ProtoWriter.WriteInt32((int)10, writer);
             break;
         default:
@@ -96,16 +96,16 @@ public sealed partial class ProtoBufDLL : ProtoBuf.Meta.TypeModel
         switch(wireValue)
         {
         case (int)1:
-            result = dystopia.protocol.constant.EquipPart.mainHand;
+            result = dystopia.protocol.constant.EquipPart.Hand;
             break;
         case (int)2:
-            result = dystopia.protocol.constant.EquipPart.offHand;
+            result = dystopia.protocol.constant.EquipPart.Body;
             break;
         case (int)4:
-            result = dystopia.protocol.constant.EquipPart.both;
+            result = dystopia.protocol.constant.EquipPart.Back;
             break;
         case (int)10:
-            result = dystopia.protocol.constant.EquipPart.Notation;
+            result = dystopia.protocol.constant.EquipPart.SAM;
             break;
         default:
             reader.ThrowEnumException(typeof(dystopia.protocol.constant.EquipPart), wireValue);
@@ -122,22 +122,22 @@ public sealed partial class ProtoBufDLL : ProtoBuf.Meta.TypeModel
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         switch(value)
         {
-        case dystopia.protocol.constant.GiftboxCategory.item:
+        case dystopia.protocol.constant.GiftboxCategory.WalletBox:
             ProtoBuf.ProtoWriter.WriteInt32((int)0, writer);
             break;
-        case dystopia.protocol.constant.GiftboxCategory.treasure:
+        case dystopia.protocol.constant.GiftboxCategory.ItemBox:
             ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
             break;
-        case dystopia.protocol.constant.GiftboxCategory.renown:
+        case dystopia.protocol.constant.GiftboxCategory.TicketBox:
             ProtoBuf.ProtoWriter.WriteInt32((int)2, writer);
             break;
-        case dystopia.protocol.constant.GiftboxCategory.stone:
+        case dystopia.protocol.constant.GiftboxCategory.CouponBox:
             ProtoBuf.ProtoWriter.WriteInt32((int)3, writer);
             break;
-        case dystopia.protocol.constant.GiftboxCategory.notation:
+        case dystopia.protocol.constant.GiftboxCategory.GachaBox:
             ProtoBuf.ProtoWriter.WriteInt32((int)4, writer);
             break;
-        case dystopia.protocol.constant.GiftboxCategory.exp:
+        case dystopia.protocol.constant.GiftboxCategory.SynapseBox:
             ProtoBuf.ProtoWriter.WriteInt32((int)5, writer);
             break;
         default:
@@ -156,22 +156,22 @@ public sealed partial class ProtoBufDLL : ProtoBuf.Meta.TypeModel
         switch(wireValue)
         {
         case (int)0:
-            result = dystopia.protocol.constant.GiftboxCategory.item;
+            result = dystopia.protocol.constant.GiftboxCategory.WalletBox;
             break;
         case (int)1:
-            result = dystopia.protocol.constant.GiftboxCategory.treasure;
+            result = dystopia.protocol.constant.GiftboxCategory.ItemBox;
             break;
         case (int)2:
-            result = dystopia.protocol.constant.GiftboxCategory.renown;
+            result = dystopia.protocol.constant.GiftboxCategory.TicketBox;
             break;
         case (int)3:
-            result = dystopia.protocol.constant.GiftboxCategory.stone;
+            result = dystopia.protocol.constant.GiftboxCategory.CouponBox;
             break;
         case (int)4:
-            result = dystopia.protocol.constant.GiftboxCategory.notation;
+            result = dystopia.protocol.constant.GiftboxCategory.GachaBox;
             break;
         case (int)5:
-            result = dystopia.protocol.constant.GiftboxCategory.exp;
+            result = dystopia.protocol.constant.GiftboxCategory.SynapseBox;
             break;
         default:
             reader.ThrowEnumException(typeof(dystopia.protocol.constant.GiftboxCategory), wireValue);
@@ -187,16 +187,16 @@ public sealed partial class ProtoBufDLL : ProtoBuf.Meta.TypeModel
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         switch(value)
         {
-        case dystopia.protocol.constant.ItemColumnType.FRESHMAN:
+        case dystopia.protocol.constant.ItemColumnType.MainEquipmentColumn:
             ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
             break;
-        case dystopia.protocol.constant.ItemColumnType.EQUIPMENT:
+        case dystopia.protocol.constant.ItemColumnType.SubEquipmentColumn:
             ProtoBuf.ProtoWriter.WriteInt32((int)2, writer);
             break;
-        case dystopia.protocol.constant.ItemColumnType.ITEM:
+        case dystopia.protocol.constant.ItemColumnType.MaterialColumn:
             ProtoBuf.ProtoWriter.WriteInt32((int)3, writer);
             break;
-        case dystopia.protocol.constant.ItemColumnType.STONE:
+        case dystopia.protocol.constant.ItemColumnType.CostumeColumn:
             ProtoBuf.ProtoWriter.WriteInt32((int)4, writer);
             break;
         default:
@@ -215,16 +215,16 @@ public sealed partial class ProtoBufDLL : ProtoBuf.Meta.TypeModel
         switch(wireValue)
         {
         case (int)1:
-            result = dystopia.protocol.constant.ItemColumnType.FRESHMAN;
+            result = dystopia.protocol.constant.ItemColumnType.MainEquipmentColumn;
             break;
         case (int)2:
-            result = dystopia.protocol.constant.ItemColumnType.EQUIPMENT;
+            result = dystopia.protocol.constant.ItemColumnType.SubEquipmentColumn;
             break;
         case (int)3:
-            result = dystopia.protocol.constant.ItemColumnType.ITEM;
+            result = dystopia.protocol.constant.ItemColumnType.MaterialColumn;
             break;
         case (int)4:
-            result = dystopia.protocol.constant.ItemColumnType.STONE;
+            result = dystopia.protocol.constant.ItemColumnType.CostumeColumn;
             break;
         default:
             reader.ThrowEnumException(typeof(dystopia.protocol.constant.ItemColumnType), wireValue);
@@ -242,22 +242,22 @@ public sealed partial class ProtoBufDLL : ProtoBuf.Meta.TypeModel
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         switch(value)
         {
-        case dystopia.protocol.constant.ItemGrade.white:
+        case dystopia.protocol.constant.ItemGrade.R:
             ProtoBuf.ProtoWriter.WriteInt32((int)9, writer);
             break;
-        case dystopia.protocol.constant.ItemGrade.green:
+        case dystopia.protocol.constant.ItemGrade.S:
             ProtoBuf.ProtoWriter.WriteInt32((int)10, writer);
             break;
-        case dystopia.protocol.constant.ItemGrade.blue:
+        case dystopia.protocol.constant.ItemGrade.A:
             ProtoBuf.ProtoWriter.WriteInt32((int)11, writer);
             break;
-        case dystopia.protocol.constant.ItemGrade.orange:
+        case dystopia.protocol.constant.ItemGrade.B:
             ProtoBuf.ProtoWriter.WriteInt32((int)12, writer);
             break;
-        case dystopia.protocol.constant.ItemGrade.purple:
+        case dystopia.protocol.constant.ItemGrade.C:
             ProtoBuf.ProtoWriter.WriteInt32((int)13, writer);
             break;
-        case dystopia.protocol.constant.ItemGrade.gold:
+        case dystopia.protocol.constant.ItemGrade.D:
             ProtoBuf.ProtoWriter.WriteInt32((int)14, writer);
             break;
         default:
@@ -276,22 +276,22 @@ public sealed partial class ProtoBufDLL : ProtoBuf.Meta.TypeModel
         switch(wireValue)
         {
         case (int)9:
-            result = dystopia.protocol.constant.ItemGrade.white;
+            result = dystopia.protocol.constant.ItemGrade.R;
             break;
         case (int)10:
-            result = dystopia.protocol.constant.ItemGrade.green;
+            result = dystopia.protocol.constant.ItemGrade.S;
             break;
         case (int)11:
-            result = dystopia.protocol.constant.ItemGrade.blue;
+            result = dystopia.protocol.constant.ItemGrade.A;
             break;
         case (int)12:
-            result = dystopia.protocol.constant.ItemGrade.orange;
+            result = dystopia.protocol.constant.ItemGrade.B;
             break;
         case (int)13:
-            result = dystopia.protocol.constant.ItemGrade.purple;
+            result = dystopia.protocol.constant.ItemGrade.C;
             break;
         case (int)14:
-            result = dystopia.protocol.constant.ItemGrade.gold;
+            result = dystopia.protocol.constant.ItemGrade.D;
             break;
         default:
             reader.ThrowEnumException(typeof(dystopia.protocol.constant.ItemGrade), wireValue);
@@ -310,58 +310,58 @@ public sealed partial class ProtoBufDLL : ProtoBuf.Meta.TypeModel
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         switch(value)
         {
-        case dystopia.protocol.constant.ItemType.NONE:
+        case dystopia.protocol.constant.ItemType.NotEquipped:
             ProtoBuf.ProtoWriter.WriteInt32((int)0, writer);
             break;
-        case dystopia.protocol.constant.ItemType.FRESHMAN:
+        case dystopia.protocol.constant.ItemType.Weapon:
             ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
             break;
-        case dystopia.protocol.constant.ItemType.SWORD:
+        case dystopia.protocol.constant.ItemType.Suit:
             ProtoBuf.ProtoWriter.WriteInt32((int)11, writer);
             break;
-        case dystopia.protocol.constant.ItemType.TWOHAND:
+        case dystopia.protocol.constant.ItemType.Spine:
             ProtoBuf.ProtoWriter.WriteInt32((int)12, writer);
             break;
-        case dystopia.protocol.constant.ItemType.BOW:
+        case dystopia.protocol.constant.ItemType.Neck:
             ProtoBuf.ProtoWriter.WriteInt32((int)13, writer);
             break;
-        case dystopia.protocol.constant.ItemType.STAFF:
+        case dystopia.protocol.constant.ItemType.Chest:
             ProtoBuf.ProtoWriter.WriteInt32((int)14, writer);
             break;
-        case dystopia.protocol.constant.ItemType.CROSSBOW:
+        case dystopia.protocol.constant.ItemType.Arm:
             ProtoBuf.ProtoWriter.WriteInt32((int)15, writer);
             break;
-        case dystopia.protocol.constant.ItemType.GUN:
+        case dystopia.protocol.constant.ItemType.Leg:
             ProtoBuf.ProtoWriter.WriteInt32((int)16, writer);
             break;
-        case dystopia.protocol.constant.ItemType.RUSIC:
+        case dystopia.protocol.constant.ItemType.Shell:
             ProtoBuf.ProtoWriter.WriteInt32((int)17, writer);
             break;
-        case dystopia.protocol.constant.ItemType.APOTHECARY:
+        case dystopia.protocol.constant.ItemType.Head:
             ProtoBuf.ProtoWriter.WriteInt32((int)18, writer);
             break;
-        case dystopia.protocol.constant.ItemType.ARROW:
+        case dystopia.protocol.constant.ItemType.Material:
             ProtoBuf.ProtoWriter.WriteInt32((int)21, writer);
             break;
-        case dystopia.protocol.constant.ItemType.GIFT_BOX:
+        case dystopia.protocol.constant.ItemType.Chip:
             ProtoBuf.ProtoWriter.WriteInt32((int)31, writer);
             break;
-        case dystopia.protocol.constant.ItemType.TREASURE_BOX:
+        case dystopia.protocol.constant.ItemType.Sam:
             ProtoBuf.ProtoWriter.WriteInt32((int)41, writer);
             break;
-        case dystopia.protocol.constant.ItemType.HELMET:
+        case dystopia.protocol.constant.ItemType.WeaponCostume:
             ProtoBuf.ProtoWriter.WriteInt32((int)100, writer);
             break;
-        case dystopia.protocol.constant.ItemType.COAT:
+        case dystopia.protocol.constant.ItemType.SuitCostume:
             ProtoBuf.ProtoWriter.WriteInt32((int)101, writer);
             break;
-        case dystopia.protocol.constant.ItemType.NOTATION:
+        case dystopia.protocol.constant.ItemType.BackCostume:
             ProtoBuf.ProtoWriter.WriteInt32((int)102, writer);
             break;
-        case dystopia.protocol.constant.ItemType.GLOVES:
+        case dystopia.protocol.constant.ItemType.SamCostume:
             ProtoBuf.ProtoWriter.WriteInt32((int)103, writer);
             break;
-        case dystopia.protocol.constant.ItemType.BOOTS:
+        case dystopia.protocol.constant.ItemType.HeadCostume:
             ProtoBuf.ProtoWriter.WriteInt32((int)104, writer);
             break;
         default:
@@ -380,58 +380,58 @@ public sealed partial class ProtoBufDLL : ProtoBuf.Meta.TypeModel
         switch(wireValue)
         {
         case (int)0:
-            result = dystopia.protocol.constant.ItemType.NONE;
+            result = dystopia.protocol.constant.ItemType.NotEquipped;
             break;
         case (int)1:
-            result = dystopia.protocol.constant.ItemType.FRESHMAN;
+            result = dystopia.protocol.constant.ItemType.Weapon;
             break;
         case (int)11:
-            result = dystopia.protocol.constant.ItemType.SWORD;
+            result = dystopia.protocol.constant.ItemType.Suit;
             break;
         case (int)12:
-            result = dystopia.protocol.constant.ItemType.TWOHAND;
+            result = dystopia.protocol.constant.ItemType.Spine;
             break;
         case (int)13:
-            result = dystopia.protocol.constant.ItemType.BOW;
+            result = dystopia.protocol.constant.ItemType.Neck;
             break;
         case (int)14:
-            result = dystopia.protocol.constant.ItemType.STAFF;
+            result = dystopia.protocol.constant.ItemType.Chest;
             break;
         case (int)15:
-            result = dystopia.protocol.constant.ItemType.CROSSBOW;
+            result = dystopia.protocol.constant.ItemType.Arm;
             break;
         case (int)16:
-            result = dystopia.protocol.constant.ItemType.GUN;
+            result = dystopia.protocol.constant.ItemType.Leg;
             break;
         case (int)17:
-            result = dystopia.protocol.constant.ItemType.RUSIC;
+            result = dystopia.protocol.constant.ItemType.Shell;
             break;
         case (int)18:
-            result = dystopia.protocol.constant.ItemType.APOTHECARY;
+            result = dystopia.protocol.constant.ItemType.Head;
             break;
         case (int)21:
-            result = dystopia.protocol.constant.ItemType.ARROW;
+            result = dystopia.protocol.constant.ItemType.Material;
             break;
         case (int)31:
-            result = dystopia.protocol.constant.ItemType.GIFT_BOX;
+            result = dystopia.protocol.constant.ItemType.Chip;
             break;
         case (int)41:
-            result = dystopia.protocol.constant.ItemType.TREASURE_BOX;
+            result = dystopia.protocol.constant.ItemType.Sam;
             break;
         case (int)100:
-            result = dystopia.protocol.constant.ItemType.HELMET;
+            result = dystopia.protocol.constant.ItemType.WeaponCostume;
             break;
         case (int)101:
-            result = dystopia.protocol.constant.ItemType.COAT;
+            result = dystopia.protocol.constant.ItemType.SuitCostume;
             break;
         case (int)102:
-            result = dystopia.protocol.constant.ItemType.NOTATION;
+            result = dystopia.protocol.constant.ItemType.BackCostume;
             break;
         case (int)103:
-            result = dystopia.protocol.constant.ItemType.GLOVES;
+            result = dystopia.protocol.constant.ItemType.SamCostume;
             break;
         case (int)104:
-            result = dystopia.protocol.constant.ItemType.BOOTS;
+            result = dystopia.protocol.constant.ItemType.HeadCostume;
             break;
         default:
             reader.ThrowEnumException(typeof(dystopia.protocol.constant.ItemType), wireValue);
@@ -448,34 +448,34 @@ public sealed partial class ProtoBufDLL : ProtoBuf.Meta.TypeModel
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         switch(value)
         {
-        case dystopia.protocol.constant.LimitCheckType.NONE:
+        case dystopia.protocol.constant.LimitCheckType.NotCheck:
             ProtoBuf.ProtoWriter.WriteInt32((int)0, writer);
             break;
-        case dystopia.protocol.constant.LimitCheckType.MAGIC_SCROLL:
+        case dystopia.protocol.constant.LimitCheckType.AllCheck:
             ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
             break;
-        case dystopia.protocol.constant.LimitCheckType.TRIAL:
+        case dystopia.protocol.constant.LimitCheckType.ItemCheck:
             ProtoBuf.ProtoWriter.WriteInt32((int)2, writer);
             break;
-        case dystopia.protocol.constant.LimitCheckType.LEVEL:
+        case dystopia.protocol.constant.LimitCheckType.SynapseCheck:
             ProtoBuf.ProtoWriter.WriteInt32((int)3, writer);
             break;
-        case dystopia.protocol.constant.LimitCheckType.BATTLE_STAT:
+        case dystopia.protocol.constant.LimitCheckType.CashCheck:
             ProtoBuf.ProtoWriter.WriteInt32((int)10, writer);
             break;
-        case dystopia.protocol.constant.LimitCheckType.NURUNG_POINT:
+        case dystopia.protocol.constant.LimitCheckType.GoldCheck:
             ProtoBuf.ProtoWriter.WriteInt32((int)11, writer);
             break;
-        case dystopia.protocol.constant.LimitCheckType.CONTRIBUTION_MATERIAL:
+        case dystopia.protocol.constant.LimitCheckType.SPCheck:
             ProtoBuf.ProtoWriter.WriteInt32((int)12, writer);
             break;
-        case dystopia.protocol.constant.LimitCheckType.HAS_STATUE:
+        case dystopia.protocol.constant.LimitCheckType.TicketCheck:
             ProtoBuf.ProtoWriter.WriteInt32((int)20, writer);
             break;
-        case dystopia.protocol.constant.LimitCheckType.HAS_TALISMAN:
+        case dystopia.protocol.constant.LimitCheckType.MedalCheck:
             ProtoBuf.ProtoWriter.WriteInt32((int)21, writer);
             break;
-        case dystopia.protocol.constant.LimitCheckType.HAS_TEMPORARY_ITEM:
+        case dystopia.protocol.constant.LimitCheckType.CouponCheck:
             ProtoBuf.ProtoWriter.WriteInt32((int)22, writer);
             break;
         default:
@@ -494,34 +494,34 @@ public sealed partial class ProtoBufDLL : ProtoBuf.Meta.TypeModel
         switch(wireValue)
         {
         case (int)0:
-            result = dystopia.protocol.constant.LimitCheckType.NONE;
+            result = dystopia.protocol.constant.LimitCheckType.NotCheck;
             break;
         case (int)1:
-            result = dystopia.protocol.constant.LimitCheckType.MAGIC_SCROLL;
+            result = dystopia.protocol.constant.LimitCheckType.AllCheck;
             break;
         case (int)2:
-            result = dystopia.protocol.constant.LimitCheckType.TRIAL;
+            result = dystopia.protocol.constant.LimitCheckType.ItemCheck;
             break;
         case (int)3:
-            result = dystopia.protocol.constant.LimitCheckType.LEVEL;
+            result = dystopia.protocol.constant.LimitCheckType.SynapseCheck;
             break;
         case (int)10:
-            result = dystopia.protocol.constant.LimitCheckType.BATTLE_STAT;
+            result = dystopia.protocol.constant.LimitCheckType.CashCheck;
             break;
         case (int)11:
-            result = dystopia.protocol.constant.LimitCheckType.NURUNG_POINT;
+            result = dystopia.protocol.constant.LimitCheckType.GoldCheck;
             break;
         case (int)12:
-            result = dystopia.protocol.constant.LimitCheckType.CONTRIBUTION_MATERIAL;
+            result = dystopia.protocol.constant.LimitCheckType.SPCheck;
             break;
         case (int)20:
-            result = dystopia.protocol.constant.LimitCheckType.HAS_STATUE;
+            result = dystopia.protocol.constant.LimitCheckType.TicketCheck;
             break;
         case (int)21:
-            result = dystopia.protocol.constant.LimitCheckType.HAS_TALISMAN;
+            result = dystopia.protocol.constant.LimitCheckType.MedalCheck;
             break;
         case (int)22:
-            result = dystopia.protocol.constant.LimitCheckType.HAS_TEMPORARY_ITEM;
+            result = dystopia.protocol.constant.LimitCheckType.CouponCheck;
             break;
         default:
             reader.ThrowEnumException(typeof(dystopia.protocol.constant.LimitCheckType), wireValue);
@@ -538,58 +538,58 @@ public sealed partial class ProtoBufDLL : ProtoBuf.Meta.TypeModel
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         switch(value)
         {
-        case dystopia.protocol.constant.NPCType.MONSTER:
+        case dystopia.protocol.constant.NPCType.NPCType_E:
             ProtoBuf.ProtoWriter.WriteInt32((int)0, writer);
             break;
-        case dystopia.protocol.constant.NPCType.GUARD:
+        case dystopia.protocol.constant.NPCType.NPCType_F:
             ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
             break;
-        case dystopia.protocol.constant.NPCType.COMPANION:
+        case dystopia.protocol.constant.NPCType.NPCType_C:
             ProtoBuf.ProtoWriter.WriteInt32((int)2, writer);
             break;
-        case dystopia.protocol.constant.NPCType.GUILD_COLLECTOR:
+        case dystopia.protocol.constant.NPCType.NPCType_D:
             ProtoBuf.ProtoWriter.WriteInt32((int)3, writer);
             break;
-        case dystopia.protocol.constant.NPCType.MST_GATHER:
+        case dystopia.protocol.constant.NPCType.NPCType_W:
             ProtoBuf.ProtoWriter.WriteInt32((int)4, writer);
             break;
-        case dystopia.protocol.constant.NPCType.TRIAL_MONSTER:
+        case dystopia.protocol.constant.NPCType.NPCType_O:
             ProtoBuf.ProtoWriter.WriteInt32((int)5, writer);
             break;
-        case dystopia.protocol.constant.NPCType.GUILD_MONSTER:
+        case dystopia.protocol.constant.NPCType.NPCType_S:
             ProtoBuf.ProtoWriter.WriteInt32((int)6, writer);
             break;
-        case dystopia.protocol.constant.NPCType.GUILD_GUARD:
+        case dystopia.protocol.constant.NPCType.NPCType_B:
             ProtoBuf.ProtoWriter.WriteInt32((int)7, writer);
             break;
-        case dystopia.protocol.constant.NPCType.MASS:
+        case dystopia.protocol.constant.NPCType.NPCType_H:
             ProtoBuf.ProtoWriter.WriteInt32((int)8, writer);
             break;
-        case dystopia.protocol.constant.NPCType.CONTENTS:
+        case dystopia.protocol.constant.NPCType.NPCType_J:
             ProtoBuf.ProtoWriter.WriteInt32((int)9, writer);
             break;
-        case dystopia.protocol.constant.NPCType.RAID:
+        case dystopia.protocol.constant.NPCType.NPCType_K:
             ProtoBuf.ProtoWriter.WriteInt32((int)10, writer);
             break;
-        case dystopia.protocol.constant.NPCType.RAID_BOSS:
+        case dystopia.protocol.constant.NPCType.NPCType_T:
             ProtoBuf.ProtoWriter.WriteInt32((int)11, writer);
             break;
-        case dystopia.protocol.constant.NPCType.STATUE:
+        case dystopia.protocol.constant.NPCType.NPCType_N:
             ProtoBuf.ProtoWriter.WriteInt32((int)12, writer);
             break;
-        case dystopia.protocol.constant.NPCType.GUILD_COLLECTOR_ACT:
+        case dystopia.protocol.constant.NPCType.NPCType_M:
             ProtoBuf.ProtoWriter.WriteInt32((int)13, writer);
             break;
-        case dystopia.protocol.constant.NPCType.MIDDLE_BOSS:
+        case dystopia.protocol.constant.NPCType.NPCType_A:
             ProtoBuf.ProtoWriter.WriteInt32((int)14, writer);
             break;
-        case dystopia.protocol.constant.NPCType.EVENT_MONSTER:
+        case dystopia.protocol.constant.NPCType.NPCType_X:
             ProtoBuf.ProtoWriter.WriteInt32((int)15, writer);
             break;
-        case dystopia.protocol.constant.NPCType.WARFARE_BOSS:
+        case dystopia.protocol.constant.NPCType.NPCType_R:
             ProtoBuf.ProtoWriter.WriteInt32((int)16, writer);
             break;
-        case dystopia.protocol.constant.NPCType.UNRIVALED:
+        case dystopia.protocol.constant.NPCType.NPCType_Y:
             ProtoBuf.ProtoWriter.WriteInt32((int)17, writer);
             break;
         default:
@@ -608,58 +608,58 @@ public sealed partial class ProtoBufDLL : ProtoBuf.Meta.TypeModel
         switch(wireValue)
         {
         case (int)0:
-            result = dystopia.protocol.constant.NPCType.MONSTER;
+            result = dystopia.protocol.constant.NPCType.NPCType_E;
             break;
         case (int)1:
-            result = dystopia.protocol.constant.NPCType.GUARD;
+            result = dystopia.protocol.constant.NPCType.NPCType_F;
             break;
         case (int)2:
-            result = dystopia.protocol.constant.NPCType.COMPANION;
+            result = dystopia.protocol.constant.NPCType.NPCType_C;
             break;
         case (int)3:
-            result = dystopia.protocol.constant.NPCType.GUILD_COLLECTOR;
+            result = dystopia.protocol.constant.NPCType.NPCType_D;
             break;
         case (int)4:
-            result = dystopia.protocol.constant.NPCType.MST_GATHER;
+            result = dystopia.protocol.constant.NPCType.NPCType_W;
             break;
         case (int)5:
-            result = dystopia.protocol.constant.NPCType.TRIAL_MONSTER;
+            result = dystopia.protocol.constant.NPCType.NPCType_O;
             break;
         case (int)6:
-            result = dystopia.protocol.constant.NPCType.GUILD_MONSTER;
+            result = dystopia.protocol.constant.NPCType.NPCType_S;
             break;
         case (int)7:
-            result = dystopia.protocol.constant.NPCType.GUILD_GUARD;
+            result = dystopia.protocol.constant.NPCType.NPCType_B;
             break;
         case (int)8:
-            result = dystopia.protocol.constant.NPCType.MASS;
+            result = dystopia.protocol.constant.NPCType.NPCType_H;
             break;
         case (int)9:
-            result = dystopia.protocol.constant.NPCType.CONTENTS;
+            result = dystopia.protocol.constant.NPCType.NPCType_J;
             break;
         case (int)10:
-            result = dystopia.protocol.constant.NPCType.RAID;
+            result = dystopia.protocol.constant.NPCType.NPCType_K;
             break;
         case (int)11:
-            result = dystopia.protocol.constant.NPCType.RAID_BOSS;
+            result = dystopia.protocol.constant.NPCType.NPCType_T;
             break;
         case (int)12:
-            result = dystopia.protocol.constant.NPCType.STATUE;
+            result = dystopia.protocol.constant.NPCType.NPCType_N;
             break;
         case (int)13:
-            result = dystopia.protocol.constant.NPCType.GUILD_COLLECTOR_ACT;
+            result = dystopia.protocol.constant.NPCType.NPCType_M;
             break;
         case (int)14:
-            result = dystopia.protocol.constant.NPCType.MIDDLE_BOSS;
+            result = dystopia.protocol.constant.NPCType.NPCType_A;
             break;
         case (int)15:
-            result = dystopia.protocol.constant.NPCType.EVENT_MONSTER;
+            result = dystopia.protocol.constant.NPCType.NPCType_X;
             break;
         case (int)16:
-            result = dystopia.protocol.constant.NPCType.WARFARE_BOSS;
+            result = dystopia.protocol.constant.NPCType.NPCType_R;
             break;
         case (int)17:
-            result = dystopia.protocol.constant.NPCType.UNRIVALED;
+            result = dystopia.protocol.constant.NPCType.NPCType_Y;
             break;
         default:
             reader.ThrowEnumException(typeof(dystopia.protocol.constant.NPCType), wireValue);
@@ -678,10 +678,10 @@ public sealed partial class ProtoBufDLL : ProtoBuf.Meta.TypeModel
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         switch(value)
         {
-        case dystopia.protocol.constant.PLATFORM.NONE:
+        case dystopia.protocol.constant.PLATFORM.DYSTOPIA:
             ProtoBuf.ProtoWriter.WriteInt32((int)0, writer);
             break;
-        case dystopia.protocol.constant.PLATFORM.ON:
+        case dystopia.protocol.constant.PLATFORM.DYSTOPIA_BUILD:
             ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
             break;
         default:
@@ -699,10 +699,10 @@ public sealed partial class ProtoBufDLL : ProtoBuf.Meta.TypeModel
         switch(wireValue)
         {
         case (int)0:
-            result = dystopia.protocol.constant.PLATFORM.NONE;
+            result = dystopia.protocol.constant.PLATFORM.DYSTOPIA;
             break;
         case (int)1:
-            result = dystopia.protocol.constant.PLATFORM.ON;
+            result = dystopia.protocol.constant.PLATFORM.DYSTOPIA_BUILD;
             break;
         default:
             reader.ThrowEnumException(typeof(dystopia.protocol.constant.PLATFORM), wireValue);
@@ -718,13 +718,13 @@ public sealed partial class ProtoBufDLL : ProtoBuf.Meta.TypeModel
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         switch(value)
         {
-        case dystopia.protocol.constant.ProjectileType.BULLET:
+        case dystopia.protocol.constant.ProjectileType.Target_Chase:
             ProtoBuf.ProtoWriter.WriteInt32((int)0, writer);
             break;
-        case dystopia.protocol.constant.ProjectileType.MAGIC:
+        case dystopia.protocol.constant.ProjectileType.Target_Direct:
             ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
             break;
-        case dystopia.protocol.constant.ProjectileType.ARROW:
+        case dystopia.protocol.constant.ProjectileType.Non_Target_Direct:
             ProtoBuf.ProtoWriter.WriteInt32((int)2, writer);
             break;
         default:
@@ -742,13 +742,13 @@ public sealed partial class ProtoBufDLL : ProtoBuf.Meta.TypeModel
         switch(wireValue)
         {
         case (int)0:
-            result = dystopia.protocol.constant.ProjectileType.BULLET;
+            result = dystopia.protocol.constant.ProjectileType.Target_Chase;
             break;
         case (int)1:
-            result = dystopia.protocol.constant.ProjectileType.MAGIC;
+            result = dystopia.protocol.constant.ProjectileType.Target_Direct;
             break;
         case (int)2:
-            result = dystopia.protocol.constant.ProjectileType.ARROW;
+            result = dystopia.protocol.constant.ProjectileType.Non_Target_Direct;
             break;
         default:
             reader.ThrowEnumException(typeof(dystopia.protocol.constant.ProjectileType), wireValue);
@@ -765,46 +765,46 @@ public sealed partial class ProtoBufDLL : ProtoBuf.Meta.TypeModel
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         switch(value)
         {
-        case dystopia.protocol.constant.QuestName.MAIN:
+        case dystopia.protocol.constant.QuestName.RecaptureClear:
             ProtoBuf.ProtoWriter.WriteInt32((int)0, writer);
             break;
-        case dystopia.protocol.constant.QuestName.PROLOGUE:
+        case dystopia.protocol.constant.QuestName.SafetyClear:
             ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
             break;
-        case dystopia.protocol.constant.QuestName.RAID:
+        case dystopia.protocol.constant.QuestName.ReinforceItem:
             ProtoBuf.ProtoWriter.WriteInt32((int)2, writer);
             break;
-        case dystopia.protocol.constant.QuestName.BOSS_RAID:
+        case dystopia.protocol.constant.QuestName.GetItem:
             ProtoBuf.ProtoWriter.WriteInt32((int)3, writer);
             break;
-        case dystopia.protocol.constant.QuestName.ALLY:
+        case dystopia.protocol.constant.QuestName.EquipItem:
             ProtoBuf.ProtoWriter.WriteInt32((int)4, writer);
             break;
-        case dystopia.protocol.constant.QuestName.ENCHANT:
+        case dystopia.protocol.constant.QuestName.SimulationEnter:
             ProtoBuf.ProtoWriter.WriteInt32((int)5, writer);
             break;
-        case dystopia.protocol.constant.QuestName.COMPOSE:
+        case dystopia.protocol.constant.QuestName.LevelUp:
             ProtoBuf.ProtoWriter.WriteInt32((int)6, writer);
             break;
-        case dystopia.protocol.constant.QuestName.TRIAL:
+        case dystopia.protocol.constant.QuestName.MonsterHunter:
             ProtoBuf.ProtoWriter.WriteInt32((int)7, writer);
             break;
-        case dystopia.protocol.constant.QuestName.MONUMENT:
+        case dystopia.protocol.constant.QuestName.RecaptureClearTill:
             ProtoBuf.ProtoWriter.WriteInt32((int)8, writer);
             break;
-        case dystopia.protocol.constant.QuestName.MONTHLY:
+        case dystopia.protocol.constant.QuestName.SafetyClearTill:
             ProtoBuf.ProtoWriter.WriteInt32((int)9, writer);
             break;
-        case dystopia.protocol.constant.QuestName.PVP:
+        case dystopia.protocol.constant.QuestName.StageClear:
             ProtoBuf.ProtoWriter.WriteInt32((int)10, writer);
             break;
-        case dystopia.protocol.constant.QuestName.DAILY:
+        case dystopia.protocol.constant.QuestName.InfiltrateEnter:
             ProtoBuf.ProtoWriter.WriteInt32((int)11, writer);
             break;
-        case dystopia.protocol.constant.QuestName.SIDE:
+        case dystopia.protocol.constant.QuestName.ReinforceSynapse:
             ProtoBuf.ProtoWriter.WriteInt32((int)12, writer);
             break;
-        case dystopia.protocol.constant.QuestName.PLATFORM:
+        case dystopia.protocol.constant.QuestName.InfiltrateClear:
             ProtoBuf.ProtoWriter.WriteInt32((int)13, writer);
             break;
         default:

@@ -204,7 +204,7 @@ public sealed partial class ProtoBufDLL : TypeModel
 			// it was sent as 0 and when it was absent.
 			if (slot != 0)
 			{
-				ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(slot, dest);
 			}
 			ProtoWriter.AppendExtensionData(instance, dest);
@@ -255,7 +255,7 @@ public sealed partial class ProtoBufDLL : TypeModel
 			int slot = instance.slot;
 			if (slot != 0)
 			{
-				ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(slot, dest);
 			}
 			ProtoWriter.AppendExtensionData(instance, dest);
@@ -315,7 +315,7 @@ public sealed partial class ProtoBufDLL : TypeModel
 			// field decodes back to 0.
 			if (category != 0)
 			{
-				ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 				// The switch only allows categories 0 to 6; any other value stored in the enum
 				// throws instead of reaching the wire.
 				switch (category)
@@ -469,7 +469,7 @@ public sealed partial class ProtoBufDLL : TypeModel
 			dystopia.protocol.constant.SkillCategory category = instance.category;
 			if (category != 0)
 			{
-				ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 				switch (category)
 				{
 				case (dystopia.protocol.constant.SkillCategory)0:

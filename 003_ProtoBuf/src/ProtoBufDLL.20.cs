@@ -15,46 +15,46 @@ public sealed partial class ProtoBufDLL : TypeModel {
 		int value = source.ReadInt32();
 		switch( value ) {
 		case 0:
-			result = QuestName.QUEST1;
+			result = QuestName.RecaptureClear;
 			break;
 		case 1:
-			result = QuestName.QUEST2;
+			result = QuestName.SafetyClear;
 			break;
 		case 2:
-			result = QuestName.QUEST3;
+			result = QuestName.ReinforceItem;
 			break;
 		case 3:
-			result = QuestName.QUEST4;
+			result = QuestName.GetItem;
 			break;
 		case 4:
-			result = QuestName.QUEST5;
+			result = QuestName.EquipItem;
 			break;
 		case 5:
-			result = QuestName.QUEST6;
+			result = QuestName.SimulationEnter;
 			break;
 		case 6:
-			result = QuestName.QUEST7;
+			result = QuestName.LevelUp;
 			break;
 		case 7:
-			result = QuestName.QUEST8;
+			result = QuestName.MonsterHunter;
 			break;
 		case 8:
-			result = QuestName.QUEST9;
+			result = QuestName.RecaptureClearTill;
 			break;
 		case 9:
-			result = QuestName.QUEST10;
+			result = QuestName.SafetyClearTill;
 			break;
 		case 10:
-			result = QuestName.QUEST11;
+			result = QuestName.StageClear;
 			break;
 		case 11:
-			result = QuestName.QUEST12;
+			result = QuestName.InfiltrateEnter;
 			break;
 		case 12:
-			result = QuestName.QUEST13;
+			result = QuestName.ReinforceSynapse;
 			break;
 		case 13:
-			result = QuestName.QUEST14;
+			result = QuestName.InfiltrateClear;
 			break;
 		// Codes above 13 and negative codes end up here. Adding a quest means adding a case, or
 		// data carrying the new code will fail to load.
@@ -72,13 +72,13 @@ public sealed partial class ProtoBufDLL : TypeModel {
 		// after that exception.
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest); //Required field TYPE_ENUM
 		switch( value ) {
-		    case QuestStatus.QUEST_NOT_TAKED:
+		    case QuestStatus.QuestProgress:
 		       ProtoWriter.WriteInt32((int)value, dest);
 		       return;
-		    case QuestStatus.QUEST_ONGOING:
+		    case QuestStatus.QuestStanby:
 		       ProtoWriter.WriteInt32((int)value, dest);
 		       return;
-		    case QuestStatus.QUEST_COMPLETE:
+		    case QuestStatus.QuestCompleted:
 		       ProtoWriter.WriteInt32((int)value, dest);
 		       return;
 		}
@@ -93,13 +93,13 @@ public sealed partial class ProtoBufDLL : TypeModel {
 		int value = source.ReadInt32();
 		switch( value ) {
 		case 0:
-			result = QuestStatus.QUEST_NOT_TAKED;
+			result = QuestStatus.QuestProgress;
 			break;
 		case 1:
-			result = QuestStatus.QUEST_ONGOING;
+			result = QuestStatus.QuestStanby;
 			break;
 		case 2:
-			result = QuestStatus.QUEST_COMPLETE;
+			result = QuestStatus.QuestCompleted;
 			break;
 		default:
 			source.ThrowEnumException(typeof(QuestStatus), value);
@@ -114,25 +114,25 @@ public sealed partial class ProtoBufDLL : TypeModel {
 		// added on one side only breaks the round trip.
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest); //Required field TYPE_ENUM
 		switch( value ) {
-		    case QuestType.QUEST_MAIN:
+		    case QuestType.ScenarioQuest:
 		       ProtoWriter.WriteInt32((int)value, dest);
 		       return;
-		    case QuestType.QUEST_GOLD:
+		    case QuestType.AchievementQuest:
 		       ProtoWriter.WriteInt32((int)value, dest);
 		       return;
-		    case QuestType.QUEST_OPERATION:
+		    case QuestType.PeriodQuest:
 		       ProtoWriter.WriteInt32((int)value, dest);
 		       return;
-		    case QuestType.QUEST_SHOP:
+		    case QuestType.DailyQuest:
 		       ProtoWriter.WriteInt32((int)value, dest);
 		       return;
-		    case QuestType.QUEST_UPGRADE:
+		    case QuestType.WeeklyQuest:
 		       ProtoWriter.WriteInt32((int)value, dest);
 		       return;
-		    case QuestType.QUEST_VOX:
+		    case QuestType.MonthlyQuest:
 		       ProtoWriter.WriteInt32((int)value, dest);
 		       return;
-		    case QuestType.QUEST_SYSTEM:
+		    case QuestType.AchievementAccrueQuest:
 		       ProtoWriter.WriteInt32((int)value, dest);
 		       return;
 		}
@@ -143,25 +143,25 @@ public sealed partial class ProtoBufDLL : TypeModel {
 		int value = source.ReadInt32();
 		switch( value ) {
 		case 0:
-			result = QuestType.QUEST_MAIN;
+			result = QuestType.ScenarioQuest;
 			break;
 		case 1:
-			result = QuestType.QUEST_GOLD;
+			result = QuestType.AchievementQuest;
 			break;
 		case 2:
-			result = QuestType.QUEST_OPERATION;
+			result = QuestType.PeriodQuest;
 			break;
 		case 3:
-			result = QuestType.QUEST_SHOP;
+			result = QuestType.DailyQuest;
 			break;
 		case 4:
-			result = QuestType.QUEST_UPGRADE;
+			result = QuestType.WeeklyQuest;
 			break;
 		case 5:
-			result = QuestType.QUEST_VOX;
+			result = QuestType.MonthlyQuest;
 			break;
 		case 6:
-			result = QuestType.QUEST_SYSTEM;
+			result = QuestType.AchievementAccrueQuest;
 			break;
 		default:
 			source.ThrowEnumException(typeof(QuestType), value);
@@ -176,16 +176,16 @@ public sealed partial class ProtoBufDLL : TypeModel {
 		// Read maps back to it. For NOT_SELECTED that value must be -1 for a round trip to work.
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest); //Required field TYPE_ENUM
 		switch( value ) {
-		    case RandomBoxCategory.NOT_SELECTED:
+		    case RandomBoxCategory.DefaultCheckType:
 		       ProtoWriter.WriteInt32((int)value, dest);
 		       return;
-		    case RandomBoxCategory.WEAPON:
+		    case RandomBoxCategory.RandomAll:
 		       ProtoWriter.WriteInt32((int)value, dest);
 		       return;
-		    case RandomBoxCategory.ARMOR:
+		    case RandomBoxCategory.RandomCharacter:
 		       ProtoWriter.WriteInt32((int)value, dest);
 		       return;
-		    case RandomBoxCategory.VOX:
+		    case RandomBoxCategory.RandomStage:
 		       ProtoWriter.WriteInt32((int)value, dest);
 		       return;
 		}
@@ -201,16 +201,16 @@ public sealed partial class ProtoBufDLL : TypeModel {
 		// start below zero. A negative int32 goes out as a ten-byte varint, so this code costs
 		// more space than the others.
 		case -1:
-			result = RandomBoxCategory.NOT_SELECTED;
+			result = RandomBoxCategory.DefaultCheckType;
 			break;
 		case 0:
-			result = RandomBoxCategory.WEAPON;
+			result = RandomBoxCategory.RandomAll;
 			break;
 		case 1:
-			result = RandomBoxCategory.ARMOR;
+			result = RandomBoxCategory.RandomCharacter;
 			break;
 		case 2:
-			result = RandomBoxCategory.VOX;
+			result = RandomBoxCategory.RandomStage;
 			break;
 		default:
 			source.ThrowEnumException(typeof(RandomBoxCategory), value);
@@ -225,10 +225,10 @@ public sealed partial class ProtoBufDLL : TypeModel {
 		// write and read.
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest); //Required field TYPE_ENUM
 		switch( value ) {
-		    case ResearchAddType.BONUS_ATK_AND_DEF:
+		    case ResearchAddType.Percentage:
 		       ProtoWriter.WriteInt32((int)value, dest);
 		       return;
-		    case ResearchAddType.BONUS_HP:
+		    case ResearchAddType.Absolute:
 		       ProtoWriter.WriteInt32((int)value, dest);
 		       return;
 		}
@@ -239,10 +239,10 @@ public sealed partial class ProtoBufDLL : TypeModel {
 		int value = source.ReadInt32();
 		switch( value ) {
 		case 0:
-			result = ResearchAddType.BONUS_ATK_AND_DEF;
+			result = ResearchAddType.Percentage;
 			break;
 		case 1:
-			result = ResearchAddType.BONUS_HP;
+			result = ResearchAddType.Absolute;
 			break;
 		default:
 			source.ThrowEnumException(typeof(ResearchAddType), value);
@@ -257,19 +257,19 @@ public sealed partial class ProtoBufDLL : TypeModel {
 		// wire, so data written earlier would no longer read.
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest); //Required field TYPE_ENUM
 		switch( value ) {
-		    case ResearchGroup.BOSS_CONTENT:
+		    case ResearchGroup.AttackResearch:
 		       ProtoWriter.WriteInt32((int)value, dest);
 		       return;
-		    case ResearchGroup.RADIUM_BURST:
+		    case ResearchGroup.DefenceResearch:
 		       ProtoWriter.WriteInt32((int)value, dest);
 		       return;
-		    case ResearchGroup.ANTI_GRAVITY:
+		    case ResearchGroup.ShieldResearch:
 		       ProtoWriter.WriteInt32((int)value, dest);
 		       return;
-		    case ResearchGroup.ACTIVE:
+		    case ResearchGroup.GuardResearch:
 		       ProtoWriter.WriteInt32((int)value, dest);
 		       return;
-		    case ResearchGroup.SPECIAL:
+		    case ResearchGroup.AttackDefenseResearch:
 		       ProtoWriter.WriteInt32((int)value, dest);
 		       return;
 		}
@@ -280,21 +280,21 @@ public sealed partial class ProtoBufDLL : TypeModel {
 		int value = source.ReadInt32();
 		switch( value ) {
 		case 0:
-			result = ResearchGroup.BOSS_CONTENT;
+			result = ResearchGroup.AttackResearch;
 			break;
 		case 1:
-			result = ResearchGroup.RADIUM_BURST;
+			result = ResearchGroup.DefenceResearch;
 			break;
 		case 2:
-			result = ResearchGroup.ANTI_GRAVITY;
+			result = ResearchGroup.ShieldResearch;
 			break;
 		case 3:
-			result = ResearchGroup.ACTIVE;
+			result = ResearchGroup.GuardResearch;
 			break;
 		// SPECIAL is read from 100, not 4, so the codes have a gap. Codes 4 to 99 fail here
 		// instead of falling through to SPECIAL.
 		case 100:
-			result = ResearchGroup.SPECIAL;
+			result = ResearchGroup.AttackDefenseResearch;
 			break;
 		default:
 			source.ThrowEnumException(typeof(ResearchGroup), value);
@@ -309,13 +309,13 @@ public sealed partial class ProtoBufDLL : TypeModel {
 		// in Read.
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest); //Required field TYPE_ENUM
 		switch( value ) {
-		    case RewardTakeType.TIMEACQUISTION:
+		    case RewardTakeType.RewardGift:
 		       ProtoWriter.WriteInt32((int)value, dest);
 		       return;
-		    case RewardTakeType.ACQUIREACHIEVEMENT:
+		    case RewardTakeType.RewardDirect:
 		       ProtoWriter.WriteInt32((int)value, dest);
 		       return;
-		    case RewardTakeType.COUNTACQUISTION:
+		    case RewardTakeType.RewardCase:
 		       ProtoWriter.WriteInt32((int)value, dest);
 		       return;
 		}
@@ -326,13 +326,13 @@ public sealed partial class ProtoBufDLL : TypeModel {
 		int value = source.ReadInt32();
 		switch( value ) {
 		case 0:
-			result = RewardTakeType.TIMEACQUISTION;
+			result = RewardTakeType.RewardGift;
 			break;
 		case 1:
-			result = RewardTakeType.ACQUIREACHIEVEMENT;
+			result = RewardTakeType.RewardDirect;
 			break;
 		case 2:
-			result = RewardTakeType.COUNTACQUISTION;
+			result = RewardTakeType.RewardCase;
 			break;
 		default:
 			source.ThrowEnumException(typeof(RewardTakeType), value);
@@ -347,25 +347,25 @@ public sealed partial class ProtoBufDLL : TypeModel {
 		// Read.
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest); //Required field TYPE_ENUM
 		switch( value ) {
-		    case RewardType.ITEM_REWARD:
+		    case RewardType.RewardItem:
 		       ProtoWriter.WriteInt32((int)value, dest);
 		       return;
-		    case RewardType.WEAPON_REWARD:
+		    case RewardType.RewardWallet:
 		       ProtoWriter.WriteInt32((int)value, dest);
 		       return;
-		    case RewardType.ARMOR_REWARD:
+		    case RewardType.RewardGacha:
 		       ProtoWriter.WriteInt32((int)value, dest);
 		       return;
-		    case RewardType.VOX_REWARD:
+		    case RewardType.RewardTicket:
 		       ProtoWriter.WriteInt32((int)value, dest);
 		       return;
-		    case RewardType.COST_REWARD:
+		    case RewardType.RewardCoupon:
 		       ProtoWriter.WriteInt32((int)value, dest);
 		       return;
-		    case RewardType.RADIUM_REWARD:
+		    case RewardType.RewardSynapse:
 		       ProtoWriter.WriteInt32((int)value, dest);
 		       return;
-		    case RewardType.GOLD_REWARD:
+		    case RewardType.RewardRefill:
 		       ProtoWriter.WriteInt32((int)value, dest);
 		       return;
 		}
@@ -376,25 +376,25 @@ public sealed partial class ProtoBufDLL : TypeModel {
 		int value = source.ReadInt32();
 		switch( value ) {
 		case 0:
-			result = RewardType.ITEM_REWARD;
+			result = RewardType.RewardItem;
 			break;
 		case 1:
-			result = RewardType.WEAPON_REWARD;
+			result = RewardType.RewardWallet;
 			break;
 		case 2:
-			result = RewardType.ARMOR_REWARD;
+			result = RewardType.RewardGacha;
 			break;
 		case 3:
-			result = RewardType.VOX_REWARD;
+			result = RewardType.RewardTicket;
 			break;
 		case 4:
-			result = RewardType.COST_REWARD;
+			result = RewardType.RewardCoupon;
 			break;
 		case 5:
-			result = RewardType.RADIUM_REWARD;
+			result = RewardType.RewardSynapse;
 			break;
 		case 6:
-			result = RewardType.GOLD_REWARD;
+			result = RewardType.RewardRefill;
 			break;
 		default:
 			source.ThrowEnumException(typeof(RewardType), value);
@@ -408,31 +408,31 @@ public sealed partial class ProtoBufDLL : TypeModel {
 		// Shop codes run from 0 to 8. The three PROMOTION members take the last codes, 6 to 8.
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest); //Required field TYPE_ENUM
 		switch( value ) {
-		    case ShopType.DEFAULT_SHOP:
+		    case ShopType.CashShop:
 		       ProtoWriter.WriteInt32((int)value, dest);
 		       return;
-		    case ShopType.COST_SHOP:
+		    case ShopType.GoldShop:
 		       ProtoWriter.WriteInt32((int)value, dest);
 		       return;
-		    case ShopType.REVIVE_SHOP:
+		    case ShopType.TicketShop:
 		       ProtoWriter.WriteInt32((int)value, dest);
 		       return;
-		    case ShopType.KEY_SHOP:
+		    case ShopType.GachaShop:
 		       ProtoWriter.WriteInt32((int)value, dest);
 		       return;
-		    case ShopType.STAMINA_SHOP:
+		    case ShopType.CouponShop:
 		       ProtoWriter.WriteInt32((int)value, dest);
 		       return;
-		    case ShopType.RADIUM_SHOP:
+		    case ShopType.NonstopShop:
 		       ProtoWriter.WriteInt32((int)value, dest);
 		       return;
-		    case ShopType.PROMOTION_SHOP:
+		    case ShopType.DuelShop:
 		       ProtoWriter.WriteInt32((int)value, dest);
 		       return;
-		    case ShopType.PROMOTION_BOX:
+		    case ShopType.SynapseShop:
 		       ProtoWriter.WriteInt32((int)value, dest);
 		       return;
-		    case ShopType.PROMOTION_SALE:
+		    case ShopType.HotShop:
 		       ProtoWriter.WriteInt32((int)value, dest);
 		       return;
 		}
@@ -443,31 +443,31 @@ public sealed partial class ProtoBufDLL : TypeModel {
 		int value = source.ReadInt32();
 		switch( value ) {
 		case 0:
-			result = ShopType.DEFAULT_SHOP;
+			result = ShopType.CashShop;
 			break;
 		case 1:
-			result = ShopType.COST_SHOP;
+			result = ShopType.GoldShop;
 			break;
 		case 2:
-			result = ShopType.REVIVE_SHOP;
+			result = ShopType.TicketShop;
 			break;
 		case 3:
-			result = ShopType.KEY_SHOP;
+			result = ShopType.GachaShop;
 			break;
 		case 4:
-			result = ShopType.STAMINA_SHOP;
+			result = ShopType.CouponShop;
 			break;
 		case 5:
-			result = ShopType.RADIUM_SHOP;
+			result = ShopType.NonstopShop;
 			break;
 		case 6:
-			result = ShopType.PROMOTION_SHOP;
+			result = ShopType.DuelShop;
 			break;
 		case 7:
-			result = ShopType.PROMOTION_BOX;
+			result = ShopType.SynapseShop;
 			break;
 		case 8:
-			result = ShopType.PROMOTION_SALE;
+			result = ShopType.HotShop;
 			break;
 		default:
 			source.ThrowEnumException(typeof(ShopType), value);
@@ -481,25 +481,25 @@ public sealed partial class ProtoBufDLL : TypeModel {
 		// Skill category codes run from 0 to 6. Any number outside that range throws on read.
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest); //Required field TYPE_ENUM
 		switch( value ) {
-		    case SkillCategory.NORMAL_ATTACK:
+		    case SkillCategory.AllSkill:
 		       ProtoWriter.WriteInt32((int)value, dest);
 		       return;
-		    case SkillCategory.AOE_ATTACK:
+		    case SkillCategory.Common:
 		       ProtoWriter.WriteInt32((int)value, dest);
 		       return;
-		    case SkillCategory.BACKSTAB_ATTACK:
+		    case SkillCategory.Guard:
 		       ProtoWriter.WriteInt32((int)value, dest);
 		       return;
-		    case SkillCategory.SPEAR_ATTACK:
+		    case SkillCategory.Skill1:
 		       ProtoWriter.WriteInt32((int)value, dest);
 		       return;
-		    case SkillCategory.FIRE_ATTACK:
+		    case SkillCategory.Skill2:
 		       ProtoWriter.WriteInt32((int)value, dest);
 		       return;
-		    case SkillCategory.ICE_ATTACK:
+		    case SkillCategory.Skill3:
 		       ProtoWriter.WriteInt32((int)value, dest);
 		       return;
-		    case SkillCategory.POISON_ATTACK:
+		    case SkillCategory.Skill4:
 		       ProtoWriter.WriteInt32((int)value, dest);
 		       return;
 		}
@@ -510,25 +510,25 @@ public sealed partial class ProtoBufDLL : TypeModel {
 		int value = source.ReadInt32();
 		switch( value ) {
 		case 0:
-			result = SkillCategory.NORMAL_ATTACK;
+			result = SkillCategory.AllSkill;
 			break;
 		case 1:
-			result = SkillCategory.AOE_ATTACK;
+			result = SkillCategory.Common;
 			break;
 		case 2:
-			result = SkillCategory.BACKSTAB_ATTACK;
+			result = SkillCategory.Guard;
 			break;
 		case 3:
-			result = SkillCategory.SPEAR_ATTACK;
+			result = SkillCategory.Skill1;
 			break;
 		case 4:
-			result = SkillCategory.FIRE_ATTACK;
+			result = SkillCategory.Skill2;
 			break;
 		case 5:
-			result = SkillCategory.ICE_ATTACK;
+			result = SkillCategory.Skill3;
 			break;
 		case 6:
-			result = SkillCategory.POISON_ATTACK;
+			result = SkillCategory.Skill4;
 			break;
 		default:
 			source.ThrowEnumException(typeof(SkillCategory), value);
@@ -543,22 +543,22 @@ public sealed partial class ProtoBufDLL : TypeModel {
 		// expects it there.
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest); //Required field TYPE_ENUM
 		switch( value ) {
-		    case SKillEffectType.ATTACK_SKILL_EFFECT_TYPE:
+		    case SKillEffectType.I_Invincible_Dodge:
 		       ProtoWriter.WriteInt32((int)value, dest);
 		       return;
-		    case SKillEffectType.SIMPLE_COUNTER_ATTACK_EFFECT_TYPE:
+		    case SKillEffectType.I_Invincible_Defence:
 		       ProtoWriter.WriteInt32((int)value, dest);
 		       return;
-		    case SKillEffectType.DURATION_COUNTER_ATTACK_EFFECT_TYPE:
+		    case SKillEffectType.I_KnockBack:
 		       ProtoWriter.WriteInt32((int)value, dest);
 		       return;
-		    case SKillEffectType.ASSIST_SKILL_EFFECT_TYPE:
+		    case SKillEffectType.I_Abnormal:
 		       ProtoWriter.WriteInt32((int)value, dest);
 		       return;
-		    case SKillEffectType.PASSIVE_SKILL_EFFECT_TYPE:
+		    case SKillEffectType.I_Pulling:
 		       ProtoWriter.WriteInt32((int)value, dest);
 		       return;
-		    case SKillEffectType.PASSIVE_SKILL_PRIORITY_ONE_EFFECT_TYPE:
+		    case SKillEffectType.I_Hit:
 		       ProtoWriter.WriteInt32((int)value, dest);
 		       return;
 		}
@@ -569,22 +569,22 @@ public sealed partial class ProtoBufDLL : TypeModel {
 		int value = source.ReadInt32();
 		switch( value ) {
 		case 0:
-			result = SKillEffectType.ATTACK_SKILL_EFFECT_TYPE;
+			result = SKillEffectType.I_Invincible_Dodge;
 			break;
 		case 1:
-			result = SKillEffectType.SIMPLE_COUNTER_ATTACK_EFFECT_TYPE;
+			result = SKillEffectType.I_Invincible_Defence;
 			break;
 		case 2:
-			result = SKillEffectType.DURATION_COUNTER_ATTACK_EFFECT_TYPE;
+			result = SKillEffectType.I_KnockBack;
 			break;
 		case 3:
-			result = SKillEffectType.ASSIST_SKILL_EFFECT_TYPE;
+			result = SKillEffectType.I_Abnormal;
 			break;
 		case 4:
-			result = SKillEffectType.PASSIVE_SKILL_EFFECT_TYPE;
+			result = SKillEffectType.I_Pulling;
 			break;
 		case 5:
-			result = SKillEffectType.PASSIVE_SKILL_PRIORITY_ONE_EFFECT_TYPE;
+			result = SKillEffectType.I_Hit;
 			break;
 		default:
 			source.ThrowEnumException(typeof(SKillEffectType), value);
@@ -601,109 +601,109 @@ public sealed partial class ProtoBufDLL : TypeModel {
 		switch( value ) {
 		    // NO_STAT is written like every other member, so an unset stat still produces a field
 		    // rather than being left out.
-		    case StatName.NO_STAT:
+		    case StatName.NotItemStat:
 		       ProtoWriter.WriteInt32((int)value, dest);
 		       return;
-		    case StatName.ATTACK:
+		    case StatName.Shield:
 		       ProtoWriter.WriteInt32((int)value, dest);
 		       return;
-		    case StatName.DEFENCE:
+		    case StatName.PvPShld:
 		       ProtoWriter.WriteInt32((int)value, dest);
 		       return;
-		    case StatName.MAXHP:
+		    case StatName.ShldRegen:
 		       ProtoWriter.WriteInt32((int)value, dest);
 		       return;
-		    case StatName.CURHP:
+		    case StatName.HP:
 		       ProtoWriter.WriteInt32((int)value, dest);
 		       return;
-		    case StatName.LUCK_RATIO:
+		    case StatName.EP:
 		       ProtoWriter.WriteInt32((int)value, dest);
 		       return;
-		    case StatName.CRITICAL_RATIO:
+		    case StatName.EPConReduce:
 		       ProtoWriter.WriteInt32((int)value, dest);
 		       return;
-		    case StatName.AVOID_RATIO:
+		    case StatName.EPAtkRegen:
 		       ProtoWriter.WriteInt32((int)value, dest);
 		       return;
-		    case StatName.COUNTER_RATIO:
+		    case StatName.EPRegen:
 		       ProtoWriter.WriteInt32((int)value, dest);
 		       return;
-		    case StatName.EXPLOSION_RATIO:
+		    case StatName.Attack:
 		       ProtoWriter.WriteInt32((int)value, dest);
 		       return;
-		    case StatName.BLEEDING_RATIO:
+		    case StatName.PvPAtk:
 		       ProtoWriter.WriteInt32((int)value, dest);
 		       return;
-		    case StatName.SILENCE_RATIO:
+		    case StatName.CritProb:
 		       ProtoWriter.WriteInt32((int)value, dest);
 		       return;
-		    case StatName.FREEZE_RATIO:
+		    case StatName.CritDmg:
 		       ProtoWriter.WriteInt32((int)value, dest);
 		       return;
-		    case StatName.TERROR_RATIO:
+		    case StatName.BossDmg:
 		       ProtoWriter.WriteInt32((int)value, dest);
 		       return;
-		    case StatName.IMMOBILITY_RATIO:
+		    case StatName.CommonDmg:
 		       ProtoWriter.WriteInt32((int)value, dest);
 		       return;
-		    case StatName.HP_REGEN_RATIO:
+		    case StatName.DefThru:
 		       ProtoWriter.WriteInt32((int)value, dest);
 		       return;
-		    case StatName.NORMAL_PIERCING_RATIO:
+		    case StatName.FixedDmg:
 		       ProtoWriter.WriteInt32((int)value, dest);
 		       return;
-		    case StatName.HP_ABSORPTION_RATIO:
+		    case StatName.Defence:
 		       ProtoWriter.WriteInt32((int)value, dest);
 		       return;
-		    case StatName.LOW_DEFENCE:
+		    case StatName.PvPDef:
 		       ProtoWriter.WriteInt32((int)value, dest);
 		       return;
-		    case StatName.INFINITE_ATTACK:
+		    case StatName.Block:
 		       ProtoWriter.WriteInt32((int)value, dest);
 		       return;
-		    case StatName.ABSOLUTED_DEFENCE:
+		    case StatName.RangeDmg:
 		       ProtoWriter.WriteInt32((int)value, dest);
 		       return;
-		    case StatName.GREED_RATIO:
+		    case StatName.ReduceDmg:
 		       ProtoWriter.WriteInt32((int)value, dest);
 		       return;
-		    case StatName.NORMAL_CURSE_RATIO:
+		    case StatName.AlphaPower:
 		       ProtoWriter.WriteInt32((int)value, dest);
 		       return;
-		    case StatName.HEADSHOT_RATIO:
+		    case StatName.BetaPower:
 		       ProtoWriter.WriteInt32((int)value, dest);
 		       return;
-		    case StatName.FIRE_DAMAGED_EVADE_RATIO:
+		    case StatName.GammaPower:
 		       ProtoWriter.WriteInt32((int)value, dest);
 		       return;
-		    case StatName.ICE_DAMAGED_EVADE_RATIO:
+		    case StatName.AlphaResist:
 		       ProtoWriter.WriteInt32((int)value, dest);
 		       return;
-		    case StatName.POISON_DAMAGED_EVADE_RATIO:
+		    case StatName.BetaResist:
 		       ProtoWriter.WriteInt32((int)value, dest);
 		       return;
-		    case StatName.OVERLOAD_CURSE_NUM_RATIO:
+		    case StatName.GammaResist:
 		       ProtoWriter.WriteInt32((int)value, dest);
 		       return;
-		    case StatName.OVERLOAD_CURSE_CASH_RATIO:
+		    case StatName.Speed:
 		       ProtoWriter.WriteInt32((int)value, dest);
 		       return;
-		    case StatName.OVERLOAD_CURSE_MAXHP_RATIO:
+		    case StatName.Cooldown:
 		       ProtoWriter.WriteInt32((int)value, dest);
 		       return;
-		    case StatName.NORMAL_CURSE:
+		    case StatName.GoldUp:
 		       ProtoWriter.WriteInt32((int)value, dest);
 		       return;
-		    case StatName.OVERLOAD_CURSE_NUM:
+		    case StatName.ExpUp:
 		       ProtoWriter.WriteInt32((int)value, dest);
 		       return;
-		    case StatName.OVERLOAD_CURSE_CASH:
+		    case StatName.StunAdd:
 		       ProtoWriter.WriteInt32((int)value, dest);
 		       return;
-		    case StatName.OVERLOAD_CURSE_MAXHP:
+		    case StatName.KnockDownAdd:
 		       ProtoWriter.WriteInt32((int)value, dest);
 		       return;
-		    case StatName.CURSE_RESIST_RATIO:
+		    case StatName.KnockUpAdd:
 		       ProtoWriter.WriteInt32((int)value, dest);
 		       return;
 		}

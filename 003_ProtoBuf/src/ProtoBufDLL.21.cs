@@ -14,41 +14,41 @@ public sealed partial class ProtoBufDLL : TypeModel {
         // Enums are read as plain int32 varints; the caller has already consumed the field header.
         int key = source.ReadInt32();
         switch(key) {
-            case 0: result = dystopia.protocol.constant.StatName.STAT_NONE; break;
-            case 1: result = dystopia.protocol.constant.StatName.HEALTH_MAX_POINTS; break;
-            case 2: result = dystopia.protocol.constant.StatName.POWER_MAX_POINTS; break;
-            case 3: result = dystopia.protocol.constant.StatName.HEALTH_RECOVERY; break;
-            case 4: result = dystopia.protocol.constant.StatName.POWER_RECOVERY; break;
-            case 5: result = dystopia.protocol.constant.StatName.SYNAPSE_RECOVERY; break;
-            case 6: result = dystopia.protocol.constant.StatName.DRAIN_RECHARGE; break;
-            case 7: result = dystopia.protocol.constant.StatName.SYNAPSE_SLOT_1; break;
-            case 8: result = dystopia.protocol.constant.StatName.SYNAPSE_SLOT_2; break;
-            case 9: result = dystopia.protocol.constant.StatName.SYNAPSE_SLOT_3; break;
-            case 10: result = dystopia.protocol.constant.StatName.SYNAPSE_SLOT_4; break;
-            case 11: result = dystopia.protocol.constant.StatName.REDEFINING; break;
-            case 12: result = dystopia.protocol.constant.StatName.SPRINT_SPEED; break;
-            case 13: result = dystopia.protocol.constant.StatName.LIGHT_SPEED_ACCEL; break;
-            case 14: result = dystopia.protocol.constant.StatName.BASE_SPEED; break;
-            case 15: result = dystopia.protocol.constant.StatName.AERIAL_ACCEL; break;
-            case 16: result = dystopia.protocol.constant.StatName.AIR_MOBILITY; break;
-            case 17: result = dystopia.protocol.constant.StatName.JUMP_HEIGHT; break;
-            case 18: result = dystopia.protocol.constant.StatName.PICKUP_RADIUS; break;
-            case 19: result = dystopia.protocol.constant.StatName.MULTI_JUMP; break;
-            case 20: result = dystopia.protocol.constant.StatName.WALL_SLIDE; break;
-            case 21: result = dystopia.protocol.constant.StatName.TIME_BONUS; break;
-            case 22: result = dystopia.protocol.constant.StatName.GOLD_BONUS; break;
-            case 23: result = dystopia.protocol.constant.StatName.ALPHA_GIG_ARM; break;
-            case 24: result = dystopia.protocol.constant.StatName.ALPHA_GIG_FOOT; break;
-            case 25: result = dystopia.protocol.constant.StatName.BETA_GIG_ARM; break;
-            case 26: result = dystopia.protocol.constant.StatName.BETA_GIG_FOOT; break;
-            case 27: result = dystopia.protocol.constant.StatName.DELTA_GIG_ARMOR; break;
-            case 28: result = dystopia.protocol.constant.StatName.COMBO_EFFECT; break;
-            case 29: result = dystopia.protocol.constant.StatName.OMEGA_GIG_ARMOR; break;
-            case 30: result = dystopia.protocol.constant.StatName.CASH_BONUS; break;
-            case 31: result = dystopia.protocol.constant.StatName.GOLD_GAIN_SC; break;
-            case 32: result = dystopia.protocol.constant.StatName.SYNAPSE_BONUS; break;
-            case 33: result = dystopia.protocol.constant.StatName.GIG_BONUS; break;
-            case 34: result = dystopia.protocol.constant.StatName.RECOVERY_BONUS; break;
+            case 0: result = dystopia.protocol.constant.StatName.NotItemStat; break;
+            case 1: result = dystopia.protocol.constant.StatName.Shield; break;
+            case 2: result = dystopia.protocol.constant.StatName.PvPShld; break;
+            case 3: result = dystopia.protocol.constant.StatName.ShldRegen; break;
+            case 4: result = dystopia.protocol.constant.StatName.HP; break;
+            case 5: result = dystopia.protocol.constant.StatName.EP; break;
+            case 6: result = dystopia.protocol.constant.StatName.EPConReduce; break;
+            case 7: result = dystopia.protocol.constant.StatName.EPAtkRegen; break;
+            case 8: result = dystopia.protocol.constant.StatName.EPRegen; break;
+            case 9: result = dystopia.protocol.constant.StatName.Attack; break;
+            case 10: result = dystopia.protocol.constant.StatName.PvPAtk; break;
+            case 11: result = dystopia.protocol.constant.StatName.CritProb; break;
+            case 12: result = dystopia.protocol.constant.StatName.CritDmg; break;
+            case 13: result = dystopia.protocol.constant.StatName.BossDmg; break;
+            case 14: result = dystopia.protocol.constant.StatName.CommonDmg; break;
+            case 15: result = dystopia.protocol.constant.StatName.DefThru; break;
+            case 16: result = dystopia.protocol.constant.StatName.FixedDmg; break;
+            case 17: result = dystopia.protocol.constant.StatName.Defence; break;
+            case 18: result = dystopia.protocol.constant.StatName.PvPDef; break;
+            case 19: result = dystopia.protocol.constant.StatName.Block; break;
+            case 20: result = dystopia.protocol.constant.StatName.RangeDmg; break;
+            case 21: result = dystopia.protocol.constant.StatName.ReduceDmg; break;
+            case 22: result = dystopia.protocol.constant.StatName.AlphaPower; break;
+            case 23: result = dystopia.protocol.constant.StatName.BetaPower; break;
+            case 24: result = dystopia.protocol.constant.StatName.GammaPower; break;
+            case 25: result = dystopia.protocol.constant.StatName.AlphaResist; break;
+            case 26: result = dystopia.protocol.constant.StatName.BetaResist; break;
+            case 27: result = dystopia.protocol.constant.StatName.GammaResist; break;
+            case 28: result = dystopia.protocol.constant.StatName.Speed; break;
+            case 29: result = dystopia.protocol.constant.StatName.Cooldown; break;
+            case 30: result = dystopia.protocol.constant.StatName.GoldUp; break;
+            case 31: result = dystopia.protocol.constant.StatName.ExpUp; break;
+            case 32: result = dystopia.protocol.constant.StatName.StunAdd; break;
+            case 33: result = dystopia.protocol.constant.StatName.KnockDownAdd; break;
+            case 34: result = dystopia.protocol.constant.StatName.KnockUpAdd; break;
             // ThrowEnumException throws, so result is never returned as the default for an unknown
             // key.
             default: source.ThrowEnumException(typeof(dystopia.protocol.constant.StatName), key); break;
@@ -64,13 +64,13 @@ public sealed partial class ProtoBufDLL : TypeModel {
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         switch(obj)
         {
-            case dystopia.protocol.constant.SupportType.SELF_ONLY:
+            case dystopia.protocol.constant.SupportType.FreeProduct:
                 ProtoWriter.WriteInt32((int)0, dest);
                 break;
-            case dystopia.protocol.constant.SupportType.PARTY_ONLY:
+            case dystopia.protocol.constant.SupportType.SupportDaily:
                 ProtoWriter.WriteInt32((int)1, dest);
                 break;
-            case dystopia.protocol.constant.SupportType.ALL:
+            case dystopia.protocol.constant.SupportType.SupportLevel:
                 ProtoWriter.WriteInt32((int)2, dest);
                 break;
             default:
@@ -86,9 +86,9 @@ public sealed partial class ProtoBufDLL : TypeModel {
         dystopia.protocol.constant.SupportType result = default(dystopia.protocol.constant.SupportType);
         int key = source.ReadInt32();
         switch(key) {
-            case 0: result = dystopia.protocol.constant.SupportType.SELF_ONLY; break;
-            case 1: result = dystopia.protocol.constant.SupportType.PARTY_ONLY; break;
-            case 2: result = dystopia.protocol.constant.SupportType.ALL; break;
+            case 0: result = dystopia.protocol.constant.SupportType.FreeProduct; break;
+            case 1: result = dystopia.protocol.constant.SupportType.SupportDaily; break;
+            case 2: result = dystopia.protocol.constant.SupportType.SupportLevel; break;
             default: source.ThrowEnumException(typeof(dystopia.protocol.constant.SupportType), key); break;
         }
         return result;
@@ -100,16 +100,16 @@ public sealed partial class ProtoBufDLL : TypeModel {
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         switch(obj)
         {
-            case dystopia.protocol.constant.SynapseCategory.SELF:
+            case dystopia.protocol.constant.SynapseCategory.SystemSynapse:
                 ProtoWriter.WriteInt32((int)0, dest);
                 break;
-            case dystopia.protocol.constant.SynapseCategory.WEAPON:
+            case dystopia.protocol.constant.SynapseCategory.AttributeSynapse:
                 ProtoWriter.WriteInt32((int)1, dest);
                 break;
-            case dystopia.protocol.constant.SynapseCategory.PASSIVE:
+            case dystopia.protocol.constant.SynapseCategory.SkillSynapse:
                 ProtoWriter.WriteInt32((int)2, dest);
                 break;
-            case dystopia.protocol.constant.SynapseCategory.MOVEMENT:
+            case dystopia.protocol.constant.SynapseCategory.StatSynapse:
                 ProtoWriter.WriteInt32((int)3, dest);
                 break;
             default:
@@ -121,10 +121,10 @@ public sealed partial class ProtoBufDLL : TypeModel {
         dystopia.protocol.constant.SynapseCategory result = default(dystopia.protocol.constant.SynapseCategory);
         int key = source.ReadInt32();
         switch(key) {
-            case 0: result = dystopia.protocol.constant.SynapseCategory.SELF; break;
-            case 1: result = dystopia.protocol.constant.SynapseCategory.WEAPON; break;
-            case 2: result = dystopia.protocol.constant.SynapseCategory.PASSIVE; break;
-            case 3: result = dystopia.protocol.constant.SynapseCategory.MOVEMENT; break;
+            case 0: result = dystopia.protocol.constant.SynapseCategory.SystemSynapse; break;
+            case 1: result = dystopia.protocol.constant.SynapseCategory.AttributeSynapse; break;
+            case 2: result = dystopia.protocol.constant.SynapseCategory.SkillSynapse; break;
+            case 3: result = dystopia.protocol.constant.SynapseCategory.StatSynapse; break;
             default: source.ThrowEnumException(typeof(dystopia.protocol.constant.SynapseCategory), key); break;
         }
         return result;
@@ -138,19 +138,19 @@ public sealed partial class ProtoBufDLL : TypeModel {
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         switch(obj)
         {
-            case dystopia.protocol.constant.SynapseSlot.SLOT_NONE:
+            case dystopia.protocol.constant.SynapseSlot.DisableSynapse:
                 ProtoWriter.WriteInt32((int)0, dest);
                 break;
-            case dystopia.protocol.constant.SynapseSlot.SLOT_1:
+            case dystopia.protocol.constant.SynapseSlot.SynapseSlot_1:
                 ProtoWriter.WriteInt32((int)1, dest);
                 break;
-            case dystopia.protocol.constant.SynapseSlot.SLOT_2:
+            case dystopia.protocol.constant.SynapseSlot.SynapseSlot_2:
                 ProtoWriter.WriteInt32((int)2, dest);
                 break;
-            case dystopia.protocol.constant.SynapseSlot.SLOT_3:
+            case dystopia.protocol.constant.SynapseSlot.SynapseSlot_3:
                 ProtoWriter.WriteInt32((int)3, dest);
                 break;
-            case dystopia.protocol.constant.SynapseSlot.SLOT_4:
+            case dystopia.protocol.constant.SynapseSlot.SynapseSlot_4:
                 ProtoWriter.WriteInt32((int)4, dest);
                 break;
             default:
@@ -162,11 +162,11 @@ public sealed partial class ProtoBufDLL : TypeModel {
         dystopia.protocol.constant.SynapseSlot result = default(dystopia.protocol.constant.SynapseSlot);
         int key = source.ReadInt32();
         switch(key) {
-            case 0: result = dystopia.protocol.constant.SynapseSlot.SLOT_NONE; break;
-            case 1: result = dystopia.protocol.constant.SynapseSlot.SLOT_1; break;
-            case 2: result = dystopia.protocol.constant.SynapseSlot.SLOT_2; break;
-            case 3: result = dystopia.protocol.constant.SynapseSlot.SLOT_3; break;
-            case 4: result = dystopia.protocol.constant.SynapseSlot.SLOT_4; break;
+            case 0: result = dystopia.protocol.constant.SynapseSlot.DisableSynapse; break;
+            case 1: result = dystopia.protocol.constant.SynapseSlot.SynapseSlot_1; break;
+            case 2: result = dystopia.protocol.constant.SynapseSlot.SynapseSlot_2; break;
+            case 3: result = dystopia.protocol.constant.SynapseSlot.SynapseSlot_3; break;
+            case 4: result = dystopia.protocol.constant.SynapseSlot.SynapseSlot_4; break;
             default: source.ThrowEnumException(typeof(dystopia.protocol.constant.SynapseSlot), key); break;
         }
         return result;
@@ -278,10 +278,10 @@ public sealed partial class ProtoBufDLL : TypeModel {
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         switch(obj)
         {
-            case dystopia.protocol.constant.TutorialCondition.STORYMODE_FINISH:
+            case dystopia.protocol.constant.TutorialCondition.Condition:
                 ProtoWriter.WriteInt32((int)0, dest);
                 break;
-            case dystopia.protocol.constant.TutorialCondition.NONSTOP_MODE_CLEAR:
+            case dystopia.protocol.constant.TutorialCondition.Forced:
                 ProtoWriter.WriteInt32((int)1, dest);
                 break;
             default:
@@ -293,8 +293,8 @@ public sealed partial class ProtoBufDLL : TypeModel {
         dystopia.protocol.constant.TutorialCondition result = default(dystopia.protocol.constant.TutorialCondition);
         int key = source.ReadInt32();
         switch(key) {
-            case 0: result = dystopia.protocol.constant.TutorialCondition.STORYMODE_FINISH; break;
-            case 1: result = dystopia.protocol.constant.TutorialCondition.NONSTOP_MODE_CLEAR; break;
+            case 0: result = dystopia.protocol.constant.TutorialCondition.Condition; break;
+            case 1: result = dystopia.protocol.constant.TutorialCondition.Forced; break;
             default: source.ThrowEnumException(typeof(dystopia.protocol.constant.TutorialCondition), key); break;
         }
         return result;
@@ -308,16 +308,16 @@ public sealed partial class ProtoBufDLL : TypeModel {
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         switch(obj)
         {
-            case dystopia.protocol.constant.TutorialType.INPUT_TASK:
+            case dystopia.protocol.constant.TutorialType.CutScene:
                 ProtoWriter.WriteInt32((int)0, dest);
                 break;
-            case dystopia.protocol.constant.TutorialType.GIG_TASK:
+            case dystopia.protocol.constant.TutorialType.Focus:
                 ProtoWriter.WriteInt32((int)1, dest);
                 break;
-            case dystopia.protocol.constant.TutorialType.SYNAPTIC_TASK:
+            case dystopia.protocol.constant.TutorialType.Image:
                 ProtoWriter.WriteInt32((int)2, dest);
                 break;
-            case dystopia.protocol.constant.TutorialType.KIND_NOTICE:
+            case dystopia.protocol.constant.TutorialType.Result:
                 ProtoWriter.WriteInt32((int)3, dest);
                 break;
             default:
@@ -329,10 +329,10 @@ public sealed partial class ProtoBufDLL : TypeModel {
         dystopia.protocol.constant.TutorialType result = default(dystopia.protocol.constant.TutorialType);
         int key = source.ReadInt32();
         switch(key) {
-            case 0: result = dystopia.protocol.constant.TutorialType.INPUT_TASK; break;
-            case 1: result = dystopia.protocol.constant.TutorialType.GIG_TASK; break;
-            case 2: result = dystopia.protocol.constant.TutorialType.SYNAPTIC_TASK; break;
-            case 3: result = dystopia.protocol.constant.TutorialType.KIND_NOTICE; break;
+            case 0: result = dystopia.protocol.constant.TutorialType.CutScene; break;
+            case 1: result = dystopia.protocol.constant.TutorialType.Focus; break;
+            case 2: result = dystopia.protocol.constant.TutorialType.Image; break;
+            case 3: result = dystopia.protocol.constant.TutorialType.Result; break;
             default: source.ThrowEnumException(typeof(dystopia.protocol.constant.TutorialType), key); break;
         }
         return result;

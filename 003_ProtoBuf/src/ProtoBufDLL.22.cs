@@ -13,115 +13,115 @@ public sealed partial class ProtoBufDLL : ProtoBuf.Meta.TypeModel
 	private static void Write(global::dystopia.protocol.constant.WalletType value, ProtoBuf.ProtoWriter writer)
 	{
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-		if (value == global::dystopia.protocol.constant.WalletType.VOID)
+		if (value == global::dystopia.protocol.constant.WalletType.Cash)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(0, writer);
 		}
-		else if (value == global::dystopia.protocol.constant.WalletType.GOLD)
+		else if (value == global::dystopia.protocol.constant.WalletType.Gold)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(1, writer);
 		}
-		else if (value == global::dystopia.protocol.constant.WalletType.DIA)
+		else if (value == global::dystopia.protocol.constant.WalletType.SocialPoint)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(2, writer);
 		}
-		else if (value == global::dystopia.protocol.constant.WalletType.TOKEN_FREE)
+		else if (value == global::dystopia.protocol.constant.WalletType.RecaptureTicket)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(3, writer);
 		}
-		else if (value == global::dystopia.protocol.constant.WalletType.TOKEN_PAY)
+		else if (value == global::dystopia.protocol.constant.WalletType.InfiltrateTicket)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(4, writer);
 		}
-		else if (value == global::dystopia.protocol.constant.WalletType.AVATAR_FREE)
+		else if (value == global::dystopia.protocol.constant.WalletType.GoldenTicket)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(5, writer);
 		}
-		else if (value == global::dystopia.protocol.constant.WalletType.AVATAR_PAY)
+		else if (value == global::dystopia.protocol.constant.WalletType.ChallengeTicket)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(6, writer);
 		}
-		else if (value == global::dystopia.protocol.constant.WalletType.AVATAR_COM)
+		else if (value == global::dystopia.protocol.constant.WalletType.NonStopTicket)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(7, writer);
 		}
-		else if (value == global::dystopia.protocol.constant.WalletType.AVATAR_CAMO)
+		else if (value == global::dystopia.protocol.constant.WalletType.DuelTicket)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(8, writer);
 		}
-		else if (value == global::dystopia.protocol.constant.WalletType.TICKET)
+		else if (value == global::dystopia.protocol.constant.WalletType.ChargeCash)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(9, writer);
 		}
-		else if (value == global::dystopia.protocol.constant.WalletType.REWIND)
+		else if (value == global::dystopia.protocol.constant.WalletType.NonstopMedal)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(20, writer);
 		}
-		else if (value == global::dystopia.protocol.constant.WalletType.SKIP)
+		else if (value == global::dystopia.protocol.constant.WalletType.DuelMedal)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(21, writer);
 		}
-		else if (value == global::dystopia.protocol.constant.WalletType.CHARACTER_DROP)
+		else if (value == global::dystopia.protocol.constant.WalletType.SubChangeInitCoupon)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(100, writer);
 		}
-		else if (value == global::dystopia.protocol.constant.WalletType.CHARACTER_PICK)
+		else if (value == global::dystopia.protocol.constant.WalletType.SubReinforceInitCoupon)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(101, writer);
 		}
-		else if (value == global::dystopia.protocol.constant.WalletType.CHARACTER_GRADE)
+		else if (value == global::dystopia.protocol.constant.WalletType.StageBuffAPCoupon)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(102, writer);
 		}
-		else if (value == global::dystopia.protocol.constant.WalletType.CHARACTER_SOCKET)
+		else if (value == global::dystopia.protocol.constant.WalletType.StageBuffDPCoupon)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(103, writer);
 		}
-		else if (value == global::dystopia.protocol.constant.WalletType.CHARACTER_CHOICE)
+		else if (value == global::dystopia.protocol.constant.WalletType.StageBuffSPCoupon)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(104, writer);
 		}
-		else if (value == global::dystopia.protocol.constant.WalletType.CHARACTER_KEYMATERIAL)
+		else if (value == global::dystopia.protocol.constant.WalletType.StageBuffAutoCoupon)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(105, writer);
 		}
-		else if (value == global::dystopia.protocol.constant.WalletType.SKIN_WEAPON)
+		else if (value == global::dystopia.protocol.constant.WalletType.SimulationBuffAPCoupon)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(201, writer);
 		}
-		else if (value == global::dystopia.protocol.constant.WalletType.SKIN_SKIN)
+		else if (value == global::dystopia.protocol.constant.WalletType.SimulationBuffDPCoupon)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(202, writer);
 		}
-		else if (value == global::dystopia.protocol.constant.WalletType.SKIN_GLOVE)
+		else if (value == global::dystopia.protocol.constant.WalletType.SimulationBuffSPCoupon)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(203, writer);
 		}
-		else if (value == global::dystopia.protocol.constant.WalletType.SKIN_CLOAK)
+		else if (value == global::dystopia.protocol.constant.WalletType.SimulationBuffAutoCoupon)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(204, writer);
 		}
-		else if (value == global::dystopia.protocol.constant.WalletType.ITEM_ASSET)
+		else if (value == global::dystopia.protocol.constant.WalletType.PvPBuffAPCoupon)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(301, writer);
 		}
-		else if (value == global::dystopia.protocol.constant.WalletType.ITEM_PROPERTY)
+		else if (value == global::dystopia.protocol.constant.WalletType.PvPBuffDPCoupon)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(302, writer);
 		}
-		else if (value == global::dystopia.protocol.constant.WalletType.ITEM_CONSUME)
+		else if (value == global::dystopia.protocol.constant.WalletType.PvPBuffSPCoupon)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(303, writer);
 		}
-		else if (value == global::dystopia.protocol.constant.WalletType.ITEM_ETC)
+		else if (value == global::dystopia.protocol.constant.WalletType.PvPBuffAutoCoupon)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(304, writer);
 		}
-		else if (value == global::dystopia.protocol.constant.WalletType.ITEM_COLLECTION)
+		else if (value == global::dystopia.protocol.constant.WalletType.SafetyCoupon)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(305, writer);
 		}
-		else if (value == global::dystopia.protocol.constant.WalletType.NONE)
+		else if (value == global::dystopia.protocol.constant.WalletType.DefaultWalletType)
 		{
 			// A negative Int32 is sign-extended to 64 bits on the protobuf wire, so -1 always
 			// takes ten bytes, not one.
@@ -147,115 +147,115 @@ public sealed partial class ProtoBufDLL : ProtoBuf.Meta.TypeModel
 		int raw = reader.ReadInt32();
 		if (raw == 0)
 		{
-			result = global::dystopia.protocol.constant.WalletType.VOID;
+			result = global::dystopia.protocol.constant.WalletType.Cash;
 		}
 		else if (raw == 1)
 		{
-			result = global::dystopia.protocol.constant.WalletType.GOLD;
+			result = global::dystopia.protocol.constant.WalletType.Gold;
 		}
 		else if (raw == 2)
 		{
-			result = global::dystopia.protocol.constant.WalletType.DIA;
+			result = global::dystopia.protocol.constant.WalletType.SocialPoint;
 		}
 		else if (raw == 3)
 		{
-			result = global::dystopia.protocol.constant.WalletType.TOKEN_FREE;
+			result = global::dystopia.protocol.constant.WalletType.RecaptureTicket;
 		}
 		else if (raw == 4)
 		{
-			result = global::dystopia.protocol.constant.WalletType.TOKEN_PAY;
+			result = global::dystopia.protocol.constant.WalletType.InfiltrateTicket;
 		}
 		else if (raw == 5)
 		{
-			result = global::dystopia.protocol.constant.WalletType.AVATAR_FREE;
+			result = global::dystopia.protocol.constant.WalletType.GoldenTicket;
 		}
 		else if (raw == 6)
 		{
-			result = global::dystopia.protocol.constant.WalletType.AVATAR_PAY;
+			result = global::dystopia.protocol.constant.WalletType.ChallengeTicket;
 		}
 		else if (raw == 7)
 		{
-			result = global::dystopia.protocol.constant.WalletType.AVATAR_COM;
+			result = global::dystopia.protocol.constant.WalletType.NonStopTicket;
 		}
 		else if (raw == 8)
 		{
-			result = global::dystopia.protocol.constant.WalletType.AVATAR_CAMO;
+			result = global::dystopia.protocol.constant.WalletType.DuelTicket;
 		}
 		else if (raw == 9)
 		{
-			result = global::dystopia.protocol.constant.WalletType.TICKET;
+			result = global::dystopia.protocol.constant.WalletType.ChargeCash;
 		}
 		else if (raw == 20)
 		{
-			result = global::dystopia.protocol.constant.WalletType.REWIND;
+			result = global::dystopia.protocol.constant.WalletType.NonstopMedal;
 		}
 		else if (raw == 21)
 		{
-			result = global::dystopia.protocol.constant.WalletType.SKIP;
+			result = global::dystopia.protocol.constant.WalletType.DuelMedal;
 		}
 		else if (raw == 100)
 		{
-			result = global::dystopia.protocol.constant.WalletType.CHARACTER_DROP;
+			result = global::dystopia.protocol.constant.WalletType.SubChangeInitCoupon;
 		}
 		else if (raw == 101)
 		{
-			result = global::dystopia.protocol.constant.WalletType.CHARACTER_PICK;
+			result = global::dystopia.protocol.constant.WalletType.SubReinforceInitCoupon;
 		}
 		else if (raw == 102)
 		{
-			result = global::dystopia.protocol.constant.WalletType.CHARACTER_GRADE;
+			result = global::dystopia.protocol.constant.WalletType.StageBuffAPCoupon;
 		}
 		else if (raw == 103)
 		{
-			result = global::dystopia.protocol.constant.WalletType.CHARACTER_SOCKET;
+			result = global::dystopia.protocol.constant.WalletType.StageBuffDPCoupon;
 		}
 		else if (raw == 104)
 		{
-			result = global::dystopia.protocol.constant.WalletType.CHARACTER_CHOICE;
+			result = global::dystopia.protocol.constant.WalletType.StageBuffSPCoupon;
 		}
 		else if (raw == 105)
 		{
-			result = global::dystopia.protocol.constant.WalletType.CHARACTER_KEYMATERIAL;
+			result = global::dystopia.protocol.constant.WalletType.StageBuffAutoCoupon;
 		}
 		else if (raw == 201)
 		{
-			result = global::dystopia.protocol.constant.WalletType.SKIN_WEAPON;
+			result = global::dystopia.protocol.constant.WalletType.SimulationBuffAPCoupon;
 		}
 		else if (raw == 202)
 		{
-			result = global::dystopia.protocol.constant.WalletType.SKIN_SKIN;
+			result = global::dystopia.protocol.constant.WalletType.SimulationBuffDPCoupon;
 		}
 		else if (raw == 203)
 		{
-			result = global::dystopia.protocol.constant.WalletType.SKIN_GLOVE;
+			result = global::dystopia.protocol.constant.WalletType.SimulationBuffSPCoupon;
 		}
 		else if (raw == 204)
 		{
-			result = global::dystopia.protocol.constant.WalletType.SKIN_CLOAK;
+			result = global::dystopia.protocol.constant.WalletType.SimulationBuffAutoCoupon;
 		}
 		else if (raw == 301)
 		{
-			result = global::dystopia.protocol.constant.WalletType.ITEM_ASSET;
+			result = global::dystopia.protocol.constant.WalletType.PvPBuffAPCoupon;
 		}
 		else if (raw == 302)
 		{
-			result = global::dystopia.protocol.constant.WalletType.ITEM_PROPERTY;
+			result = global::dystopia.protocol.constant.WalletType.PvPBuffDPCoupon;
 		}
 		else if (raw == 303)
 		{
-			result = global::dystopia.protocol.constant.WalletType.ITEM_CONSUME;
+			result = global::dystopia.protocol.constant.WalletType.PvPBuffSPCoupon;
 		}
 		else if (raw == 304)
 		{
-			result = global::dystopia.protocol.constant.WalletType.ITEM_ETC;
+			result = global::dystopia.protocol.constant.WalletType.PvPBuffAutoCoupon;
 		}
 		else if (raw == 305)
 		{
-			result = global::dystopia.protocol.constant.WalletType.ITEM_COLLECTION;
+			result = global::dystopia.protocol.constant.WalletType.SafetyCoupon;
 		}
 		else if (raw == -1)
 		{
-			result = global::dystopia.protocol.constant.WalletType.NONE;
+			result = global::dystopia.protocol.constant.WalletType.DefaultWalletType;
 		}
 		else
 		{
@@ -544,7 +544,7 @@ public sealed partial class ProtoBufDLL : ProtoBuf.Meta.TypeModel
 	}
 
 	/// <summary>
-	/// Writes a QResultDuel. Both enum fields use protobuf default omission: DRAW and NORMAL, which
+	/// Writes a QResultDuel. Both enum fields use protobuf default omission: LOSE and NORMAL, which
 	/// are wire 0, are never written.
 	/// </summary>
 	private static void Write(global::dystopia.protocol.duel.QResultDuel value, ProtoBuf.ProtoWriter writer)
@@ -557,41 +557,41 @@ public sealed partial class ProtoBufDLL : ProtoBuf.Meta.TypeModel
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::dystopia.protocol.duel.QResultDuel), value.GetType());
 		}
 		global::dystopia.protocol.duel.QResultDuel.DuelResult result = value.result;
-		// DRAW maps to wire 0, the field default, so a draw is sent as an absent field 1. A reader
-		// then sees DRAW only if that is what a new QResultDuel holds.
-		if (result != global::dystopia.protocol.duel.QResultDuel.DuelResult.DRAW)
+		// LOSE maps to wire 0, the field default, so a loss is sent as an absent field 1. A reader
+		// then sees LOSE only if that is what a new QResultDuel holds.
+		if (result != global::dystopia.protocol.duel.QResultDuel.DuelResult.LOSE)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-			if (result == global::dystopia.protocol.duel.QResultDuel.DuelResult.DRAW)
+			if (result == global::dystopia.protocol.duel.QResultDuel.DuelResult.LOSE)
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(0, writer);
 			}
-			else if (result == global::dystopia.protocol.duel.QResultDuel.DuelResult.WIN)
+			else if (result == global::dystopia.protocol.duel.QResultDuel.DuelResult.DRAW)
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(1, writer);
 			}
-			else if (result == global::dystopia.protocol.duel.QResultDuel.DuelResult.LOSE)
+			else if (result == global::dystopia.protocol.duel.QResultDuel.DuelResult.WIN)
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(2, writer);
 			}
 			else
 			{
-				// Any DuelResult other than WIN or LOSE throws here, because DRAW has already been
+				// Any DuelResult other than DRAW or WIN throws here, because LOSE has already been
 				// filtered out above.
 				ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object)result);
 			}
 		}
 		global::dystopia.protocol.duel.QResultDuel.DuelPlayType playType = value.play_type;
-		// NORMAL is wire 0 and is omitted like DRAW. Only EVENT actually produces field 2 on the
+		// NORMAL is wire 0 and is omitted like LOSE. Only EVENT actually produces field 2 on the
 		// wire.
-		if (playType != global::dystopia.protocol.duel.QResultDuel.DuelPlayType.NORMAL)
+		if (playType != global::dystopia.protocol.duel.QResultDuel.DuelPlayType.RealTime)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
-			if (playType == global::dystopia.protocol.duel.QResultDuel.DuelPlayType.NORMAL)
+			if (playType == global::dystopia.protocol.duel.QResultDuel.DuelPlayType.RealTime)
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(0, writer);
 			}
-			else if (playType == global::dystopia.protocol.duel.QResultDuel.DuelPlayType.EVENT)
+			else if (playType == global::dystopia.protocol.duel.QResultDuel.DuelPlayType.Ai)
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(1, writer);
 			}
@@ -622,15 +622,15 @@ public sealed partial class ProtoBufDLL : ProtoBuf.Meta.TypeModel
 				global::dystopia.protocol.duel.QResultDuel.DuelResult result;
 				if (raw == 0)
 				{
-					result = global::dystopia.protocol.duel.QResultDuel.DuelResult.DRAW;
+					result = global::dystopia.protocol.duel.QResultDuel.DuelResult.LOSE;
 				}
 				else if (raw == 1)
 				{
-					result = global::dystopia.protocol.duel.QResultDuel.DuelResult.WIN;
+					result = global::dystopia.protocol.duel.QResultDuel.DuelResult.DRAW;
 				}
 				else if (raw == 2)
 				{
-					result = global::dystopia.protocol.duel.QResultDuel.DuelResult.LOSE;
+					result = global::dystopia.protocol.duel.QResultDuel.DuelResult.WIN;
 				}
 				else
 				{
@@ -652,11 +652,11 @@ public sealed partial class ProtoBufDLL : ProtoBuf.Meta.TypeModel
 				global::dystopia.protocol.duel.QResultDuel.DuelPlayType playType;
 				if (raw == 0)
 				{
-					playType = global::dystopia.protocol.duel.QResultDuel.DuelPlayType.NORMAL;
+					playType = global::dystopia.protocol.duel.QResultDuel.DuelPlayType.RealTime;
 				}
 				else if (raw == 1)
 				{
-					playType = global::dystopia.protocol.duel.QResultDuel.DuelPlayType.EVENT;
+					playType = global::dystopia.protocol.duel.QResultDuel.DuelPlayType.Ai;
 				}
 				else
 				{
@@ -689,11 +689,11 @@ public sealed partial class ProtoBufDLL : ProtoBuf.Meta.TypeModel
 	private static void Write(global::dystopia.protocol.duel.QResultDuel.DuelPlayType value, ProtoBuf.ProtoWriter writer)
 	{
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-		if (value == global::dystopia.protocol.duel.QResultDuel.DuelPlayType.NORMAL)
+		if (value == global::dystopia.protocol.duel.QResultDuel.DuelPlayType.RealTime)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(0, writer);
 		}
-		else if (value == global::dystopia.protocol.duel.QResultDuel.DuelPlayType.EVENT)
+		else if (value == global::dystopia.protocol.duel.QResultDuel.DuelPlayType.Ai)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(1, writer);
 		}
@@ -712,11 +712,11 @@ public sealed partial class ProtoBufDLL : ProtoBuf.Meta.TypeModel
 		int raw = reader.ReadInt32();
 		if (raw == 0)
 		{
-			result = global::dystopia.protocol.duel.QResultDuel.DuelPlayType.NORMAL;
+			result = global::dystopia.protocol.duel.QResultDuel.DuelPlayType.RealTime;
 		}
 		else if (raw == 1)
 		{
-			result = global::dystopia.protocol.duel.QResultDuel.DuelPlayType.EVENT;
+			result = global::dystopia.protocol.duel.QResultDuel.DuelPlayType.Ai;
 		}
 		else
 		{
@@ -726,21 +726,21 @@ public sealed partial class ProtoBufDLL : ProtoBuf.Meta.TypeModel
 	}
 
 	/// <summary>
-	/// Standalone DuelResult writer: it always emits field 1, so a top-level DRAW is written
+	/// Standalone DuelResult writer: it always emits field 1, so a top-level LOSE is written
 	/// explicitly as 0.
 	/// </summary>
 	private static void Write(global::dystopia.protocol.duel.QResultDuel.DuelResult value, ProtoBuf.ProtoWriter writer)
 	{
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-		if (value == global::dystopia.protocol.duel.QResultDuel.DuelResult.DRAW)
+		if (value == global::dystopia.protocol.duel.QResultDuel.DuelResult.LOSE)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(0, writer);
 		}
-		else if (value == global::dystopia.protocol.duel.QResultDuel.DuelResult.WIN)
+		else if (value == global::dystopia.protocol.duel.QResultDuel.DuelResult.DRAW)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(1, writer);
 		}
-		else if (value == global::dystopia.protocol.duel.QResultDuel.DuelResult.LOSE)
+		else if (value == global::dystopia.protocol.duel.QResultDuel.DuelResult.WIN)
 		{
 			ProtoBuf.ProtoWriter.WriteInt32(2, writer);
 		}
@@ -751,7 +751,7 @@ public sealed partial class ProtoBufDLL : ProtoBuf.Meta.TypeModel
 	}
 
 	/// <summary>
-	/// Unknown wire numbers throw, so a valid return is always DRAW, WIN or LOSE, the members
+	/// Unknown wire numbers throw, so a valid return is always LOSE, DRAW or WIN, the members
 	/// mapped to 0, 1 and 2.
 	/// </summary>
 	private static global::dystopia.protocol.duel.QResultDuel.DuelResult Read(global::dystopia.protocol.duel.QResultDuel.DuelResult value, ProtoBuf.ProtoReader reader)
@@ -760,15 +760,15 @@ public sealed partial class ProtoBufDLL : ProtoBuf.Meta.TypeModel
 		int raw = reader.ReadInt32();
 		if (raw == 0)
 		{
-			result = global::dystopia.protocol.duel.QResultDuel.DuelResult.DRAW;
+			result = global::dystopia.protocol.duel.QResultDuel.DuelResult.LOSE;
 		}
 		else if (raw == 1)
 		{
-			result = global::dystopia.protocol.duel.QResultDuel.DuelResult.WIN;
+			result = global::dystopia.protocol.duel.QResultDuel.DuelResult.DRAW;
 		}
 		else if (raw == 2)
 		{
-			result = global::dystopia.protocol.duel.QResultDuel.DuelResult.LOSE;
+			result = global::dystopia.protocol.duel.QResultDuel.DuelResult.WIN;
 		}
 		else
 		{

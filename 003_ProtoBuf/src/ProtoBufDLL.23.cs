@@ -15,7 +15,7 @@ public sealed partial class ProtoBufDLL : global::ProtoBuf.Meta.TypeModel
         if (obj.GetType() != typeof(global::dystopia.protocol.duel.RMatchingAiDuel)) TypeModel.ThrowUnexpectedSubtype(typeof(global::dystopia.protocol.duel.RMatchingAiDuel), obj.GetType());
         {   // result
             global::dystopia.protocol.packetresult.PACKETRESULT val = obj.result;
-            ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             // The result is always written, even when zero, and an undefined code throws instead
             // of emitting a value readers cannot map.
             if (global::System.Enum.IsDefined(typeof(global::dystopia.protocol.packetresult.PACKETRESULT), val)) ProtoWriter.WriteInt32((int)val, dest);
@@ -57,7 +57,7 @@ public sealed partial class ProtoBufDLL : global::ProtoBuf.Meta.TypeModel
             // A score of zero is omitted and reads back as the default zero.
             if (val != default(global::System.Int32))
             {
-                ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
                 ProtoWriter.WriteInt32(val, dest);
             }
         }

@@ -206,7 +206,7 @@ public sealed partial class ProtoBufDLL : ProtoBuf.Meta.TypeModel
         bool flag2 = num != 0UL;
         if (flag2)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
             ProtoWriter.WriteUInt64(num, b);
         }
         // Unknown fields captured on read are re-emitted after the known ones.
@@ -275,7 +275,7 @@ public sealed partial class ProtoBufDLL : ProtoBuf.Meta.TypeModel
         bool flag2 = num != 0UL;
         if (flag2)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
             ProtoWriter.WriteUInt64(num, b);
         }
         ProtoWriter.AppendExtensionData(a, b);
@@ -343,7 +343,7 @@ public sealed partial class ProtoBufDLL : ProtoBuf.Meta.TypeModel
         bool flag2 = num != 0UL;
         if (flag2)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
             ProtoWriter.WriteUInt64(num, b);
         }
         ProtoWriter.AppendExtensionData(a, b);
@@ -573,7 +573,7 @@ public sealed partial class ProtoBufDLL : ProtoBuf.Meta.TypeModel
         bool flag2 = num != 0UL;
         if (flag2)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
             ProtoWriter.WriteUInt64(num, b);
         }
         ProtoWriter.AppendExtensionData(a, b);
@@ -638,7 +638,7 @@ public sealed partial class ProtoBufDLL : ProtoBuf.Meta.TypeModel
         bool flag2 = num != 0UL;
         if (flag2)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
             ProtoWriter.WriteUInt64(num, b);
         }
         ProtoWriter.AppendExtensionData(a, b);
@@ -705,7 +705,7 @@ public sealed partial class ProtoBufDLL : ProtoBuf.Meta.TypeModel
         bool flag2 = num != 0UL;
         if (flag2)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
             ProtoWriter.WriteUInt64(num, b);
         }
         ProtoWriter.AppendExtensionData(a, b);

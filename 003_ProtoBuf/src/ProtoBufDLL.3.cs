@@ -1,5 +1,6 @@
 using System;
 using dystopia.protocol;
+using packetresult = dystopia.protocol.packetresult;
 
 public sealed partial class ProtoBufDLL : ProtoBuf.Meta.TypeModel
 {
@@ -43,12 +44,12 @@ public sealed partial class ProtoBufDLL : ProtoBuf.Meta.TypeModel
 			// Field 1 is written for every result, including the one mapped to 0. The field is
 			// therefore never omitted as a default, and a reader always sees an explicit result
 			// code.
-			case packetresult.PACKETRESULT.SYTEM_ERROR:
+			case packetresult.PACKETRESULT.RESULT_OK:
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(0, b);
 				break;
 			}
-			case packetresult.PACKETRESULT.SUCCESS:
+			case packetresult.PACKETRESULT.UNKNOWN_ERROR:
 			{
 				// Negative values are written as a varint. Following the protobuf encoding of a
 				// negative int32, the value is sign-extended to 64 bits, so -1 takes ten bytes on
@@ -57,787 +58,787 @@ public sealed partial class ProtoBufDLL : ProtoBuf.Meta.TypeModel
 				ProtoBuf.ProtoWriter.WriteInt32(-1, b);
 				break;
 			}
-			case packetresult.PACKETRESULT.CHARACTER_ALREADY_EXIST:
+			case packetresult.PACKETRESULT.VERSION_IS_LOWER:
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(-2, b);
 				break;
 			}
-			case packetresult.PACKETRESULT.MAX_CHARACTER_OVERFLOW:
+			case packetresult.PACKETRESULT.GAMEDATA_VERSION_IS_NOT_MATCHED:
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(-3, b);
 				break;
 			}
-			case packetresult.PACKETRESULT.LOGIN_FAIL_NO_SERVER:
+			case packetresult.PACKETRESULT.PACKET_ERROR:
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(-10, b);
 				break;
 			}
-			case packetresult.PACKETRESULT.LOGIN_FAIL_INVALID_ADDRESS:
+			case packetresult.PACKETRESULT.INVALIDE_PLATFORM_ERROR:
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(-11, b);
 				break;
 			}
-			case packetresult.PACKETRESULT.LOGIN_FAIL_OVER_MAX_CCU:
+			case packetresult.PACKETRESULT.DB_SELECTION_FAILED:
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(-12, b);
 				break;
 			}
-			case packetresult.PACKETRESULT.LOGIN_FAIL_INVALID_VERSION:
+			case packetresult.PACKETRESULT.COST_NOT_ENOUGH:
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(-13, b);
 				break;
 			}
-			case packetresult.PACKETRESULT.LOGIN_FAIL_INVALID_ACCOUNT:
+			case packetresult.PACKETRESULT.COST_LIMIT_OVER:
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(-14, b);
 				break;
 			}
-			case packetresult.PACKETRESULT.LOGIN_FAIL_INVALID_AUTH:
+			case packetresult.PACKETRESULT.COST_NOT_MATCHED:
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(-15, b);
 				break;
 			}
-			case packetresult.PACKETRESULT.LOGIN_FAIL_FORBIDDEN:
+			case packetresult.PACKETRESULT.COST_TYPE_NOT_MATCHED:
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(-16, b);
 				break;
 			}
-			case packetresult.PACKETRESULT.PLAYER_ALREADY_EXIST:
+			case packetresult.PACKETRESULT.NOT_END_TIME:
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(-17, b);
 				break;
 			}
-			case packetresult.PACKETRESULT.PLAYER_NOT_FIND:
+			case packetresult.PACKETRESULT.CHARACTER_STATUS_IS_NOT_NORMAL:
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(-18, b);
 				break;
 			}
-			case packetresult.PACKETRESULT.INVITATION_NOT_FIND:
+			case packetresult.PACKETRESULT.STATUS_NOT_ENTER:
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(-19, b);
 				break;
 			}
-			case packetresult.PACKETRESULT.OVERMAX_PLAYERLIST:
+			case packetresult.PACKETRESULT.ABNORMAL_VALUES:
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(-20, b);
 				break;
 			}
-			case packetresult.PACKETRESULT.OVERMAX_REQUESTLIST:
+			case packetresult.PACKETRESULT.REQUESTDATA_NOT_MATCHED:
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(-21, b);
 				break;
 			}
-			case packetresult.PACKETRESULT.OVERMAX_RECVLIST:
+			case packetresult.PACKETRESULT.DATA_SELECTION_FAILED:
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(-22, b);
 				break;
 			}
-			case packetresult.PACKETRESULT.ALREADY_PLAYER_LIST:
+			case packetresult.PACKETRESULT.UNKNOWN_REWARD_TYPE:
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(-23, b);
 				break;
 			}
-			case packetresult.PACKETRESULT.ALREADY_REQUEST_LIST:
+			case packetresult.PACKETRESULT.CHARACTER_NOT_MATCHED:
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(-24, b);
 				break;
 			}
-			case packetresult.PACKETRESULT.ALREADY_RECV_LIST:
+			case packetresult.PACKETRESULT.ITEM_NOT_MATCHED:
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(-25, b);
 				break;
 			}
-			case packetresult.PACKETRESULT.NOT_FIND_PLAYER_LIST:
+			case packetresult.PACKETRESULT.EXPIRE_TIME_OUT:
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(-26, b);
 				break;
 			}
-			case packetresult.PACKETRESULT.NOT_FIND_REQUEST_LIST:
+			case packetresult.PACKETRESULT.EXCEEDING_USE_COUNT:
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(-27, b);
 				break;
 			}
-			case packetresult.PACKETRESULT.NOT_FIND_RECV_LIST:
+			case packetresult.PACKETRESULT.ITEM_IS_LOCKED:
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(-28, b);
 				break;
 			}
-			case packetresult.PACKETRESULT.MSGERROR_TO_YOU:
+			case packetresult.PACKETRESULT.ITEM_STATUS_IS_EQUIP:
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(-29, b);
 				break;
 			}
-			case packetresult.PACKETRESULT.MSGERROR_TO_YOURSELF:
+			case packetresult.PACKETRESULT.USE_COUNT_REMAINS:
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(-30, b);
 				break;
 			}
-			case packetresult.PACKETRESULT.MSGERROR_INVALID_SEQNO:
+			case packetresult.PACKETRESULT.CHARACTER_LEVEL_IS_NOT_UNLOCKED:
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(-31, b);
 				break;
 			}
-			case packetresult.PACKETRESULT.MSGERROR:
+			case packetresult.PACKETRESULT.SYNAPSE_NOT_MATCHED:
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(-32, b);
 				break;
 			}
-			case packetresult.PACKETRESULT.INVALID_FIELD_ID:
+			case packetresult.PACKETRESULT.MATERIAL_IS_NOT_MATERIALTYPE:
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(-33, b);
 				break;
 			}
-			case packetresult.PACKETRESULT.INVALID_FIELD_USER_STATE:
+			case packetresult.PACKETRESULT.MATERIAL_ITEM_NOT_ENOUGH:
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(-34, b);
 				break;
 			}
-			case packetresult.PACKETRESULT.INVALID_FIELD_EMOTION:
+			case packetresult.PACKETRESULT.MATERIAL_ITEM_COUNT_DIFFERENT:
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(-35, b);
 				break;
 			}
-			case packetresult.PACKETRESULT.INVALID_FIELD_LEVEL:
+			case packetresult.PACKETRESULT.INVENTORY_IS_FULL:
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(-36, b);
 				break;
 			}
-			case packetresult.PACKETRESULT.CHARACTER_NOT_FOUND:
+			case packetresult.PACKETRESULT.UNKNOWN_USER:
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(-37, b);
 				break;
 			}
-			case packetresult.PACKETRESULT.FIELD_JOIN_FAILURE:
+			case packetresult.PACKETRESULT.ITEM_DOES_NOT_EXIST:
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(-38, b);
 				break;
 			}
-			case packetresult.PACKETRESULT.NOT_EXIST_ROOM:
+			case packetresult.PACKETRESULT.ACCOUNT_INFO_IS_NONE:
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(-100, b);
 				break;
 			}
-			case packetresult.PACKETRESULT.ENTER_FIELD_TIMEOUT:
+			case packetresult.PACKETRESULT.PASSWORD_NOT_MATCHED:
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(-101, b);
 				break;
 			}
-			case packetresult.PACKETRESULT.NOT_FOUND_RANDOM_FIFLD:
+			case packetresult.PACKETRESULT.ALEADY_GENERATED_ACCOUNT_ID:
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(-200, b);
 				break;
 			}
-			case packetresult.PACKETRESULT.INVALID_RANDOM_PARTYTYPE_INFO:
+			case packetresult.PACKETRESULT.DUPLICATED_NICKNAME:
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(-201, b);
 				break;
 			}
-			case packetresult.PACKETRESULT.INVALID_FRIEND_ID:
+			case packetresult.PACKETRESULT.CAN_TAKES_GOLD_OVER:
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(-300, b);
 				break;
 			}
-			case packetresult.PACKETRESULT.INVALID_FRIEND_OWNER_ID:
+			case packetresult.PACKETRESULT.STAGE_STATUS_IS_NOT_NORMAL:
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(-301, b);
 				break;
 			}
-			case packetresult.PACKETRESULT.INVALID_FRIEND_SECOND:
+			case packetresult.PACKETRESULT.CAN_TAKES_EXP_OVER:
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(-302, b);
 				break;
 			}
-			case packetresult.PACKETRESULT.INVALID_ALREADY_FRIEND:
+			case packetresult.PACKETRESULT.UNKNOWN_ENEMY_DROP_ITEM:
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(-303, b);
 				break;
 			}
-			case packetresult.PACKETRESULT.INVALID_FRIEND_LIST:
+			case packetresult.PACKETRESULT.BEFORE_STAGE_NOT_CLEARED:
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(-304, b);
 				break;
 			}
-			case packetresult.PACKETRESULT.INVALID_BANLIST:
+			case packetresult.PACKETRESULT.ENEMY_DROP_ITEM_LIMIT_OVER:
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(-305, b);
 				break;
 			}
-			case packetresult.PACKETRESULT.INVALID_GUILD_ID:
+			case packetresult.PACKETRESULT.ALREADY_ENTER_TRAINING:
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(-400, b);
 				break;
 			}
-			case packetresult.PACKETRESULT.INVALID_GUILD_OWNER_ID:
+			case packetresult.PACKETRESULT.TRAINING_STATUS_IS_NOT_TRAINING:
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(-401, b);
 				break;
 			}
-			case packetresult.PACKETRESULT.INVALID_GUILD_PLAYER:
+			case packetresult.PACKETRESULT.IMPOSSIBLE_TRAINING_CHARACTER_LEVEL:
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(-402, b);
 				break;
 			}
-			case packetresult.PACKETRESULT.INVALID_TEAM_ID:
+			case packetresult.PACKETRESULT.SKILLPOINT_NOT_ENOUGH:
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(500, b);
 				break;
 			}
-			case packetresult.PACKETRESULT.INVALID_PARTY_OWNER_ID:
+			case packetresult.PACKETRESULT.ALREADY_LEARNED_SKILL:
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(-501, b);
 				break;
 			}
-			case packetresult.PACKETRESULT.INVALID_PARTY_MEMBER_COUNT:
+			case packetresult.PACKETRESULT.ACTIVE_LEVEL_IS_OVER:
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(-502, b);
 				break;
 			}
-			case packetresult.PACKETRESULT.INVALID_PARTY_MEMBER:
+			case packetresult.PACKETRESULT.DUPLICATED_LEADING_SKILL:
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(-503, b);
 				break;
 			}
-			case packetresult.PACKETRESULT.INVALID_PARTYTYPEINFO:
+			case packetresult.PACKETRESULT.NOT_LEARN_LEADINGSKILL:
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(-504, b);
 				break;
 			}
-			case packetresult.PACKETRESULT.INVALID_PARTY_ROOM_INFO:
+			case packetresult.PACKETRESULT.SKILL_POINT_NOT_MATCHED:
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(-505, b);
 				break;
 			}
-			case packetresult.PACKETRESULT.INVALID_ALREADY_MEMBER:
+			case packetresult.PACKETRESULT.SKILL_CATEGORY_NOT_MATCHED:
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(-506, b);
 				break;
 			}
-			case packetresult.PACKETRESULT.INVALID_ALREADY_INVITED_MEMBER:
+			case packetresult.PACKETRESULT.SKILL_CHARACTERID_NOT_MATCHED:
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(-507, b);
 				break;
 			}
-			case packetresult.PACKETRESULT.INVALID_NOT_FOUND_GROUP_CHAT:
+			case packetresult.PACKETRESULT.QUEST_STATUS_IS_NOT_STANBY:
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(-600, b);
 				break;
 			}
-			case packetresult.PACKETRESULT.INVALID_NOT_FOUND_ZONE:
+			case packetresult.PACKETRESULT.ITEM_SELL_COUNT_NOT_ENOUGH:
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(-700, b);
 				break;
 			}
-			case packetresult.PACKETRESULT.ALREADY_EXIST_TITLE:
+			case packetresult.PACKETRESULT.IMPOSSIBLE_REINFORCE_ITEM:
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(-800, b);
 				break;
 			}
-			case packetresult.PACKETRESULT.NOT_ENOUGH_GOLD:
+			case packetresult.PACKETRESULT.IMPOSSIBLE_MATERIAL_ITEM:
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(-801, b);
 				break;
 			}
-			case packetresult.PACKETRESULT.NOT_FOUND_RECV_TITLE:
+			case packetresult.PACKETRESULT.REINFORCE_ITEM_ISLOCK:
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(-802, b);
 				break;
 			}
-			case packetresult.PACKETRESULT.INVALID_TITLE_STATE:
+			case packetresult.PACKETRESULT.REINFORCE_ITEM_MAXIMUN_REINFORCENUM:
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(-803, b);
 				break;
 			}
-			case packetresult.PACKETRESULT.NOT_OWNER_TITLE:
+			case packetresult.PACKETRESULT.DIFFERENT_ITEMCOLUMNTYPE:
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(-804, b);
 				break;
 			}
-			case packetresult.PACKETRESULT.ALREADY_CLASS_RANK:
+			case packetresult.PACKETRESULT.ENTERED_PRESET_IS_NOT_MATCHED:
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(-900, b);
 				break;
 			}
-			case packetresult.PACKETRESULT.NOT_OPEN_CLASS_RANK:
+			case packetresult.PACKETRESULT.TAKEGOLD_IS_UNDER_THAN_KILLINFO:
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(-901, b);
 				break;
 			}
-			case packetresult.PACKETRESULT.INVALID_RANK_CLASS:
+			case packetresult.PACKETRESULT.TAKEGOLD_IS_OVER_THAN_KILLINFO:
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(-902, b);
 				break;
 			}
-			case packetresult.PACKETRESULT.UNDER_LEVEL_CLASS_RANK:
+			case packetresult.PACKETRESULT.DIFFERENT_TAKESEXPSUM_AND_TAKEEXP:
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(-903, b);
 				break;
 			}
-			case packetresult.PACKETRESULT.COUNT_NOT_ENOUGH_CLASS_RANK:
+			case packetresult.PACKETRESULT.LASTE_CLEARDED_STAGE_IS_NOT_UNLOCKED:
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(-1000, b);
 				break;
 			}
-			case packetresult.PACKETRESULT.INVALID_PACKET:
+			case packetresult.PACKETRESULT.CLEAR_REWARD_INFO_IS_NONE:
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(-1010, b);
 				break;
 			}
-			case packetresult.PACKETRESULT.COUNT_ZERO_CLASS_RANK:
+			case packetresult.PACKETRESULT.ALREADY_TAKED_CLEAR_REWARD:
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(-1011, b);
 				break;
 			}
-			case packetresult.PACKETRESULT.INVALID_CHAT_TYPE:
+			case packetresult.PACKETRESULT.SLOT_IS_NOT_EMPTY:
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(-1110, b);
 				break;
 			}
-			case packetresult.PACKETRESULT.INVALID_ORGID_PLAYERID:
+			case packetresult.PACKETRESULT.HAVE_SLOT_IS_EMPTY:
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(-1111, b);
 				break;
 			}
-			case packetresult.PACKETRESULT.INVALID_NOT_FOUND_PLAYER:
+			case packetresult.PACKETRESULT.HAVE_SLOT_OVER:
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(-1112, b);
 				break;
 			}
-			case packetresult.PACKETRESULT.SMS_ERROR:
+			case packetresult.PACKETRESULT.IS_FIRST_CHARCTER_SLOT:
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(-1113, b);
 				break;
 			}
-			case packetresult.PACKETRESULT.INVALID_QUEST_ID:
+			case packetresult.PACKETRESULT.SLOT_IS_MAX:
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(-1120, b);
 				break;
 			}
-			case packetresult.PACKETRESULT.QUEST_INVALID_STATE:
+			case packetresult.PACKETRESULT.SLOT_IS_EMPTY:
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(-1130, b);
 				break;
 			}
-			case packetresult.PACKETRESULT.ALREADY_ACCEPTED_QUEST:
+			case packetresult.PACKETRESULT.SELECTED_CHARACTER_CAN_NOT_DELETE:
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(-1140, b);
 				break;
 			}
-			case packetresult.PACKETRESULT.QUEST_ALREADY_EXIST:
+			case packetresult.PACKETRESULT.CHARACTER_MUST_HAVE_ONE_MORE:
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(-1141, b);
 				break;
 			}
-			case packetresult.PACKETRESULT.INVALID_ITEM_ID:
+			case packetresult.PACKETRESULT.IMPOSSIBLE_REEVALUATE_ITEM:
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(-1150, b);
 				break;
 			}
-			case packetresult.PACKETRESULT.SHOP_NOT_FOUND:
+			case packetresult.PACKETRESULT.EVOLUTION_ITEM_GRADE_IS_S:
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(-1160, b);
 				break;
 			}
-			case packetresult.PACKETRESULT.ITEM_NOT_IN_SHOP:
+			case packetresult.PACKETRESULT.REINFORCE_IS_NOT_FIVE:
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(-1161, b);
 				break;
 			}
-			case packetresult.PACKETRESULT.TOO_ITEM_PURCHASED:
+			case packetresult.PACKETRESULT.EVOLUTION_ID_DOSE_NOT_EXISTS:
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(-1162, b);
 				break;
 			}
-			case packetresult.PACKETRESULT.TOO_LOW_LEVEL:
+			case packetresult.PACKETRESULT.IS_NOT_AVAILABLE_LEVEL:
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(-1170, b);
 				break;
 			}
-			case packetresult.PACKETRESULT.NO_MORE_CHARACTER_TRANSFORM_QUEST:
+			case packetresult.PACKETRESULT.ALREADY_SYNAPSE_EQUIPPED:
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(-1171, b);
 				break;
 			}
-			case packetresult.PACKETRESULT.ITEM_NOT_FOUND_IN_BAG:
+			case packetresult.PACKETRESULT.ALREADY_SYNAPSE_CLEAR:
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(-1172, b);
 				break;
 			}
-			case packetresult.PACKETRESULT.TOO_MANY_STATUS:
+			case packetresult.PACKETRESULT.ALREADY_ANOTHER_SYNAPSE_EQUIPPED:
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(-1173, b);
 				break;
 			}
-			case packetresult.PACKETRESULT.OUT_OF_REMAINED_DAY:
+			case packetresult.PACKETRESULT.NOT_OPEN_SYNAPSE_SLOT:
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(-1174, b);
 				break;
 			}
-			case packetresult.PACKETRESULT.NOT_FOUND_STATUS:
+			case packetresult.PACKETRESULT.NOT_MATCHED_CATEGORY:
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(-1175, b);
 				break;
 			}
-			case packetresult.PACKETRESULT.NOT_USER_ITEM:
+			case packetresult.PACKETRESULT.NOT_SLOT_OPEN_LEVEL:
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(-1176, b);
 				break;
 			}
-			case packetresult.PACKETRESULT.INVALID_PK_ID:
+			case packetresult.PACKETRESULT.SYNAPSE_COUNT_NOT_ENOUGH:
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(-1180, b);
 				break;
 			}
-			case packetresult.PACKETRESULT.MAX_PK_LIST:
+			case packetresult.PACKETRESULT.SYNAPSE_ALREADY_MAX_LEVEL:
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(-1181, b);
 				break;
 			}
-			case packetresult.PACKETRESULT.PK_OBJECT_NOT_EXIST:
+			case packetresult.PACKETRESULT.SYNAPSE_EVOLUTION_LEVEL_IS_MAX:
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(-1190, b);
 				break;
 			}
-			case packetresult.PACKETRESULT.ALREADY_NPC:
+			case packetresult.PACKETRESULT.UNKNOW_SYNAPSE_MATERIAL:
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(-1191, b);
 				break;
 			}
-			case packetresult.PACKETRESULT.CAN_NOT_USE_ITEM:
+			case packetresult.PACKETRESULT.SYNAOSESLOT_PERIOD_LEFT:
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(-1200, b);
 				break;
 			}
-			case packetresult.PACKETRESULT.USE_ITEM_LEVEL_LIMIT:
+			case packetresult.PACKETRESULT.NOT_SALE_SLOT_ID:
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(-1201, b);
 				break;
 			}
-			case packetresult.PACKETRESULT.INVALID_TRY_GIFT:
+			case packetresult.PACKETRESULT.ALREADY_FRIEND:
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(-1300, b);
 				break;
 			}
-			case packetresult.PACKETRESULT.MAX_EVENT_GIFT_COUNT:
+			case packetresult.PACKETRESULT.FRIEND_REQUESTLIST_MAX:
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(-1301, b);
 				break;
 			}
-			case packetresult.PACKETRESULT.INVALID_TITLE_GIFT:
+			case packetresult.PACKETRESULT.ALREADY_FRIEND_REQUEST:
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(-1302, b);
 				break;
 			}
-			case packetresult.PACKETRESULT.EVENT_END:
+			case packetresult.PACKETRESULT.RECIVE_FRIEND_RECEIVELIST_MAX:
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(-1303, b);
 				break;
 			}
-			case packetresult.PACKETRESULT.INVALID_AUCTION_EXHIBIT:
+			case packetresult.PACKETRESULT.FRIEND_NOT_HAVE_RECIVELIST:
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(-1400, b);
 				break;
 			}
-			case packetresult.PACKETRESULT.OVER_MAX_AUCTION_EXHIBIT_COUNT:
+			case packetresult.PACKETRESULT.FRIEND_LIST_MAX:
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(-1401, b);
 				break;
 			}
-			case packetresult.PACKETRESULT.INVALID_AUCTION_EXHIBIT_ITEM:
+			case packetresult.PACKETRESULT.ACCEPT_FRIEND_FRIENDLIST_MAX:
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(-1402, b);
 				break;
 			}
-			case packetresult.PACKETRESULT.INVALID_RANKING_TYPE:
+			case packetresult.PACKETRESULT.NOT_FRIENDS:
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(-1500, b);
 				break;
 			}
-			case packetresult.PACKETRESULT.INVALID_MONTHLYPVP_RANK:
+			case packetresult.PACKETRESULT.FRIEND_NOT_HAVE_REQUSETLIST:
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(-1600, b);
 				break;
 			}
-			case packetresult.PACKETRESULT.INVALID_GM_LEVEL:
+			case packetresult.PACKETRESULT.DUPLICATE_ROOM_GUID:
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(-1700, b);
 				break;
 			}
-			case packetresult.PACKETRESULT.INVALID_ALREADY_CASH_LETTER:
+			case packetresult.PACKETRESULT.ROOM_GUID_NOT_FOUNDED:
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(-1701, b);
 				break;
 			}
-			case packetresult.PACKETRESULT.NOT_FOUND_CASH_LETTER:
+			case packetresult.PACKETRESULT.PLAYER_ENTER_INFO_NOT_FOUNDED:
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(-1702, b);
 				break;
 			}
-			case packetresult.PACKETRESULT.NOT_FOUND_RECOMMENDER:
+			case packetresult.PACKETRESULT.ALREADY_MAX_EXTENDED_INVEN:
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(-1800, b);
 				break;
 			}
-			case packetresult.PACKETRESULT.TARGET_GM_CHARACTER:
+			case packetresult.PACKETRESULT.NOT_ENOUGH_RESEARCH_TIME:
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(-1900, b);
 				break;
 			}
-			case packetresult.PACKETRESULT.NOT_PRIRAVIO_USER:
+			case packetresult.PACKETRESULT.NOT_REGISTER_BEFORE_RESEARCH:
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(-1901, b);
 				break;
 			}
-			case packetresult.PACKETRESULT.NOT_FOUND_OWN_LETTER:
+			case packetresult.PACKETRESULT.ALREADY_REGISTERED_RESEARCH:
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(-1902, b);
 				break;
 			}
-			case packetresult.PACKETRESULT.REQUIRE_LEVEL:
+			case packetresult.PACKETRESULT.ALREADY_APPLIED_RESEARCH:
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(-2000, b);
 				break;
 			}
-			case packetresult.PACKETRESULT.RSALIDAS_SHOP_BUY_NOT_OPEN:
+			case packetresult.PACKETRESULT.NOT_REGISTERED_RESEARCH:
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(-2001, b);
 				break;
 			}
-			case packetresult.PACKETRESULT.INVALID_GATE_FIELD_ID:
+			case packetresult.PACKETRESULT.SKIP_BEFORE_RESEARCH:
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(-2100, b);
 				break;
 			}
-			case packetresult.PACKETRESULT.INVALID_PENALTY:
+			case packetresult.PACKETRESULT.IS_NOT_MOSTLATE_RESEARCH:
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(-2200, b);
 				break;
 			}
-			case packetresult.PACKETRESULT.TOO_ITEM_USE_COUNT:
+			case packetresult.PACKETRESULT.NOT_EQUIP_ITEM:
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(-2300, b);
 				break;
 			}
-			case packetresult.PACKETRESULT.INVALID_DEATH_AND_REBIRTH:
+			case packetresult.PACKETRESULT.ATTENDANCE_NOT_TIME:
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(-2400, b);
 				break;
 			}
-			case packetresult.PACKETRESULT.ALREADY_INVALID_SHORTCUT:
+			case packetresult.PACKETRESULT.ONE_AREA_IS_NOT_ABLE_TO_TRANSFER:
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(-2500, b);
 				break;
 			}
-			case packetresult.PACKETRESULT.ALREADY_NOT_FOUND_SHORTCUT:
+			case packetresult.PACKETRESULT.IS_NO_DIFFERENCE_OF_ONEAREA:
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(-2501, b);
 				break;
 			}
-			case packetresult.PACKETRESULT.ALREADY_EXIST_SHORTCUT:
+			case packetresult.PACKETRESULT.DIFFERENT_ITEMTYPE:
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(-2502, b);
 				break;
 			}
-			case packetresult.PACKETRESULT.NOT_ENOUGH_INVENTORY:
+			case packetresult.PACKETRESULT.ITEM_IS_NOT_TRANSFER_MATERIAL:
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(-2503, b);
 				break;
 			}
-			case packetresult.PACKETRESULT.ALREADY_INVALID_GEMSTONE:
+			case packetresult.PACKETRESULT.ITEM_IS_NOT_TOP_GRADE:
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(-2504, b);
 				break;
 			}
-			case packetresult.PACKETRESULT.INVALID_GEMSTONE_DROP_RATIO:
+			case packetresult.PACKETRESULT.MATERIAL_ITEM_IS_D_GRADE:
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(-2505, b);
 				break;
 			}
-			case packetresult.PACKETRESULT.ALREADY_INVENTORY_LIMIT:
+			case packetresult.PACKETRESULT.MATERIAL_IS_NOT_MACHED:
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(-2506, b);
 				break;
 			}
-			case packetresult.PACKETRESULT.BORDER_POINT_ALREADY_EXISTS:
+			case packetresult.PACKETRESULT.RESEND_GIFT:
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(-2600, b);
 				break;
 			}
-			case packetresult.PACKETRESULT.NOT_FOUND_WORLDMAP_INFO:
+			case packetresult.PACKETRESULT.RESPONSE_STATUS_ERROR:
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(-2700, b);
 				break;
 			}
-			case packetresult.PACKETRESULT.INVALID_WORLDMAP_GATE:
+			case packetresult.PACKETRESULT.RESPONSE_RESULT_IS_NONE:
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(-2701, b);
 				break;
 			}
-			case packetresult.PACKETRESULT.FREIEND_OFFLINE:
+			case packetresult.PACKETRESULT.RESPONSE_EXCEPTION:
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(-2072, b);
 				break;
 			}
-			case packetresult.PACKETRESULT.INVALID_INVITE_STATE:
+			case packetresult.PACKETRESULT.RESPONSE_RESULT_ERROR:
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(-2073, b);
 				break;
 			}
-			case packetresult.PACKETRESULT.INVLAID_PKSCORE_RANGE:
+			case packetresult.PACKETRESULT.REQUEST_DATA_IS_NONE:
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(-2074, b);
 				break;
 			}
-			case packetresult.PACKETRESULT.DIFFERENT_RIDE_TYPE:
+			case packetresult.PACKETRESULT.IS_NOT_SAFETY_STAGE:
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(-2800, b);
 				break;
 			}
-			case packetresult.PACKETRESULT.CREATED_PARTY_TIMEOUT:
+			case packetresult.PACKETRESULT.SYNAPSE_INVENTORY_IS_MAX:
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(-2900, b);
 				break;
 			}
-			case packetresult.PACKETRESULT.GUILD_MAX_MEMBER:
+			case packetresult.PACKETRESULT.CASH_IS_MAX:
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(-2901, b);
 				break;
 			}
-			case packetresult.PACKETRESULT.GUILD_MAX_STAFF:
+			case packetresult.PACKETRESULT.GOLD_IS_MAX:
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(-2902, b);
 				break;
 			}
-			case packetresult.PACKETRESULT.GUILD_MAX_VICELEADER:
+			case packetresult.PACKETRESULT.SOCIALPOINT_IS_MAX:
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(-2903, b);
 				break;
 			}
-			case packetresult.PACKETRESULT.GUILD_RANKUP_LEVEL:
+			case packetresult.PACKETRESULT.TICKE_IS_MAX:
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(-2904, b);
 				break;
 			}
-			case packetresult.PACKETRESULT.GUILD_RANKUP_FAME:
+			case packetresult.PACKETRESULT.MEDAL_IS_MAX:
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(-2905, b);
 				break;
 			}
-			case packetresult.PACKETRESULT.GUILD_RANKUP_ITEM:
+			case packetresult.PACKETRESULT.COUPON_IS_MAX:
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(-2906, b);
 				break;
 			}
-			case packetresult.PACKETRESULT.INVALID_BROKEN_ITEM:
+			case packetresult.PACKETRESULT.WALLET_IS_MAX:
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(-2907, b);
 				break;
 			}
-			case packetresult.PACKETRESULT.GUILD_NEEDREPAIR_ITEM:
+			case packetresult.PACKETRESULT.TICKET_IS_MAXIMUM_VALUE:
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(-2908, b);
 				break;
 			}
-			case packetresult.PACKETRESULT.CHARACTER_RECOMMEND_LEVEL:
+			case packetresult.PACKETRESULT.ALREADY_BUY:
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(-2909, b);
 				break;
 			}
-			case packetresult.PACKETRESULT.GUILD_CHARACTER_RECOMMEND_LEVEL:
+			case packetresult.PACKETRESULT.IS_REWARD_PERIOD_REMAINS:
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(-2910, b);
 				break;
 			}
-			case packetresult.PACKETRESULT.INVALID_AT_GUILD_FACILITY:
+			case packetresult.PACKETRESULT.IS_OVER_BUY_LEVEL:
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(-2911, b);
 				break;
 			}
-			case packetresult.PACKETRESULT.GUILD_INVALID_GUILD_LEVEL:
+			case packetresult.PACKETRESULT.IS_OVER_FREE_BUY_COUNT:
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(-2912, b);
 				break;
 			}
-			case packetresult.PACKETRESULT.INVALID_BASIC_PENALTY_TIME:
+			case packetresult.PACKETRESULT.UNKNOW_ORDERID:
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(-2913, b);
 				break;
 			}
-			case packetresult.PACKETRESULT.CORRECT_PENALTY_ERROR:
+			case packetresult.PACKETRESULT.UNKNOW_RECEIPT:
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(-2914, b);
 				break;
 			}
-			case packetresult.PACKETRESULT.ALARAECLIA_CHARACTER_EXIST:
+			case packetresult.PACKETRESULT.ALREADY_COMPLETED_STATUS:
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(-2915, b);
 				break;
 			}
-			case packetresult.PACKETRESULT.NOT_FOUND_RANDOMITEM_INFO:
+			case packetresult.PACKETRESULT.REQUEST_PARAMETER_IS_NOT_NORMAL:
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(-3000, b);
 				break;
 			}
-			case packetresult.PACKETRESULT.SERVICE_NOTOPEN:
+			case packetresult.PACKETRESULT.CAN_NOT_REVENGE:
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(-3001, b);
 				break;
 			}
-			case packetresult.PACKETRESULT.INVALID_LOGIN_PONIED_GUILD_ID:
+			case packetresult.PACKETRESULT.DUEL_ENTER_INFO_IS_NONE:
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(-3002, b);
 				break;
 			}
-			case packetresult.PACKETRESULT.INVALID_LOGIN_PONIED_GUILD_OWNER_ID:
+			case packetresult.PACKETRESULT.DUEL_RESULT_IS_NOT_MATCH_ON_SERVER:
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(-3003, b);
 				break;
 			}
-			case packetresult.PACKETRESULT.INVALID_LOGIN_PONIED_GUILD_PLAYER:
+			case packetresult.PACKETRESULT.DUEL_STATUS_IS_NOT_MATCHED:
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(-3004, b);
 				break;
 			}
-			case packetresult.PACKETRESULT.INVALID_LOGIN_GIANT_GUILD_ID:
+			case packetresult.PACKETRESULT.DUEL_STATUS_IS_NOT_PREPARE:
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(-3005, b);
 				break;
 			}
-			case packetresult.PACKETRESULT.INVALID_LOGIN_GIANT_GUILD_OWNER_ID:
+			case packetresult.PACKETRESULT.AI_MATCHING_FAIL:
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(-3006, b);
 				break;
 			}
-			case packetresult.PACKETRESULT.INVALID_LOGIN_GIANT_GUILD_PLAYER:
+			case packetresult.PACKETRESULT.REJECTED_DUEL_REVENGE:
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(-3007, b);
 				break;
 			}
-			case packetresult.PACKETRESULT.INVALID_LOGIN_FORSAKEN_GUILD_ID:
+			case packetresult.PACKETRESULT.MATCH_USERINFO_IS_NONE:
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(-3008, b);
 				break;
 			}
-			case packetresult.PACKETRESULT.INVALID_LOGIN_FORSAKEN_GUILD_OWNER_ID:
+			case packetresult.PACKETRESULT.MATCH_USER_ENTER_INFO_IS_NONE:
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(-3009, b);
 				break;
 			}
-			case packetresult.PACKETRESULT.INVALID_SENDID:
+			case packetresult.PACKETRESULT.UNKOWN_REGTYPE:
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(-3100, b);
 				break;
 			}
-			case packetresult.PACKETRESULT.NOT_FOUND_CHAT_CHANNEL:
+			case packetresult.PACKETRESULT.ALREADY_INSERTED_REGID:
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(-3101, b);
 				break;
 			}
-			case packetresult.PACKETRESULT.NOT_OPEN_CHAT_CHANNEL:
+			case packetresult.PACKETRESULT.NOT_REGISTERED_ID:
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(-3102, b);
 				break;
 			}
-			case packetresult.PACKETRESULT.ALREADY_DUMMY_USER:
+			case packetresult.PACKETRESULT.ALREADY_COMPLETE_TUTORIAL:
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(-3200, b);
 				break;

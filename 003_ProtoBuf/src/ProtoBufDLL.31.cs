@@ -27,7 +27,7 @@ public sealed partial class ProtoBufDLL : TypeModel
         // default branch throws after the tag is already in the writer, so the caller should treat
         // the stream as unusable once that exception is raised. Field 1 with wire type Varint
         // gives the tag byte (1 << 3) | 0 = 0x08.
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         // The enum is cast to int, and the number is written as it stands, with no remapping.
         // Protobuf encodes a negative int32 as a 64-bit two's complement varint, so each negative
         // code costs ten bytes after the tag. For example, -1 becomes 0xFF repeated nine times

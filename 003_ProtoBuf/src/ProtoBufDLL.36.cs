@@ -32,493 +32,493 @@ public sealed partial class ProtoBufDLL : ProtoBuf.Meta.TypeModel
 		// throws on write.
 		switch (key)
 		{
-		case PACKETRESULT.RESULT_SUCCESS:
+		case PACKETRESULT.RESULT_OK:
 			// Success is written as 0. Because field 1 is always written, a zero result still
 			// appears on the wire instead of being left out as a default.
 			ProtoBuf.ProtoWriter.WriteInt32(0, writer);
 			break;
-		case PACKETRESULT.ERR_UNABLE_TO_VERSION_CODE:
+		case PACKETRESULT.UNKNOWN_ERROR:
 			// The wire number -1 is written through WriteInt32 as a Variant. protobuf encodes a
 			// negative int32 as a ten-byte varint, so every error code here costs ten bytes, while
 			// the 0 for success costs one.
 			ProtoBuf.ProtoWriter.WriteInt32(-1, writer);
 			break;
-		case PACKETRESULT.ERR_SAME_NAME_USER:
+		case PACKETRESULT.VERSION_IS_LOWER:
 			ProtoBuf.ProtoWriter.WriteInt32(-2, writer);
 			break;
-		case PACKETRESULT.ERR_ALREADY_EXIST_USER:
+		case PACKETRESULT.GAMEDATA_VERSION_IS_NOT_MATCHED:
 			ProtoBuf.ProtoWriter.WriteInt32(-3, writer);
 			break;
-		case PACKETRESULT.ERR_BATTLE_ALREADY_FULL_HUMAN:
+		case PACKETRESULT.PACKET_ERROR:
 			ProtoBuf.ProtoWriter.WriteInt32(-10, writer);
 			break;
-		case PACKETRESULT.ERR_BATTLE_ALREADY_FULL_OBSERVER:
+		case PACKETRESULT.INVALIDE_PLATFORM_ERROR:
 			ProtoBuf.ProtoWriter.WriteInt32(-11, writer);
 			break;
-		case PACKETRESULT.ERR_BATTLE_ROOM_FULL:
+		case PACKETRESULT.DB_SELECTION_FAILED:
 			ProtoBuf.ProtoWriter.WriteInt32(-12, writer);
 			break;
-		case PACKETRESULT.ERR_BATTLE_CAN_NOT_FIND_ROOM:
+		case PACKETRESULT.COST_NOT_ENOUGH:
 			ProtoBuf.ProtoWriter.WriteInt32(-13, writer);
 			break;
-		case PACKETRESULT.ERR_BATTLE_ALREADY_STARTED:
+		case PACKETRESULT.COST_LIMIT_OVER:
 			ProtoBuf.ProtoWriter.WriteInt32(-14, writer);
 			break;
-		case PACKETRESULT.ERR_BATTLE_ALREADY_ENDED:
+		case PACKETRESULT.COST_NOT_MATCHED:
 			ProtoBuf.ProtoWriter.WriteInt32(-15, writer);
 			break;
-		case PACKETRESULT.ERR_BATTLE_ALREADY_DESTROYED:
+		case PACKETRESULT.COST_TYPE_NOT_MATCHED:
 			ProtoBuf.ProtoWriter.WriteInt32(-16, writer);
 			break;
-		case PACKETRESULT.ERR_INVENSTORY_FULL:
+		case PACKETRESULT.NOT_END_TIME:
 			ProtoBuf.ProtoWriter.WriteInt32(-17, writer);
 			break;
-		case PACKETRESULT.ERR_INVENSTORY_FULL_BY_INSERT:
+		case PACKETRESULT.CHARACTER_STATUS_IS_NOT_NORMAL:
 			ProtoBuf.ProtoWriter.WriteInt32(-18, writer);
 			break;
-		case PACKETRESULT.ERR_QUEST_ALREADY_REWARDED:
+		case PACKETRESULT.STATUS_NOT_ENTER:
 			ProtoBuf.ProtoWriter.WriteInt32(-19, writer);
 			break;
-		case PACKETRESULT.ERR_INVALID_MAP_INDEX:
+		case PACKETRESULT.ABNORMAL_VALUES:
 			ProtoBuf.ProtoWriter.WriteInt32(-20, writer);
 			break;
-		case PACKETRESULT.ERR_INVALID_BOX:
+		case PACKETRESULT.REQUESTDATA_NOT_MATCHED:
 			ProtoBuf.ProtoWriter.WriteInt32(-21, writer);
 			break;
-		case PACKETRESULT.ERR_INVALID_COST:
+		case PACKETRESULT.DATA_SELECTION_FAILED:
 			ProtoBuf.ProtoWriter.WriteInt32(-22, writer);
 			break;
-		case PACKETRESULT.ERR_ALREADY_OPENED_BOX:
+		case PACKETRESULT.UNKNOWN_REWARD_TYPE:
 			ProtoBuf.ProtoWriter.WriteInt32(-23, writer);
 			break;
-		case PACKETRESULT.ERR_INVALID_EVENT_BOX:
+		case PACKETRESULT.CHARACTER_NOT_MATCHED:
 			ProtoBuf.ProtoWriter.WriteInt32(-24, writer);
 			break;
-		case PACKETRESULT.ERR_INVALID_EVENT_INDEX:
+		case PACKETRESULT.ITEM_NOT_MATCHED:
 			ProtoBuf.ProtoWriter.WriteInt32(-25, writer);
 			break;
-		case PACKETRESULT.ERR_EVENT_NOT_RUNNING:
+		case PACKETRESULT.EXPIRE_TIME_OUT:
 			ProtoBuf.ProtoWriter.WriteInt32(-26, writer);
 			break;
-		case PACKETRESULT.ERR_OPENED_BIG_BOX:
+		case PACKETRESULT.EXCEEDING_USE_COUNT:
 			ProtoBuf.ProtoWriter.WriteInt32(-27, writer);
 			break;
-		case PACKETRESULT.ERR_OPENED_GRADE_BOX:
+		case PACKETRESULT.ITEM_IS_LOCKED:
 			ProtoBuf.ProtoWriter.WriteInt32(-28, writer);
 			break;
-		case PACKETRESULT.ERR_OPENED_CASH_BOX:
+		case PACKETRESULT.ITEM_STATUS_IS_EQUIP:
 			ProtoBuf.ProtoWriter.WriteInt32(-29, writer);
 			break;
-		case PACKETRESULT.ERR_OPENED_MINI_CASH_BOX:
+		case PACKETRESULT.USE_COUNT_REMAINS:
 			ProtoBuf.ProtoWriter.WriteInt32(-30, writer);
 			break;
-		case PACKETRESULT.ERR_RARE_BOX_ALREADY_OPENED:
+		case PACKETRESULT.CHARACTER_LEVEL_IS_NOT_UNLOCKED:
 			ProtoBuf.ProtoWriter.WriteInt32(-31, writer);
 			break;
-		case PACKETRESULT.ERR_INVALID_WEAPON_SERIAL:
+		case PACKETRESULT.SYNAPSE_NOT_MATCHED:
 			ProtoBuf.ProtoWriter.WriteInt32(-32, writer);
 			break;
-		case PACKETRESULT.ERR_INVALID_MIXING_EXP:
+		case PACKETRESULT.MATERIAL_IS_NOT_MATERIALTYPE:
 			ProtoBuf.ProtoWriter.WriteInt32(-33, writer);
 			break;
-		case PACKETRESULT.ERR_INSUFFICIENT_SP:
+		case PACKETRESULT.MATERIAL_ITEM_NOT_ENOUGH:
 			ProtoBuf.ProtoWriter.WriteInt32(-34, writer);
 			break;
-		case PACKETRESULT.ERR_MAX_LEVEL_WEAPON:
+		case PACKETRESULT.MATERIAL_ITEM_COUNT_DIFFERENT:
 			ProtoBuf.ProtoWriter.WriteInt32(-35, writer);
 			break;
-		case PACKETRESULT.ERR_INVALID_MATERIAL_WEAPON:
+		case PACKETRESULT.INVENTORY_IS_FULL:
 			ProtoBuf.ProtoWriter.WriteInt32(-36, writer);
 			break;
-		case PACKETRESULT.ERR_INSUFFICIENT_SCRAP:
+		case PACKETRESULT.UNKNOWN_USER:
 			ProtoBuf.ProtoWriter.WriteInt32(-37, writer);
 			break;
-		case PACKETRESULT.ERR_INVALID_MANUFACTURING_ID:
+		case PACKETRESULT.ITEM_DOES_NOT_EXIST:
 			ProtoBuf.ProtoWriter.WriteInt32(-38, writer);
 			break;
-		case PACKETRESULT.ERR_INVALID_DISASSEMBLE_WEAPON:
+		case PACKETRESULT.ACCOUNT_INFO_IS_NONE:
 			// The numbers are not contiguous. They jump from -38 to -100, then -200, -300 and
 			// onward, so a wire value cannot be worked out from the member's position in the enum.
 			ProtoBuf.ProtoWriter.WriteInt32(-100, writer);
 			break;
-		case PACKETRESULT.ERR_NON_COMMON_WEAPON:
+		case PACKETRESULT.PASSWORD_NOT_MATCHED:
 			ProtoBuf.ProtoWriter.WriteInt32(-101, writer);
 			break;
-		case PACKETRESULT.ERR_INVALID_UPGRADE_ITEM:
+		case PACKETRESULT.ALEADY_GENERATED_ACCOUNT_ID:
 			ProtoBuf.ProtoWriter.WriteInt32(-200, writer);
 			break;
-		case PACKETRESULT.ERR_NOT_RANK_COMMON:
+		case PACKETRESULT.DUPLICATED_NICKNAME:
 			ProtoBuf.ProtoWriter.WriteInt32(-201, writer);
 			break;
-		case PACKETRESULT.ERR_SUGGEST_ITEM_CANCELLED:
+		case PACKETRESULT.CAN_TAKES_GOLD_OVER:
 			ProtoBuf.ProtoWriter.WriteInt32(-300, writer);
 			break;
-		case PACKETRESULT.ERR_UPGRADE_FAILED_BY_NOT_FOUND:
+		case PACKETRESULT.STAGE_STATUS_IS_NOT_NORMAL:
 			ProtoBuf.ProtoWriter.WriteInt32(-301, writer);
 			break;
-		case PACKETRESULT.ERR_INVALID_UPGRADE_COUNT:
+		case PACKETRESULT.CAN_TAKES_EXP_OVER:
 			ProtoBuf.ProtoWriter.WriteInt32(-302, writer);
 			break;
-		case PACKETRESULT.ERR_ALREADY_CHANGED_COLOR:
+		case PACKETRESULT.UNKNOWN_ENEMY_DROP_ITEM:
 			ProtoBuf.ProtoWriter.WriteInt32(-303, writer);
 			break;
-		case PACKETRESULT.ERR_CAN_NOT_ITEM_INSERT_WEAPON:
+		case PACKETRESULT.BEFORE_STAGE_NOT_CLEARED:
 			ProtoBuf.ProtoWriter.WriteInt32(-304, writer);
 			break;
-		case PACKETRESULT.ERR_CAN_NOT_ITEM_REMOVE_WEAPON:
+		case PACKETRESULT.ENEMY_DROP_ITEM_LIMIT_OVER:
 			ProtoBuf.ProtoWriter.WriteInt32(-305, writer);
 			break;
-		case PACKETRESULT.ERR_ALREADY_FINISHED_MISSION:
+		case PACKETRESULT.ALREADY_ENTER_TRAINING:
 			ProtoBuf.ProtoWriter.WriteInt32(-400, writer);
 			break;
-		case PACKETRESULT.ERR_ALREADY_FINISHED_COMPLETED_MISSION:
+		case PACKETRESULT.TRAINING_STATUS_IS_NOT_TRAINING:
 			ProtoBuf.ProtoWriter.WriteInt32(-401, writer);
 			break;
-		case PACKETRESULT.ERR_MATCH_WRONG_MATCH_TYPE:
+		case PACKETRESULT.IMPOSSIBLE_TRAINING_CHARACTER_LEVEL:
 			ProtoBuf.ProtoWriter.WriteInt32(-402, writer);
 			break;
-		case PACKETRESULT.ERR_RECEIVED_REWARD_SUCCESS:
+		case PACKETRESULT.SKILLPOINT_NOT_ENOUGH:
 			// This value is positive 500, unlike its neighbours -400 to -402 and -501 to -507. It
 			// is written exactly as listed, so any reader that treats every non-zero result as a
 			// negative error must allow for it.
 			ProtoBuf.ProtoWriter.WriteInt32(500, writer);
 			break;
-		case PACKETRESULT.ERR_SHOP_INVALID_PRICE:
+		case PACKETRESULT.ALREADY_LEARNED_SKILL:
 			ProtoBuf.ProtoWriter.WriteInt32(-501, writer);
 			break;
-		case PACKETRESULT.ERR_NOT_ENOUGH_CREDIT:
+		case PACKETRESULT.ACTIVE_LEVEL_IS_OVER:
 			ProtoBuf.ProtoWriter.WriteInt32(-502, writer);
 			break;
-		case PACKETRESULT.ERR_ALREADY_PURCHASED_ITEM:
+		case PACKETRESULT.DUPLICATED_LEADING_SKILL:
 			ProtoBuf.ProtoWriter.WriteInt32(-503, writer);
 			break;
-		case PACKETRESULT.ERR_USER_NOT_ENOUGH_CASH:
+		case PACKETRESULT.NOT_LEARN_LEADINGSKILL:
 			ProtoBuf.ProtoWriter.WriteInt32(-504, writer);
 			break;
-		case PACKETRESULT.ERR_SHOP_INVALID_COUNT:
+		case PACKETRESULT.SKILL_POINT_NOT_MATCHED:
 			ProtoBuf.ProtoWriter.WriteInt32(-505, writer);
 			break;
-		case PACKETRESULT.ERR_SHOP_ACCESS_DENY_WEAPON:
+		case PACKETRESULT.SKILL_CATEGORY_NOT_MATCHED:
 			ProtoBuf.ProtoWriter.WriteInt32(-506, writer);
 			break;
-		case PACKETRESULT.ERR_SHOP_ACCESS_DENY_PRODUCT:
+		case PACKETRESULT.SKILL_CHARACTERID_NOT_MATCHED:
 			ProtoBuf.ProtoWriter.WriteInt32(-507, writer);
 			break;
-		case PACKETRESULT.ERR_INVALID_OPERATION:
+		case PACKETRESULT.QUEST_STATUS_IS_NOT_STANBY:
 			ProtoBuf.ProtoWriter.WriteInt32(-600, writer);
 			break;
-		case PACKETRESULT.ERR_FRIEND_ALREADY_ADDED:
+		case PACKETRESULT.ITEM_SELL_COUNT_NOT_ENOUGH:
 			ProtoBuf.ProtoWriter.WriteInt32(-700, writer);
 			break;
-		case PACKETRESULT.ERR_MEMBER_NOT_FOUND:
+		case PACKETRESULT.IMPOSSIBLE_REINFORCE_ITEM:
 			ProtoBuf.ProtoWriter.WriteInt32(-800, writer);
 			break;
-		case PACKETRESULT.ERR_MEMBER_INVITE_FORBIDDEN:
+		case PACKETRESULT.IMPOSSIBLE_MATERIAL_ITEM:
 			ProtoBuf.ProtoWriter.WriteInt32(-801, writer);
 			break;
-		case PACKETRESULT.ERR_MEMBER_ALREADY_MEMBER:
+		case PACKETRESULT.REINFORCE_ITEM_ISLOCK:
 			ProtoBuf.ProtoWriter.WriteInt32(-802, writer);
 			break;
-		case PACKETRESULT.ERR_MEMBER_ALREADY_INVITED:
+		case PACKETRESULT.REINFORCE_ITEM_MAXIMUN_REINFORCENUM:
 			ProtoBuf.ProtoWriter.WriteInt32(-803, writer);
 			break;
-		case PACKETRESULT.ERR_MEMBER_YOURE_NOT_MEMBER:
+		case PACKETRESULT.DIFFERENT_ITEMCOLUMNTYPE:
 			ProtoBuf.ProtoWriter.WriteInt32(-804, writer);
 			break;
-		case PACKETRESULT.ERR_CLAN_ALREADY_EXIST_NAME:
+		case PACKETRESULT.ENTERED_PRESET_IS_NOT_MATCHED:
 			ProtoBuf.ProtoWriter.WriteInt32(-900, writer);
 			break;
-		case PACKETRESULT.ERR_CLAN_NEED_MORE_MONEY:
+		case PACKETRESULT.TAKEGOLD_IS_UNDER_THAN_KILLINFO:
 			ProtoBuf.ProtoWriter.WriteInt32(-901, writer);
 			break;
-		case PACKETRESULT.ERR_CLAN_NOT_ALLOWED:
+		case PACKETRESULT.TAKEGOLD_IS_OVER_THAN_KILLINFO:
 			ProtoBuf.ProtoWriter.WriteInt32(-902, writer);
 			break;
-		case PACKETRESULT.ERR_CLAN_NOT_FOUND_MATCH:
+		case PACKETRESULT.DIFFERENT_TAKESEXPSUM_AND_TAKEEXP:
 			ProtoBuf.ProtoWriter.WriteInt32(-903, writer);
 			break;
-		case PACKETRESULT.ERR_INVALID_PACKET_PARAM:
+		case PACKETRESULT.LASTE_CLEARDED_STAGE_IS_NOT_UNLOCKED:
 			ProtoBuf.ProtoWriter.WriteInt32(-1000, writer);
 			break;
-		case PACKETRESULT.ERR_INVALID_NICKNAME:
+		case PACKETRESULT.CLEAR_REWARD_INFO_IS_NONE:
 			ProtoBuf.ProtoWriter.WriteInt32(-1010, writer);
 			break;
-		case PACKETRESULT.ERR_INVALID_NICKNAME_LENGTH:
+		case PACKETRESULT.ALREADY_TAKED_CLEAR_REWARD:
 			ProtoBuf.ProtoWriter.WriteInt32(-1011, writer);
 			break;
-		case PACKETRESULT.ERR_INVALID_MEMBER_INFO:
+		case PACKETRESULT.SLOT_IS_NOT_EMPTY:
 			ProtoBuf.ProtoWriter.WriteInt32(-1110, writer);
 			break;
-		case PACKETRESULT.ERR_INVALID_CHAT_TYPE:
+		case PACKETRESULT.HAVE_SLOT_IS_EMPTY:
 			ProtoBuf.ProtoWriter.WriteInt32(-1111, writer);
 			break;
-		case PACKETRESULT.ERR_INVALID_CHAT_LENGTH:
+		case PACKETRESULT.HAVE_SLOT_OVER:
 			ProtoBuf.ProtoWriter.WriteInt32(-1112, writer);
 			break;
-		case PACKETRESULT.ERR_INVALID_COMMAND_TYPE:
+		case PACKETRESULT.IS_FIRST_CHARCTER_SLOT:
 			ProtoBuf.ProtoWriter.WriteInt32(-1113, writer);
 			break;
-		case PACKETRESULT.ERR_INVALID_MAP_ID:
+		case PACKETRESULT.SLOT_IS_MAX:
 			ProtoBuf.ProtoWriter.WriteInt32(-1120, writer);
 			break;
-		case PACKETRESULT.ERR_INVALID_GAME_TYPE:
+		case PACKETRESULT.SLOT_IS_EMPTY:
 			ProtoBuf.ProtoWriter.WriteInt32(-1130, writer);
 			break;
-		case PACKETRESULT.ERR_INVALID_CHANNEL_TYPE:
+		case PACKETRESULT.SELECTED_CHARACTER_CAN_NOT_DELETE:
 			ProtoBuf.ProtoWriter.WriteInt32(-1140, writer);
 			break;
-		case PACKETRESULT.ERR_INVALID_CHANNEL_UID:
+		case PACKETRESULT.CHARACTER_MUST_HAVE_ONE_MORE:
 			ProtoBuf.ProtoWriter.WriteInt32(-1141, writer);
 			break;
-		case PACKETRESULT.ERR_INVALID_ROOM_NAME:
+		case PACKETRESULT.IMPOSSIBLE_REEVALUATE_ITEM:
 			ProtoBuf.ProtoWriter.WriteInt32(-1150, writer);
 			break;
-		case PACKETRESULT.ERR_INVALID_ROOM_PASSWD:
+		case PACKETRESULT.EVOLUTION_ITEM_GRADE_IS_S:
 			ProtoBuf.ProtoWriter.WriteInt32(-1160, writer);
 			break;
-		case PACKETRESULT.ERR_INVALID_LEVEL:
+		case PACKETRESULT.REINFORCE_IS_NOT_FIVE:
 			ProtoBuf.ProtoWriter.WriteInt32(-1161, writer);
 			break;
-		case PACKETRESULT.ERR_INVALID_TEAM_TYPE:
+		case PACKETRESULT.EVOLUTION_ID_DOSE_NOT_EXISTS:
 			ProtoBuf.ProtoWriter.WriteInt32(-1162, writer);
 			break;
-		case PACKETRESULT.ERR_INVALID_ROOM_ID:
+		case PACKETRESULT.IS_NOT_AVAILABLE_LEVEL:
 			ProtoBuf.ProtoWriter.WriteInt32(-1170, writer);
 			break;
-		case PACKETRESULT.ERR_INVALID_TICKET:
+		case PACKETRESULT.ALREADY_SYNAPSE_EQUIPPED:
 			ProtoBuf.ProtoWriter.WriteInt32(-1171, writer);
 			break;
-		case PACKETRESULT.ERR_INVALID_COUNTRY_CODE:
+		case PACKETRESULT.ALREADY_SYNAPSE_CLEAR:
 			ProtoBuf.ProtoWriter.WriteInt32(-1172, writer);
 			break;
-		case PACKETRESULT.ERR_INVALID_RECV_COUNTRY_CODE:
+		case PACKETRESULT.ALREADY_ANOTHER_SYNAPSE_EQUIPPED:
 			ProtoBuf.ProtoWriter.WriteInt32(-1173, writer);
 			break;
-		case PACKETRESULT.ERR_INVALID_PLATFORM_MASK:
+		case PACKETRESULT.NOT_OPEN_SYNAPSE_SLOT:
 			ProtoBuf.ProtoWriter.WriteInt32(-1174, writer);
 			break;
-		case PACKETRESULT.ERR_INVALID_SERIAL:
+		case PACKETRESULT.NOT_MATCHED_CATEGORY:
 			ProtoBuf.ProtoWriter.WriteInt32(-1175, writer);
 			break;
-		case PACKETRESULT.ERR_INVALID_ITEM_ID:
+		case PACKETRESULT.NOT_SLOT_OPEN_LEVEL:
 			ProtoBuf.ProtoWriter.WriteInt32(-1176, writer);
 			break;
-		case PACKETRESULT.ERR_INVALID_POSITION_CATEGORY:
+		case PACKETRESULT.SYNAPSE_COUNT_NOT_ENOUGH:
 			ProtoBuf.ProtoWriter.WriteInt32(-1180, writer);
 			break;
-		case PACKETRESULT.ERR_INVALID_POSITION_SERIAL:
+		case PACKETRESULT.SYNAPSE_ALREADY_MAX_LEVEL:
 			ProtoBuf.ProtoWriter.WriteInt32(-1181, writer);
 			break;
-		case PACKETRESULT.ERR_INVALID_INVENTORY_SLOT:
+		case PACKETRESULT.SYNAPSE_EVOLUTION_LEVEL_IS_MAX:
 			ProtoBuf.ProtoWriter.WriteInt32(-1190, writer);
 			break;
-		case PACKETRESULT.ERR_INVALID_COUPON_COUNT:
+		case PACKETRESULT.UNKNOW_SYNAPSE_MATERIAL:
 			ProtoBuf.ProtoWriter.WriteInt32(-1191, writer);
 			break;
-		case PACKETRESULT.ERR_INVALID_WEAPON_ID:
+		case PACKETRESULT.SYNAOSESLOT_PERIOD_LEFT:
 			ProtoBuf.ProtoWriter.WriteInt32(-1200, writer);
 			break;
-		case PACKETRESULT.ERR_INVALID_UPGRADE_WEAPON:
+		case PACKETRESULT.NOT_SALE_SLOT_ID:
 			ProtoBuf.ProtoWriter.WriteInt32(-1201, writer);
 			break;
-		case PACKETRESULT.ERR_INVALID_CONDITION:
+		case PACKETRESULT.ALREADY_FRIEND:
 			ProtoBuf.ProtoWriter.WriteInt32(-1300, writer);
 			break;
-		case PACKETRESULT.ERR_INVALID_INVENTORY_SERIAL:
+		case PACKETRESULT.FRIEND_REQUESTLIST_MAX:
 			ProtoBuf.ProtoWriter.WriteInt32(-1301, writer);
 			break;
-		case PACKETRESULT.ERR_INVALID_GP_INVENTORY_SERIAL:
+		case PACKETRESULT.ALREADY_FRIEND_REQUEST:
 			ProtoBuf.ProtoWriter.WriteInt32(-1302, writer);
 			break;
-		case PACKETRESULT.ERR_INVALID_INVEN_POS_MASK:
+		case PACKETRESULT.RECIVE_FRIEND_RECEIVELIST_MAX:
 			ProtoBuf.ProtoWriter.WriteInt32(-1303, writer);
 			break;
-		case PACKETRESULT.ERR_INVALID_COUPON_ID:
+		case PACKETRESULT.FRIEND_NOT_HAVE_RECIVELIST:
 			ProtoBuf.ProtoWriter.WriteInt32(-1400, writer);
 			break;
-		case PACKETRESULT.ERR_INVALID_COUPON_SERIAL:
+		case PACKETRESULT.FRIEND_LIST_MAX:
 			ProtoBuf.ProtoWriter.WriteInt32(-1401, writer);
 			break;
-		case PACKETRESULT.ERR_INVALID_COUPON_COUNT_INSUFFICIENT:
+		case PACKETRESULT.ACCEPT_FRIEND_FRIENDLIST_MAX:
 			ProtoBuf.ProtoWriter.WriteInt32(-1402, writer);
 			break;
-		case PACKETRESULT.ERR_INVALID_MISSION_ID:
+		case PACKETRESULT.NOT_FRIENDS:
 			ProtoBuf.ProtoWriter.WriteInt32(-1500, writer);
 			break;
-		case PACKETRESULT.ERR_INVALID_SHOP_ITEM_COUNT:
+		case PACKETRESULT.FRIEND_NOT_HAVE_REQUSETLIST:
 			ProtoBuf.ProtoWriter.WriteInt32(-1600, writer);
 			break;
-		case PACKETRESULT.ERR_INVALID_FRIEND_STATE:
+		case PACKETRESULT.DUPLICATE_ROOM_GUID:
 			ProtoBuf.ProtoWriter.WriteInt32(-1700, writer);
 			break;
-		case PACKETRESULT.ERR_INVALID_FRIEND_SERIAL:
+		case PACKETRESULT.ROOM_GUID_NOT_FOUNDED:
 			ProtoBuf.ProtoWriter.WriteInt32(-1701, writer);
 			break;
-		case PACKETRESULT.ERR_INVALID_MESSAGE_TYPE:
+		case PACKETRESULT.PLAYER_ENTER_INFO_NOT_FOUNDED:
 			ProtoBuf.ProtoWriter.WriteInt32(-1702, writer);
 			break;
-		case PACKETRESULT.ERR_INVALID_CLAN_MEMBER_STATE:
+		case PACKETRESULT.ALREADY_MAX_EXTENDED_INVEN:
 			ProtoBuf.ProtoWriter.WriteInt32(-1800, writer);
 			break;
-		case PACKETRESULT.ERR_INVALID_CLAN_ITEM_SERIAL:
+		case PACKETRESULT.NOT_ENOUGH_RESEARCH_TIME:
 			ProtoBuf.ProtoWriter.WriteInt32(-1900, writer);
 			break;
-		case PACKETRESULT.ERR_INVALID_CLAN_ITEM_ID:
+		case PACKETRESULT.NOT_REGISTER_BEFORE_RESEARCH:
 			ProtoBuf.ProtoWriter.WriteInt32(-1901, writer);
 			break;
-		case PACKETRESULT.ERR_INVALID_CLAN_ITEM_PERIOD:
+		case PACKETRESULT.ALREADY_REGISTERED_RESEARCH:
 			ProtoBuf.ProtoWriter.WriteInt32(-1902, writer);
 			break;
-		case PACKETRESULT.ERR_CLAN_RESEARCH_DATA_NOT_FOUND:
+		case PACKETRESULT.ALREADY_APPLIED_RESEARCH:
 			ProtoBuf.ProtoWriter.WriteInt32(-2000, writer);
 			break;
-		case PACKETRESULT.ERR_CLAN_RESEARCH_ALREADY_COMMIT:
+		case PACKETRESULT.NOT_REGISTERED_RESEARCH:
 			ProtoBuf.ProtoWriter.WriteInt32(-2001, writer);
 			break;
-		case PACKETRESULT.ERR_CLAN_WAR_CAN_NOT_FOUND:
+		case PACKETRESULT.SKIP_BEFORE_RESEARCH:
 			ProtoBuf.ProtoWriter.WriteInt32(-2100, writer);
 			break;
-		case PACKETRESULT.ERR_RAID_CAN_NOT_FOUND:
+		case PACKETRESULT.IS_NOT_MOSTLATE_RESEARCH:
 			ProtoBuf.ProtoWriter.WriteInt32(-2200, writer);
 			break;
-		case PACKETRESULT.ERR_RAID_ALREADY_CHALLENGED:
+		case PACKETRESULT.NOT_EQUIP_ITEM:
 			ProtoBuf.ProtoWriter.WriteInt32(-2300, writer);
 			break;
-		case PACKETRESULT.ERR_FRIEND_USER_OFFLINE:
+		case PACKETRESULT.ATTENDANCE_NOT_TIME:
 			ProtoBuf.ProtoWriter.WriteInt32(-2400, writer);
 			break;
-		case PACKETRESULT.ERR_INVALID_CHALLENGE_USER_NOT_FOUND:
+		case PACKETRESULT.ONE_AREA_IS_NOT_ABLE_TO_TRANSFER:
 			ProtoBuf.ProtoWriter.WriteInt32(-2500, writer);
 			break;
-		case PACKETRESULT.ERR_INVALID_CHALLENGE_USER_TOO_MANY:
+		case PACKETRESULT.IS_NO_DIFFERENCE_OF_ONEAREA:
 			ProtoBuf.ProtoWriter.WriteInt32(-2501, writer);
 			break;
-		case PACKETRESULT.ERR_INVALID_CHALLENGE_SPOT_COUNT:
+		case PACKETRESULT.DIFFERENT_ITEMTYPE:
 			ProtoBuf.ProtoWriter.WriteInt32(-2502, writer);
 			break;
-		case PACKETRESULT.ERR_INVALID_ALREADY_CHALLENGE:
+		case PACKETRESULT.ITEM_IS_NOT_TRANSFER_MATERIAL:
 			ProtoBuf.ProtoWriter.WriteInt32(-2503, writer);
 			break;
-		case PACKETRESULT.ERR_INVALID_SPOT:
+		case PACKETRESULT.ITEM_IS_NOT_TOP_GRADE:
 			ProtoBuf.ProtoWriter.WriteInt32(-2504, writer);
 			break;
-		case PACKETRESULT.ERR_INVALID_FRIEND_REQUEST_COUNT:
+		case PACKETRESULT.MATERIAL_ITEM_IS_D_GRADE:
 			ProtoBuf.ProtoWriter.WriteInt32(-2505, writer);
 			break;
-		case PACKETRESULT.ERR_RECEIVED_REWARD_CONTINUE:
+		case PACKETRESULT.MATERIAL_IS_NOT_MACHED:
 			ProtoBuf.ProtoWriter.WriteInt32(-2506, writer);
 			break;
-		case PACKETRESULT.ERR_ERROR_REQUEST_CLIENT_DATA:
+		case PACKETRESULT.RESEND_GIFT:
 			ProtoBuf.ProtoWriter.WriteInt32(-2600, writer);
 			break;
-		case PACKETRESULT.ERR_INVALID_WEAPON_DATA:
+		case PACKETRESULT.RESPONSE_STATUS_ERROR:
 			ProtoBuf.ProtoWriter.WriteInt32(-2700, writer);
 			break;
-		case PACKETRESULT.ERR_DUPLICATE_WEAPON_EQUIP:
+		case PACKETRESULT.RESPONSE_RESULT_IS_NONE:
 			ProtoBuf.ProtoWriter.WriteInt32(-2701, writer);
 			break;
-		case PACKETRESULT.ERR_NEED_TUTORIAL_TO_CONNECT:
+		case PACKETRESULT.RESPONSE_EXCEPTION:
 			// These three members sit among the -2700 to -2800 entries but write -2072, -2073 and
 			// -2074. The numbers belong to the members, not to where the cases appear in the list.
 			ProtoBuf.ProtoWriter.WriteInt32(-2072, writer);
 			break;
-		case PACKETRESULT.ERR_CANNOT_EDIT_SLOT_EQUIP:
+		case PACKETRESULT.RESPONSE_RESULT_ERROR:
 			ProtoBuf.ProtoWriter.WriteInt32(-2073, writer);
 			break;
-		case PACKETRESULT.ERR_CANNOT_ALLOW_USER_CLAN_MEMBER:
+		case PACKETRESULT.REQUEST_DATA_IS_NONE:
 			ProtoBuf.ProtoWriter.WriteInt32(-2074, writer);
 			break;
-		case PACKETRESULT.ERR_INSUFFICIENT_MP:
+		case PACKETRESULT.IS_NOT_SAFETY_STAGE:
 			ProtoBuf.ProtoWriter.WriteInt32(-2800, writer);
 			break;
-		case PACKETRESULT.ERR_DB_ERROR:
+		case PACKETRESULT.SYNAPSE_INVENTORY_IS_MAX:
 			ProtoBuf.ProtoWriter.WriteInt32(-2900, writer);
 			break;
-		case PACKETRESULT.ERR_CONFIG_DATA_IS_NULL:
+		case PACKETRESULT.CASH_IS_MAX:
 			ProtoBuf.ProtoWriter.WriteInt32(-2901, writer);
 			break;
-		case PACKETRESULT.ERR_OPERATION_LIST_IS_NULL:
+		case PACKETRESULT.GOLD_IS_MAX:
 			ProtoBuf.ProtoWriter.WriteInt32(-2902, writer);
 			break;
-		case PACKETRESULT.ERR_OPERATION_SERIAL_IS_NOT_FOUND:
+		case PACKETRESULT.SOCIALPOINT_IS_MAX:
 			ProtoBuf.ProtoWriter.WriteInt32(-2903, writer);
 			break;
-		case PACKETRESULT.ERR_OPERATION_SERIAL_ALREADY_EXIST:
+		case PACKETRESULT.TICKE_IS_MAX:
 			ProtoBuf.ProtoWriter.WriteInt32(-2904, writer);
 			break;
-		case PACKETRESULT.ERR_OPERATION_CASH_CACHE_IS_NOT_FOUND:
+		case PACKETRESULT.MEDAL_IS_MAX:
 			ProtoBuf.ProtoWriter.WriteInt32(-2905, writer);
 			break;
-		case PACKETRESULT.ERR_OPERATION_CASH_CACHE_ALREADY_EXIST:
+		case PACKETRESULT.COUPON_IS_MAX:
 			ProtoBuf.ProtoWriter.WriteInt32(-2906, writer);
 			break;
-		case PACKETRESULT.ERR_OPERATION_CASH_CACHE_COUNT_CONFIG_NULL:
+		case PACKETRESULT.WALLET_IS_MAX:
 			ProtoBuf.ProtoWriter.WriteInt32(-2907, writer);
 			break;
-		case PACKETRESULT.ERR_OPERATION_CASH_CACHE_ITEM_ID_CONFIG_NULL:
+		case PACKETRESULT.TICKET_IS_MAXIMUM_VALUE:
 			ProtoBuf.ProtoWriter.WriteInt32(-2908, writer);
 			break;
-		case PACKETRESULT.ERR_OPERATION_CASH_CACHE_ITEM_COUNT_CONFIG_NULL:
+		case PACKETRESULT.ALREADY_BUY:
 			ProtoBuf.ProtoWriter.WriteInt32(-2909, writer);
 			break;
-		case PACKETRESULT.ERR_NOT_FOUND_CASH_ITEM:
+		case PACKETRESULT.IS_REWARD_PERIOD_REMAINS:
 			ProtoBuf.ProtoWriter.WriteInt32(-2910, writer);
 			break;
-		case PACKETRESULT.ERR_INCORRECT_VALUE_WEAPON:
+		case PACKETRESULT.IS_OVER_BUY_LEVEL:
 			ProtoBuf.ProtoWriter.WriteInt32(-2911, writer);
 			break;
-		case PACKETRESULT.ERR_INVALID_PRODUCT_ID:
+		case PACKETRESULT.IS_OVER_FREE_BUY_COUNT:
 			ProtoBuf.ProtoWriter.WriteInt32(-2912, writer);
 			break;
-		case PACKETRESULT.ERR_FAIL_CREATE_MAP:
+		case PACKETRESULT.UNKNOW_ORDERID:
 			ProtoBuf.ProtoWriter.WriteInt32(-2913, writer);
 			break;
-		case PACKETRESULT.ERR_FAIL_CREATE_NPC:
+		case PACKETRESULT.UNKNOW_RECEIPT:
 			ProtoBuf.ProtoWriter.WriteInt32(-2914, writer);
 			break;
-		case PACKETRESULT.ERR_FAIL_CREATE_NPC_AI:
+		case PACKETRESULT.ALREADY_COMPLETED_STATUS:
 			ProtoBuf.ProtoWriter.WriteInt32(-2915, writer);
 			break;
-		case PACKETRESULT.ERR_NOT_FOUND_USER:
+		case PACKETRESULT.REQUEST_PARAMETER_IS_NOT_NORMAL:
 			ProtoBuf.ProtoWriter.WriteInt32(-3000, writer);
 			break;
-		case PACKETRESULT.ERR_NOT_FOUND_USER_GROUP_CHANNEL:
+		case PACKETRESULT.CAN_NOT_REVENGE:
 			ProtoBuf.ProtoWriter.WriteInt32(-3001, writer);
 			break;
-		case PACKETRESULT.ERR_NOT_FOUND_USER_GROUP_LOBBY:
+		case PACKETRESULT.DUEL_ENTER_INFO_IS_NONE:
 			ProtoBuf.ProtoWriter.WriteInt32(-3002, writer);
 			break;
-		case PACKETRESULT.ERR_NOT_FOUND_USER_GROUP_BATTLE:
+		case PACKETRESULT.DUEL_RESULT_IS_NOT_MATCH_ON_SERVER:
 			ProtoBuf.ProtoWriter.WriteInt32(-3003, writer);
 			break;
-		case PACKETRESULT.ERR_NOT_FOUND_ROOM:
+		case PACKETRESULT.DUEL_STATUS_IS_NOT_MATCHED:
 			ProtoBuf.ProtoWriter.WriteInt32(-3004, writer);
 			break;
-		case PACKETRESULT.ERR_NOT_FOUND_SERVER_INFO:
+		case PACKETRESULT.DUEL_STATUS_IS_NOT_PREPARE:
 			ProtoBuf.ProtoWriter.WriteInt32(-3005, writer);
 			break;
-		case PACKETRESULT.ERR_NOT_FOUND_MQ_INFO:
+		case PACKETRESULT.AI_MATCHING_FAIL:
 			ProtoBuf.ProtoWriter.WriteInt32(-3006, writer);
 			break;
-		case PACKETRESULT.ERR_NOT_FOUND_Q_INFO:
+		case PACKETRESULT.REJECTED_DUEL_REVENGE:
 			ProtoBuf.ProtoWriter.WriteInt32(-3007, writer);
 			break;
-		case PACKETRESULT.ERR_NOT_FOUND_MAP:
+		case PACKETRESULT.MATCH_USERINFO_IS_NONE:
 			ProtoBuf.ProtoWriter.WriteInt32(-3008, writer);
 			break;
-		case PACKETRESULT.ERR_NOT_FOUND_OBJECT:
+		case PACKETRESULT.MATCH_USER_ENTER_INFO_IS_NONE:
 			ProtoBuf.ProtoWriter.WriteInt32(-3009, writer);
 			break;
-		case PACKETRESULT.ERR_NOT_FOUND_ENTITY:
+		case PACKETRESULT.UNKOWN_REGTYPE:
 			ProtoBuf.ProtoWriter.WriteInt32(-3100, writer);
 			break;
-		case PACKETRESULT.ERR_NOT_FOUND_NEW_MEMBER:
+		case PACKETRESULT.ALREADY_INSERTED_REGID:
 			ProtoBuf.ProtoWriter.WriteInt32(-3101, writer);
 			break;
-		case PACKETRESULT.ERR_NOT_FOUND_OLD_MEMBER:
+		case PACKETRESULT.NOT_REGISTERED_ID:
 			ProtoBuf.ProtoWriter.WriteInt32(-3102, writer);
 			break;
-		case PACKETRESULT.ERR_UNKNOWN:
+		case PACKETRESULT.ALREADY_COMPLETE_TUTORIAL:
 			// ERR_UNKNOWN is an ordinary listed code with its own number. It is not a catch-all:
 			// an unlisted enum value still reaches the default branch.
 			ProtoBuf.ProtoWriter.WriteInt32(-3200, writer);

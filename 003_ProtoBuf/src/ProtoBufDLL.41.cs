@@ -50,484 +50,484 @@ public sealed partial class ProtoBufDLL : TypeModel
                         case 0:
                             // Zero maps to FAIL, and -1 maps to SUCCESS, so a zero or default
                             // value on the wire does not mean success.
-                            b = dystopia.protocol.packetresult.PACKETRESULT.FAIL;
+                            b = dystopia.protocol.packetresult.PACKETRESULT.RESULT_OK;
                             break;
                         case -1:
-                            b = dystopia.protocol.packetresult.PACKETRESULT.SUCCESS;
+                            b = dystopia.protocol.packetresult.PACKETRESULT.UNKNOWN_ERROR;
                             break;
                         case -2:
-                            b = dystopia.protocol.packetresult.PACKETRESULT.UNKNOWN;
+                            b = dystopia.protocol.packetresult.PACKETRESULT.VERSION_IS_LOWER;
                             break;
                         case -3:
-                            b = dystopia.protocol.packetresult.PACKETRESULT.SERVER_TIMEOUT;
+                            b = dystopia.protocol.packetresult.PACKETRESULT.GAMEDATA_VERSION_IS_NOT_MATCHED;
                             break;
                         case -10:
-                            b = dystopia.protocol.packetresult.PACKETRESULT.ALREADY_SIGNIN;
+                            b = dystopia.protocol.packetresult.PACKETRESULT.PACKET_ERROR;
                             break;
                         case -11:
-                            b = dystopia.protocol.packetresult.PACKETRESULT.NOT_EXIST_USER;
+                            b = dystopia.protocol.packetresult.PACKETRESULT.INVALIDE_PLATFORM_ERROR;
                             break;
                         case -12:
-                            b = dystopia.protocol.packetresult.PACKETRESULT.WRONG_PASSWORD;
+                            b = dystopia.protocol.packetresult.PACKETRESULT.DB_SELECTION_FAILED;
                             break;
                         case -13:
-                            b = dystopia.protocol.packetresult.PACKETRESULT.NOT_SIGNIN;
+                            b = dystopia.protocol.packetresult.PACKETRESULT.COST_NOT_ENOUGH;
                             break;
                         case -14:
-                            b = dystopia.protocol.packetresult.PACKETRESULT.UNMATCHED_CONNECTION;
+                            b = dystopia.protocol.packetresult.PACKETRESULT.COST_LIMIT_OVER;
                             break;
                         case -15:
-                            b = dystopia.protocol.packetresult.PACKETRESULT.ADD_SESSION_FAIL;
+                            b = dystopia.protocol.packetresult.PACKETRESULT.COST_NOT_MATCHED;
                             break;
                         case -16:
-                            b = dystopia.protocol.packetresult.PACKETRESULT.ALREADY_EXIST_USER;
+                            b = dystopia.protocol.packetresult.PACKETRESULT.COST_TYPE_NOT_MATCHED;
                             break;
                         case -17:
-                            b = dystopia.protocol.packetresult.PACKETRESULT.ADD_USER_SESSION_MAP_FAIL;
+                            b = dystopia.protocol.packetresult.PACKETRESULT.NOT_END_TIME;
                             break;
                         case -18:
-                            b = dystopia.protocol.packetresult.PACKETRESULT.ADD_USER_SESSION_PAIR_FAIL;
+                            b = dystopia.protocol.packetresult.PACKETRESULT.CHARACTER_STATUS_IS_NOT_NORMAL;
                             break;
                         case -19:
-                            b = dystopia.protocol.packetresult.PACKETRESULT.SESSION_NOT_FOUND;
+                            b = dystopia.protocol.packetresult.PACKETRESULT.STATUS_NOT_ENTER;
                             break;
                         case -20:
-                            b = dystopia.protocol.packetresult.PACKETRESULT.ID_MISS_MATCH;
+                            b = dystopia.protocol.packetresult.PACKETRESULT.ABNORMAL_VALUES;
                             break;
                         case -21:
-                            b = dystopia.protocol.packetresult.PACKETRESULT.TOKEN_MISS_MATCH;
+                            b = dystopia.protocol.packetresult.PACKETRESULT.REQUESTDATA_NOT_MATCHED;
                             break;
                         case -22:
-                            b = dystopia.protocol.packetresult.PACKETRESULT.SESSION_ALREADY_EXIST;
+                            b = dystopia.protocol.packetresult.PACKETRESULT.DATA_SELECTION_FAILED;
                             break;
                         case -23:
-                            b = dystopia.protocol.packetresult.PACKETRESULT.UDP_SERVER_PORT_FULL;
+                            b = dystopia.protocol.packetresult.PACKETRESULT.UNKNOWN_REWARD_TYPE;
                             break;
                         case -24:
-                            b = dystopia.protocol.packetresult.PACKETRESULT.TOKEN_MAKE_FAIL;
+                            b = dystopia.protocol.packetresult.PACKETRESULT.CHARACTER_NOT_MATCHED;
                             break;
                         case -25:
-                            b = dystopia.protocol.packetresult.PACKETRESULT.USER_COUNT_FULL;
+                            b = dystopia.protocol.packetresult.PACKETRESULT.ITEM_NOT_MATCHED;
                             break;
                         case -26:
-                            b = dystopia.protocol.packetresult.PACKETRESULT.SIGNUP_SESSION_MAP_FAIL;
+                            b = dystopia.protocol.packetresult.PACKETRESULT.EXPIRE_TIME_OUT;
                             break;
                         case -27:
-                            b = dystopia.protocol.packetresult.PACKETRESULT.SESSION_ALREADY_UDP_BINDED;
+                            b = dystopia.protocol.packetresult.PACKETRESULT.EXCEEDING_USE_COUNT;
                             break;
                         case -28:
-                            b = dystopia.protocol.packetresult.PACKETRESULT.UDP_SOCKET_NOT_BINDED;
+                            b = dystopia.protocol.packetresult.PACKETRESULT.ITEM_IS_LOCKED;
                             break;
                         case -29:
-                            b = dystopia.protocol.packetresult.PACKETRESULT.BAD_UDP_TEST_SOCKET_CONTEXT;
+                            b = dystopia.protocol.packetresult.PACKETRESULT.ITEM_STATUS_IS_EQUIP;
                             break;
                         case -30:
-                            b = dystopia.protocol.packetresult.PACKETRESULT.BAD_SOCKET;
+                            b = dystopia.protocol.packetresult.PACKETRESULT.USE_COUNT_REMAINS;
                             break;
                         case -31:
-                            b = dystopia.protocol.packetresult.PACKETRESULT.BAD_SESSION_ID;
+                            b = dystopia.protocol.packetresult.PACKETRESULT.CHARACTER_LEVEL_IS_NOT_UNLOCKED;
                             break;
                         case -32:
-                            b = dystopia.protocol.packetresult.PACKETRESULT.ACCEPT_FAIL;
+                            b = dystopia.protocol.packetresult.PACKETRESULT.SYNAPSE_NOT_MATCHED;
                             break;
                         case -33:
-                            b = dystopia.protocol.packetresult.PACKETRESULT.TOKEN_COOKIE_TIME_OUT;
+                            b = dystopia.protocol.packetresult.PACKETRESULT.MATERIAL_IS_NOT_MATERIALTYPE;
                             break;
                         case -34:
-                            b = dystopia.protocol.packetresult.PACKETRESULT.TOKEN_COOKIE_REPLAY;
+                            b = dystopia.protocol.packetresult.PACKETRESULT.MATERIAL_ITEM_NOT_ENOUGH;
                             break;
                         case -35:
-                            b = dystopia.protocol.packetresult.PACKETRESULT.VERIFY_TOKEN_FAIL;
+                            b = dystopia.protocol.packetresult.PACKETRESULT.MATERIAL_ITEM_COUNT_DIFFERENT;
                             break;
                         case -36:
-                            b = dystopia.protocol.packetresult.PACKETRESULT.VERIFY_SERVER_PORT_FAIL;
+                            b = dystopia.protocol.packetresult.PACKETRESULT.INVENTORY_IS_FULL;
                             break;
                         case -37:
-                            b = dystopia.protocol.packetresult.PACKETRESULT.VERIFY_UDP_TEST_TOKEN_FAIL;
-                            break;
-                        case -38:
-                            b = dystopia.protocol.packetresult.PACKETRESULT.VERIFY_UDP_TEST_PORT_FAIL;
-                            break;
-                        case -100:
-                            b = dystopia.protocol.packetresult.PACKETRESULT.USERDATA_INIT_FAIL;
-                            break;
-                        case -101:
                             b = dystopia.protocol.packetresult.PACKETRESULT.UNKNOWN_USER;
                             break;
+                        case -38:
+                            b = dystopia.protocol.packetresult.PACKETRESULT.ITEM_DOES_NOT_EXIST;
+                            break;
+                        case -100:
+                            b = dystopia.protocol.packetresult.PACKETRESULT.ACCOUNT_INFO_IS_NONE;
+                            break;
+                        case -101:
+                            b = dystopia.protocol.packetresult.PACKETRESULT.PASSWORD_NOT_MATCHED;
+                            break;
                         case -200:
-                            b = dystopia.protocol.packetresult.PACKETRESULT.SIGNIN_SESSION_MAP_FAIL;
+                            b = dystopia.protocol.packetresult.PACKETRESULT.ALEADY_GENERATED_ACCOUNT_ID;
                             break;
                         case -201:
-                            b = dystopia.protocol.packetresult.PACKETRESULT.LEAVE_SESSION_MAP_FAIL;
+                            b = dystopia.protocol.packetresult.PACKETRESULT.DUPLICATED_NICKNAME;
                             break;
                         case -300:
-                            b = dystopia.protocol.packetresult.PACKETRESULT.TOKEN_COOKIE_EXIST;
+                            b = dystopia.protocol.packetresult.PACKETRESULT.CAN_TAKES_GOLD_OVER;
                             break;
                         case -301:
-                            b = dystopia.protocol.packetresult.PACKETRESULT.TOKEN_COOKIE_ID_NOT_MATCH;
+                            b = dystopia.protocol.packetresult.PACKETRESULT.STAGE_STATUS_IS_NOT_NORMAL;
                             break;
                         case -302:
-                            b = dystopia.protocol.packetresult.PACKETRESULT.BAD_TOKEN_COOKI;
+                            b = dystopia.protocol.packetresult.PACKETRESULT.CAN_TAKES_EXP_OVER;
                             break;
                         case -303:
-                            b = dystopia.protocol.packetresult.PACKETRESULT.REVEIVE_FAILL;
+                            b = dystopia.protocol.packetresult.PACKETRESULT.UNKNOWN_ENEMY_DROP_ITEM;
                             break;
                         case -304:
-                            b = dystopia.protocol.packetresult.PACKETRESULT.SEND_FAILL;
+                            b = dystopia.protocol.packetresult.PACKETRESULT.BEFORE_STAGE_NOT_CLEARED;
                             break;
                         case -305:
-                            b = dystopia.protocol.packetresult.PACKETRESULT.LOGIN_FAIL;
+                            b = dystopia.protocol.packetresult.PACKETRESULT.ENEMY_DROP_ITEM_LIMIT_OVER;
                             break;
                         case -400:
-                            b = dystopia.protocol.packetresult.PACKETRESULT.NOT_EXIST_REQUEST;
+                            b = dystopia.protocol.packetresult.PACKETRESULT.ALREADY_ENTER_TRAINING;
                             break;
                         case -401:
-                            b = dystopia.protocol.packetresult.PACKETRESULT.REJECT_REQUESTED;
+                            b = dystopia.protocol.packetresult.PACKETRESULT.TRAINING_STATUS_IS_NOT_TRAINING;
                             break;
                         case -402:
-                            b = dystopia.protocol.packetresult.PACKETRESULT.FRIEND_REQUEST_ERROR;
+                            b = dystopia.protocol.packetresult.PACKETRESULT.IMPOSSIBLE_TRAINING_CHARACTER_LEVEL;
                             break;
                         case 500:
-                            b = dystopia.protocol.packetresult.PACKETRESULT.EXTEND_PACKETRESULT_BOUNDARY;
+                            b = dystopia.protocol.packetresult.PACKETRESULT.SKILLPOINT_NOT_ENOUGH;
                             break;
                         case -501:
-                            b = dystopia.protocol.packetresult.PACKETRESULT.THREAD_NEW_FAIL;
+                            b = dystopia.protocol.packetresult.PACKETRESULT.ALREADY_LEARNED_SKILL;
                             break;
                         case -502:
-                            b = dystopia.protocol.packetresult.PACKETRESULT.THREAD_EXECUTE_FAIL;
+                            b = dystopia.protocol.packetresult.PACKETRESULT.ACTIVE_LEVEL_IS_OVER;
                             break;
                         case -503:
-                            b = dystopia.protocol.packetresult.PACKETRESULT.IOCP_INIT_FAIL;
+                            b = dystopia.protocol.packetresult.PACKETRESULT.DUPLICATED_LEADING_SKILL;
                             break;
                         case -504:
-                            b = dystopia.protocol.packetresult.PACKETRESULT.NOT_EXIST_ROOM;
+                            b = dystopia.protocol.packetresult.PACKETRESULT.NOT_LEARN_LEADINGSKILL;
                             break;
                         case -505:
-                            b = dystopia.protocol.packetresult.PACKETRESULT.CANT_CREATE_ROOM;
+                            b = dystopia.protocol.packetresult.PACKETRESULT.SKILL_POINT_NOT_MATCHED;
                             break;
                         case -506:
-                            b = dystopia.protocol.packetresult.PACKETRESULT.NOT_ENTERED_ROOM;
+                            b = dystopia.protocol.packetresult.PACKETRESULT.SKILL_CATEGORY_NOT_MATCHED;
                             break;
                         case -507:
-                            b = dystopia.protocol.packetresult.PACKETRESULT.ROOM_FULL;
+                            b = dystopia.protocol.packetresult.PACKETRESULT.SKILL_CHARACTERID_NOT_MATCHED;
                             break;
                         case -600:
-                            b = dystopia.protocol.packetresult.PACKETRESULT.MATCH_FAIL;
+                            b = dystopia.protocol.packetresult.PACKETRESULT.QUEST_STATUS_IS_NOT_STANBY;
                             break;
                         case -700:
-                            b = dystopia.protocol.packetresult.PACKETRESULT.NAV_MESH_LOAD_FAIL;
+                            b = dystopia.protocol.packetresult.PACKETRESULT.ITEM_SELL_COUNT_NOT_ENOUGH;
                             break;
                         case -800:
-                            b = dystopia.protocol.packetresult.PACKETRESULT.BAD_CHARACTER_DATA;
+                            b = dystopia.protocol.packetresult.PACKETRESULT.IMPOSSIBLE_REINFORCE_ITEM;
                             break;
                         case -801:
-                            b = dystopia.protocol.packetresult.PACKETRESULT.CHARECTER_ALREADY_EXIST;
+                            b = dystopia.protocol.packetresult.PACKETRESULT.IMPOSSIBLE_MATERIAL_ITEM;
                             break;
                         case -802:
-                            b = dystopia.protocol.packetresult.PACKETRESULT.BAD_SERVER_ROOM_INFO;
+                            b = dystopia.protocol.packetresult.PACKETRESULT.REINFORCE_ITEM_ISLOCK;
                             break;
                         case -803:
-                            b = dystopia.protocol.packetresult.PACKETRESULT.INVALID_USER_LIFE_COUNT;
+                            b = dystopia.protocol.packetresult.PACKETRESULT.REINFORCE_ITEM_MAXIMUN_REINFORCENUM;
                             break;
                         case -804:
-                            b = dystopia.protocol.packetresult.PACKETRESULT.LOW_LEVEL;
+                            b = dystopia.protocol.packetresult.PACKETRESULT.DIFFERENT_ITEMCOLUMNTYPE;
                             break;
                         case -900:
-                            b = dystopia.protocol.packetresult.PACKETRESULT.BAD_NET_CONDITION;
+                            b = dystopia.protocol.packetresult.PACKETRESULT.ENTERED_PRESET_IS_NOT_MATCHED;
                             break;
                         case -901:
-                            b = dystopia.protocol.packetresult.PACKETRESULT.NOT_MATCHED;
+                            b = dystopia.protocol.packetresult.PACKETRESULT.TAKEGOLD_IS_UNDER_THAN_KILLINFO;
                             break;
                         case -902:
-                            b = dystopia.protocol.packetresult.PACKETRESULT.OPPONENT_CANCELED;
+                            b = dystopia.protocol.packetresult.PACKETRESULT.TAKEGOLD_IS_OVER_THAN_KILLINFO;
                             break;
                         case -903:
-                            b = dystopia.protocol.packetresult.PACKETRESULT.MATCH_SERVER_NOT_CONNECTED;
+                            b = dystopia.protocol.packetresult.PACKETRESULT.DIFFERENT_TAKESEXPSUM_AND_TAKEEXP;
                             break;
                         case -1000:
-                            b = dystopia.protocol.packetresult.PACKETRESULT.DATABASE_ERROR;
+                            b = dystopia.protocol.packetresult.PACKETRESULT.LASTE_CLEARDED_STAGE_IS_NOT_UNLOCKED;
                             break;
                         case -1010:
-                            b = dystopia.protocol.packetresult.PACKETRESULT.REDIS_ERROR;
+                            b = dystopia.protocol.packetresult.PACKETRESULT.CLEAR_REWARD_INFO_IS_NONE;
                             break;
                         case -1011:
-                            b = dystopia.protocol.packetresult.PACKETRESULT.REDIS_NOT_CONNECTED;
+                            b = dystopia.protocol.packetresult.PACKETRESULT.ALREADY_TAKED_CLEAR_REWARD;
                             break;
                         case -1110:
-                            b = dystopia.protocol.packetresult.PACKETRESULT.DB_NOT_CONNECTED;
+                            b = dystopia.protocol.packetresult.PACKETRESULT.SLOT_IS_NOT_EMPTY;
                             break;
                         case -1111:
-                            b = dystopia.protocol.packetresult.PACKETRESULT.USER_RANK_SELECT_ERROR;
+                            b = dystopia.protocol.packetresult.PACKETRESULT.HAVE_SLOT_IS_EMPTY;
                             break;
                         case -1112:
-                            b = dystopia.protocol.packetresult.PACKETRESULT.ACCOUNT_SELECT_ERROR;
+                            b = dystopia.protocol.packetresult.PACKETRESULT.HAVE_SLOT_OVER;
                             break;
                         case -1113:
-                            b = dystopia.protocol.packetresult.PACKETRESULT.USER_SELECT_ERROR;
+                            b = dystopia.protocol.packetresult.PACKETRESULT.IS_FIRST_CHARCTER_SLOT;
                             break;
                         case -1120:
-                            b = dystopia.protocol.packetresult.PACKETRESULT.SP_INSERT_REQUEST_ERROR;
+                            b = dystopia.protocol.packetresult.PACKETRESULT.SLOT_IS_MAX;
                             break;
                         case -1130:
-                            b = dystopia.protocol.packetresult.PACKETRESULT.SP_UPDATE_REQUEST_ERROR;
+                            b = dystopia.protocol.packetresult.PACKETRESULT.SLOT_IS_EMPTY;
                             break;
                         case -1140:
-                            b = dystopia.protocol.packetresult.PACKETRESULT.SP_DELETE_REQUEST_ERROR;
+                            b = dystopia.protocol.packetresult.PACKETRESULT.SELECTED_CHARACTER_CAN_NOT_DELETE;
                             break;
                         case -1141:
-                            b = dystopia.protocol.packetresult.PACKETRESULT.REQUEST_NOT_FOUND;
+                            b = dystopia.protocol.packetresult.PACKETRESULT.CHARACTER_MUST_HAVE_ONE_MORE;
                             break;
                         case -1150:
-                            b = dystopia.protocol.packetresult.PACKETRESULT.SP_SELECT_REQUEST_ERROR;
+                            b = dystopia.protocol.packetresult.PACKETRESULT.IMPOSSIBLE_REEVALUATE_ITEM;
                             break;
                         case -1160:
-                            b = dystopia.protocol.packetresult.PACKETRESULT.FRIEND_REQUST_ERROR;
+                            b = dystopia.protocol.packetresult.PACKETRESULT.EVOLUTION_ITEM_GRADE_IS_S;
                             break;
                         case -1161:
-                            b = dystopia.protocol.packetresult.PACKETRESULT.RECEIVE_REQUEST_ERROR;
+                            b = dystopia.protocol.packetresult.PACKETRESULT.REINFORCE_IS_NOT_FIVE;
                             break;
                         case -1162:
-                            b = dystopia.protocol.packetresult.PACKETRESULT.SENT_REQUEST_ERROR;
+                            b = dystopia.protocol.packetresult.PACKETRESULT.EVOLUTION_ID_DOSE_NOT_EXISTS;
                             break;
                         case -1170:
-                            b = dystopia.protocol.packetresult.PACKETRESULT.FRIEND_ACCEPT_ERROR;
+                            b = dystopia.protocol.packetresult.PACKETRESULT.IS_NOT_AVAILABLE_LEVEL;
                             break;
                         case -1171:
-                            b = dystopia.protocol.packetresult.PACKETRESULT.INVALID_FRIEND_SEEQ;
+                            b = dystopia.protocol.packetresult.PACKETRESULT.ALREADY_SYNAPSE_EQUIPPED;
                             break;
                         case -1172:
-                            b = dystopia.protocol.packetresult.PACKETRESULT.ACCEPTE_REQUEST_ERROR;
+                            b = dystopia.protocol.packetresult.PACKETRESULT.ALREADY_SYNAPSE_CLEAR;
                             break;
                         case -1173:
-                            b = dystopia.protocol.packetresult.PACKETRESULT.INSERT_FRIEND_ERROR;
+                            b = dystopia.protocol.packetresult.PACKETRESULT.ALREADY_ANOTHER_SYNAPSE_EQUIPPED;
                             break;
                         case -1174:
-                            b = dystopia.protocol.packetresult.PACKETRESULT.FRIEND_SPLIT_REQUEST_ERROR;
+                            b = dystopia.protocol.packetresult.PACKETRESULT.NOT_OPEN_SYNAPSE_SLOT;
                             break;
                         case -1175:
-                            b = dystopia.protocol.packetresult.PACKETRESULT.SELECT_FRIEND_ERROR;
+                            b = dystopia.protocol.packetresult.PACKETRESULT.NOT_MATCHED_CATEGORY;
                             break;
                         case -1176:
-                            b = dystopia.protocol.packetresult.PACKETRESULT.NOT_FOUND_FRIEND;
+                            b = dystopia.protocol.packetresult.PACKETRESULT.NOT_SLOT_OPEN_LEVEL;
                             break;
                         case -1180:
-                            b = dystopia.protocol.packetresult.PACKETRESULT.ACCEPTE_FRIEND_ERROR;
+                            b = dystopia.protocol.packetresult.PACKETRESULT.SYNAPSE_COUNT_NOT_ENOUGH;
                             break;
                         case -1181:
-                            b = dystopia.protocol.packetresult.PACKETRESULT.NOT_EXIST_ACCEPTED_REQUEST;
+                            b = dystopia.protocol.packetresult.PACKETRESULT.SYNAPSE_ALREADY_MAX_LEVEL;
                             break;
                         case -1190:
-                            b = dystopia.protocol.packetresult.PACKETRESULT.REJECT_REQUEST_ERROR;
+                            b = dystopia.protocol.packetresult.PACKETRESULT.SYNAPSE_EVOLUTION_LEVEL_IS_MAX;
                             break;
                         case -1191:
-                            b = dystopia.protocol.packetresult.PACKETRESULT.NOT_EXIST_REJECTED_REQUEST;
+                            b = dystopia.protocol.packetresult.PACKETRESULT.UNKNOW_SYNAPSE_MATERIAL;
                             break;
                         case -1200:
-                            b = dystopia.protocol.packetresult.PACKETRESULT.SELECT_OTHER_USER_INFO_ERROR;
+                            b = dystopia.protocol.packetresult.PACKETRESULT.SYNAOSESLOT_PERIOD_LEFT;
                             break;
                         case -1201:
-                            b = dystopia.protocol.packetresult.PACKETRESULT.SELECT_MY_USER_INFO_ERROR;
+                            b = dystopia.protocol.packetresult.PACKETRESULT.NOT_SALE_SLOT_ID;
                             break;
                         case -1300:
-                            b = dystopia.protocol.packetresult.PACKETRESULT.QUEST_STAUTS_HAS_ERROR;
+                            b = dystopia.protocol.packetresult.PACKETRESULT.ALREADY_FRIEND;
                             break;
                         case -1301:
-                            b = dystopia.protocol.packetresult.PACKETRESULT.QUEST_STATUS_INSERT_FAIL;
+                            b = dystopia.protocol.packetresult.PACKETRESULT.FRIEND_REQUESTLIST_MAX;
                             break;
                         case -1302:
-                            b = dystopia.protocol.packetresult.PACKETRESULT.QUEST_STATUS_UPDATE_FAIL;
+                            b = dystopia.protocol.packetresult.PACKETRESULT.ALREADY_FRIEND_REQUEST;
                             break;
                         case -1303:
-                            b = dystopia.protocol.packetresult.PACKETRESULT.QUEST_NOT_EXIST;
+                            b = dystopia.protocol.packetresult.PACKETRESULT.RECIVE_FRIEND_RECEIVELIST_MAX;
                             break;
                         case -1400:
-                            b = dystopia.protocol.packetresult.PACKETRESULT.BAD_PACKET;
+                            b = dystopia.protocol.packetresult.PACKETRESULT.FRIEND_NOT_HAVE_RECIVELIST;
                             break;
                         case -1401:
-                            b = dystopia.protocol.packetresult.PACKETRESULT.NOT_MATCHED_USER;
+                            b = dystopia.protocol.packetresult.PACKETRESULT.FRIEND_LIST_MAX;
                             break;
                         case -1402:
-                            b = dystopia.protocol.packetresult.PACKETRESULT.NOT_EXIST_MAIL_REQUEST;
+                            b = dystopia.protocol.packetresult.PACKETRESULT.ACCEPT_FRIEND_FRIENDLIST_MAX;
                             break;
                         case -1500:
-                            b = dystopia.protocol.packetresult.PACKETRESULT.ABSTRACT_SKILL_SET_INIT_ERROR;
+                            b = dystopia.protocol.packetresult.PACKETRESULT.NOT_FRIENDS;
                             break;
                         case -1600:
-                            b = dystopia.protocol.packetresult.PACKETRESULT.OBJECT_MANAGER_INIT_ERROR;
+                            b = dystopia.protocol.packetresult.PACKETRESULT.FRIEND_NOT_HAVE_REQUSETLIST;
                             break;
                         case -1700:
-                            b = dystopia.protocol.packetresult.PACKETRESULT.GAMEWORLD_POOL_INIT_ERROR;
+                            b = dystopia.protocol.packetresult.PACKETRESULT.DUPLICATE_ROOM_GUID;
                             break;
                         case -1701:
-                            b = dystopia.protocol.packetresult.PACKETRESULT.QUEST_MANAGER_INIT_ERROR;
+                            b = dystopia.protocol.packetresult.PACKETRESULT.ROOM_GUID_NOT_FOUNDED;
                             break;
                         case -1702:
-                            b = dystopia.protocol.packetresult.PACKETRESULT.BAD_TIMER;
+                            b = dystopia.protocol.packetresult.PACKETRESULT.PLAYER_ENTER_INFO_NOT_FOUNDED;
                             break;
                         case -1800:
-                            b = dystopia.protocol.packetresult.PACKETRESULT.MONGODB_INIT_ERROR;
+                            b = dystopia.protocol.packetresult.PACKETRESULT.ALREADY_MAX_EXTENDED_INVEN;
                             break;
                         case -1900:
-                            b = dystopia.protocol.packetresult.PACKETRESULT.MATCH_INIT_ERROR;
+                            b = dystopia.protocol.packetresult.PACKETRESULT.NOT_ENOUGH_RESEARCH_TIME;
                             break;
                         case -1901:
-                            b = dystopia.protocol.packetresult.PACKETRESULT.MATCH_AREA_INIT_ERROR;
+                            b = dystopia.protocol.packetresult.PACKETRESULT.NOT_REGISTER_BEFORE_RESEARCH;
                             break;
                         case -1902:
-                            b = dystopia.protocol.packetresult.PACKETRESULT.MATCH_AREA_COUNT_OVER;
+                            b = dystopia.protocol.packetresult.PACKETRESULT.ALREADY_REGISTERED_RESEARCH;
                             break;
                         case -2000:
-                            b = dystopia.protocol.packetresult.PACKETRESULT.LOG_INIT_ERROR;
+                            b = dystopia.protocol.packetresult.PACKETRESULT.ALREADY_APPLIED_RESEARCH;
                             break;
                         case -2001:
-                            b = dystopia.protocol.packetresult.PACKETRESULT.LOG_WRITE_ERROR;
+                            b = dystopia.protocol.packetresult.PACKETRESULT.NOT_REGISTERED_RESEARCH;
                             break;
                         case -2100:
-                            b = dystopia.protocol.packetresult.PACKETRESULT.REDIS_INIT_ERROR;
+                            b = dystopia.protocol.packetresult.PACKETRESULT.SKIP_BEFORE_RESEARCH;
                             break;
                         case -2200:
-                            b = dystopia.protocol.packetresult.PACKETRESULT.SESSION_MANAGER_INIT_ERROR;
+                            b = dystopia.protocol.packetresult.PACKETRESULT.IS_NOT_MOSTLATE_RESEARCH;
                             break;
                         case -2300:
-                            b = dystopia.protocol.packetresult.PACKETRESULT.SERVER_PROCESS_INIT_ERROR;
+                            b = dystopia.protocol.packetresult.PACKETRESULT.NOT_EQUIP_ITEM;
                             break;
                         case -2400:
-                            b = dystopia.protocol.packetresult.PACKETRESULT.TOKEN_MANAGER_INIT_ERROR;
+                            b = dystopia.protocol.packetresult.PACKETRESULT.ATTENDANCE_NOT_TIME;
                             break;
                         case -2500:
-                            b = dystopia.protocol.packetresult.PACKETRESULT.PACKET_PROCESS_ERROR;
+                            b = dystopia.protocol.packetresult.PACKETRESULT.ONE_AREA_IS_NOT_ABLE_TO_TRANSFER;
                             break;
                         case -2501:
-                            b = dystopia.protocol.packetresult.PACKETRESULT.REACTOR_NOT_EXIST;
+                            b = dystopia.protocol.packetresult.PACKETRESULT.IS_NO_DIFFERENCE_OF_ONEAREA;
                             break;
                         case -2502:
-                            b = dystopia.protocol.packetresult.PACKETRESULT.SOCKET_NOT_EXIST;
+                            b = dystopia.protocol.packetresult.PACKETRESULT.DIFFERENT_ITEMTYPE;
                             break;
                         case -2503:
-                            b = dystopia.protocol.packetresult.PACKETRESULT.NOT_TRANSPORT_PROCESS_PACKET;
+                            b = dystopia.protocol.packetresult.PACKETRESULT.ITEM_IS_NOT_TRANSFER_MATERIAL;
                             break;
                         case -2504:
-                            b = dystopia.protocol.packetresult.PACKETRESULT.NOT_LOGIN_PROCESS_PACKET;
+                            b = dystopia.protocol.packetresult.PACKETRESULT.ITEM_IS_NOT_TOP_GRADE;
                             break;
                         case -2505:
-                            b = dystopia.protocol.packetresult.PACKETRESULT.NOT_DBPR_PROCESS_PACKET;
+                            b = dystopia.protocol.packetresult.PACKETRESULT.MATERIAL_ITEM_IS_D_GRADE;
                             break;
                         case -2506:
-                            b = dystopia.protocol.packetresult.PACKETRESULT.DBPR_DELEGATE_INSERT_FAIL;
+                            b = dystopia.protocol.packetresult.PACKETRESULT.MATERIAL_IS_NOT_MACHED;
                             break;
                         case -2600:
-                            b = dystopia.protocol.packetresult.PACKETRESULT.LOGIN_SERVER_INIT_ERROR;
+                            b = dystopia.protocol.packetresult.PACKETRESULT.RESEND_GIFT;
                             break;
                         case -2700:
-                            b = dystopia.protocol.packetresult.PACKETRESULT.USER_DATA_ACCESS_ERROR;
+                            b = dystopia.protocol.packetresult.PACKETRESULT.RESPONSE_STATUS_ERROR;
                             break;
                         case -2701:
-                            b = dystopia.protocol.packetresult.PACKETRESULT.MEMORY_POOL_ACCESS_ERROR;
+                            b = dystopia.protocol.packetresult.PACKETRESULT.RESPONSE_RESULT_IS_NONE;
                             break;
                         // These three codes sit between -2701 and -2800 in the listing but are
                         // numerically in the -2000 range. A switch matches by value, so their
                         // placement changes nothing.
                         case -2072:
-                            b = dystopia.protocol.packetresult.PACKETRESULT.LOW_HOT_GAUGE;
+                            b = dystopia.protocol.packetresult.PACKETRESULT.RESPONSE_EXCEPTION;
                             break;
                         case -2073:
-                            b = dystopia.protocol.packetresult.PACKETRESULT.NOT_MATCHING_GADGETCARD;
+                            b = dystopia.protocol.packetresult.PACKETRESULT.RESPONSE_RESULT_ERROR;
                             break;
                         case -2074:
-                            b = dystopia.protocol.packetresult.PACKETRESULT.GACH_FAILED;
+                            b = dystopia.protocol.packetresult.PACKETRESULT.REQUEST_DATA_IS_NONE;
                             break;
                         case -2800:
-                            b = dystopia.protocol.packetresult.PACKETRESULT.HIGHLEVEL_ERROR;
+                            b = dystopia.protocol.packetresult.PACKETRESULT.IS_NOT_SAFETY_STAGE;
                             break;
                         case -2900:
-                            b = dystopia.protocol.packetresult.PACKETRESULT.DUNGEON_INIT_ERROR;
+                            b = dystopia.protocol.packetresult.PACKETRESULT.SYNAPSE_INVENTORY_IS_MAX;
                             break;
                         case -2901:
-                            b = dystopia.protocol.packetresult.PACKETRESULT.DUNGEON_IN_START;
+                            b = dystopia.protocol.packetresult.PACKETRESULT.CASH_IS_MAX;
                             break;
                         case -2902:
-                            b = dystopia.protocol.packetresult.PACKETRESULT.DUNGEON_START_FAIL;
+                            b = dystopia.protocol.packetresult.PACKETRESULT.GOLD_IS_MAX;
                             break;
                         case -2903:
-                            b = dystopia.protocol.packetresult.PACKETRESULT.DUNGEON_NOT_START;
+                            b = dystopia.protocol.packetresult.PACKETRESULT.SOCIALPOINT_IS_MAX;
                             break;
                         case -2904:
-                            b = dystopia.protocol.packetresult.PACKETRESULT.DUNGEON_ALREADY_STARTED;
+                            b = dystopia.protocol.packetresult.PACKETRESULT.TICKE_IS_MAX;
                             break;
                         case -2905:
-                            b = dystopia.protocol.packetresult.PACKETRESULT.DUNGEON_CLEAR_FAIL;
+                            b = dystopia.protocol.packetresult.PACKETRESULT.MEDAL_IS_MAX;
                             break;
                         case -2906:
-                            b = dystopia.protocol.packetresult.PACKETRESULT.DUNGEON_RECEIVE_REWARD_FAIL;
+                            b = dystopia.protocol.packetresult.PACKETRESULT.COUPON_IS_MAX;
                             break;
                         case -2907:
-                            b = dystopia.protocol.packetresult.PACKETRESULT.DUNGEON_NOT_ENOUGH_MATERIAL_ITEMS;
+                            b = dystopia.protocol.packetresult.PACKETRESULT.WALLET_IS_MAX;
                             break;
                         case -2908:
-                            b = dystopia.protocol.packetresult.PACKETRESULT.DUNGEON_MONSTER_GENERATE_FAIL;
+                            b = dystopia.protocol.packetresult.PACKETRESULT.TICKET_IS_MAXIMUM_VALUE;
                             break;
                         case -2909:
-                            b = dystopia.protocol.packetresult.PACKETRESULT.DUNGEON_INVALID_POSITION;
+                            b = dystopia.protocol.packetresult.PACKETRESULT.ALREADY_BUY;
                             break;
                         case -2910:
-                            b = dystopia.protocol.packetresult.PACKETRESULT.DUNGEON_END_GIVE_EXP_FAIL;
+                            b = dystopia.protocol.packetresult.PACKETRESULT.IS_REWARD_PERIOD_REMAINS;
                             break;
                         case -2911:
-                            b = dystopia.protocol.packetresult.PACKETRESULT.DUNGEON_END_WHEN_CANT_PLAY;
+                            b = dystopia.protocol.packetresult.PACKETRESULT.IS_OVER_BUY_LEVEL;
                             break;
                         case -2912:
-                            b = dystopia.protocol.packetresult.PACKETRESULT.DUNGEON_SELECT_FAIL;
+                            b = dystopia.protocol.packetresult.PACKETRESULT.IS_OVER_FREE_BUY_COUNT;
                             break;
                         case -2913:
-                            b = dystopia.protocol.packetresult.PACKETRESULT.DUNGEON_SEND_EXPRESULT_FAIL;
+                            b = dystopia.protocol.packetresult.PACKETRESULT.UNKNOW_ORDERID;
                             break;
                         case -2914:
-                            b = dystopia.protocol.packetresult.PACKETRESULT.DUNGEON_MONSTER_LOAD_FAIL;
+                            b = dystopia.protocol.packetresult.PACKETRESULT.UNKNOW_RECEIPT;
                             break;
                         case -2915:
-                            b = dystopia.protocol.packetresult.PACKETRESULT.DUNGEON_FIND_FAIL;
+                            b = dystopia.protocol.packetresult.PACKETRESULT.ALREADY_COMPLETED_STATUS;
                             break;
                         case -3000:
-                            b = dystopia.protocol.packetresult.PACKETRESULT.MISSION_IN_START;
+                            b = dystopia.protocol.packetresult.PACKETRESULT.REQUEST_PARAMETER_IS_NOT_NORMAL;
                             break;
                         case -3001:
-                            b = dystopia.protocol.packetresult.PACKETRESULT.MISSION_NOT_INIT;
+                            b = dystopia.protocol.packetresult.PACKETRESULT.CAN_NOT_REVENGE;
                             break;
                         case -3002:
-                            b = dystopia.protocol.packetresult.PACKETRESULT.MISSION_NOT_START;
+                            b = dystopia.protocol.packetresult.PACKETRESULT.DUEL_ENTER_INFO_IS_NONE;
                             break;
                         case -3003:
-                            b = dystopia.protocol.packetresult.PACKETRESULT.MISSION_CLEAR_FAIL;
+                            b = dystopia.protocol.packetresult.PACKETRESULT.DUEL_RESULT_IS_NOT_MATCH_ON_SERVER;
                             break;
                         case -3004:
-                            b = dystopia.protocol.packetresult.PACKETRESULT.MISSION_RECEIVE_REWARD_FAIL;
+                            b = dystopia.protocol.packetresult.PACKETRESULT.DUEL_STATUS_IS_NOT_MATCHED;
                             break;
                         case -3005:
-                            b = dystopia.protocol.packetresult.PACKETRESULT.MISSION_NOT_ENOUGH_MATERIAL_ITEM;
+                            b = dystopia.protocol.packetresult.PACKETRESULT.DUEL_STATUS_IS_NOT_PREPARE;
                             break;
                         case -3006:
-                            b = dystopia.protocol.packetresult.PACKETRESULT.MISSION_MONSTER_GENERATE_FAIL;
+                            b = dystopia.protocol.packetresult.PACKETRESULT.AI_MATCHING_FAIL;
                             break;
                         case -3007:
-                            b = dystopia.protocol.packetresult.PACKETRESULT.MISSION_INVALID_POSITION;
+                            b = dystopia.protocol.packetresult.PACKETRESULT.REJECTED_DUEL_REVENGE;
                             break;
                         case -3008:
-                            b = dystopia.protocol.packetresult.PACKETRESULT.MISSION_END_GIVE_EXP_FAIL;
+                            b = dystopia.protocol.packetresult.PACKETRESULT.MATCH_USERINFO_IS_NONE;
                             break;
                         case -3009:
-                            b = dystopia.protocol.packetresult.PACKETRESULT.MISSION_END_WHEN_CANT_PLAY;
+                            b = dystopia.protocol.packetresult.PACKETRESULT.MATCH_USER_ENTER_INFO_IS_NONE;
                             break;
                         case -3100:
-                            b = dystopia.protocol.packetresult.PACKETRESULT.DUNGEON_QUEST_FAILED;
+                            b = dystopia.protocol.packetresult.PACKETRESULT.UNKOWN_REGTYPE;
                             break;
                         case -3101:
-                            b = dystopia.protocol.packetresult.PACKETRESULT.MISSION_QUEST_FAILED;
+                            b = dystopia.protocol.packetresult.PACKETRESULT.ALREADY_INSERTED_REGID;
                             break;
                         case -3102:
-                            b = dystopia.protocol.packetresult.PACKETRESULT.RAID_QUEST_FAILED;
+                            b = dystopia.protocol.packetresult.PACKETRESULT.NOT_REGISTERED_ID;
                             break;
                         case -3200:
-                            b = dystopia.protocol.packetresult.PACKETRESULT.RAID_INIT_ERROR;
+                            b = dystopia.protocol.packetresult.PACKETRESULT.ALREADY_COMPLETE_TUTORIAL;
                             break;
                         // Any number not listed above, including codes that a newer server might
                         // add, ends up here instead of being stored as an undefined enum value.

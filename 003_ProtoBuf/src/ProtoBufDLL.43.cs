@@ -44,645 +44,645 @@ public sealed partial class ProtoBufDLL : ProtoBuf.Meta.TypeModel {
                     // number.
                     switch (rawValue) {
                         case 0: {
-                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.Success;
+                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.RESULT_OK;
                             break;
                         }
                         case -1: {
-                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.AlreadyFriend;
+                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.UNKNOWN_ERROR;
                             break;
                         }
                         case -2: {
-                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.IsNotEqualLengthBetweenRequesteeUserIdListAndRequesteeImageUrlList;
+                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.VERSION_IS_LOWER;
                             break;
                         }
                         case -3: {
-                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.FriendListIsFull;
+                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.GAMEDATA_VERSION_IS_NOT_MATCHED;
                             break;
                         }
                         case -10: {
-                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.DBCSPResultErr;
+                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.PACKET_ERROR;
                             break;
                         }
                         case -11: {
-                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.InvalidRequesterUserId;
+                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.INVALIDE_PLATFORM_ERROR;
                             break;
                         }
                         case -12: {
-                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.InvalidRequesterUserImageUrl;
+                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.DB_SELECTION_FAILED;
                             break;
                         }
                         case -13: {
-                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.InvalidRequesterNicnam;
+                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.COST_NOT_ENOUGH;
                             break;
                         }
                         case -14: {
-                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.InvalidRequesteeUserId;
+                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.COST_LIMIT_OVER;
                             break;
                         }
                         case -15: {
-                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.InvalidRequesteeUserImageUrl;
+                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.COST_NOT_MATCHED;
                             break;
                         }
                         case -16: {
-                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.InvalidRequesteeNicknam;
+                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.COST_TYPE_NOT_MATCHED;
                             break;
                         }
                         case -17: {
-                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.CanNotSendFriendRequestToMe;
+                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.NOT_END_TIME;
                             break;
                         }
                         case -18: {
-                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.FriendListDontContainRequesteeUserId;
+                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.CHARACTER_STATUS_IS_NOT_NORMAL;
                             break;
                         }
                         case -19: {
-                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.FriendListDontContainRequesterUserId;
+                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.STATUS_NOT_ENTER;
                             break;
                         }
                         case -20: {
-                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.RequestIsNotRegisteredOnRedis;
+                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.ABNORMAL_VALUES;
                             break;
                         }
                         case -21: {
-                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.ErrOnRedisExists;
+                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.REQUESTDATA_NOT_MATCHED;
                             break;
                         }
                         case -22: {
-                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.ErrOnRedisSetEx;
+                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.DATA_SELECTION_FAILED;
                             break;
                         }
                         case -23: {
-                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.RequesterArrayOnRequesteeRequestListIsNotSynchronouswithRequesteeArrayOnRequesterRequestList;
+                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.UNKNOWN_REWARD_TYPE;
                             break;
                         }
                         case -24: {
-                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.RequesterListOnRequesteeRequestListIsNotSynchronouswithRequesteeAeeayOnRequesterRequestList;
+                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.CHARACTER_NOT_MATCHED;
                             break;
                         }
                         case -25: {
-                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.ErrOnRedisAppendFrindRequest;
+                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.ITEM_NOT_MATCHED;
                             break;
                         }
                         case -26: {
-                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.ErrOnRedisSetExForRequesterRequestListKey;
+                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.EXPIRE_TIME_OUT;
                             break;
                         }
                         case -27: {
-                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.ErrOnRedisSetExForRequesteeRequestListKey;
+                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.EXCEEDING_USE_COUNT;
                             break;
                         }
                         case -28: {
-                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.ErrOnRedisGetForRequesteeRequestList;
+                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.ITEM_IS_LOCKED;
                             break;
                         }
                         case -29: {
-                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.ErrOnRedisGetForRequesterRequestList;
+                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.ITEM_STATUS_IS_EQUIP;
                             break;
                         }
                         case -30: {
-                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.ErrOnRedisSetForRequesterRequestList;
+                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.USE_COUNT_REMAINS;
                             break;
                         }
                         case -31: {
-                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.ErrOnRedisSetForRequesteeRequestList;
+                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.CHARACTER_LEVEL_IS_NOT_UNLOCKED;
                             break;
                         }
                         case -32: {
-                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.NotExistsRequestOnRedis;
+                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.SYNAPSE_NOT_MATCHED;
                             break;
                         }
                         case -33: {
-                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.IsNotSynchronousRequestListBetweenRequesterAndRequstee;
+                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.MATERIAL_IS_NOT_MATERIALTYPE;
                             break;
                         }
                         case -34: {
-                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.RequestIsExistedInRequesterRequestList;
+                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.MATERIAL_ITEM_NOT_ENOUGH;
                             break;
                         }
                         case -35: {
-                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.REquestIsExistedInRequesteeRequestList;
+                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.MATERIAL_ITEM_COUNT_DIFFERENT;
                             break;
                         }
                         case -36: {
-                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.ErrOnRedisSetExForRequest;
+                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.INVENTORY_IS_FULL;
                             break;
                         }
                         case -37: {
-                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.ErrOnRedisGetForRequestExists;
+                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.UNKNOWN_USER;
                             break;
                         }
                         case -38: {
-                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.ResponseTypeIsNotInvalid;
+                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.ITEM_DOES_NOT_EXIST;
                             break;
                         }
                         case -100: {
-                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.ErroneousArrayMapIteratorKey;
+                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.ACCOUNT_INFO_IS_NONE;
                             break;
                         }
                         case -101: {
-                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.ErroneousArrayMapIteratorValue;
+                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.PASSWORD_NOT_MATCHED;
                             break;
                         }
                         case -200: {
-                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.ErroneousPacketServiceCode;
+                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.ALEADY_GENERATED_ACCOUNT_ID;
                             break;
                         }
                         case -201: {
-                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.ErroneousPacketServiceType;
+                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.DUPLICATED_NICKNAME;
                             break;
                         }
                         case -300: {
-                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.ErroneousProtobufServiceCode;
+                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.CAN_TAKES_GOLD_OVER;
                             break;
                         }
                         case -301: {
-                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.ErroneousProtoResultCode;
+                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.STAGE_STATUS_IS_NOT_NORMAL;
                             break;
                         }
                         case -302: {
-                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.SessionIsNotOpened;
+                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.CAN_TAKES_EXP_OVER;
                             break;
                         }
                         case -303: {
-                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.ServerIsNotConnected;
+                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.UNKNOWN_ENEMY_DROP_ITEM;
                             break;
                         }
                         case -304: {
-                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.TargetPacketIsNull;
+                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.BEFORE_STAGE_NOT_CLEARED;
                             break;
                         }
                         case -305: {
-                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.TargetProtobufIsNull;
+                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.ENEMY_DROP_ITEM_LIMIT_OVER;
                             break;
                         }
                         case -400: {
-                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.OriginalPacketIsNull;
+                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.ALREADY_ENTER_TRAINING;
                             break;
                         }
                         case -401: {
-                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.OriginalProtobufIsNull;
+                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.TRAINING_STATUS_IS_NOT_TRAINING;
                             break;
                         }
                         case -402: {
-                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.TargetPacketAndOriginalPacketDoNotMatch;
+                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.IMPOSSIBLE_TRAINING_CHARACTER_LEVEL;
                             break;
                         }
                         // This code is positive 500, not -500. Its neighbours -501 and -502 are
                         // negative, so a server that sends -500 for this result falls through to
                         // the default branch and the read fails.
                         case 500: {
-                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.PcfSuccessWithNoResult;
+                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.SKILLPOINT_NOT_ENOUGH;
                             break;
                         }
                         case -501: {
-                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.PcfFailWithNoResult;
+                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.ALREADY_LEARNED_SKILL;
                             break;
                         }
                         case -502: {
-                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.PcfInternalServerErr;
+                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.ACTIVE_LEVEL_IS_OVER;
                             break;
                         }
                         case -503: {
-                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.DBErrCanNotConnectDB;
+                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.DUPLICATED_LEADING_SKILL;
                             break;
                         }
                         case -504: {
-                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.DBErrCanNotConnectRedisForGameRoom;
+                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.NOT_LEARN_LEADINGSKILL;
                             break;
                         }
                         case -505: {
-                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.DBErrCanNotConnectRedisForGlobalData;
+                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.SKILL_POINT_NOT_MATCHED;
                             break;
                         }
                         case -506: {
-                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.IdFromQueueNotExitsOnRedis;
+                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.SKILL_CATEGORY_NOT_MATCHED;
                             break;
                         }
                         case -507: {
-                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.RoomErrWaitRandomMatchingTimeOut;
+                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.SKILL_CHARACTERID_NOT_MATCHED;
                             break;
                         }
                         case -600: {
-                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.DCFReadDataFailure;
+                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.QUEST_STATUS_IS_NOT_STANBY;
                             break;
                         }
                         case -700: {
-                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.DBErrCommon;
+                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.ITEM_SELL_COUNT_NOT_ENOUGH;
                             break;
                         }
                         case -800: {
-                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.RoomErrInvalidMaxUserNumber;
+                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.IMPOSSIBLE_REINFORCE_ITEM;
                             break;
                         }
                         case -801: {
-                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.RoomErrInvalidRoomOwnerID;
+                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.IMPOSSIBLE_MATERIAL_ITEM;
                             break;
                         }
                         case -802: {
-                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.RoomErrInvalidMapIndex;
+                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.REINFORCE_ITEM_ISLOCK;
                             break;
                         }
                         case -803: {
-                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.RoomErrInvalidGameType;
+                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.REINFORCE_ITEM_MAXIMUN_REINFORCENUM;
                             break;
                         }
                         case -804: {
-                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.RoomErrInvalidRoomName;
+                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.DIFFERENT_ITEMCOLUMNTYPE;
                             break;
                         }
                         case -900: {
-                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.WhisperMessageUserNotFound;
+                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.ENTERED_PRESET_IS_NOT_MATCHED;
                             break;
                         }
                         case -901: {
-                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.WhisperMessageParsingFailed;
+                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.TAKEGOLD_IS_UNDER_THAN_KILLINFO;
                             break;
                         }
                         case -902: {
-                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.InvalidNickname;
+                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.TAKEGOLD_IS_OVER_THAN_KILLINFO;
                             break;
                         }
                         case -903: {
-                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.ErrCommonIsSessionInited;
+                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.DIFFERENT_TAKESEXPSUM_AND_TAKEEXP;
                             break;
                         }
                         case -1000: {
-                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.ConfigResourcePathGlobalDataIsNotFound;
+                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.LASTE_CLEARDED_STAGE_IS_NOT_UNLOCKED;
                             break;
                         }
                         case -1010: {
-                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.ConfigResourcePathUserDataIsNotFound;
+                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.CLEAR_REWARD_INFO_IS_NONE;
                             break;
                         }
                         case -1011: {
-                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.ConfigServerResourceNotFound;
+                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.ALREADY_TAKED_CLEAR_REWARD;
                             break;
                         }
                         case -1110: {
-                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.ConfigGameServerRedisConfFileIsNotFound;
+                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.SLOT_IS_NOT_EMPTY;
                             break;
                         }
                         case -1111: {
-                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.ConfigGameServerParseRedisConfFileFailure;
+                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.HAVE_SLOT_IS_EMPTY;
                             break;
                         }
                         case -1112: {
-                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.ConfigGameServerFailedToInitializeRedisPool;
+                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.HAVE_SLOT_OVER;
                             break;
                         }
                         case -1113: {
-                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.ConfigGameServerFailedToInitializeRedisData;
+                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.IS_FIRST_CHARCTER_SLOT;
                             break;
                         }
                         case -1120: {
-                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.ConfigServerProtobufSetInfomationFileIsNotFound;
+                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.SLOT_IS_MAX;
                             break;
                         }
                         case -1130: {
-                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.ConfigDBServerFailToInitializeDatabaseConnection;
+                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.SLOT_IS_EMPTY;
                             break;
                         }
                         case -1140: {
-                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.ConfigRedisServerRedisConfFileIsNotFound;
+                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.SELECTED_CHARACTER_CAN_NOT_DELETE;
                             break;
                         }
                         case -1141: {
-                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.ConfigRedisServerParseRedisConfFileFailure;
+                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.CHARACTER_MUST_HAVE_ONE_MORE;
                             break;
                         }
                         case -1150: {
-                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.ConfigLogServerLogInfoFileIsNotFound;
+                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.IMPOSSIBLE_REEVALUATE_ITEM;
                             break;
                         }
                         case -1160: {
-                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.ConfigGameCenterServerConfigIsNotFound;
+                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.EVOLUTION_ITEM_GRADE_IS_S;
                             break;
                         }
                         case -1161: {
-                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.ConfigGameCenterServerRecvThreadCountIsNotFound;
+                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.REINFORCE_IS_NOT_FIVE;
                             break;
                         }
                         case -1162: {
-                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.ConfigGameCenterServerSendThreadCountIsNotFound;
+                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.EVOLUTION_ID_DOSE_NOT_EXISTS;
                             break;
                         }
                         case -1170: {
-                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.ConfigGateServerFailedToLoadHostConf;
+                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.IS_NOT_AVAILABLE_LEVEL;
                             break;
                         }
                         case -1171: {
-                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.ConfigGateServerFailedToLoadProtobufSetInfomation;
+                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.ALREADY_SYNAPSE_EQUIPPED;
                             break;
                         }
                         case -1172: {
-                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.ConfigGateServerFailedToRouteServerList;
+                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.ALREADY_SYNAPSE_CLEAR;
                             break;
                         }
                         case -1173: {
-                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.ConfigGateServerFailedToParseRecvThreadCount;
+                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.ALREADY_ANOTHER_SYNAPSE_EQUIPPED;
                             break;
                         }
                         case -1174: {
-                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.ConfigGateServerFailedToParseSendThreadCount;
+                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.NOT_OPEN_SYNAPSE_SLOT;
                             break;
                         }
                         case -1175: {
-                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.ConfigGateServerFailedToParseThreadOtherLoadTypeWhenRecvThreadCountIsZero;
+                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.NOT_MATCHED_CATEGORY;
                             break;
                         }
                         case -1176: {
-                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.ConfigGateServerFailedToParseThreadOtherLoadTypeWhenSendThreadCountIsZero;
+                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.NOT_SLOT_OPEN_LEVEL;
                             break;
                         }
                         case -1180: {
-                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.ConfigGateWayServerRecvThreadCountIsNotFound;
+                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.SYNAPSE_COUNT_NOT_ENOUGH;
                             break;
                         }
                         case -1181: {
-                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.ConfigGateWayServerSendThreadCountIsNotFound;
+                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.SYNAPSE_ALREADY_MAX_LEVEL;
                             break;
                         }
                         case -1190: {
-                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.ConfigMasterServerRecvThreadCountIsNotFound;
+                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.SYNAPSE_EVOLUTION_LEVEL_IS_MAX;
                             break;
                         }
                         case -1191: {
-                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.ConfigMasterServerSendThreadCountIsNotFound;
+                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.UNKNOW_SYNAPSE_MATERIAL;
                             break;
                         }
                         case -1200: {
-                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.ConfigGlobalServerRecvThreadCountIsNotFound;
+                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.SYNAOSESLOT_PERIOD_LEFT;
                             break;
                         }
                         case -1201: {
-                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.ConfigGlobalServerSendThreadCountIsNotFound;
+                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.NOT_SALE_SLOT_ID;
                             break;
                         }
                         case -1300: {
-                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.ErrCommonHostIsEmptyOnJsonConf;
+                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.ALREADY_FRIEND;
                             break;
                         }
                         case -1301: {
-                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.ErrCommonHostDoesNotHaveIpOrPortOnJsonConf;
+                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.FRIEND_REQUESTLIST_MAX;
                             break;
                         }
                         case -1302: {
-                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.ErrCommonIpIsEmptyOnJsonConf;
+                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.ALREADY_FRIEND_REQUEST;
                             break;
                         }
                         case -1303: {
-                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.ErrCommonPortIsEmptyOnJsonConf;
+                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.RECIVE_FRIEND_RECEIVELIST_MAX;
                             break;
                         }
                         case -1400: {
-                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.GDCFDoesNotHaveMapPath;
+                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.FRIEND_NOT_HAVE_RECIVELIST;
                             break;
                         }
                         case -1401: {
-                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.GDCFDoesNotHaveSpawnLocation;
+                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.FRIEND_LIST_MAX;
                             break;
                         }
                         case -1402: {
-                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.GDCFDoesNotHaveCharacterMovementRate;
+                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.ACCEPT_FRIEND_FRIENDLIST_MAX;
                             break;
                         }
                         case -1500: {
-                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.DCFReadFailDCF;
+                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.NOT_FRIENDS;
                             break;
                         }
                         case -1600: {
-                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.DCFDoesNotHaveSchemaName;
+                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.FRIEND_NOT_HAVE_REQUSETLIST;
                             break;
                         }
                         case -1700: {
-                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.MDCFDoesNotHaveMinPlayer;
+                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.DUPLICATE_ROOM_GUID;
                             break;
                         }
                         case -1701: {
-                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.MDCFDoesNotHaveMaxPlayer;
+                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.ROOM_GUID_NOT_FOUNDED;
                             break;
                         }
                         case -1702: {
-                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.MDCFDoesNotHaveMapIndex;
+                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.PLAYER_ENTER_INFO_NOT_FOUNDED;
                             break;
                         }
                         case -1800: {
-                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.NCFDoesNotHaveHost;
+                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.ALREADY_MAX_EXTENDED_INVEN;
                             break;
                         }
                         case -1900: {
-                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.GPCFDoesNotHaveSchemaName;
+                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.NOT_ENOUGH_RESEARCH_TIME;
                             break;
                         }
                         case -1901: {
-                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.GPCFDoesNotHaveDCFPath;
+                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.NOT_REGISTER_BEFORE_RESEARCH;
                             break;
                         }
                         case -1902: {
-                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.GPCFDoesNotHaveGDCFPath;
+                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.ALREADY_REGISTERED_RESEARCH;
                             break;
                         }
                         case -2000: {
-                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.ErrOnRedisConnectRedisServerForGameRoom;
+                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.ALREADY_APPLIED_RESEARCH;
                             break;
                         }
                         case -2001: {
-                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.UserCountInRoomIsZero;
+                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.NOT_REGISTERED_RESEARCH;
                             break;
                         }
                         case -2100: {
-                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.ErrOnRedisConnectRedisServerForGlobalData;
+                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.SKIP_BEFORE_RESEARCH;
                             break;
                         }
                         case -2200: {
-                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.InvalidUserID;
+                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.IS_NOT_MOSTLATE_RESEARCH;
                             break;
                         }
                         case -2300: {
-                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.ErrConnectToRedisForUserImageURL;
+                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.NOT_EQUIP_ITEM;
                             break;
                         }
                         case -2400: {
-                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.CanNotFindInfomationFromRedisByInputUserID;
+                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.ATTENDANCE_NOT_TIME;
                             break;
                         }
                         case -2500: {
-                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.CanNotConnectToServer;
+                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.ONE_AREA_IS_NOT_ABLE_TO_TRANSFER;
                             break;
                         }
                         case -2501: {
-                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.FailedToLoginAtMasterServer;
+                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.IS_NO_DIFFERENCE_OF_ONEAREA;
                             break;
                         }
                         case -2502: {
-                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.FaieldToReceivedPacket;
+                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.DIFFERENT_ITEMTYPE;
                             break;
                         }
                         case -2503: {
-                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.FailedToConnectGameCenterServer;
+                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.ITEM_IS_NOT_TRANSFER_MATERIAL;
                             break;
                         }
                         case -2504: {
-                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.FailedToLoginAtGameCenterServer;
+                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.ITEM_IS_NOT_TOP_GRADE;
                             break;
                         }
                         case -2505: {
-                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.NoticeNewMessageForGameCenterInvalidCallback;
+                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.MATERIAL_ITEM_IS_D_GRADE;
                             break;
                         }
                         case -2506: {
-                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.NoticeNewMessageForGameCenterNotInitialized;
+                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.MATERIAL_IS_NOT_MACHED;
                             break;
                         }
                         case -2600: {
-                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.ErrOnRedisAuthForGameRoom;
+                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.RESEND_GIFT;
                             break;
                         }
                         case -2700: {
-                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.FailedToSelectOnDB;
+                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.RESPONSE_STATUS_ERROR;
                             break;
                         }
                         case -2701: {
-                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.FailedToUpdateOnDB;
+                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.RESPONSE_RESULT_IS_NONE;
                             break;
                         }
                         // These three codes are -2072, -2073 and -2074, not -2702 to -2704. They
                         // sit after -2700 and -2701 in the list, but the values in the case labels
                         // are what the wire must carry.
                         case -2072: {
-                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.DBErrResultNull;
+                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.RESPONSE_EXCEPTION;
                             break;
                         }
                         case -2073: {
-                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.DBErrSelectQureyExecuteFailure;
+                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.RESPONSE_RESULT_ERROR;
                             break;
                         }
                         case -2074: {
-                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.DBErrSelectFromResult;
+                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.REQUEST_DATA_IS_NONE;
                             break;
                         }
                         case -2800: {
-                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.RedisErrNameEmpty;
+                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.IS_NOT_SAFETY_STAGE;
                             break;
                         }
                         case -2900: {
-                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.CSMServiceFailedToGetUserInfoOnUserDBFromDBServer;
+                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.SYNAPSE_INVENTORY_IS_MAX;
                             break;
                         }
                         case -2901: {
-                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.DMDOvIsNotConnected;
+                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.CASH_IS_MAX;
                             break;
                         }
                         case -2902: {
-                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.CSMServiceGetFreindListFailedOnRedis;
+                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.GOLD_IS_MAX;
                             break;
                         }
                         case -2903: {
-                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.CMSendKeyReceived;
+                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.SOCIALPOINT_IS_MAX;
                             break;
                         }
                         case -2904: {
-                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.CMDisconnect;
+                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.TICKE_IS_MAX;
                             break;
                         }
                         case -2905: {
-                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.CMClearSession;
+                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.MEDAL_IS_MAX;
                             break;
                         }
                         case -2906: {
-                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.CMClearObject;
+                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.COUPON_IS_MAX;
                             break;
                         }
                         case -2907: {
-                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.CMDelpanam;
+                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.WALLET_IS_MAX;
                             break;
                         }
                         case -2908: {
-                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.CMDestroy;
+                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.TICKET_IS_MAXIMUM_VALUE;
                             break;
                         }
                         case -2909: {
-                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.CMDisposeSession;
+                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.ALREADY_BUY;
                             break;
                         }
                         case -2910: {
-                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.CMDisposeGameSession;
+                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.IS_REWARD_PERIOD_REMAINS;
                             break;
                         }
                         case -2911: {
-                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.CMDisposeGroupSession;
+                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.IS_OVER_BUY_LEVEL;
                             break;
                         }
                         case -2912: {
-                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.CMFinal;
+                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.IS_OVER_FREE_BUY_COUNT;
                             break;
                         }
                         case -2913: {
-                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.CMFlushAllObj;
+                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.UNKNOW_ORDERID;
                             break;
                         }
                         case -2914: {
-                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.CMNew;
+                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.UNKNOW_RECEIPT;
                             break;
                         }
                         case -2915: {
-                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.CMPing;
+                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.ALREADY_COMPLETED_STATUS;
                             break;
                         }
                         case -3000: {
-                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.DMDOvNew;
+                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.REQUEST_PARAMETER_IS_NOT_NORMAL;
                             break;
                         }
                         case -3001: {
-                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.DMDOvFlushAllObj;
+                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.CAN_NOT_REVENGE;
                             break;
                         }
                         case -3002: {
-                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.DMDOvClearSession;
+                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.DUEL_ENTER_INFO_IS_NONE;
                             break;
                         }
                         case -3003: {
-                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.DMDOvClearObject;
+                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.DUEL_RESULT_IS_NOT_MATCH_ON_SERVER;
                             break;
                         }
                         case -3004: {
-                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.DMDOvFinal;
+                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.DUEL_STATUS_IS_NOT_MATCHED;
                             break;
                         }
                         case -3005: {
-                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.DMDOvTimer;
+                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.DUEL_STATUS_IS_NOT_PREPARE;
                             break;
                         }
                         case -3006: {
-                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.DMDOvNewMessageForGameCenter;
+                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.AI_MATCHING_FAIL;
                             break;
                         }
                         case -3007: {
-                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.DMDOvPing;
+                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.REJECTED_DUEL_REVENGE;
                             break;
                         }
                         case -3008: {
-                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.DMDOvDisconnect;
+                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.MATCH_USERINFO_IS_NONE;
                             break;
                         }
                         case -3009: {
-                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.DMDOvDestroy;
+                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.MATCH_USER_ENTER_INFO_IS_NONE;
                             break;
                         }
                         case -3100: {
-                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.FuncGameEventCodeIDSetEvent;
+                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.UNKOWN_REGTYPE;
                             break;
                         }
                         case -3101: {
-                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.FuncGameCodeIDChangeGameState;
+                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.ALREADY_INSERTED_REGID;
                             break;
                         }
                         case -3102: {
-                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.FuncGameEventCodeIDRequestRoomInfoSimple;
+                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.NOT_REGISTERED_ID;
                             break;
                         }
                         case -3200: {
-                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.RedisErrSearchUserErr;
+                            resultCode = global::dystopia.protocol.packetresult.PACKETRESULT.ALREADY_COMPLETE_TUTORIAL;
                             break;
                         }
                         // An unknown outcome code is not stored as a raw number or as a default.

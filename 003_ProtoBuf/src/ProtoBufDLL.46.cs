@@ -96,488 +96,488 @@ public sealed partial class ProtoBufDLL : ProtoBuf.Meta.TypeModel
                     // 0 maps to SUCCESS. Every other listed value is a specific failure or status
                     // reason.
                     case 0:
-                        packetResult = dystopia.protocol.packetresult.PACKETRESULT. SUCCESS;
+                        packetResult = dystopia.protocol.packetresult.PACKETRESULT. RESULT_OK;
                         break;
                     case -1:
-                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.FAILURE;
+                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.UNKNOWN_ERROR;
                         break;
                     case -2:
-                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.ERROR;
+                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.VERSION_IS_LOWER;
                         break;
                     case -3:
-                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.SERVER_ALREADY_CLOSED;
+                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.GAMEDATA_VERSION_IS_NOT_MATCHED;
                         break;
                     case -10:
-                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.NOT_ENOUGH_PLAYERNUM;
+                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.PACKET_ERROR;
                         break;
                     case -11:
-                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.ROOMCONNECT_FAILURE;
+                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.INVALIDE_PLATFORM_ERROR;
                         break;
                     case -12:
-                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.LOGOUT_FAILURE;
+                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.DB_SELECTION_FAILED;
                         break;
                     case -13:
-                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.RADIOCHAT_FAILURE;
+                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.COST_NOT_ENOUGH;
                         break;
                     case -14:
-                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.REWARD_FAILURE;
+                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.COST_LIMIT_OVER;
                         break;
                     case -15:
-                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.GROUPCHAT_FAILURE;
+                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.COST_NOT_MATCHED;
                         break;
                     case -16:
-                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.NOW_SEARCH;
+                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.COST_TYPE_NOT_MATCHED;
                         break;
                     case -17:
-                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.YOU_ARE_BLACKED;
+                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.NOT_END_TIME;
                         break;
                     case -18:
-                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.FULL_ROOM;
+                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.CHARACTER_STATUS_IS_NOT_NORMAL;
                         break;
                     case -19:
-                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.NOT_FOUND_ROOM;
+                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.STATUS_NOT_ENTER;
                         break;
                     case -20:
-                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.INVALID_VALUE;
+                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.ABNORMAL_VALUES;
                         break;
                     case -21:
-                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.IS_ALREADY_MANAGER;
+                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.REQUESTDATA_NOT_MATCHED;
                         break;
                     case -22:
-                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.IS_NOT_MANAGER;
+                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.DATA_SELECTION_FAILED;
                         break;
                     case -23:
-                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.FAILURE_CONNECTING_ROOM;
+                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.UNKNOWN_REWARD_TYPE;
                         break;
                     case -24:
-                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.ALREADY_READY;
+                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.CHARACTER_NOT_MATCHED;
                         break;
                     case -25:
-                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.NOT_READY;
+                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.ITEM_NOT_MATCHED;
                         break;
                     case -26:
-                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.ROOM_OPTION_CHANGED;
+                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.EXPIRE_TIME_OUT;
                         break;
                     case -27:
-                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.CANNOT_CHANGE;
+                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.EXCEEDING_USE_COUNT;
                         break;
                     case -28:
-                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.NOT_GAME_PLAYER;
+                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.ITEM_IS_LOCKED;
                         break;
                     case -29:
-                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.NOT_ROOM_MEMBER;
+                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.ITEM_STATUS_IS_EQUIP;
                         break;
                     case -30:
-                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.STARTGAME_FAILURE;
+                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.USE_COUNT_REMAINS;
                         break;
                     case -31:
-                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.BATTLEGROUNDS_CODE_DUPLICATION;
+                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.CHARACTER_LEVEL_IS_NOT_UNLOCKED;
                         break;
                     case -32:
-                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.CODE_DUPLICATION;
+                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.SYNAPSE_NOT_MATCHED;
                         break;
                     case -33:
-                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.DB_UPDATE_FAILURE;
+                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.MATERIAL_IS_NOT_MATERIALTYPE;
                         break;
                     case -34:
-                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.CANNOT_BE_EXECUTED;
+                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.MATERIAL_ITEM_NOT_ENOUGH;
                         break;
                     case -35:
-                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.NOT_ENOUGH_SALES;
+                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.MATERIAL_ITEM_COUNT_DIFFERENT;
                         break;
                     case -36:
-                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.CONNECT_FAILURE;
+                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.INVENTORY_IS_FULL;
                         break;
                     case -37:
-                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.NOT_CONNECT;
+                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.UNKNOWN_USER;
                         break;
                     case -38:
-                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.TEAM_SELECTEDLIST;
+                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.ITEM_DOES_NOT_EXIST;
                         break;
                     // Codes jump from -38 to -100 here. Values in the gap, such as -50, are not
                     // mapped and reach the default case.
                     case -100:
-                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.ERROR_PLATFORM_LINK;
+                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.ACCOUNT_INFO_IS_NONE;
                         break;
                     case -101:
-                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.NOT_CONNECTING_NX;
+                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.PASSWORD_NOT_MATCHED;
                         break;
                     case -200:
-                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.DB_REQUEST_ERROR;
+                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.ALEADY_GENERATED_ACCOUNT_ID;
                         break;
                     case -201:
-                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.RQ_COUNT_OUT;
+                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.DUPLICATED_NICKNAME;
                         break;
                     case -300:
-                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.TICKET_COUPON_NOTFOUND;
+                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.CAN_TAKES_GOLD_OVER;
                         break;
                     case -301:
-                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.TICKET_COUPON_EXPIRED;
+                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.STAGE_STATUS_IS_NOT_NORMAL;
                         break;
                     case -302:
-                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.TICKET_COUPON_INVALID;
+                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.CAN_TAKES_EXP_OVER;
                         break;
                     case -303:
-                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.TICKET_COUPON_ALREADY_ISSUED;
+                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.UNKNOWN_ENEMY_DROP_ITEM;
                         break;
                     case -304:
-                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.TICKET_COUPON_NOT_USED;
+                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.BEFORE_STAGE_NOT_CLEARED;
                         break;
                     case -305:
-                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.TICKET_COUPON_AREADY_DELETED;
+                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.ENEMY_DROP_ITEM_LIMIT_OVER;
                         break;
                     case -400:
-                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.TICKET_VIP_EXPIRED;
+                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.ALREADY_ENTER_TRAINING;
                         break;
                     case -401:
-                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.CHANGED_VIP_TICKET_ALREADY_RECEIVED;
+                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.TRAINING_STATUS_IS_NOT_TRAINING;
                         break;
                     case -402:
-                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.ALREADY_USED_VIP_TICKET;
+                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.IMPOSSIBLE_TRAINING_CHARACTER_LEVEL;
                         break;
                     // This case matches the positive value 500 exactly as written. The
                     // neighbouring NFT codes run from -501 to -507.
                     case 500:
-                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.HAVE_NO_AVAILABLE_SBP_NFT_RECEIVED;
+                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.SKILLPOINT_NOT_ENOUGH;
                         break;
                     case -501:
-                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.SBP_NFT_OPERATION_NOT_AVAILABLE;
+                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.ALREADY_LEARNED_SKILL;
                         break;
                     case -502:
-                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.SBP_NFT_ITEM_NOT_AVAILABLE;
+                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.ACTIVE_LEVEL_IS_OVER;
                         break;
                     case -503:
-                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.SBP_NFT_REQUESTLIST_EMPTY;
+                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.DUPLICATED_LEADING_SKILL;
                         break;
                     case -504:
-                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.SBP_NFT_ALREADY_USED_COUPON;
+                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.NOT_LEARN_LEADINGSKILL;
                         break;
                     case -505:
-                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.SBP_NFT_AREADY_RECEIVED;
+                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.SKILL_POINT_NOT_MATCHED;
                         break;
                     case -506:
-                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.PLAY_COUNT_NOT_AVAILABLE_NFT_REWARD;
+                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.SKILL_CATEGORY_NOT_MATCHED;
                         break;
                     case -507:
-                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.PLAY_COUNT_NOT_AVAILABLE_NFT_RECEIVE;
+                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.SKILL_CHARACTERID_NOT_MATCHED;
                         break;
                     case -600:
-                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.LOBBY_BLOCK_ITEM;
+                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.QUEST_STATUS_IS_NOT_STANBY;
                         break;
                     case -700:
-                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.LOTTERY_INACTIVE;
+                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.ITEM_SELL_COUNT_NOT_ENOUGH;
                         break;
                     case -800:
-                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.QUICKSLOT_REPLACE_NOT_SAME_TYPE;
+                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.IMPOSSIBLE_REINFORCE_ITEM;
                         break;
                     case -801:
-                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.QUICKSLOT_REPLACE_NOT_EQUIPPED;
+                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.IMPOSSIBLE_MATERIAL_ITEM;
                         break;
                     case -802:
-                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.QUICKSLOT_REPLACE_AREADY_EQUIPPED;
+                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.REINFORCE_ITEM_ISLOCK;
                         break;
                     case -803:
-                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.QUICKSLOT_EMEPTY;
+                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.REINFORCE_ITEM_MAXIMUN_REINFORCENUM;
                         break;
                     case -804:
-                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.QUICKSLOT_OPEN_BY_BALANCE;
+                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.DIFFERENT_ITEMCOLUMNTYPE;
                         break;
                     case -900:
-                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.BOOSTERITEM_NONE;
+                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.ENTERED_PRESET_IS_NOT_MATCHED;
                         break;
                     case -901:
-                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.BOOSTERITEM_SHUTDOWN;
+                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.TAKEGOLD_IS_UNDER_THAN_KILLINFO;
                         break;
                     case -902:
-                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.BOOSTERITEM_DISABLE;
+                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.TAKEGOLD_IS_OVER_THAN_KILLINFO;
                         break;
                     case -903:
-                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.BOOSTERITEM_EXPIRED;
+                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.DIFFERENT_TAKESEXPSUM_AND_TAKEEXP;
                         break;
                     case -1000:
-                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.ERROR_PREV_SESSION_CLOSED;
+                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.LASTE_CLEARDED_STAGE_IS_NOT_UNLOCKED;
                         break;
                     case -1010:
-                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.NOT_COMPLETED_MISSION;
+                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.CLEAR_REWARD_INFO_IS_NONE;
                         break;
                     case -1011:
-                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.CANCELED_MISSION;
+                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.ALREADY_TAKED_CLEAR_REWARD;
                         break;
                     case -1110:
-                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.ALREADY_PLAYED_IN_ROOM_USED_ITEM;
+                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.SLOT_IS_NOT_EMPTY;
                         break;
                     case -1111:
-                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.ALREADY_PLAYED_IN_ROOM_LEAVE_USE_ITEM;
+                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.HAVE_SLOT_IS_EMPTY;
                         break;
                     case -1112:
-                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.ALREADY_PLAYED_IN_ROOM_LEAVE_USE_ROOM;
+                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.HAVE_SLOT_OVER;
                         break;
                     case -1113:
-                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.LIMITED_TIME_MODE_OR_MARATHON_FAILURE;
+                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.IS_FIRST_CHARCTER_SLOT;
                         break;
                     case -1120:
-                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.MAINTENANCE_WAIT_ROOM;
+                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.SLOT_IS_MAX;
                         break;
                     case -1130:
-                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.CHANGE_PASSWORD_MISMATCH;
+                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.SLOT_IS_EMPTY;
                         break;
                     case -1140:
-                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.BOOST_NO_TIME_USED_ITEM;
+                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.SELECTED_CHARACTER_CAN_NOT_DELETE;
                         break;
                     case -1141:
-                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.MARATHON_USE_FAILURE_MORBP_210;
+                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.CHARACTER_MUST_HAVE_ONE_MORE;
                         break;
                     case -1150:
-                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.AI_CANNT_CHANGE_TEAM;
+                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.IMPOSSIBLE_REEVALUATE_ITEM;
                         break;
                     case -1160:
-                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.NO_COIN_OR_FAILURE_USED_COINN;
+                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.EVOLUTION_ITEM_GRADE_IS_S;
                         break;
                     case -1161:
-                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.USED_RESET;
+                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.REINFORCE_IS_NOT_FIVE;
                         break;
                     case -1162:
-                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.AUTHORIZED_ONE_DAY_ONE_COIN;
+                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.EVOLUTION_ID_DOSE_NOT_EXISTS;
                         break;
                     case -1170:
-                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.NOTBATTLEGROUNDS;
+                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.IS_NOT_AVAILABLE_LEVEL;
                         break;
                     case -1171:
-                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.NOTJOIN_TO_THIS_CHANNEL;
+                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.ALREADY_SYNAPSE_EQUIPPED;
                         break;
                     case -1172:
-                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.ALREADY_QUEUED;
+                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.ALREADY_SYNAPSE_CLEAR;
                         break;
                     case -1173:
-                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.ALREADY_CONFIRM_QUEUED;
+                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.ALREADY_ANOTHER_SYNAPSE_EQUIPPED;
                         break;
                     case -1174:
-                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.NOT_CONFIRMED_QUEUE;
+                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.NOT_OPEN_SYNAPSE_SLOT;
                         break;
                     case -1175:
-                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.NOT_FOUND_QUEUE_ROOM;
+                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.NOT_MATCHED_CATEGORY;
                         break;
                     case -1176:
-                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.NO_MORE_CONTINUS_MATCHING;
+                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.NOT_SLOT_OPEN_LEVEL;
                         break;
                     case -1180:
-                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.ALREADY_GUILD_MANAGER;
+                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.SYNAPSE_COUNT_NOT_ENOUGH;
                         break;
                     case -1181:
-                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.NOT_GUILD_MANAGER;
+                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.SYNAPSE_ALREADY_MAX_LEVEL;
                         break;
                     case -1190:
-                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.ALREADY_PASSED_INVITEDTIME;
+                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.SYNAPSE_EVOLUTION_LEVEL_IS_MAX;
                         break;
                     case -1191:
-                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.ALREADY_PASSED_INITIALTIME;
+                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.UNKNOW_SYNAPSE_MATERIAL;
                         break;
                     case -1200:
-                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.IS_NOT_FRIEND;
+                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.SYNAOSESLOT_PERIOD_LEFT;
                         break;
                     case -1201:
-                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.IS_NOT_CONNECTED_USER;
+                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.NOT_SALE_SLOT_ID;
                         break;
                     case -1300:
-                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.IS_NOT_EXISTENCE_LEVEL_MISSION_DATA;
+                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.ALREADY_FRIEND;
                         break;
                     case -1301:
-                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.NOT_ENOUGH_CASH_MISSION;
+                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.FRIEND_REQUESTLIST_MAX;
                         break;
                     case -1302:
-                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.NOT_COMPLETED_CONDITION_MISSION;
+                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.ALREADY_FRIEND_REQUEST;
                         break;
                     case -1303:
-                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.ALREADY_COMPLETED_CONDITION_MISSION;
+                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.RECIVE_FRIEND_RECEIVELIST_MAX;
                         break;
                     case -1400:
-                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.REPORT_DUPLICATE;
+                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.FRIEND_NOT_HAVE_RECIVELIST;
                         break;
                     case -1401:
-                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.DEAD_BODY;
+                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.FRIEND_LIST_MAX;
                         break;
                     case -1402:
-                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.REPORT_BAN;
+                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.ACCEPT_FRIEND_FRIENDLIST_MAX;
                         break;
                     case -1500:
-                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.DUPLICATE_LOGIN;
+                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.NOT_FRIENDS;
                         break;
                     case -1600:
-                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.ALREADY_WATCHING_AD;
+                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.FRIEND_NOT_HAVE_REQUSETLIST;
                         break;
                     case -1700:
-                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.IS_NOT_CONNECTED_USER_FRIENDROOM;
+                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.DUPLICATE_ROOM_GUID;
                         break;
                     case -1701:
-                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.IS_NOT_CONNECTED_USER_FRIENDROOM_GUILD;
+                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.ROOM_GUID_NOT_FOUNDED;
                         break;
                     case -1702:
-                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.IS_NOT_CONNECTED_USER_FRIENDROOM_FRIEND;
+                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.PLAYER_ENTER_INFO_NOT_FOUNDED;
                         break;
                     case -1800:
-                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.CANNOT_CREATED_NICK;
+                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.ALREADY_MAX_EXTENDED_INVEN;
                         break;
                     case -1900:
-                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.IS_NOT_PLAYER;
+                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.NOT_ENOUGH_RESEARCH_TIME;
                         break;
                     case -1901:
-                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.IS_NOT_USER_OR_GUEST;
+                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.NOT_REGISTER_BEFORE_RESEARCH;
                         break;
                     case -1902:
-                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.THIS_NICKNAME_HAS_BEEN_SETTING;
+                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.ALREADY_REGISTERED_RESEARCH;
                         break;
                     case -2000:
-                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.NOT_ENOUGH_BALANCE;
+                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.ALREADY_APPLIED_RESEARCH;
                         break;
                     case -2001:
-                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.NOT_ENOUGH_NPASS_POINT;
+                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.NOT_REGISTERED_RESEARCH;
                         break;
                     case -2100:
-                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.DUPLICATION_SHOP_TRANS_CODE;
+                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.SKIP_BEFORE_RESEARCH;
                         break;
                     case -2200:
-                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.ERROR_FOR_PURCHASE_TRANS_CODE;
+                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.IS_NOT_MOSTLATE_RESEARCH;
                         break;
                     case -2300:
-                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.IS_NOT_OPERATE_ING_ROOM;
+                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.NOT_EQUIP_ITEM;
                         break;
                     case -2400:
-                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.IS_ALREADY_ROOM_USER;
+                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.ATTENDANCE_NOT_TIME;
                         break;
                     case -2500:
-                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.REQUEST_IS_AREADY_PROCESSED;
+                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.ONE_AREA_IS_NOT_ABLE_TO_TRANSFER;
                         break;
                     case -2501:
-                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.REPEATED_FRIEND_REQUEST;
+                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.IS_NO_DIFFERENCE_OF_ONEAREA;
                         break;
                     case -2502:
-                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.EXCEED_FRIENDSHIP_LIMMIT;
+                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.DIFFERENT_ITEMTYPE;
                         break;
                     case -2503:
-                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.EXCEED_REQUEST_LIMME_TOR;
+                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.ITEM_IS_NOT_TRANSFER_MATERIAL;
                         break;
                     case -2504:
-                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.HAS_BEEN_TWO_MONTH_SINCE_UNFRIEND;
+                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.ITEM_IS_NOT_TOP_GRADE;
                         break;
                     case -2505:
-                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.ALREADY_MAX_GUEST;
+                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.MATERIAL_ITEM_IS_D_GRADE;
                         break;
                     case -2506:
-                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.ALREADY_IS_FRIEND;
+                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.MATERIAL_IS_NOT_MACHED;
                         break;
                     case -2600:
-                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.IS_NOT_EXIST_DATA;
+                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.RESEND_GIFT;
                         break;
                     case -2700:
-                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.REACH_MAX_ROOM_LIMIT_COUNT;
+                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.RESPONSE_STATUS_ERROR;
                         break;
                     case -2701:
-                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.REACH_MAX_MORBP_LIMIT_COUNT;
+                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.RESPONSE_RESULT_IS_NONE;
                         break;
                     // These three payment codes sit between the -2700 and -2800 groups in this
                     // list. Their place in the list does not affect matching, because each case
                     // compares exact values.
                     case -2072:
-                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.PAYMENT_FAIL;
+                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.RESPONSE_EXCEPTION;
                         break;
                     case -2073:
-                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.PAYMENT_FAIL_INVALAED_TOKEN;
+                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.RESPONSE_RESULT_ERROR;
                         break;
                     case -2074:
-                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.PAYMENT_FAIL_INVALAED_TRANSACTION;
+                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.REQUEST_DATA_IS_NONE;
                         break;
                     case -2800:
-                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.NOW_JUST_PASSED;
+                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.IS_NOT_SAFETY_STAGE;
                         break;
                     case -2900:
-                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.INVALID_TIME_FOR_USING_RESET_COIN;
+                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.SYNAPSE_INVENTORY_IS_MAX;
                         break;
                     case -2901:
-                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.INVALID_USER_FOR_USING_RESET_COIN;
+                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.CASH_IS_MAX;
                         break;
                     case -2902:
-                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.INVALID_APP_VERSION_CHECK_FOR_USING_RESET_COIN;
+                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.GOLD_IS_MAX;
                         break;
                     case -2903:
-                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.ALREADY_VISITED_TODAY;
+                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.SOCIALPOINT_IS_MAX;
                         break;
                     case -2904:
-                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.FAIL_TO_VISIT;
+                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.TICKE_IS_MAX;
                         break;
                     case -2905:
-                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.ALREADY_USED_RESET_COIN;
+                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.MEDAL_IS_MAX;
                         break;
                     case -2906:
-                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.OVER_MAX_DAILY_RESET_COIN_SERVER_LIMIT;
+                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.COUPON_IS_MAX;
                         break;
                     case -2907:
-                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.ALREADY_RECEIVED_MEPB_REWARD_LINK_ACCOUNT_THIS_DAY;
+                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.WALLET_IS_MAX;
                         break;
                     case -2908:
-                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.ALREADY_RECEIVED_MEPB_REWARD_PLATFORM_LINKED;
+                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.TICKET_IS_MAXIMUM_VALUE;
                         break;
                     case -2909:
-                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.NOT_PLATEFORM_CLAIM;
+                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.ALREADY_BUY;
                         break;
                     case -2910:
-                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.CANNOT_WATCH_AD;
+                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.IS_REWARD_PERIOD_REMAINS;
                         break;
                     case -2911:
-                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.ALREADY_WATCHED_AD;
+                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.IS_OVER_BUY_LEVEL;
                         break;
                     case -2912:
-                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.ALREADY_RECEIVED_NEW;
+                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.IS_OVER_FREE_BUY_COUNT;
                         break;
                     case -2913:
-                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.NO_REWARD_BALANCE_FOR_AD_WATCHING;
+                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.UNKNOW_ORDERID;
                         break;
                     case -2914:
-                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.NO_REWARD_SBP_FOR_AD_WATCHING;
+                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.UNKNOW_RECEIPT;
                         break;
                     case -2915:
-                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.NO_REWARD_TMP_FOR_AD_WATCHING;
+                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.ALREADY_COMPLETED_STATUS;
                         break;
                     case -3000:
-                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.GUILD_MEMBERS_MAXED;
+                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.REQUEST_PARAMETER_IS_NOT_NORMAL;
                         break;
                     case -3001:
-                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.ALREADY_GUILDMEMBER;
+                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.CAN_NOT_REVENGE;
                         break;
                     case -3002:
-                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.GUILD_INTRO_MINIMUM_LENGTH;
+                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.DUEL_ENTER_INFO_IS_NONE;
                         break;
                     case -3003:
-                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.ALREADY_GUILD_APPLICATIONED;
+                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.DUEL_RESULT_IS_NOT_MATCH_ON_SERVER;
                         break;
                     case -3004:
-                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.APPLICATION_REJECTED;
+                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.DUEL_STATUS_IS_NOT_MATCHED;
                         break;
                     case -3005:
-                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.USER_NOT_IN_GUILD;
+                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.DUEL_STATUS_IS_NOT_PREPARE;
                         break;
                     case -3006:
-                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.GUILD_WITHDRAWAL_FAILED_BEFORE_ONE_WEEK;
+                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.AI_MATCHING_FAIL;
                         break;
                     case -3007:
-                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.MEMBERS_MORE_THEN_TWO;
+                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.REJECTED_DUEL_REVENGE;
                         break;
                     case -3008:
-                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.ALREADY_USED_GUILD_NAME;
+                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.MATCH_USERINFO_IS_NONE;
                         break;
                     case -3009:
-                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.WRONG_NICKNAME;
+                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.MATCH_USER_ENTER_INFO_IS_NONE;
                         break;
                     case -3100:
-                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.CANNT_USED_GUILD_BTG_TOURNAMENT_NOT_EXIST;
+                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.UNKOWN_REGTYPE;
                         break;
                     case -3101:
-                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.ALREADY_EXIST_GUILD_BTG_TOURNAMENT;
+                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.ALREADY_INSERTED_REGID;
                         break;
                     case -3102:
-                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.GUILD_BTG_TOURNAMENT_IS_INPROGRESS;
+                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.NOT_REGISTERED_ID;
                         break;
                     case -3200:
-                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.CANNOT_REWRTIE_CHANGED_GUILD_INTRO;
+                        packetResult = dystopia.protocol.packetresult.PACKETRESULT.ALREADY_COMPLETE_TUTORIAL;
                         break;
                     // An unknown code does not fall back to a default result. ThrowEnumException
                     // reports the enum type and the raw number and stops this read. For example, a

@@ -67,19 +67,19 @@ public sealed partial class ProtoBufDLL : TypeModel
                     switch (_enumvalue)
                     {
                         case (0): {
-                            _character_id = dystopia.protocol.constant.CharacterId.CHARACTER_MY;
+                            _character_id = dystopia.protocol.constant.CharacterId.System;
                             break;
                         }
                         case (1): {
-                            _character_id = dystopia.protocol.constant.CharacterId.CHARACTER_1;
+                            _character_id = dystopia.protocol.constant.CharacterId.Rogue;
                             break;
                         }
                         case (2): {
-                            _character_id = dystopia.protocol.constant.CharacterId.CHARACTER_2;
+                            _character_id = dystopia.protocol.constant.CharacterId.Blade;
                             break;
                         }
                         case (3): {
-                            _character_id = dystopia.protocol.constant.CharacterId.CHARACTER_3;
+                            _character_id = dystopia.protocol.constant.CharacterId.Tank;
                             break;
                         }
                         default: {
@@ -111,27 +111,27 @@ public sealed partial class ProtoBufDLL : TypeModel
                     switch (_enumvalue)
                     {
                         case (0): {
-                            _category = dystopia.protocol.constant.GiftboxCategory.UnknownCategory;
+                            _category = dystopia.protocol.constant.GiftboxCategory.WalletBox;
                             break;
                         }
                         case (1): {
-                            _category = dystopia.protocol.constant.GiftboxCategory.PublicGift;
+                            _category = dystopia.protocol.constant.GiftboxCategory.ItemBox;
                             break;
                         }
                         case (2): {
-                            _category = dystopia.protocol.constant.GiftboxCategory.SaleAward;
+                            _category = dystopia.protocol.constant.GiftboxCategory.TicketBox;
                             break;
                         }
                         case (3): {
-                            _category = dystopia.protocol.constant.GiftboxCategory.FriendGift;
+                            _category = dystopia.protocol.constant.GiftboxCategory.CouponBox;
                             break;
                         }
                         case (4): {
-                            _category = dystopia.protocol.constant.GiftboxCategory.UnionAward;
+                            _category = dystopia.protocol.constant.GiftboxCategory.GachaBox;
                             break;
                         }
                         case (5): {
-                            _category = dystopia.protocol.constant.GiftboxCategory.Randombox;
+                            _category = dystopia.protocol.constant.GiftboxCategory.SynapseBox;
                             break;
                         }
                         default: {
@@ -250,7 +250,7 @@ public sealed partial class ProtoBufDLL : TypeModel
         dystopia.protocol.constant.WalletType _wtype = source.wtype;
         // WalletNone is the omitted default. Because of this guard, the WalletNone case inside the
         // switch below is never reached from this path.
-        if ((_wtype != dystopia.protocol.constant.WalletType.WalletNone))
+        if ((_wtype != dystopia.protocol.constant.WalletType.Cash))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
             // The wire numbers are explicit and non-contiguous: groups at 0 to 9, 20 and 21, 100
@@ -259,117 +259,117 @@ public sealed partial class ProtoBufDLL : TypeModel
             // added to only one side makes the other side throw an enum exception.
             switch (_wtype)
             {
-                case (dystopia.protocol.constant.WalletType.WalletNone): {
+                case (dystopia.protocol.constant.WalletType.Cash): {
                     ProtoBuf.ProtoWriter.WriteInt32(0, dest);
                     break;
                 }
-                case (dystopia.protocol.constant.WalletType.PublicMoney): {
+                case (dystopia.protocol.constant.WalletType.Gold): {
                     ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                     break;
                 }
-                case (dystopia.protocol.constant.WalletType.WalletCash): {
+                case (dystopia.protocol.constant.WalletType.SocialPoint): {
                     ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                     break;
                 }
-                case (dystopia.protocol.constant.WalletType.CharacterCard): {
+                case (dystopia.protocol.constant.WalletType.RecaptureTicket): {
                     ProtoBuf.ProtoWriter.WriteInt32(3, dest);
                     break;
                 }
-                case (dystopia.protocol.constant.WalletType.SynapseFragment): {
+                case (dystopia.protocol.constant.WalletType.InfiltrateTicket): {
                     ProtoBuf.ProtoWriter.WriteInt32(4, dest);
                     break;
                 }
-                case (dystopia.protocol.constant.WalletType.BlueSynapseShard): {
+                case (dystopia.protocol.constant.WalletType.GoldenTicket): {
                     ProtoBuf.ProtoWriter.WriteInt32(5, dest);
                     break;
                 }
-                case (dystopia.protocol.constant.WalletType.RainbowSynapseShard): {
+                case (dystopia.protocol.constant.WalletType.ChallengeTicket): {
                     ProtoBuf.ProtoWriter.WriteInt32(6, dest);
                     break;
                 }
-                case (dystopia.protocol.constant.WalletType.ActionPoint): {
+                case (dystopia.protocol.constant.WalletType.NonStopTicket): {
                     ProtoBuf.ProtoWriter.WriteInt32(7, dest);
                     break;
                 }
-                case (dystopia.protocol.constant.WalletType.FriendPoint): {
+                case (dystopia.protocol.constant.WalletType.DuelTicket): {
                     ProtoBuf.ProtoWriter.WriteInt32(8, dest);
                     break;
                 }
-                case (dystopia.protocol.constant.WalletType.UnionEventPoint): {
+                case (dystopia.protocol.constant.WalletType.ChargeCash): {
                     ProtoBuf.ProtoWriter.WriteInt32(9, dest);
                     break;
                 }
-                case (dystopia.protocol.constant.WalletType.DynamicItem): {
+                case (dystopia.protocol.constant.WalletType.NonstopMedal): {
                     ProtoBuf.ProtoWriter.WriteInt32(20, dest);
                     break;
                 }
-                case (dystopia.protocol.constant.WalletType.DynamicMaterial): {
+                case (dystopia.protocol.constant.WalletType.DuelMedal): {
                     ProtoBuf.ProtoWriter.WriteInt32(21, dest);
                     break;
                 }
-                case (dystopia.protocol.constant.WalletType.GachaCoin): {
+                case (dystopia.protocol.constant.WalletType.SubChangeInitCoupon): {
                     ProtoBuf.ProtoWriter.WriteInt32(100, dest);
                     break;
                 }
-                case (dystopia.protocol.constant.WalletType.GachaCoinSheet): {
+                case (dystopia.protocol.constant.WalletType.SubReinforceInitCoupon): {
                     ProtoBuf.ProtoWriter.WriteInt32(101, dest);
                     break;
                 }
-                case (dystopia.protocol.constant.WalletType.EvolutionScroll): {
+                case (dystopia.protocol.constant.WalletType.StageBuffAPCoupon): {
                     ProtoBuf.ProtoWriter.WriteInt32(102, dest);
                     break;
                 }
-                case (dystopia.protocol.constant.WalletType.EvolutionScroll2): {
+                case (dystopia.protocol.constant.WalletType.StageBuffDPCoupon): {
                     ProtoBuf.ProtoWriter.WriteInt32(103, dest);
                     break;
                 }
-                case (dystopia.protocol.constant.WalletType.EvolutionScroll3): {
+                case (dystopia.protocol.constant.WalletType.StageBuffSPCoupon): {
                     ProtoBuf.ProtoWriter.WriteInt32(104, dest);
                     break;
                 }
-                case (dystopia.protocol.constant.WalletType.GrowthBook): {
+                case (dystopia.protocol.constant.WalletType.StageBuffAutoCoupon): {
                     ProtoBuf.ProtoWriter.WriteInt32(105, dest);
                     break;
                 }
-                case (dystopia.protocol.constant.WalletType.GrowthBook2): {
+                case (dystopia.protocol.constant.WalletType.SimulationBuffAPCoupon): {
                     ProtoBuf.ProtoWriter.WriteInt32(201, dest);
                     break;
                 }
-                case (dystopia.protocol.constant.WalletType.JewelSpi): {
+                case (dystopia.protocol.constant.WalletType.SimulationBuffDPCoupon): {
                     ProtoBuf.ProtoWriter.WriteInt32(202, dest);
                     break;
                 }
-                case (dystopia.protocol.constant.WalletType.JewelHp): {
+                case (dystopia.protocol.constant.WalletType.SimulationBuffSPCoupon): {
                     ProtoBuf.ProtoWriter.WriteInt32(203, dest);
                     break;
                 }
-                case (dystopia.protocol.constant.WalletType.JewelAtk): {
+                case (dystopia.protocol.constant.WalletType.SimulationBuffAutoCoupon): {
                     ProtoBuf.ProtoWriter.WriteInt32(204, dest);
                     break;
                 }
-                case (dystopia.protocol.constant.WalletType.BladePotion): {
+                case (dystopia.protocol.constant.WalletType.PvPBuffAPCoupon): {
                     ProtoBuf.ProtoWriter.WriteInt32(301, dest);
                     break;
                 }
-                case (dystopia.protocol.constant.WalletType.ShootPotion): {
+                case (dystopia.protocol.constant.WalletType.PvPBuffDPCoupon): {
                     ProtoBuf.ProtoWriter.WriteInt32(302, dest);
                     break;
                 }
-                case (dystopia.protocol.constant.WalletType.StickPotion): {
+                case (dystopia.protocol.constant.WalletType.PvPBuffSPCoupon): {
                     ProtoBuf.ProtoWriter.WriteInt32(303, dest);
                     break;
                 }
-                case (dystopia.protocol.constant.WalletType.BladePotion2): {
+                case (dystopia.protocol.constant.WalletType.PvPBuffAutoCoupon): {
                     ProtoBuf.ProtoWriter.WriteInt32(304, dest);
                     break;
                 }
-                case (dystopia.protocol.constant.WalletType.StoryEventPoint): {
+                case (dystopia.protocol.constant.WalletType.SafetyCoupon): {
                     ProtoBuf.ProtoWriter.WriteInt32(305, dest);
                     break;
                 }
                 // WT_MAX is sent as -1. A negative int32 is encoded as a full 10-byte varint,
                 // whereas values 0 to 127 take one byte. The reader maps -1 back to WT_MAX.
-                case (dystopia.protocol.constant.WalletType.WT_MAX): {
+                case (dystopia.protocol.constant.WalletType.DefaultWalletType): {
                     ProtoBuf.ProtoWriter.WriteInt32(-1, dest);
                     break;
                 }
@@ -394,36 +394,36 @@ public sealed partial class ProtoBufDLL : TypeModel
         dystopia.protocol.constant.RewardType _reward_type = source.reward_type;
         // Reward_None is the omitted default. The wire numbers run 0 to 6 and must match the
         // switch in the GiftInfo Read.
-        if ((_reward_type != dystopia.protocol.constant.RewardType.Reward_None))
+        if ((_reward_type != dystopia.protocol.constant.RewardType.RewardItem))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, dest);
             switch (_reward_type)
             {
-                case (dystopia.protocol.constant.RewardType.Reward_None): {
+                case (dystopia.protocol.constant.RewardType.RewardItem): {
                     ProtoBuf.ProtoWriter.WriteInt32(0, dest);
                     break;
                 }
-                case (dystopia.protocol.constant.RewardType.Reward_Getitem): {
+                case (dystopia.protocol.constant.RewardType.RewardWallet): {
                     ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                     break;
                 }
-                case (dystopia.protocol.constant.RewardType.Reward_Getzeny): {
+                case (dystopia.protocol.constant.RewardType.RewardGacha): {
                     ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                     break;
                 }
-                case (dystopia.protocol.constant.RewardType.Reward_Getcash): {
+                case (dystopia.protocol.constant.RewardType.RewardTicket): {
                     ProtoBuf.ProtoWriter.WriteInt32(3, dest);
                     break;
                 }
-                case (dystopia.protocol.constant.RewardType.Reward_Getcardnum): {
+                case (dystopia.protocol.constant.RewardType.RewardCoupon): {
                     ProtoBuf.ProtoWriter.WriteInt32(4, dest);
                     break;
                 }
-                case (dystopia.protocol.constant.RewardType.Reward_Getconfrag): {
+                case (dystopia.protocol.constant.RewardType.RewardSynapse): {
                     ProtoBuf.ProtoWriter.WriteInt32(5, dest);
                     break;
                 }
-                case (dystopia.protocol.constant.RewardType.Reward_Event): {
+                case (dystopia.protocol.constant.RewardType.RewardRefill): {
                     ProtoBuf.ProtoWriter.WriteInt32(6, dest);
                     break;
                 }
@@ -507,117 +507,117 @@ public sealed partial class ProtoBufDLL : TypeModel
                     switch (_enumvalue)
                     {
                         case (0): {
-                            _wtype = dystopia.protocol.constant.WalletType.WalletNone;
+                            _wtype = dystopia.protocol.constant.WalletType.Cash;
                             break;
                         }
                         case (1): {
-                            _wtype = dystopia.protocol.constant.WalletType.PublicMoney;
+                            _wtype = dystopia.protocol.constant.WalletType.Gold;
                             break;
                         }
                         case (2): {
-                            _wtype = dystopia.protocol.constant.WalletType.WalletCash;
+                            _wtype = dystopia.protocol.constant.WalletType.SocialPoint;
                             break;
                         }
                         case (3): {
-                            _wtype = dystopia.protocol.constant.WalletType.CharacterCard;
+                            _wtype = dystopia.protocol.constant.WalletType.RecaptureTicket;
                             break;
                         }
                         case (4): {
-                            _wtype = dystopia.protocol.constant.WalletType.SynapseFragment;
+                            _wtype = dystopia.protocol.constant.WalletType.InfiltrateTicket;
                             break;
                         }
                         case (5): {
-                            _wtype = dystopia.protocol.constant.WalletType.BlueSynapseShard;
+                            _wtype = dystopia.protocol.constant.WalletType.GoldenTicket;
                             break;
                         }
                         case (6): {
-                            _wtype = dystopia.protocol.constant.WalletType.RainbowSynapseShard;
+                            _wtype = dystopia.protocol.constant.WalletType.ChallengeTicket;
                             break;
                         }
                         case (7): {
-                            _wtype = dystopia.protocol.constant.WalletType.ActionPoint;
+                            _wtype = dystopia.protocol.constant.WalletType.NonStopTicket;
                             break;
                         }
                         case (8): {
-                            _wtype = dystopia.protocol.constant.WalletType.FriendPoint;
+                            _wtype = dystopia.protocol.constant.WalletType.DuelTicket;
                             break;
                         }
                         case (9): {
-                            _wtype = dystopia.protocol.constant.WalletType.UnionEventPoint;
+                            _wtype = dystopia.protocol.constant.WalletType.ChargeCash;
                             break;
                         }
                         case (20): {
-                            _wtype = dystopia.protocol.constant.WalletType.DynamicItem;
+                            _wtype = dystopia.protocol.constant.WalletType.NonstopMedal;
                             break;
                         }
                         case (21): {
-                            _wtype = dystopia.protocol.constant.WalletType.DynamicMaterial;
+                            _wtype = dystopia.protocol.constant.WalletType.DuelMedal;
                             break;
                         }
                         case (100): {
-                            _wtype = dystopia.protocol.constant.WalletType.GachaCoin;
+                            _wtype = dystopia.protocol.constant.WalletType.SubChangeInitCoupon;
                             break;
                         }
                         case (101): {
-                            _wtype = dystopia.protocol.constant.WalletType.GachaCoinSheet;
+                            _wtype = dystopia.protocol.constant.WalletType.SubReinforceInitCoupon;
                             break;
                         }
                         case (102): {
-                            _wtype = dystopia.protocol.constant.WalletType.EvolutionScroll;
+                            _wtype = dystopia.protocol.constant.WalletType.StageBuffAPCoupon;
                             break;
                         }
                         case (103): {
-                            _wtype = dystopia.protocol.constant.WalletType.EvolutionScroll2;
+                            _wtype = dystopia.protocol.constant.WalletType.StageBuffDPCoupon;
                             break;
                         }
                         case (104): {
-                            _wtype = dystopia.protocol.constant.WalletType.EvolutionScroll3;
+                            _wtype = dystopia.protocol.constant.WalletType.StageBuffSPCoupon;
                             break;
                         }
                         case (105): {
-                            _wtype = dystopia.protocol.constant.WalletType.GrowthBook;
+                            _wtype = dystopia.protocol.constant.WalletType.StageBuffAutoCoupon;
                             break;
                         }
                         case (201): {
-                            _wtype = dystopia.protocol.constant.WalletType.GrowthBook2;
+                            _wtype = dystopia.protocol.constant.WalletType.SimulationBuffAPCoupon;
                             break;
                         }
                         case (202): {
-                            _wtype = dystopia.protocol.constant.WalletType.JewelSpi;
+                            _wtype = dystopia.protocol.constant.WalletType.SimulationBuffDPCoupon;
                             break;
                         }
                         case (203): {
-                            _wtype = dystopia.protocol.constant.WalletType.JewelHp;
+                            _wtype = dystopia.protocol.constant.WalletType.SimulationBuffSPCoupon;
                             break;
                         }
                         case (204): {
-                            _wtype = dystopia.protocol.constant.WalletType.JewelAtk;
+                            _wtype = dystopia.protocol.constant.WalletType.SimulationBuffAutoCoupon;
                             break;
                         }
                         case (301): {
-                            _wtype = dystopia.protocol.constant.WalletType.BladePotion;
+                            _wtype = dystopia.protocol.constant.WalletType.PvPBuffAPCoupon;
                             break;
                         }
                         case (302): {
-                            _wtype = dystopia.protocol.constant.WalletType.ShootPotion;
+                            _wtype = dystopia.protocol.constant.WalletType.PvPBuffDPCoupon;
                             break;
                         }
                         case (303): {
-                            _wtype = dystopia.protocol.constant.WalletType.StickPotion;
+                            _wtype = dystopia.protocol.constant.WalletType.PvPBuffSPCoupon;
                             break;
                         }
                         case (304): {
-                            _wtype = dystopia.protocol.constant.WalletType.BladePotion2;
+                            _wtype = dystopia.protocol.constant.WalletType.PvPBuffAutoCoupon;
                             break;
                         }
                         case (305): {
-                            _wtype = dystopia.protocol.constant.WalletType.StoryEventPoint;
+                            _wtype = dystopia.protocol.constant.WalletType.SafetyCoupon;
                             break;
                         }
                         // -1 arrives as the 10-byte varint written for WT_MAX. ReadInt32 yields -1
                         // because the value is taken from the low 32 bits.
                         case (-1): {
-                            _wtype = dystopia.protocol.constant.WalletType.WT_MAX;
+                            _wtype = dystopia.protocol.constant.WalletType.DefaultWalletType;
                             break;
                         }
                         // Any number not in this table throws, including a wallet type that a
@@ -652,31 +652,31 @@ public sealed partial class ProtoBufDLL : TypeModel
                     switch (_enumvalue)
                     {
                         case (0): {
-                            _reward_type = dystopia.protocol.constant.RewardType.Reward_None;
+                            _reward_type = dystopia.protocol.constant.RewardType.RewardItem;
                             break;
                         }
                         case (1): {
-                            _reward_type = dystopia.protocol.constant.RewardType.Reward_Getitem;
+                            _reward_type = dystopia.protocol.constant.RewardType.RewardWallet;
                             break;
                         }
                         case (2): {
-                            _reward_type = dystopia.protocol.constant.RewardType.Reward_Getzeny;
+                            _reward_type = dystopia.protocol.constant.RewardType.RewardGacha;
                             break;
                         }
                         case (3): {
-                            _reward_type = dystopia.protocol.constant.RewardType.Reward_Getcash;
+                            _reward_type = dystopia.protocol.constant.RewardType.RewardTicket;
                             break;
                         }
                         case (4): {
-                            _reward_type = dystopia.protocol.constant.RewardType.Reward_Getcardnum;
+                            _reward_type = dystopia.protocol.constant.RewardType.RewardCoupon;
                             break;
                         }
                         case (5): {
-                            _reward_type = dystopia.protocol.constant.RewardType.Reward_Getconfrag;
+                            _reward_type = dystopia.protocol.constant.RewardType.RewardSynapse;
                             break;
                         }
                         case (6): {
-                            _reward_type = dystopia.protocol.constant.RewardType.Reward_Event;
+                            _reward_type = dystopia.protocol.constant.RewardType.RewardRefill;
                             break;
                         }
                         default: {

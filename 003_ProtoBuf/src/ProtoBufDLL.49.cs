@@ -24,7 +24,7 @@ public sealed partial class ProtoBufDLL : TypeModel
 		// The header is written before the value is chosen. With a varint wire type, a negative
 		// int32 is sign-extended to 64 bits, so every error code below costs ten bytes on the
 		// wire, while 0 (OK) costs one byte. For example, -1 takes ten bytes and 500 takes two.
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		PACKETRESULT packetResult = result;
 		// Each member is mapped to its wire number by hand rather than by casting the enum. This
 		// table is therefore the wire contract: changing a number here changes what every receiver
@@ -33,486 +33,486 @@ public sealed partial class ProtoBufDLL : TypeModel
 		{
 		// OK is written as 0. Zero is the default for a protobuf int32, so a receiver that finds
 		// field 1 missing will also read it as 0.
-		case PACKETRESULT.OK:
+		case PACKETRESULT.RESULT_OK:
 			ProtoWriter.WriteInt32(0, writer);
 			break;
-		case PACKETRESULT.NOT_LOGGEDIN:
+		case PACKETRESULT.UNKNOWN_ERROR:
 			ProtoWriter.WriteInt32(-1, writer);
 			break;
-		case PACKETRESULT.BLOCKED_ACCUNT:
+		case PACKETRESULT.VERSION_IS_LOWER:
 			ProtoWriter.WriteInt32(-2, writer);
 			break;
-		case PACKETRESULT.BAD_PARAMETER:
+		case PACKETRESULT.GAMEDATA_VERSION_IS_NOT_MATCHED:
 			ProtoWriter.WriteInt32(-3, writer);
 			break;
-		case PACKETRESULT.SYSTEM_ERROR:
+		case PACKETRESULT.PACKET_ERROR:
 			ProtoWriter.WriteInt32(-10, writer);
 			break;
-		case PACKETRESULT.DB_ERROR:
+		case PACKETRESULT.INVALIDE_PLATFORM_ERROR:
 			ProtoWriter.WriteInt32(-11, writer);
 			break;
-		case PACKETRESULT.TRANSACTION_ERROR:
+		case PACKETRESULT.DB_SELECTION_FAILED:
 			ProtoWriter.WriteInt32(-12, writer);
 			break;
-		case PACKETRESULT.TIMEOUT_ERROR:
+		case PACKETRESULT.COST_NOT_ENOUGH:
 			ProtoWriter.WriteInt32(-13, writer);
 			break;
-		case PACKETRESULT.PACKET_VALIDATION_ERROR:
+		case PACKETRESULT.COST_LIMIT_OVER:
 			ProtoWriter.WriteInt32(-14, writer);
 			break;
-		case PACKETRESULT.PACKET_PARSE_ERROR:
+		case PACKETRESULT.COST_NOT_MATCHED:
 			ProtoWriter.WriteInt32(-15, writer);
 			break;
-		case PACKETRESULT.ALREADY_PROCESSING:
+		case PACKETRESULT.COST_TYPE_NOT_MATCHED:
 			ProtoWriter.WriteInt32(-16, writer);
 			break;
-		case PACKETRESULT.RGS_ERROR:
+		case PACKETRESULT.NOT_END_TIME:
 			ProtoWriter.WriteInt32(-17, writer);
 			break;
-		case PACKETRESULT.PACKET_SEQUENCE_ERROR:
+		case PACKETRESULT.CHARACTER_STATUS_IS_NOT_NORMAL:
 			ProtoWriter.WriteInt32(-18, writer);
 			break;
-		case PACKETRESULT.RB_ERROR:
+		case PACKETRESULT.STATUS_NOT_ENTER:
 			ProtoWriter.WriteInt32(-19, writer);
 			break;
-		case PACKETRESULT.BINGO_SERVER_ERROR:
+		case PACKETRESULT.ABNORMAL_VALUES:
 			ProtoWriter.WriteInt32(-20, writer);
 			break;
-		case PACKETRESULT.BINGO_SERIAL_ERROR:
+		case PACKETRESULT.REQUESTDATA_NOT_MATCHED:
 			ProtoWriter.WriteInt32(-21, writer);
 			break;
-		case PACKETRESULT.BINGO_ROOM_IS_FULL:
+		case PACKETRESULT.DATA_SELECTION_FAILED:
 			ProtoWriter.WriteInt32(-22, writer);
 			break;
-		case PACKETRESULT.BINGO_NOT_EXISTING_USER:
+		case PACKETRESULT.UNKNOWN_REWARD_TYPE:
 			ProtoWriter.WriteInt32(-23, writer);
 			break;
-		case PACKETRESULT.BINGO_ALREADY_BAN_USER:
+		case PACKETRESULT.CHARACTER_NOT_MATCHED:
 			ProtoWriter.WriteInt32(-24, writer);
 			break;
-		case PACKETRESULT.BINGO_ALREADY_MANAGER:
+		case PACKETRESULT.ITEM_NOT_MATCHED:
 			ProtoWriter.WriteInt32(-25, writer);
 			break;
-		case PACKETRESULT.BINGO_NOT_MANAGER:
+		case PACKETRESULT.EXPIRE_TIME_OUT:
 			ProtoWriter.WriteInt32(-26, writer);
 			break;
-		case PACKETRESULT.BINGO_NO_MONEY:
+		case PACKETRESULT.EXCEEDING_USE_COUNT:
 			ProtoWriter.WriteInt32(-27, writer);
 			break;
-		case PACKETRESULT.BATTLE_ALREADY_FULL:
+		case PACKETRESULT.ITEM_IS_LOCKED:
 			ProtoWriter.WriteInt32(-28, writer);
 			break;
-		case PACKETRESULT.BATTLE_OWNER_IS_ME:
+		case PACKETRESULT.ITEM_STATUS_IS_EQUIP:
 			ProtoWriter.WriteInt32(-29, writer);
 			break;
-		case PACKETRESULT.BATTLE_NOT_EXIST:
+		case PACKETRESULT.USE_COUNT_REMAINS:
 			ProtoWriter.WriteInt32(-30, writer);
 			break;
-		case PACKETRESULT.BATTLE_STATUS_IS_NOT_RIGHT:
+		case PACKETRESULT.CHARACTER_LEVEL_IS_NOT_UNLOCKED:
 			ProtoWriter.WriteInt32(-31, writer);
 			break;
-		case PACKETRESULT.BATTLE_IS_NOT_PARTICIPANT:
+		case PACKETRESULT.SYNAPSE_NOT_MATCHED:
 			ProtoWriter.WriteInt32(-32, writer);
 			break;
-		case PACKETRESULT.BATTLE_STATUS_IS_NOT_WAIT:
+		case PACKETRESULT.MATERIAL_IS_NOT_MATERIALTYPE:
 			ProtoWriter.WriteInt32(-33, writer);
 			break;
-		case PACKETRESULT.BATTLE_QUIT_REASON_NOT_READY:
+		case PACKETRESULT.MATERIAL_ITEM_NOT_ENOUGH:
 			ProtoWriter.WriteInt32(-34, writer);
 			break;
-		case PACKETRESULT.BATTLE_QUIT_REASON_MAX_HANDICAP:
+		case PACKETRESULT.MATERIAL_ITEM_COUNT_DIFFERENT:
 			ProtoWriter.WriteInt32(-35, writer);
 			break;
-		case PACKETRESULT.BATTLE_QUIT_REASON_REQUIRE_CHAMPION:
+		case PACKETRESULT.INVENTORY_IS_FULL:
 			ProtoWriter.WriteInt32(-36, writer);
 			break;
-		case PACKETRESULT.BATTLE_QUIT_REASON_REQUIRE_HANDICAP:
+		case PACKETRESULT.UNKNOWN_USER:
 			ProtoWriter.WriteInt32(-37, writer);
 			break;
-		case PACKETRESULT.BATTLE_QUIT_REASON_ONLY_CONTINUOUS_USER:
+		case PACKETRESULT.ITEM_DOES_NOT_EXIST:
 			ProtoWriter.WriteInt32(-38, writer);
 			break;
-		case PACKETRESULT.MATCH_PASSWORD_ERROR:
+		case PACKETRESULT.ACCOUNT_INFO_IS_NONE:
 			ProtoWriter.WriteInt32(-100, writer);
 			break;
-		case PACKETRESULT.PLAY_FEVER_TIME_ERROR:
+		case PACKETRESULT.PASSWORD_NOT_MATCHED:
 			ProtoWriter.WriteInt32(-101, writer);
 			break;
-		case PACKETRESULT.MAILBOX_BLOCKED_USER:
+		case PACKETRESULT.ALEADY_GENERATED_ACCOUNT_ID:
 			ProtoWriter.WriteInt32(-200, writer);
 			break;
-		case PACKETRESULT.MAILBOX_AUTO_WARNING_USER:
+		case PACKETRESULT.DUPLICATED_NICKNAME:
 			ProtoWriter.WriteInt32(-201, writer);
 			break;
-		case PACKETRESULT.AMEND_ADDITIONAL_JOIN_ERROR_MAX:
+		case PACKETRESULT.CAN_TAKES_GOLD_OVER:
 			ProtoWriter.WriteInt32(-300, writer);
 			break;
-		case PACKETRESULT.AMEND_ADDITIONAL_JOIN_ERROR_FRIEND:
+		case PACKETRESULT.STAGE_STATUS_IS_NOT_NORMAL:
 			ProtoWriter.WriteInt32(-301, writer);
 			break;
-		case PACKETRESULT.AMEND_ADDITIONAL_JOIN_ERROR_MINE:
+		case PACKETRESULT.CAN_TAKES_EXP_OVER:
 			ProtoWriter.WriteInt32(-302, writer);
 			break;
-		case PACKETRESULT.AMEND_ADDITIONAL_JOIN_ERROR_DISCONNECTED:
+		case PACKETRESULT.UNKNOWN_ENEMY_DROP_ITEM:
 			ProtoWriter.WriteInt32(-303, writer);
 			break;
-		case PACKETRESULT.ILLEGAL_GAME_CONTROLLER_ASSIGN:
+		case PACKETRESULT.BEFORE_STAGE_NOT_CLEARED:
 			ProtoWriter.WriteInt32(-304, writer);
 			break;
-		case PACKETRESULT.MISSION_NO_BONUS:
+		case PACKETRESULT.ENEMY_DROP_ITEM_LIMIT_OVER:
 			ProtoWriter.WriteInt32(-305, writer);
 			break;
-		case PACKETRESULT.RANKING_PROMOTION_NO_PARTICIPANT:
+		case PACKETRESULT.ALREADY_ENTER_TRAINING:
 			ProtoWriter.WriteInt32(-400, writer);
 			break;
-		case PACKETRESULT.RANKING_PROMOTION_INVALID_REQUEST:
+		case PACKETRESULT.TRAINING_STATUS_IS_NOT_TRAINING:
 			ProtoWriter.WriteInt32(-401, writer);
 			break;
-		case PACKETRESULT.RANKING_PROMOTION_USE_THUMBNAIL_FAIL:
+		case PACKETRESULT.IMPOSSIBLE_TRAINING_CHARACTER_LEVEL:
 			ProtoWriter.WriteInt32(-402, writer);
 			break;
 		// This is the only success-like code other than OK with a positive value. Code that treats
 		// every non-negative result as success will also accept this one.
-		case PACKETRESULT.OPERATION_ADD_SUCCESS:
+		case PACKETRESULT.SKILLPOINT_NOT_ENOUGH:
 			ProtoWriter.WriteInt32(500, writer);
 			break;
-		case PACKETRESULT.OPERATION_ADD_FAIL_EXIST_EMOTICON:
+		case PACKETRESULT.ALREADY_LEARNED_SKILL:
 			ProtoWriter.WriteInt32(-501, writer);
 			break;
-		case PACKETRESULT.OPERATION_ADD_FAIL_TOO_MANY_FRIENDS:
+		case PACKETRESULT.ACTIVE_LEVEL_IS_OVER:
 			ProtoWriter.WriteInt32(-502, writer);
 			break;
-		case PACKETRESULT.OPERATION_ADD_FAIL_EXIST_GAME_ITEM:
+		case PACKETRESULT.DUPLICATED_LEADING_SKILL:
 			ProtoWriter.WriteInt32(-503, writer);
 			break;
-		case PACKETRESULT.OPERATION_ADD_FAIL_INVALID_EMAIL_ADDRESS:
+		case PACKETRESULT.NOT_LEARN_LEADINGSKILL:
 			ProtoWriter.WriteInt32(-504, writer);
 			break;
-		case PACKETRESULT.OPERATION_ADD_FAIL_INVALID_EMAIL_VERIFY_CODE:
+		case PACKETRESULT.SKILL_POINT_NOT_MATCHED:
 			ProtoWriter.WriteInt32(-505, writer);
 			break;
-		case PACKETRESULT.OPERATION_ADD_FAIL_ALREADY_NOTIFY_GIFT:
+		case PACKETRESULT.SKILL_CATEGORY_NOT_MATCHED:
 			ProtoWriter.WriteInt32(-506, writer);
 			break;
-		case PACKETRESULT.OPERATION_ADD_FAIL_TOO_FAST:
+		case PACKETRESULT.SKILL_CHARACTERID_NOT_MATCHED:
 			ProtoWriter.WriteInt32(-507, writer);
 			break;
-		case PACKETRESULT.OPERATION_MODIFY_FAIL_INVALID_HELLO_MESSAGE:
+		case PACKETRESULT.QUEST_STATUS_IS_NOT_STANBY:
 			ProtoWriter.WriteInt32(-600, writer);
 			break;
-		case PACKETRESULT.ACCOUNT_RELEASE_NOT_RETIRE_STATUS:
+		case PACKETRESULT.ITEM_SELL_COUNT_NOT_ENOUGH:
 			ProtoWriter.WriteInt32(-700, writer);
 			break;
-		case PACKETRESULT.CASH_AMOUNT_IS_NOT_ENOUGH:
+		case PACKETRESULT.IMPOSSIBLE_REINFORCE_ITEM:
 			ProtoWriter.WriteInt32(-800, writer);
 			break;
-		case PACKETRESULT.CASH_PAYMENT_FAILURE_PAYMENTKEY:
+		case PACKETRESULT.IMPOSSIBLE_MATERIAL_ITEM:
 			ProtoWriter.WriteInt32(-801, writer);
 			break;
-		case PACKETRESULT.CASH_PAYMENT_FAILURE_AUTHKEY:
+		case PACKETRESULT.REINFORCE_ITEM_ISLOCK:
 			ProtoWriter.WriteInt32(-802, writer);
 			break;
-		case PACKETRESULT.CASH_PAYMENT_FAILURE_INVALID_REQUEST:
+		case PACKETRESULT.REINFORCE_ITEM_MAXIMUN_REINFORCENUM:
 			ProtoWriter.WriteInt32(-803, writer);
 			break;
-		case PACKETRESULT.CASH_PAYMENT_FAILURE_VERSION:
+		case PACKETRESULT.DIFFERENT_ITEMCOLUMNTYPE:
 			ProtoWriter.WriteInt32(-804, writer);
 			break;
-		case PACKETRESULT.AVAILABLE_ITEM_COUNT_EXCCED_MAX:
+		case PACKETRESULT.ENTERED_PRESET_IS_NOT_MATCHED:
 			ProtoWriter.WriteInt32(-900, writer);
 			break;
-		case PACKETRESULT.PAYMENT_SMS_CHECK_AGE_FAIL:
+		case PACKETRESULT.TAKEGOLD_IS_UNDER_THAN_KILLINFO:
 			ProtoWriter.WriteInt32(-901, writer);
 			break;
-		case PACKETRESULT.TOO_MANY_REQUEST:
+		case PACKETRESULT.TAKEGOLD_IS_OVER_THAN_KILLINFO:
 			ProtoWriter.WriteInt32(-902, writer);
 			break;
-		case PACKETRESULT.OVER_TRANSFER_LIMIT:
+		case PACKETRESULT.DIFFERENT_TAKESEXPSUM_AND_TAKEEXP:
 			ProtoWriter.WriteInt32(-903, writer);
 			break;
-		case PACKETRESULT.LACK_OF_REMAIN_COUNT:
+		case PACKETRESULT.LASTE_CLEARDED_STAGE_IS_NOT_UNLOCKED:
 			ProtoWriter.WriteInt32(-1000, writer);
 			break;
-		case PACKETRESULT.NCASH_SHOP_SELL_MAX_COUNT_EXCEED:
+		case PACKETRESULT.CLEAR_REWARD_INFO_IS_NONE:
 			ProtoWriter.WriteInt32(-1010, writer);
 			break;
-		case PACKETRESULT.NCASH_SHOP_ACCUNT_FREEZE:
+		case PACKETRESULT.ALREADY_TAKED_CLEAR_REWARD:
 			ProtoWriter.WriteInt32(-1011, writer);
 			break;
-		case PACKETRESULT.SECURE_AUTH_AUTH_NUMBER:
+		case PACKETRESULT.SLOT_IS_NOT_EMPTY:
 			ProtoWriter.WriteInt32(-1110, writer);
 			break;
-		case PACKETRESULT.SECURE_AUTH_SESSION:
+		case PACKETRESULT.HAVE_SLOT_IS_EMPTY:
 			ProtoWriter.WriteInt32(-1111, writer);
 			break;
-		case PACKETRESULT.SECURE_AUTH_TIME_LIMIT:
+		case PACKETRESULT.HAVE_SLOT_OVER:
 			ProtoWriter.WriteInt32(-1112, writer);
 			break;
-		case PACKETRESULT.SECURE_AUTH_NOT_WAITING:
+		case PACKETRESULT.IS_FIRST_CHARCTER_SLOT:
 			ProtoWriter.WriteInt32(-1113, writer);
 			break;
-		case PACKETRESULT.SECURE_AUTH_BLOCKED_IP:
+		case PACKETRESULT.SLOT_IS_MAX:
 			ProtoWriter.WriteInt32(-1120, writer);
 			break;
-		case PACKETRESULT.SECURE_AUTH_LIMIT_CALLCONNECT:
+		case PACKETRESULT.SLOT_IS_EMPTY:
 			ProtoWriter.WriteInt32(-1130, writer);
 			break;
-		case PACKETRESULT.SECURE_AUTH_OVERRUN_RETRY_COUNT:
+		case PACKETRESULT.SELECTED_CHARACTER_CAN_NOT_DELETE:
 			ProtoWriter.WriteInt32(-1140, writer);
 			break;
-		case PACKETRESULT.SECURE_AUTH_NO_PHONE_NUMBER:
+		case PACKETRESULT.CHARACTER_MUST_HAVE_ONE_MORE:
 			ProtoWriter.WriteInt32(-1141, writer);
 			break;
-		case PACKETRESULT.SECURE_AUTH_DUPLICATED_USER:
+		case PACKETRESULT.IMPOSSIBLE_REEVALUATE_ITEM:
 			ProtoWriter.WriteInt32(-1150, writer);
 			break;
-		case PACKETRESULT.SECURE_AUTH_SERVICE_AGENCY:
+		case PACKETRESULT.EVOLUTION_ITEM_GRADE_IS_S:
 			ProtoWriter.WriteInt32(-1160, writer);
 			break;
-		case PACKETRESULT.SECURE_AUTH_KT_SERVICE_ERROR:
+		case PACKETRESULT.REINFORCE_IS_NOT_FIVE:
 			ProtoWriter.WriteInt32(-1161, writer);
 			break;
-		case PACKETRESULT.SECURE_AUTH_DUPLICATED_MDN:
+		case PACKETRESULT.EVOLUTION_ID_DOSE_NOT_EXISTS:
 			ProtoWriter.WriteInt32(-1162, writer);
 			break;
-		case PACKETRESULT.SECURE_AUTH_TIME_LIMIT_EXIST:
+		case PACKETRESULT.IS_NOT_AVAILABLE_LEVEL:
 			ProtoWriter.WriteInt32(-1170, writer);
 			break;
-		case PACKETRESULT.SSN_INVALID:
+		case PACKETRESULT.ALREADY_SYNAPSE_EQUIPPED:
 			ProtoWriter.WriteInt32(-1171, writer);
 			break;
-		case PACKETRESULT.DCB_INVALID:
+		case PACKETRESULT.ALREADY_SYNAPSE_CLEAR:
 			ProtoWriter.WriteInt32(-1172, writer);
 			break;
-		case PACKETRESULT.SSO_INVALID:
+		case PACKETRESULT.ALREADY_ANOTHER_SYNAPSE_EQUIPPED:
 			ProtoWriter.WriteInt32(-1173, writer);
 			break;
-		case PACKETRESULT.SSO_NOT_MATCH_INFO_IN_DB:
+		case PACKETRESULT.NOT_OPEN_SYNAPSE_SLOT:
 			ProtoWriter.WriteInt32(-1174, writer);
 			break;
-		case PACKETRESULT.SSO_ERROR_IN_CP:
+		case PACKETRESULT.NOT_MATCHED_CATEGORY:
 			ProtoWriter.WriteInt32(-1175, writer);
 			break;
-		case PACKETRESULT.SSO_CONNECTION_TIMEOUT:
+		case PACKETRESULT.NOT_SLOT_OPEN_LEVEL:
 			ProtoWriter.WriteInt32(-1176, writer);
 			break;
-		case PACKETRESULT.AUTH_MAX_RETRY_CALLCONNECT:
+		case PACKETRESULT.SYNAPSE_COUNT_NOT_ENOUGH:
 			ProtoWriter.WriteInt32(-1180, writer);
 			break;
-		case PACKETRESULT.AUTH_MAX_RETRY_OK:
+		case PACKETRESULT.SYNAPSE_ALREADY_MAX_LEVEL:
 			ProtoWriter.WriteInt32(-1181, writer);
 			break;
-		case PACKETRESULT.CASH_NEED_CHANGE_USER_STATE:
+		case PACKETRESULT.SYNAPSE_EVOLUTION_LEVEL_IS_MAX:
 			ProtoWriter.WriteInt32(-1190, writer);
 			break;
-		case PACKETRESULT.CASH_AUTH_TIME_LIMIT:
+		case PACKETRESULT.UNKNOW_SYNAPSE_MATERIAL:
 			ProtoWriter.WriteInt32(-1191, writer);
 			break;
-		case PACKETRESULT.USERCACHE_REFRESH_FAIL:
+		case PACKETRESULT.SYNAOSESLOT_PERIOD_LEFT:
 			ProtoWriter.WriteInt32(-1200, writer);
 			break;
-		case PACKETRESULT.SECURE_AUTH_LIMIT_SOUND_COUNT:
+		case PACKETRESULT.NOT_SALE_SLOT_ID:
 			ProtoWriter.WriteInt32(-1201, writer);
 			break;
-		case PACKETRESULT.DPATCH_INVALID_VERSION:
+		case PACKETRESULT.ALREADY_FRIEND:
 			ProtoWriter.WriteInt32(-1300, writer);
 			break;
-		case PACKETRESULT.DPATCH_DOWNLOAD_FAIL:
+		case PACKETRESULT.FRIEND_REQUESTLIST_MAX:
 			ProtoWriter.WriteInt32(-1301, writer);
 			break;
-		case PACKETRESULT.DPATCH_UPDATE_FAIL:
+		case PACKETRESULT.ALREADY_FRIEND_REQUEST:
 			ProtoWriter.WriteInt32(-1302, writer);
 			break;
-		case PACKETRESULT.DPATCH_CHECKSUM_NOT_MATCH:
+		case PACKETRESULT.RECIVE_FRIEND_RECEIVELIST_MAX:
 			ProtoWriter.WriteInt32(-1303, writer);
 			break;
-		case PACKETRESULT.INBOX_INFO_NOT_EXIST:
+		case PACKETRESULT.FRIEND_NOT_HAVE_RECIVELIST:
 			ProtoWriter.WriteInt32(-1400, writer);
 			break;
-		case PACKETRESULT.INBOX_ALREADY_READ:
+		case PACKETRESULT.FRIEND_LIST_MAX:
 			ProtoWriter.WriteInt32(-1401, writer);
 			break;
-		case PACKETRESULT.INBOX_ACCEPTED:
+		case PACKETRESULT.ACCEPT_FRIEND_FRIENDLIST_MAX:
 			ProtoWriter.WriteInt32(-1402, writer);
 			break;
-		case PACKETRESULT.LOGIN_EVENT_ERROR:
+		case PACKETRESULT.NOT_FRIENDS:
 			ProtoWriter.WriteInt32(-1500, writer);
 			break;
-		case PACKETRESULT.MONEYSAVER_KEEP_ACTIVATE_ERROR:
+		case PACKETRESULT.FRIEND_NOT_HAVE_REQUSETLIST:
 			ProtoWriter.WriteInt32(-1600, writer);
 			break;
-		case PACKETRESULT.PLAYGAME_CONTROL_INVALID_ALIAS:
+		case PACKETRESULT.DUPLICATE_ROOM_GUID:
 			ProtoWriter.WriteInt32(-1700, writer);
 			break;
-		case PACKETRESULT.PLAYGAME_CONTROL_INVALID_ALIAS_PASSWORD:
+		case PACKETRESULT.ROOM_GUID_NOT_FOUNDED:
 			ProtoWriter.WriteInt32(-1701, writer);
 			break;
-		case PACKETRESULT.PLAYGAME_CONTROL_ALIAS_ALREADY_EXIST:
+		case PACKETRESULT.PLAYER_ENTER_INFO_NOT_FOUNDED:
 			ProtoWriter.WriteInt32(-1702, writer);
 			break;
-		case PACKETRESULT.ASYNCTASK_REGISTER_FAIL:
+		case PACKETRESULT.ALREADY_MAX_EXTENDED_INVEN:
 			ProtoWriter.WriteInt32(-1800, writer);
 			break;
-		case PACKETRESULT.TITLE_SAVE_LIMIT_COUNT:
+		case PACKETRESULT.NOT_ENOUGH_RESEARCH_TIME:
 			ProtoWriter.WriteInt32(-1900, writer);
 			break;
-		case PACKETRESULT.TITLE_ALREADY_HAVE:
+		case PACKETRESULT.NOT_REGISTER_BEFORE_RESEARCH:
 			ProtoWriter.WriteInt32(-1901, writer);
 			break;
-		case PACKETRESULT.TITLE_NOT_HAVE:
+		case PACKETRESULT.ALREADY_REGISTERED_RESEARCH:
 			ProtoWriter.WriteInt32(-1902, writer);
 			break;
-		case PACKETRESULT.CASH_SHOP_NOT_OPENED:
+		case PACKETRESULT.ALREADY_APPLIED_RESEARCH:
 			ProtoWriter.WriteInt32(-2000, writer);
 			break;
-		case PACKETRESULT.CASH_SHOP_ALREADY_OPENED:
+		case PACKETRESULT.NOT_REGISTERED_RESEARCH:
 			ProtoWriter.WriteInt32(-2001, writer);
 			break;
-		case PACKETRESULT.REQ_EMAIL_TOO_FAST:
+		case PACKETRESULT.SKIP_BEFORE_RESEARCH:
 			ProtoWriter.WriteInt32(-2100, writer);
 			break;
-		case PACKETRESULT.PC_CAFE_AUTO_DISABLE_BY_CASH_USAGE:
+		case PACKETRESULT.IS_NOT_MOSTLATE_RESEARCH:
 			ProtoWriter.WriteInt32(-2200, writer);
 			break;
-		case PACKETRESULT.INVALID_MMS_CHECKSUM:
+		case PACKETRESULT.NOT_EQUIP_ITEM:
 			ProtoWriter.WriteInt32(-2300, writer);
 			break;
-		case PACKETRESULT.SERVER_ERROR:
+		case PACKETRESULT.ATTENDANCE_NOT_TIME:
 			ProtoWriter.WriteInt32(-2400, writer);
 			break;
-		case PACKETRESULT.DB_COMMUNICATION_ERROR:
+		case PACKETRESULT.ONE_AREA_IS_NOT_ABLE_TO_TRANSFER:
 			ProtoWriter.WriteInt32(-2500, writer);
 			break;
-		case PACKETRESULT.SERVICE_COMMUNICATION_ERROR:
+		case PACKETRESULT.IS_NO_DIFFERENCE_OF_ONEAREA:
 			ProtoWriter.WriteInt32(-2501, writer);
 			break;
-		case PACKETRESULT.CACHE_COMMUNICATION_ERROR:
+		case PACKETRESULT.DIFFERENT_ITEMTYPE:
 			ProtoWriter.WriteInt32(-2502, writer);
 			break;
-		case PACKETRESULT.OPERATION_ERROR:
+		case PACKETRESULT.ITEM_IS_NOT_TRANSFER_MATERIAL:
 			ProtoWriter.WriteInt32(-2503, writer);
 			break;
-		case PACKETRESULT.VALIDATION_ERROR:
+		case PACKETRESULT.ITEM_IS_NOT_TOP_GRADE:
 			ProtoWriter.WriteInt32(-2504, writer);
 			break;
-		case PACKETRESULT.BATTLE_INITIALIZE_ERROR:
+		case PACKETRESULT.MATERIAL_ITEM_IS_D_GRADE:
 			ProtoWriter.WriteInt32(-2505, writer);
 			break;
-		case PACKETRESULT.BATTLE_PROCESS_ERROR:
+		case PACKETRESULT.MATERIAL_IS_NOT_MACHED:
 			ProtoWriter.WriteInt32(-2506, writer);
 			break;
-		case PACKETRESULT.VALIDATE_PARAMETER_ERROR:
+		case PACKETRESULT.RESEND_GIFT:
 			ProtoWriter.WriteInt32(-2600, writer);
 			break;
-		case PACKETRESULT.SECURE_AUTH_NUMBER_CHANGED:
+		case PACKETRESULT.RESPONSE_STATUS_ERROR:
 			ProtoWriter.WriteInt32(-2700, writer);
 			break;
-		case PACKETRESULT.SECURE_AUTH_PIN_MISMATCH:
+		case PACKETRESULT.RESPONSE_RESULT_IS_NONE:
 			ProtoWriter.WriteInt32(-2701, writer);
 			break;
 		// These three numbers, -2072 to -2074, sit out of numeric order among the -27xx and -28xx
 		// codes. They must be kept exactly as written: renumbering them to follow their neighbours
 		// would change the wire value.
-		case PACKETRESULT.HANGAME_SERVER_CONNET_ERROR:
+		case PACKETRESULT.RESPONSE_EXCEPTION:
 			ProtoWriter.WriteInt32(-2072, writer);
 			break;
-		case PACKETRESULT.HANGAME_NO_BALANCE_ERROR:
+		case PACKETRESULT.RESPONSE_RESULT_ERROR:
 			ProtoWriter.WriteInt32(-2073, writer);
 			break;
-		case PACKETRESULT.SECURE_AUTH_LIMIT_SMS_COUNT:
+		case PACKETRESULT.REQUEST_DATA_IS_NONE:
 			ProtoWriter.WriteInt32(-2074, writer);
 			break;
-		case PACKETRESULT.CARD_NUMBER_CHECK_FAIL:
+		case PACKETRESULT.IS_NOT_SAFETY_STAGE:
 			ProtoWriter.WriteInt32(-2800, writer);
 			break;
-		case PACKETRESULT.MISSION_RESULT_ALREADY_REWARDED:
+		case PACKETRESULT.SYNAPSE_INVENTORY_IS_MAX:
 			ProtoWriter.WriteInt32(-2900, writer);
 			break;
-		case PACKETRESULT.MISSION_RESULT_INVALID_RECORD:
+		case PACKETRESULT.CASH_IS_MAX:
 			ProtoWriter.WriteInt32(-2901, writer);
 			break;
-		case PACKETRESULT.MISSION_RESULT_CANNOT_FIND_OBJECT:
+		case PACKETRESULT.GOLD_IS_MAX:
 			ProtoWriter.WriteInt32(-2902, writer);
 			break;
-		case PACKETRESULT.MISSION_RESULT_INCOMPLETE_GAME:
+		case PACKETRESULT.SOCIALPOINT_IS_MAX:
 			ProtoWriter.WriteInt32(-2903, writer);
 			break;
-		case PACKETRESULT.MISSION_RESULT_RECORD_TOO_SLOW:
+		case PACKETRESULT.TICKE_IS_MAX:
 			ProtoWriter.WriteInt32(-2904, writer);
 			break;
-		case PACKETRESULT.MISSION_RESULT_RECORD_TOO_QUICK:
+		case PACKETRESULT.MEDAL_IS_MAX:
 			ProtoWriter.WriteInt32(-2905, writer);
 			break;
-		case PACKETRESULT.MISSION_CREATE_INVALID_LIST:
+		case PACKETRESULT.COUPON_IS_MAX:
 			ProtoWriter.WriteInt32(-2906, writer);
 			break;
-		case PACKETRESULT.MISSION_CREATE_INVALID_VALUE:
+		case PACKETRESULT.WALLET_IS_MAX:
 			ProtoWriter.WriteInt32(-2907, writer);
 			break;
-		case PACKETRESULT.MISSION_COULD_NOT_REGIST_EVENT_MGR:
+		case PACKETRESULT.TICKET_IS_MAXIMUM_VALUE:
 			ProtoWriter.WriteInt32(-2908, writer);
 			break;
-		case PACKETRESULT.MISSION_COULD_NOT_FIND_REGISTED_EVENT_MGR:
+		case PACKETRESULT.ALREADY_BUY:
 			ProtoWriter.WriteInt32(-2909, writer);
 			break;
-		case PACKETRESULT.MISSION_DB_GET_FAIL:
+		case PACKETRESULT.IS_REWARD_PERIOD_REMAINS:
 			ProtoWriter.WriteInt32(-2910, writer);
 			break;
-		case PACKETRESULT.MISSION_JONG_SUCCESS:
+		case PACKETRESULT.IS_OVER_BUY_LEVEL:
 			ProtoWriter.WriteInt32(-2911, writer);
 			break;
-		case PACKETRESULT.MISSION_JONG_FAIL:
+		case PACKETRESULT.IS_OVER_FREE_BUY_COUNT:
 			ProtoWriter.WriteInt32(-2912, writer);
 			break;
-		case PACKETRESULT.MISSION_BAK_FAIL:
+		case PACKETRESULT.UNKNOW_ORDERID:
 			ProtoWriter.WriteInt32(-2913, writer);
 			break;
-		case PACKETRESULT.MISSION_COULD_NOT_LOAD_TABLE:
+		case PACKETRESULT.UNKNOW_RECEIPT:
 			ProtoWriter.WriteInt32(-2914, writer);
 			break;
-		case PACKETRESULT.MISSION_REWARD_PIECE_WRITE_ERROR:
+		case PACKETRESULT.ALREADY_COMPLETED_STATUS:
 			ProtoWriter.WriteInt32(-2915, writer);
 			break;
-		case PACKETRESULT.PLAY_FEVER_TIME_INVALID_USER:
+		case PACKETRESULT.REQUEST_PARAMETER_IS_NOT_NORMAL:
 			ProtoWriter.WriteInt32(-3000, writer);
 			break;
-		case PACKETRESULT.PLAY_FEVER_TIME_BILLING_ERROR:
+		case PACKETRESULT.CAN_NOT_REVENGE:
 			ProtoWriter.WriteInt32(-3001, writer);
 			break;
-		case PACKETRESULT.PLAY_FEVER_TIME_CONTROL_ERROR:
+		case PACKETRESULT.DUEL_ENTER_INFO_IS_NONE:
 			ProtoWriter.WriteInt32(-3002, writer);
 			break;
-		case PACKETRESULT.PLAY_FEVER_TIME_ALEADY_EXIST:
+		case PACKETRESULT.DUEL_RESULT_IS_NOT_MATCH_ON_SERVER:
 			ProtoWriter.WriteInt32(-3003, writer);
 			break;
-		case PACKETRESULT.PLAY_FEVER_TIME_ALEADY_STOP:
+		case PACKETRESULT.DUEL_STATUS_IS_NOT_MATCHED:
 			ProtoWriter.WriteInt32(-3004, writer);
 			break;
-		case PACKETRESULT.PLAY_FEVER_TIME_NOT_EXIST:
+		case PACKETRESULT.DUEL_STATUS_IS_NOT_PREPARE:
 			ProtoWriter.WriteInt32(-3005, writer);
 			break;
-		case PACKETRESULT.PLAY_FEVER_TIME_NOT_EXIST_IN_PLAYER:
+		case PACKETRESULT.AI_MATCHING_FAIL:
 			ProtoWriter.WriteInt32(-3006, writer);
 			break;
-		case PACKETRESULT.PLAY_FEVER_TIME_NOT_EXIST_IN_MATCH:
+		case PACKETRESULT.REJECTED_DUEL_REVENGE:
 			ProtoWriter.WriteInt32(-3007, writer);
 			break;
-		case PACKETRESULT.PLAY_FEVER_TIME_NOT_TIME:
+		case PACKETRESULT.MATCH_USERINFO_IS_NONE:
 			ProtoWriter.WriteInt32(-3008, writer);
 			break;
-		case PACKETRESULT.PLAY_FEVER_TIME_DIFFER_ROOM:
+		case PACKETRESULT.MATCH_USER_ENTER_INFO_IS_NONE:
 			ProtoWriter.WriteInt32(-3009, writer);
 			break;
-		case PACKETRESULT.PMS_INAPP_INVALID_RECEIPT:
+		case PACKETRESULT.UNKOWN_REGTYPE:
 			ProtoWriter.WriteInt32(-3100, writer);
 			break;
-		case PACKETRESULT.PMS_INAPP_ALREADY_REGISTERED_RECEIPT:
+		case PACKETRESULT.ALREADY_INSERTED_REGID:
 			ProtoWriter.WriteInt32(-3101, writer);
 			break;
-		case PACKETRESULT.PMS_INAPP_ERROR_REGISTER_FAIL:
+		case PACKETRESULT.NOT_REGISTERED_ID:
 			ProtoWriter.WriteInt32(-3102, writer);
 			break;
-		case PACKETRESULT.POKER_OWNER_USER_ALREADY_EXIST:
+		case PACKETRESULT.ALREADY_COMPLETE_TUTORIAL:
 			ProtoWriter.WriteInt32(-3200, writer);
 			break;
 		default:

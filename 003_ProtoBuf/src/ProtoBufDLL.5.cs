@@ -39,487 +39,487 @@ public sealed partial class ProtoBufDLL : TypeModel
 				// WriteInt32 encodes a negative value as a ten-byte varint, because it is
 				// sign-extended to 64 bits. NONE, mapped to 0, takes one byte, while SUCC, mapped
 				// to -1, takes ten.
-				case PACKETRESULT.NONE:
+				case PACKETRESULT.RESULT_OK:
 				ProtoWriter.WriteInt32(0, writer);
 				break;
-				case PACKETRESULT.SUCC:
+				case PACKETRESULT.UNKNOWN_ERROR:
 				ProtoWriter.WriteInt32(-1, writer);
 				break;
-				case PACKETRESULT.FAIL:
+				case PACKETRESULT.VERSION_IS_LOWER:
 				ProtoWriter.WriteInt32(-2, writer);
 				break;
-				case PACKETRESULT.UNKNOWN_ERROR:
+				case PACKETRESULT.GAMEDATA_VERSION_IS_NOT_MATCHED:
 				ProtoWriter.WriteInt32(-3, writer);
 				break;
-				case PACKETRESULT.INVALID_SESSION:
+				case PACKETRESULT.PACKET_ERROR:
 				ProtoWriter.WriteInt32(-10, writer);
 				break;
-				case PACKETRESULT.DUPLICATE_SESSION:
+				case PACKETRESULT.INVALIDE_PLATFORM_ERROR:
 				ProtoWriter.WriteInt32(-11, writer);
 				break;
-				case PACKETRESULT.INCORRECT_PASSWORD:
+				case PACKETRESULT.DB_SELECTION_FAILED:
 				ProtoWriter.WriteInt32(-12, writer);
 				break;
-				case PACKETRESULT.NOT_EXIST_ID:
+				case PACKETRESULT.COST_NOT_ENOUGH:
 				ProtoWriter.WriteInt32(-13, writer);
 				break;
-				case PACKETRESULT.DUPLICATED_ID:
+				case PACKETRESULT.COST_LIMIT_OVER:
 				ProtoWriter.WriteInt32(-14, writer);
 				break;
-				case PACKETRESULT.NOT_SERVICE_TIME:
+				case PACKETRESULT.COST_NOT_MATCHED:
 				ProtoWriter.WriteInt32(-15, writer);
 				break;
-				case PACKETRESULT.NO_RESERVED:
+				case PACKETRESULT.COST_TYPE_NOT_MATCHED:
 				ProtoWriter.WriteInt32(-16, writer);
 				break;
-				case PACKETRESULT.LIMITED_PERMITTED:
+				case PACKETRESULT.NOT_END_TIME:
 				ProtoWriter.WriteInt32(-17, writer);
 				break;
-				case PACKETRESULT.ALREADY_RESERVED:
+				case PACKETRESULT.CHARACTER_STATUS_IS_NOT_NORMAL:
 				ProtoWriter.WriteInt32(-18, writer);
 				break;
-				case PACKETRESULT.ALREADY_ACCEPTED:
+				case PACKETRESULT.STATUS_NOT_ENTER:
 				ProtoWriter.WriteInt32(-19, writer);
 				break;
-				case PACKETRESULT.DISCONNECT_FORCED:
+				case PACKETRESULT.ABNORMAL_VALUES:
 				ProtoWriter.WriteInt32(-20, writer);
 				break;
-				case PACKETRESULT.RESERVATION_LIMIT:
+				case PACKETRESULT.REQUESTDATA_NOT_MATCHED:
 				ProtoWriter.WriteInt32(-21, writer);
 				break;
-				case PACKETRESULT.INSUFFICIENCY_CASH:
+				case PACKETRESULT.DATA_SELECTION_FAILED:
 				ProtoWriter.WriteInt32(-22, writer);
 				break;
-				case PACKETRESULT.DB_EXCLUSIVE_LOCK:
+				case PACKETRESULT.UNKNOWN_REWARD_TYPE:
 				ProtoWriter.WriteInt32(-23, writer);
 				break;
-				case PACKETRESULT.NOT_EXIST_BEHAVIOR:
+				case PACKETRESULT.CHARACTER_NOT_MATCHED:
 				ProtoWriter.WriteInt32(-24, writer);
 				break;
-				case PACKETRESULT.LIMIT_LENGTH:
+				case PACKETRESULT.ITEM_NOT_MATCHED:
 				ProtoWriter.WriteInt32(-25, writer);
 				break;
-				case PACKETRESULT.LIMIT_SPECIAL_CHARACTER:
+				case PACKETRESULT.EXPIRE_TIME_OUT:
 				ProtoWriter.WriteInt32(-26, writer);
 				break;
-				case PACKETRESULT.DUPLICATED_NICKNAME:
+				case PACKETRESULT.EXCEEDING_USE_COUNT:
 				ProtoWriter.WriteInt32(-27, writer);
 				break;
-				case PACKETRESULT.WRONG_DATASHEET_VIEW:
+				case PACKETRESULT.ITEM_IS_LOCKED:
 				ProtoWriter.WriteInt32(-28, writer);
 				break;
-				case PACKETRESULT.WRONG_DATASHEET_VIEW_MASTER:
+				case PACKETRESULT.ITEM_STATUS_IS_EQUIP:
 				ProtoWriter.WriteInt32(-29, writer);
 				break;
-				case PACKETRESULT.NOT_FOUND_ENTITY:
+				case PACKETRESULT.USE_COUNT_REMAINS:
 				ProtoWriter.WriteInt32(-30, writer);
 				break;
-				case PACKETRESULT.INVALID_INTERACTION_ACCESS:
+				case PACKETRESULT.CHARACTER_LEVEL_IS_NOT_UNLOCKED:
 				ProtoWriter.WriteInt32(-31, writer);
 				break;
-				case PACKETRESULT.INVALID_ACTIVATE_INTERACTION_LIMIT_COUNT:
+				case PACKETRESULT.SYNAPSE_NOT_MATCHED:
 				ProtoWriter.WriteInt32(-32, writer);
 				break;
-				case PACKETRESULT.NOT_ENOUGH_HOLDING_GOLD:
+				case PACKETRESULT.MATERIAL_IS_NOT_MATERIALTYPE:
 				ProtoWriter.WriteInt32(-33, writer);
 				break;
-				case PACKETRESULT.NOT_FOUND_DROP:
+				case PACKETRESULT.MATERIAL_ITEM_NOT_ENOUGH:
 				ProtoWriter.WriteInt32(-34, writer);
 				break;
-				case PACKETRESULT.NOT_ENOUGH_INVENTORY_SPACE:
+				case PACKETRESULT.MATERIAL_ITEM_COUNT_DIFFERENT:
 				ProtoWriter.WriteInt32(-35, writer);
 				break;
-				case PACKETRESULT.INVALID_UPGRADE_INVENTORY:
+				case PACKETRESULT.INVENTORY_IS_FULL:
 				ProtoWriter.WriteInt32(-36, writer);
 				break;
-				case PACKETRESULT.NOT_UPGRADABLE_INVENTORY:
+				case PACKETRESULT.UNKNOWN_USER:
 				ProtoWriter.WriteInt32(-37, writer);
 				break;
-				case PACKETRESULT.MAX_UPGRADE_INVENTORY:
+				case PACKETRESULT.ITEM_DOES_NOT_EXIST:
 				ProtoWriter.WriteInt32(-38, writer);
 				break;
-				case PACKETRESULT.SERVER_NOT_EXIST:
+				case PACKETRESULT.ACCOUNT_INFO_IS_NONE:
 				ProtoWriter.WriteInt32(-100, writer);
 				break;
-				case PACKETRESULT.SERVER_ALREADY_STARTED:
+				case PACKETRESULT.PASSWORD_NOT_MATCHED:
 				ProtoWriter.WriteInt32(-101, writer);
 				break;
-				case PACKETRESULT.BLOCK_ACCESS_IP:
+				case PACKETRESULT.ALEADY_GENERATED_ACCOUNT_ID:
 				ProtoWriter.WriteInt32(-200, writer);
 				break;
-				case PACKETRESULT.ACCESSED_ALREADY:
+				case PACKETRESULT.DUPLICATED_NICKNAME:
 				ProtoWriter.WriteInt32(-201, writer);
 				break;
-				case PACKETRESULT.WRONG_SKILL_USE_REQUEST_TYPE:
+				case PACKETRESULT.CAN_TAKES_GOLD_OVER:
 				ProtoWriter.WriteInt32(-300, writer);
 				break;
-				case PACKETRESULT.NOT_EXIST_SKILL:
+				case PACKETRESULT.STAGE_STATUS_IS_NOT_NORMAL:
 				ProtoWriter.WriteInt32(-301, writer);
 				break;
-				case PACKETRESULT.STUN_CONDITION:
+				case PACKETRESULT.CAN_TAKES_EXP_OVER:
 				ProtoWriter.WriteInt32(-302, writer);
 				break;
-				case PACKETRESULT.MANA_SHORTAGE:
+				case PACKETRESULT.UNKNOWN_ENEMY_DROP_ITEM:
 				ProtoWriter.WriteInt32(-303, writer);
 				break;
-				case PACKETRESULT.NOT_ENOUGH_HP:
+				case PACKETRESULT.BEFORE_STAGE_NOT_CLEARED:
 				ProtoWriter.WriteInt32(-304, writer);
 				break;
-				case PACKETRESULT.SKILL_COOLDOWN_INCOMPLETE:
+				case PACKETRESULT.ENEMY_DROP_ITEM_LIMIT_OVER:
 				ProtoWriter.WriteInt32(-305, writer);
 				break;
-				case PACKETRESULT.SKILL_IMPOSIBLE_RECKENING:
+				case PACKETRESULT.ALREADY_ENTER_TRAINING:
 				ProtoWriter.WriteInt32(-400, writer);
 				break;
-				case PACKETRESULT.ALREADY_YOUR_TURN:
+				case PACKETRESULT.TRAINING_STATUS_IS_NOT_TRAINING:
 				ProtoWriter.WriteInt32(-401, writer);
 				break;
-				case PACKETRESULT.CHANGE_WEAPON_STATE:
+				case PACKETRESULT.IMPOSSIBLE_TRAINING_CHARACTER_LEVEL:
 				ProtoWriter.WriteInt32(-402, writer);
 				break;
 				// This case writes a positive 500, while its neighbours write -501 and below. The
 				// reading side must map 500 back to this member, or it will not decode to the same
 				// value.
-				case PACKETRESULT.NOT_VALIDATE_AT_DB:
+				case PACKETRESULT.SKILLPOINT_NOT_ENOUGH:
 				ProtoWriter.WriteInt32(500, writer);
 				break;
-				case PACKETRESULT.LIMIT_CLIENT_VERION:
+				case PACKETRESULT.ALREADY_LEARNED_SKILL:
 				ProtoWriter.WriteInt32(-501, writer);
 				break;
-				case PACKETRESULT.ALREADY_MAX_COUNT_PORTAL:
+				case PACKETRESULT.ACTIVE_LEVEL_IS_OVER:
 				ProtoWriter.WriteInt32(-502, writer);
 				break;
-				case PACKETRESULT.LINK_PORTAL_ERROR:
+				case PACKETRESULT.DUPLICATED_LEADING_SKILL:
 				ProtoWriter.WriteInt32(-503, writer);
 				break;
-				case PACKETRESULT.BAN_JOIN_CHANNEL:
+				case PACKETRESULT.NOT_LEARN_LEADINGSKILL:
 				ProtoWriter.WriteInt32(-504, writer);
 				break;
-				case PACKETRESULT.NOT_ENOUGH_EXP:
+				case PACKETRESULT.SKILL_POINT_NOT_MATCHED:
 				ProtoWriter.WriteInt32(-505, writer);
 				break;
-				case PACKETRESULT.USER_LIMIT_COUNT:
+				case PACKETRESULT.SKILL_CATEGORY_NOT_MATCHED:
 				ProtoWriter.WriteInt32(-506, writer);
 				break;
-				case PACKETRESULT.RESERVED_SESSION:
+				case PACKETRESULT.SKILL_CHARACTERID_NOT_MATCHED:
 				ProtoWriter.WriteInt32(-507, writer);
 				break;
-				case PACKETRESULT.NOT_EXIST_BLESS_OWNER:
+				case PACKETRESULT.QUEST_STATUS_IS_NOT_STANBY:
 				ProtoWriter.WriteInt32(-600, writer);
 				break;
-				case PACKETRESULT.BLESS_REMAIN_TIME:
+				case PACKETRESULT.ITEM_SELL_COUNT_NOT_ENOUGH:
 				ProtoWriter.WriteInt32(-700, writer);
 				break;
-				case PACKETRESULT.NOT_ENOUGH_ENERGY:
+				case PACKETRESULT.IMPOSSIBLE_REINFORCE_ITEM:
 				ProtoWriter.WriteInt32(-800, writer);
 				break;
-				case PACKETRESULT.GET_REWARD_LIMIT:
+				case PACKETRESULT.IMPOSSIBLE_MATERIAL_ITEM:
 				ProtoWriter.WriteInt32(-801, writer);
 				break;
-				case PACKETRESULT.EXCEED_REWARD_LIMIT:
+				case PACKETRESULT.REINFORCE_ITEM_ISLOCK:
 				ProtoWriter.WriteInt32(-802, writer);
 				break;
-				case PACKETRESULT.ALREADY_START_QUEST:
+				case PACKETRESULT.REINFORCE_ITEM_MAXIMUN_REINFORCENUM:
 				ProtoWriter.WriteInt32(-803, writer);
 				break;
-				case PACKETRESULT.NOT_REWARD_TIME:
+				case PACKETRESULT.DIFFERENT_ITEMCOLUMNTYPE:
 				ProtoWriter.WriteInt32(-804, writer);
 				break;
-				case PACKETRESULT.LOCK_NOT_BUY_FOOD:
+				case PACKETRESULT.ENTERED_PRESET_IS_NOT_MATCHED:
 				ProtoWriter.WriteInt32(-900, writer);
 				break;
-				case PACKETRESULT.NOT_BUY_FOOD:
+				case PACKETRESULT.TAKEGOLD_IS_UNDER_THAN_KILLINFO:
 				ProtoWriter.WriteInt32(-901, writer);
 				break;
-				case PACKETRESULT.NOT_CHECK_BUY_SLOT_STATE:
+				case PACKETRESULT.TAKEGOLD_IS_OVER_THAN_KILLINFO:
 				ProtoWriter.WriteInt32(-902, writer);
 				break;
-				case PACKETRESULT.NOT_EXIST_REGISTERED_SLOT_ID:
+				case PACKETRESULT.DIFFERENT_TAKESEXPSUM_AND_TAKEEXP:
 				ProtoWriter.WriteInt32(-903, writer);
 				break;
-				case PACKETRESULT.INVALID_PARTY_MEMBER:
+				case PACKETRESULT.LASTE_CLEARDED_STAGE_IS_NOT_UNLOCKED:
 				ProtoWriter.WriteInt32(-1000, writer);
 				break;
-				case PACKETRESULT.INVALID_CLASS_TYPE:
+				case PACKETRESULT.CLEAR_REWARD_INFO_IS_NONE:
 				ProtoWriter.WriteInt32(-1010, writer);
 				break;
-				case PACKETRESULT.INVALID_SKIN_TYPE:
+				case PACKETRESULT.ALREADY_TAKED_CLEAR_REWARD:
 				ProtoWriter.WriteInt32(-1011, writer);
 				break;
-				case PACKETRESULT.INVAILD_ITEM:
+				case PACKETRESULT.SLOT_IS_NOT_EMPTY:
 				ProtoWriter.WriteInt32(-1110, writer);
 				break;
-				case PACKETRESULT.NOT_EXIST_ITEM:
+				case PACKETRESULT.HAVE_SLOT_IS_EMPTY:
 				ProtoWriter.WriteInt32(-1111, writer);
 				break;
-				case PACKETRESULT.NOT_AVAILABLE:
+				case PACKETRESULT.HAVE_SLOT_OVER:
 				ProtoWriter.WriteInt32(-1112, writer);
 				break;
-				case PACKETRESULT.BOUND_TO_CHARACTER:
+				case PACKETRESULT.IS_FIRST_CHARCTER_SLOT:
 				ProtoWriter.WriteInt32(-1113, writer);
 				break;
-				case PACKETRESULT.NOT_ENUGH_HP:
+				case PACKETRESULT.SLOT_IS_MAX:
 				ProtoWriter.WriteInt32(-1120, writer);
 				break;
-				case PACKETRESULT.STUN_STATE:
+				case PACKETRESULT.SLOT_IS_EMPTY:
 				ProtoWriter.WriteInt32(-1130, writer);
 				break;
-				case PACKETRESULT.INVAILD_DISTANCE_BUY:
+				case PACKETRESULT.SELECTED_CHARACTER_CAN_NOT_DELETE:
 				ProtoWriter.WriteInt32(-1140, writer);
 				break;
-				case PACKETRESULT.NOT_BUY_ITEM:
+				case PACKETRESULT.CHARACTER_MUST_HAVE_ONE_MORE:
 				ProtoWriter.WriteInt32(-1141, writer);
 				break;
-				case PACKETRESULT.NOT_ENOUGH_MANA:
+				case PACKETRESULT.IMPOSSIBLE_REEVALUATE_ITEM:
 				ProtoWriter.WriteInt32(-1150, writer);
 				break;
-				case PACKETRESULT.INVALID_USE_BEHAVIOR:
+				case PACKETRESULT.EVOLUTION_ITEM_GRADE_IS_S:
 				ProtoWriter.WriteInt32(-1160, writer);
 				break;
-				case PACKETRESULT.USED_ITEM:
+				case PACKETRESULT.REINFORCE_IS_NOT_FIVE:
 				ProtoWriter.WriteInt32(-1161, writer);
 				break;
-				case PACKETRESULT.USE_LIMIT_COUNT:
+				case PACKETRESULT.EVOLUTION_ID_DOSE_NOT_EXISTS:
 				ProtoWriter.WriteInt32(-1162, writer);
 				break;
-				case PACKETRESULT.INVALID_EQUIP_BEHAVIOR:
+				case PACKETRESULT.IS_NOT_AVAILABLE_LEVEL:
 				ProtoWriter.WriteInt32(-1170, writer);
 				break;
-				case PACKETRESULT.EQUIPPED_ITEM:
+				case PACKETRESULT.ALREADY_SYNAPSE_EQUIPPED:
 				ProtoWriter.WriteInt32(-1171, writer);
 				break;
-				case PACKETRESULT.EXCEEDANCE_EQUIP_COUNT:
+				case PACKETRESULT.ALREADY_SYNAPSE_CLEAR:
 				ProtoWriter.WriteInt32(-1172, writer);
 				break;
-				case PACKETRESULT.INVALID_LEVLE_EQUIPMENT:
+				case PACKETRESULT.ALREADY_ANOTHER_SYNAPSE_EQUIPPED:
 				ProtoWriter.WriteInt32(-1173, writer);
 				break;
-				case PACKETRESULT.NOT_POSSESSION:
+				case PACKETRESULT.NOT_OPEN_SYNAPSE_SLOT:
 				ProtoWriter.WriteInt32(-1174, writer);
 				break;
-				case PACKETRESULT.BLOCK_HOME_ALL:
+				case PACKETRESULT.NOT_MATCHED_CATEGORY:
 				ProtoWriter.WriteInt32(-1175, writer);
 				break;
-				case PACKETRESULT.INVALID_CHANGE_POSITION:
+				case PACKETRESULT.NOT_SLOT_OPEN_LEVEL:
 				ProtoWriter.WriteInt32(-1176, writer);
 				break;
-				case PACKETRESULT.NOT_ENOUGH_DLG:
+				case PACKETRESULT.SYNAPSE_COUNT_NOT_ENOUGH:
 				ProtoWriter.WriteInt32(-1180, writer);
 				break;
-				case PACKETRESULT.OVERFLOW:
+				case PACKETRESULT.SYNAPSE_ALREADY_MAX_LEVEL:
 				ProtoWriter.WriteInt32(-1181, writer);
 				break;
-				case PACKETRESULT.INVALID_STORE_SELL_TYPE:
+				case PACKETRESULT.SYNAPSE_EVOLUTION_LEVEL_IS_MAX:
 				ProtoWriter.WriteInt32(-1190, writer);
 				break;
-				case PACKETRESULT.NOT_SELL_ITEM:
+				case PACKETRESULT.UNKNOW_SYNAPSE_MATERIAL:
 				ProtoWriter.WriteInt32(-1191, writer);
 				break;
-				case PACKETRESULT.ALREADY_JOIN:
+				case PACKETRESULT.SYNAOSESLOT_PERIOD_LEFT:
 				ProtoWriter.WriteInt32(-1200, writer);
 				break;
-				case PACKETRESULT.NOT_JOIN:
+				case PACKETRESULT.NOT_SALE_SLOT_ID:
 				ProtoWriter.WriteInt32(-1201, writer);
 				break;
-				case PACKETRESULT.INVALID_QUICK_SLOT_TYPE:
+				case PACKETRESULT.ALREADY_FRIEND:
 				ProtoWriter.WriteInt32(-1300, writer);
 				break;
-				case PACKETRESULT.INVALID_QUICK_SLOT_INDEX:
+				case PACKETRESULT.FRIEND_REQUESTLIST_MAX:
 				ProtoWriter.WriteInt32(-1301, writer);
 				break;
-				case PACKETRESULT.DIFFERENT_QUICK_SLOT_CHARDATA_TYPE:
+				case PACKETRESULT.ALREADY_FRIEND_REQUEST:
 				ProtoWriter.WriteInt32(-1302, writer);
 				break;
-				case PACKETRESULT.NOT_ENOUGH_SKILL_POINT:
+				case PACKETRESULT.RECIVE_FRIEND_RECEIVELIST_MAX:
 				ProtoWriter.WriteInt32(-1303, writer);
 				break;
-				case PACKETRESULT.INVALID_STORAGE_SELL_TYPE:
+				case PACKETRESULT.FRIEND_NOT_HAVE_RECIVELIST:
 				ProtoWriter.WriteInt32(-1400, writer);
 				break;
-				case PACKETRESULT.NOT_SELL_STORAGE_ITEM:
+				case PACKETRESULT.FRIEND_LIST_MAX:
 				ProtoWriter.WriteInt32(-1401, writer);
 				break;
-				case PACKETRESULT.NOT_OWN_STORGE_ITEM:
+				case PACKETRESULT.ACCEPT_FRIEND_FRIENDLIST_MAX:
 				ProtoWriter.WriteInt32(-1402, writer);
 				break;
-				case PACKETRESULT.INVALID_CHANNEL_INFO:
+				case PACKETRESULT.NOT_FRIENDS:
 				ProtoWriter.WriteInt32(-1500, writer);
 				break;
-				case PACKETRESULT.DISSATISFY_REQUEST:
+				case PACKETRESULT.FRIEND_NOT_HAVE_REQUSETLIST:
 				ProtoWriter.WriteInt32(-1600, writer);
 				break;
-				case PACKETRESULT.DO_NOT_ALLOW_USER_PARTY_INVITE:
+				case PACKETRESULT.DUPLICATE_ROOM_GUID:
 				ProtoWriter.WriteInt32(-1700, writer);
 				break;
-				case PACKETRESULT.ALREADY_PARTY_OTHER:
+				case PACKETRESULT.ROOM_GUID_NOT_FOUNDED:
 				ProtoWriter.WriteInt32(-1701, writer);
 				break;
-				case PACKETRESULT.NOT_EXIST_INVITE_INFO:
+				case PACKETRESULT.PLAYER_ENTER_INFO_NOT_FOUNDED:
 				ProtoWriter.WriteInt32(-1702, writer);
 				break;
-				case PACKETRESULT.NOT_ALLOW_PARTY_INVITE_ON_NOTIFY_ITEM:
+				case PACKETRESULT.ALREADY_MAX_EXTENDED_INVEN:
 				ProtoWriter.WriteInt32(-1800, writer);
 				break;
-				case PACKETRESULT.INVALID_ADD_FRIEND:
+				case PACKETRESULT.NOT_ENOUGH_RESEARCH_TIME:
 				ProtoWriter.WriteInt32(-1900, writer);
 				break;
-				case PACKETRESULT.OVER_MAX_FRIEND_COUNT:
+				case PACKETRESULT.NOT_REGISTER_BEFORE_RESEARCH:
 				ProtoWriter.WriteInt32(-1901, writer);
 				break;
-				case PACKETRESULT.OVER_OPPOSITE_MAX_FRIEND_COUNT:
+				case PACKETRESULT.ALREADY_REGISTERED_RESEARCH:
 				ProtoWriter.WriteInt32(-1902, writer);
 				break;
-				case PACKETRESULT.NOT_READIED_DATA:
+				case PACKETRESULT.ALREADY_APPLIED_RESEARCH:
 				ProtoWriter.WriteInt32(-2000, writer);
 				break;
-				case PACKETRESULT.ALREADY_READY:
+				case PACKETRESULT.NOT_REGISTERED_RESEARCH:
 				ProtoWriter.WriteInt32(-2001, writer);
 				break;
-				case PACKETRESULT.ALREADY_AROUND_OBJECT:
+				case PACKETRESULT.SKIP_BEFORE_RESEARCH:
 				ProtoWriter.WriteInt32(-2100, writer);
 				break;
-				case PACKETRESULT.INVALID_EQUIP_MODE:
+				case PACKETRESULT.IS_NOT_MOSTLATE_RESEARCH:
 				ProtoWriter.WriteInt32(-2200, writer);
 				break;
-				case PACKETRESULT.NOT_ALLOW_MOVE:
+				case PACKETRESULT.NOT_EQUIP_ITEM:
 				ProtoWriter.WriteInt32(-2300, writer);
 				break;
-				case PACKETRESULT.INSUFFICIENCY_BID_GOLD:
+				case PACKETRESULT.ATTENDANCE_NOT_TIME:
 				ProtoWriter.WriteInt32(-2400, writer);
 				break;
-				case PACKETRESULT.AUCTION_POINT_OUT_OF_RANGE:
+				case PACKETRESULT.ONE_AREA_IS_NOT_ABLE_TO_TRANSFER:
 				ProtoWriter.WriteInt32(-2500, writer);
 				break;
-				case PACKETRESULT.AUCTION_PRICE_OUT_OF_RANGE:
+				case PACKETRESULT.IS_NO_DIFFERENCE_OF_ONEAREA:
 				ProtoWriter.WriteInt32(-2501, writer);
 				break;
-				case PACKETRESULT.INVALID_AUCTION_CLASS_TYPE:
+				case PACKETRESULT.DIFFERENT_ITEMTYPE:
 				ProtoWriter.WriteInt32(-2502, writer);
 				break;
-				case PACKETRESULT.INVALID_AUCTION_CRAFT_TYPE:
+				case PACKETRESULT.ITEM_IS_NOT_TRANSFER_MATERIAL:
 				ProtoWriter.WriteInt32(-2503, writer);
 				break;
-				case PACKETRESULT.INVALID_AUCTION_RARE_TYPE:
+				case PACKETRESULT.ITEM_IS_NOT_TOP_GRADE:
 				ProtoWriter.WriteInt32(-2504, writer);
 				break;
-				case PACKETRESULT.AF_ALREADY_TRADING:
+				case PACKETRESULT.MATERIAL_ITEM_IS_D_GRADE:
 				ProtoWriter.WriteInt32(-2505, writer);
 				break;
-				case PACKETRESULT.AF_CANT_TRADE_ITEM:
+				case PACKETRESULT.MATERIAL_IS_NOT_MACHED:
 				ProtoWriter.WriteInt32(-2506, writer);
 				break;
-				case PACKETRESULT.NOT_TRADE_ITEM:
+				case PACKETRESULT.RESEND_GIFT:
 				ProtoWriter.WriteInt32(-2600, writer);
 				break;
-				case PACKETRESULT.INVALID_ITEM_CONDITION:
+				case PACKETRESULT.RESPONSE_STATUS_ERROR:
 				ProtoWriter.WriteInt32(-2700, writer);
 				break;
-				case PACKETRESULT.ITEM_OUT_OF_DURABILITY:
+				case PACKETRESULT.RESPONSE_RESULT_IS_NONE:
 				ProtoWriter.WriteInt32(-2701, writer);
 				break;
 				// These three write -2072 to -2074, which fall between the -2000 and -2100 codes
 				// rather than after -2701. Any new code must avoid them as well as the other
 				// values in this switch.
-				case PACKETRESULT.NOT_ENOUGH_PARTNER:
+				case PACKETRESULT.RESPONSE_EXCEPTION:
 				ProtoWriter.WriteInt32(-2072, writer);
 				break;
-				case PACKETRESULT.NOT_EXIST_PARTNER_SKILL:
+				case PACKETRESULT.RESPONSE_RESULT_ERROR:
 				ProtoWriter.WriteInt32(-2073, writer);
 				break;
-				case PACKETRESULT.FULL_PARTNER_SLOT:
+				case PACKETRESULT.REQUEST_DATA_IS_NONE:
 				ProtoWriter.WriteInt32(-2074, writer);
 				break;
-				case PACKETRESULT.INVALID_EXCHANGE_TARGET:
+				case PACKETRESULT.IS_NOT_SAFETY_STAGE:
 				ProtoWriter.WriteInt32(-2800, writer);
 				break;
-				case PACKETRESULT.EMPTY_ITEM_NO_TIME:
+				case PACKETRESULT.SYNAPSE_INVENTORY_IS_MAX:
 				ProtoWriter.WriteInt32(-2900, writer);
 				break;
-				case PACKETRESULT.MINOR_CANT_ATTEND:
+				case PACKETRESULT.CASH_IS_MAX:
 				ProtoWriter.WriteInt32(-2901, writer);
 				break;
-				case PACKETRESULT.ANOTHER_MAP:
+				case PACKETRESULT.GOLD_IS_MAX:
 				ProtoWriter.WriteInt32(-2902, writer);
 				break;
-				case PACKETRESULT.ALREADY_RESERVE:
+				case PACKETRESULT.SOCIALPOINT_IS_MAX:
 				ProtoWriter.WriteInt32(-2903, writer);
 				break;
-				case PACKETRESULT.ALREADY_PROCEEDING:
+				case PACKETRESULT.TICKE_IS_MAX:
 				ProtoWriter.WriteInt32(-2904, writer);
 				break;
-				case PACKETRESULT.FULL_MEMBER:
+				case PACKETRESULT.MEDAL_IS_MAX:
 				ProtoWriter.WriteInt32(-2905, writer);
 				break;
-				case PACKETRESULT.CAN_NOT_ENTER_LACK_OF_ITEM:
+				case PACKETRESULT.COUPON_IS_MAX:
 				ProtoWriter.WriteInt32(-2906, writer);
 				break;
-				case PACKETRESULT.LACK_CUR_LEVEL:
+				case PACKETRESULT.WALLET_IS_MAX:
 				ProtoWriter.WriteInt32(-2907, writer);
 				break;
-				case PACKETRESULT.LACK_MAX_LEVEL:
+				case PACKETRESULT.TICKET_IS_MAXIMUM_VALUE:
 				ProtoWriter.WriteInt32(-2908, writer);
 				break;
-				case PACKETRESULT.LACK_MIN_LEVEL:
+				case PACKETRESULT.ALREADY_BUY:
 				ProtoWriter.WriteInt32(-2909, writer);
 				break;
-				case PACKETRESULT.LACK_CUR_TIER:
+				case PACKETRESULT.IS_REWARD_PERIOD_REMAINS:
 				ProtoWriter.WriteInt32(-2910, writer);
 				break;
-				case PACKETRESULT.LACK_MAX_TIER:
+				case PACKETRESULT.IS_OVER_BUY_LEVEL:
 				ProtoWriter.WriteInt32(-2911, writer);
 				break;
-				case PACKETRESULT.LACK_MIN_TIER:
+				case PACKETRESULT.IS_OVER_FREE_BUY_COUNT:
 				ProtoWriter.WriteInt32(-2912, writer);
 				break;
-				case PACKETRESULT.LACK_INFAMY_LEVEL:
+				case PACKETRESULT.UNKNOW_ORDERID:
 				ProtoWriter.WriteInt32(-2913, writer);
 				break;
-				case PACKETRESULT.NOT_CLEAR_PARTY_QUEST:
+				case PACKETRESULT.UNKNOW_RECEIPT:
 				ProtoWriter.WriteInt32(-2914, writer);
 				break;
-				case PACKETRESULT.LACK_TOTAL_LEVEL:
+				case PACKETRESULT.ALREADY_COMPLETED_STATUS:
 				ProtoWriter.WriteInt32(-2915, writer);
 				break;
-				case PACKETRESULT.MAX_LOCK_MAKING:
+				case PACKETRESULT.REQUEST_PARAMETER_IS_NOT_NORMAL:
 				ProtoWriter.WriteInt32(-3000, writer);
 				break;
-				case PACKETRESULT.INVALID_GOLEM_BUILD_PARTS_TYPE:
+				case PACKETRESULT.CAN_NOT_REVENGE:
 				ProtoWriter.WriteInt32(-3001, writer);
 				break;
-				case PACKETRESULT.EMPTY_GOLEM_BUILD_SLOT:
+				case PACKETRESULT.DUEL_ENTER_INFO_IS_NONE:
 				ProtoWriter.WriteInt32(-3002, writer);
 				break;
-				case PACKETRESULT.CAN_NOT_GOLEM_BUILD_WHILE_WORKING:
+				case PACKETRESULT.DUEL_RESULT_IS_NOT_MATCH_ON_SERVER:
 				ProtoWriter.WriteInt32(-3003, writer);
 				break;
-				case PACKETRESULT.GOLEM_BUILE_SLOT_CALC_ERROR:
+				case PACKETRESULT.DUEL_STATUS_IS_NOT_MATCHED:
 				ProtoWriter.WriteInt32(-3004, writer);
 				break;
-				case PACKETRESULT.EMPTY_GOLEM_SKIN_SLOT:
+				case PACKETRESULT.DUEL_STATUS_IS_NOT_PREPARE:
 				ProtoWriter.WriteInt32(-3005, writer);
 				break;
-				case PACKETRESULT.CAN_NOT_ACTIVATE_GOLEM_SKIN:
+				case PACKETRESULT.AI_MATCHING_FAIL:
 				ProtoWriter.WriteInt32(-3006, writer);
 				break;
-				case PACKETRESULT.ALWAYS_ACTIVATION_GOLEM_SKIN:
+				case PACKETRESULT.REJECTED_DUEL_REVENGE:
 				ProtoWriter.WriteInt32(-3007, writer);
 				break;
-				case PACKETRESULT.TIME_OVER_GOLEM_SKIN:
+				case PACKETRESULT.MATCH_USERINFO_IS_NONE:
 				ProtoWriter.WriteInt32(-3008, writer);
 				break;
-				case PACKETRESULT.INVALID_RENAME_GOLEM:
+				case PACKETRESULT.MATCH_USER_ENTER_INFO_IS_NONE:
 				ProtoWriter.WriteInt32(-3009, writer);
 				break;
-				case PACKETRESULT.ALERADY_LIKE:
+				case PACKETRESULT.UNKOWN_REGTYPE:
 				ProtoWriter.WriteInt32(-3100, writer);
 				break;
-				case PACKETRESULT.ALERADY_DISLIKE:
+				case PACKETRESULT.ALREADY_INSERTED_REGID:
 				ProtoWriter.WriteInt32(-3101, writer);
 				break;
-				case PACKETRESULT.NOT_FOUND_RATE_ITEM:
+				case PACKETRESULT.NOT_REGISTERED_ID:
 				ProtoWriter.WriteInt32(-3102, writer);
 				break;
-				case PACKETRESULT.ALREADY_DECLARE:
+				case PACKETRESULT.ALREADY_COMPLETE_TUTORIAL:
 				ProtoWriter.WriteInt32(-3200, writer);
 				break;
 				// Any enum value without a case, including an undefined cast integer or a newly

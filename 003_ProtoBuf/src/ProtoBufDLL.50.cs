@@ -166,29 +166,29 @@ private static void Write(global::dystopia.protocol.httperror.HTTPERROR value, g
 
         // The header is written before the value is checked, so an unknown value throws after the
         // header is already in the output.
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         switch (value)
         {
-            case global::dystopia.protocol.httperror.HTTPERROR.USER_INFO_EXIST:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::dystopia.protocol.httperror.HTTPERROR.USER_INFO_EXIST, dest);
+            case global::dystopia.protocol.httperror.HTTPERROR.HTTPERROR_SESSION_IS_NOT_MATCH:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::dystopia.protocol.httperror.HTTPERROR.HTTPERROR_SESSION_IS_NOT_MATCH, dest);
                 break;
-            case global::dystopia.protocol.httperror.HTTPERROR.REG_USER_NAME_WRONG:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::dystopia.protocol.httperror.HTTPERROR.REG_USER_NAME_WRONG, dest);
+            case global::dystopia.protocol.httperror.HTTPERROR.HTTPERROR_NO_SESSIONID_IN_COOKIE:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::dystopia.protocol.httperror.HTTPERROR.HTTPERROR_NO_SESSIONID_IN_COOKIE, dest);
                 break;
-            case global::dystopia.protocol.httperror.HTTPERROR.REG_LOG_USERNMAE_EXIST:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::dystopia.protocol.httperror.HTTPERROR.REG_LOG_USERNMAE_EXIST, dest);
+            case global::dystopia.protocol.httperror.HTTPERROR.HTTPERROR_LOGINTIME_OVER:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::dystopia.protocol.httperror.HTTPERROR.HTTPERROR_LOGINTIME_OVER, dest);
                 break;
-            case global::dystopia.protocol.httperror.HTTPERROR.PASSWORD_ERROR:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::dystopia.protocol.httperror.HTTPERROR.PASSWORD_ERROR, dest);
+            case global::dystopia.protocol.httperror.HTTPERROR.HTTPERROR_SESSION_EXPIRED:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::dystopia.protocol.httperror.HTTPERROR.HTTPERROR_SESSION_EXPIRED, dest);
                 break;
-            case global::dystopia.protocol.httperror.HTTPERROR.MAKE_UPDATE_USER_ERROR:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::dystopia.protocol.httperror.HTTPERROR.MAKE_UPDATE_USER_ERROR, dest);
+            case global::dystopia.protocol.httperror.HTTPERROR.HTTPERROR_PACKET_SEQ_ERROR:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::dystopia.protocol.httperror.HTTPERROR.HTTPERROR_PACKET_SEQ_ERROR, dest);
                 break;
-            case global::dystopia.protocol.httperror.HTTPERROR.GUEST_NO_PASS:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::dystopia.protocol.httperror.HTTPERROR.GUEST_NO_PASS, dest);
+            case global::dystopia.protocol.httperror.HTTPERROR.HTTPERROR_PACKET_MAYBE_RUNNING:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::dystopia.protocol.httperror.HTTPERROR.HTTPERROR_PACKET_MAYBE_RUNNING, dest);
                 break;
-            case global::dystopia.protocol.httperror.HTTPERROR.PARAM_IS_NULL:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::dystopia.protocol.httperror.HTTPERROR.PARAM_IS_NULL, dest);
+            case global::dystopia.protocol.httperror.HTTPERROR.HTTPERROR_CONTENTS_OFF:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::dystopia.protocol.httperror.HTTPERROR.HTTPERROR_CONTENTS_OFF, dest);
                 break;
             default:
                 // A value that is not a named member, such as an arbitrary integer cast to
@@ -207,20 +207,20 @@ private static global::dystopia.protocol.httperror.HTTPERROR Read(global::dystop
         int read = source.ReadInt32();
         switch (read)
         {
-            case (int)global::dystopia.protocol.httperror.HTTPERROR.USER_INFO_EXIST:
-                return global::dystopia.protocol.httperror.HTTPERROR.USER_INFO_EXIST;
-            case (int)global::dystopia.protocol.httperror.HTTPERROR.REG_USER_NAME_WRONG:
-                return global::dystopia.protocol.httperror.HTTPERROR.REG_USER_NAME_WRONG;
-            case (int)global::dystopia.protocol.httperror.HTTPERROR.REG_LOG_USERNMAE_EXIST:
-                return global::dystopia.protocol.httperror.HTTPERROR.REG_LOG_USERNMAE_EXIST;
-            case (int)global::dystopia.protocol.httperror.HTTPERROR.PASSWORD_ERROR:
-                return global::dystopia.protocol.httperror.HTTPERROR.PASSWORD_ERROR;
-            case (int)global::dystopia.protocol.httperror.HTTPERROR.MAKE_UPDATE_USER_ERROR:
-                return global::dystopia.protocol.httperror.HTTPERROR.MAKE_UPDATE_USER_ERROR;
-            case (int)global::dystopia.protocol.httperror.HTTPERROR.GUEST_NO_PASS:
-                return global::dystopia.protocol.httperror.HTTPERROR.GUEST_NO_PASS;
-            case (int)global::dystopia.protocol.httperror.HTTPERROR.PARAM_IS_NULL:
-                return global::dystopia.protocol.httperror.HTTPERROR.PARAM_IS_NULL;
+            case (int)global::dystopia.protocol.httperror.HTTPERROR.HTTPERROR_SESSION_IS_NOT_MATCH:
+                return global::dystopia.protocol.httperror.HTTPERROR.HTTPERROR_SESSION_IS_NOT_MATCH;
+            case (int)global::dystopia.protocol.httperror.HTTPERROR.HTTPERROR_NO_SESSIONID_IN_COOKIE:
+                return global::dystopia.protocol.httperror.HTTPERROR.HTTPERROR_NO_SESSIONID_IN_COOKIE;
+            case (int)global::dystopia.protocol.httperror.HTTPERROR.HTTPERROR_LOGINTIME_OVER:
+                return global::dystopia.protocol.httperror.HTTPERROR.HTTPERROR_LOGINTIME_OVER;
+            case (int)global::dystopia.protocol.httperror.HTTPERROR.HTTPERROR_SESSION_EXPIRED:
+                return global::dystopia.protocol.httperror.HTTPERROR.HTTPERROR_SESSION_EXPIRED;
+            case (int)global::dystopia.protocol.httperror.HTTPERROR.HTTPERROR_PACKET_SEQ_ERROR:
+                return global::dystopia.protocol.httperror.HTTPERROR.HTTPERROR_PACKET_SEQ_ERROR;
+            case (int)global::dystopia.protocol.httperror.HTTPERROR.HTTPERROR_PACKET_MAYBE_RUNNING:
+                return global::dystopia.protocol.httperror.HTTPERROR.HTTPERROR_PACKET_MAYBE_RUNNING;
+            case (int)global::dystopia.protocol.httperror.HTTPERROR.HTTPERROR_CONTENTS_OFF:
+                return global::dystopia.protocol.httperror.HTTPERROR.HTTPERROR_CONTENTS_OFF;
             default:
                 // An unknown integer throws here. The return of the default value after it is only
                 // needed to satisfy the compiler, since ThrowEnumException does not return

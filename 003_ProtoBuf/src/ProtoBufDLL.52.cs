@@ -18,7 +18,7 @@ public sealed partial class ProtoBufDLL : ProtoBuf.Meta.TypeModel
         // Field 1 is written on every call, even for R_SUCCESS, whose value 0 is not skipped as a
         // default. The header goes out before the value is known to be mappable, so a failure in
         // the default branch leaves a dangling header.
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         // The wire number is taken from this table, not from the enum's underlying value, so a
         // reader has to use the same mapping. Negative numbers written through WriteInt32 as a
         // varint are sign-extended to 64 bits and always take ten bytes. For example, 0 takes one
@@ -27,487 +27,487 @@ public sealed partial class ProtoBufDLL : ProtoBuf.Meta.TypeModel
         {
             // 0 is the only code that encodes in a single byte. Every negative code costs ten
             // bytes on the wire.
-            case dystopia.protocol.packetresult.PACKETRESULT.R_SUCCESS:
+            case dystopia.protocol.packetresult.PACKETRESULT.RESULT_OK:
                 ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                 break;
             // From here down, each case only changes the number. Codes are grouped in bands by
             // hundreds (-100, -200, … -3200). Within a band they mostly count down from the band's
             // base, and the band value itself is also used as a code.
-            case dystopia.protocol.packetresult.PACKETRESULT.R_FAILUE:
+            case dystopia.protocol.packetresult.PACKETRESULT.UNKNOWN_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(-1, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.R_FAILUE_ALREADY_PROCESSED:
+            case dystopia.protocol.packetresult.PACKETRESULT.VERSION_IS_LOWER:
                 ProtoBuf.ProtoWriter.WriteInt32(-2, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.R_FAILUE_TIMEOUT:
+            case dystopia.protocol.packetresult.PACKETRESULT.GAMEDATA_VERSION_IS_NOT_MATCHED:
                 ProtoBuf.ProtoWriter.WriteInt32(-3, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.R_NOT_ENOUGH_PLAYER:
+            case dystopia.protocol.packetresult.PACKETRESULT.PACKET_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(-10, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.R_NOT_REGISTERED_ID:
+            case dystopia.protocol.packetresult.PACKETRESULT.INVALIDE_PLATFORM_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(-11, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.R_INVALID_AUTH_INFO:
+            case dystopia.protocol.packetresult.PACKETRESULT.DB_SELECTION_FAILED:
                 ProtoBuf.ProtoWriter.WriteInt32(-12, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.R_INVALID_ID:
+            case dystopia.protocol.packetresult.PACKETRESULT.COST_NOT_ENOUGH:
                 ProtoBuf.ProtoWriter.WriteInt32(-13, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.R_INVALID_NICKNAME:
+            case dystopia.protocol.packetresult.PACKETRESULT.COST_LIMIT_OVER:
                 ProtoBuf.ProtoWriter.WriteInt32(-14, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.R_ALREADY_EXIST_ID:
+            case dystopia.protocol.packetresult.PACKETRESULT.COST_NOT_MATCHED:
                 ProtoBuf.ProtoWriter.WriteInt32(-15, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.R_ALREADY_EXIST_NICKNAME:
+            case dystopia.protocol.packetresult.PACKETRESULT.COST_TYPE_NOT_MATCHED:
                 ProtoBuf.ProtoWriter.WriteInt32(-16, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.R_FAILUT_INSERT_DB:
+            case dystopia.protocol.packetresult.PACKETRESULT.NOT_END_TIME:
                 ProtoBuf.ProtoWriter.WriteInt32(-17, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.R_FAILUT_ROOM_CANNOT_START:
+            case dystopia.protocol.packetresult.PACKETRESULT.CHARACTER_STATUS_IS_NOT_NORMAL:
                 ProtoBuf.ProtoWriter.WriteInt32(-18, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.R_FAILUT_ROOM_NOT_EXIST:
+            case dystopia.protocol.packetresult.PACKETRESULT.STATUS_NOT_ENTER:
                 ProtoBuf.ProtoWriter.WriteInt32(-19, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.R_FAILUT_CANNOT_START:
+            case dystopia.protocol.packetresult.PACKETRESULT.ABNORMAL_VALUES:
                 ProtoBuf.ProtoWriter.WriteInt32(-20, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.R_FAILUT_CANNOT_END:
+            case dystopia.protocol.packetresult.PACKETRESULT.REQUESTDATA_NOT_MATCHED:
                 ProtoBuf.ProtoWriter.WriteInt32(-21, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.R_FAILURE_INVALID_REQUEST:
+            case dystopia.protocol.packetresult.PACKETRESULT.DATA_SELECTION_FAILED:
                 ProtoBuf.ProtoWriter.WriteInt32(-22, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.R_FAILURE_INVALID_TARGET:
+            case dystopia.protocol.packetresult.PACKETRESULT.UNKNOWN_REWARD_TYPE:
                 ProtoBuf.ProtoWriter.WriteInt32(-23, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.R_FAILURE_INVALID_SOURCE:
+            case dystopia.protocol.packetresult.PACKETRESULT.CHARACTER_NOT_MATCHED:
                 ProtoBuf.ProtoWriter.WriteInt32(-24, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.R_FAILURE_INVALID_ITEM:
+            case dystopia.protocol.packetresult.PACKETRESULT.ITEM_NOT_MATCHED:
                 ProtoBuf.ProtoWriter.WriteInt32(-25, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.R_FAILURE_INVALID_ENHANCE:
+            case dystopia.protocol.packetresult.PACKETRESULT.EXPIRE_TIME_OUT:
                 ProtoBuf.ProtoWriter.WriteInt32(-26, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.R_FAILURE_LOW_LEVEL:
+            case dystopia.protocol.packetresult.PACKETRESULT.EXCEEDING_USE_COUNT:
                 ProtoBuf.ProtoWriter.WriteInt32(-27, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.R_FAILURE_LOW_STATUS:
+            case dystopia.protocol.packetresult.PACKETRESULT.ITEM_IS_LOCKED:
                 ProtoBuf.ProtoWriter.WriteInt32(-28, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.R_FAILURE_FULL_INVEN:
+            case dystopia.protocol.packetresult.PACKETRESULT.ITEM_STATUS_IS_EQUIP:
                 ProtoBuf.ProtoWriter.WriteInt32(-29, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.R_FAILURE_FULL_QUICK:
+            case dystopia.protocol.packetresult.PACKETRESULT.USE_COUNT_REMAINS:
                 ProtoBuf.ProtoWriter.WriteInt32(-30, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.R_FAILURE_MISMATCH_ITEM:
+            case dystopia.protocol.packetresult.PACKETRESULT.CHARACTER_LEVEL_IS_NOT_UNLOCKED:
                 ProtoBuf.ProtoWriter.WriteInt32(-31, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.R_FAILURE_MISMATCH_ENHANCE:
+            case dystopia.protocol.packetresult.PACKETRESULT.SYNAPSE_NOT_MATCHED:
                 ProtoBuf.ProtoWriter.WriteInt32(-32, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.R_FAILURE_MISMATCH_POWERGEM:
+            case dystopia.protocol.packetresult.PACKETRESULT.MATERIAL_IS_NOT_MATERIALTYPE:
                 ProtoBuf.ProtoWriter.WriteInt32(-33, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.R_FAILURE_MISMATCH_POWERGEM_KIND:
+            case dystopia.protocol.packetresult.PACKETRESULT.MATERIAL_ITEM_NOT_ENOUGH:
                 ProtoBuf.ProtoWriter.WriteInt32(-34, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.R_FAILURE_EMPTY_SLOT:
+            case dystopia.protocol.packetresult.PACKETRESULT.MATERIAL_ITEM_COUNT_DIFFERENT:
                 ProtoBuf.ProtoWriter.WriteInt32(-35, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.R_FAILURE_EMPTY_ITEM:
+            case dystopia.protocol.packetresult.PACKETRESULT.INVENTORY_IS_FULL:
                 ProtoBuf.ProtoWriter.WriteInt32(-36, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.R_FAILURE_NOT_EQUIP_ITEM:
+            case dystopia.protocol.packetresult.PACKETRESULT.UNKNOWN_USER:
                 ProtoBuf.ProtoWriter.WriteInt32(-37, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.R_FAILURE_NOT_POSSESSION_ITEM:
+            case dystopia.protocol.packetresult.PACKETRESULT.ITEM_DOES_NOT_EXIST:
                 ProtoBuf.ProtoWriter.WriteInt32(-38, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.R_FAILURE_NEED_ENHANCE_STONE:
+            case dystopia.protocol.packetresult.PACKETRESULT.ACCOUNT_INFO_IS_NONE:
                 ProtoBuf.ProtoWriter.WriteInt32(-100, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.R_FAILURE_NEED_ENHANCE_STONE_VERY_HIGH_GRADE:
+            case dystopia.protocol.packetresult.PACKETRESULT.PASSWORD_NOT_MATCHED:
                 ProtoBuf.ProtoWriter.WriteInt32(-101, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.R_FAILURE_ALREADY_ADD_SOCKET:
+            case dystopia.protocol.packetresult.PACKETRESULT.ALEADY_GENERATED_ACCOUNT_ID:
                 ProtoBuf.ProtoWriter.WriteInt32(-200, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.R_FAILURE_CANNOT_ADD_SOCKET:
+            case dystopia.protocol.packetresult.PACKETRESULT.DUPLICATED_NICKNAME:
                 ProtoBuf.ProtoWriter.WriteInt32(-201, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.R_FAILURE_CANNOT_BUY:
+            case dystopia.protocol.packetresult.PACKETRESULT.CAN_TAKES_GOLD_OVER:
                 ProtoBuf.ProtoWriter.WriteInt32(-300, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.R_FAILURE_IS_NOT_POSSIBLE_COMPOSE:
+            case dystopia.protocol.packetresult.PACKETRESULT.STAGE_STATUS_IS_NOT_NORMAL:
                 ProtoBuf.ProtoWriter.WriteInt32(-301, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.R_FAILURE_IS_NOT_POSSIBLE_COMPOSE_MUST_LOWER_LEVEL:
+            case dystopia.protocol.packetresult.PACKETRESULT.CAN_TAKES_EXP_OVER:
                 ProtoBuf.ProtoWriter.WriteInt32(-302, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.R_FAILURE_IS_NOT_POSSIBLE_COMPOSE_MUST_HIGHER_LEVEL:
+            case dystopia.protocol.packetresult.PACKETRESULT.UNKNOWN_ENEMY_DROP_ITEM:
                 ProtoBuf.ProtoWriter.WriteInt32(-303, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.R_FAILURE_NOTENOUGH_COMPOSE_NUMBER:
+            case dystopia.protocol.packetresult.PACKETRESULT.BEFORE_STAGE_NOT_CLEARED:
                 ProtoBuf.ProtoWriter.WriteInt32(-304, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.R_FAILURE_NOTENOUGH_COMPOSE_COST:
+            case dystopia.protocol.packetresult.PACKETRESULT.ENEMY_DROP_ITEM_LIMIT_OVER:
                 ProtoBuf.ProtoWriter.WriteInt32(-305, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.R_FAILURE_CANNOT_SALE:
+            case dystopia.protocol.packetresult.PACKETRESULT.ALREADY_ENTER_TRAINING:
                 ProtoBuf.ProtoWriter.WriteInt32(-400, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.R_NOT_EXIST_IN_CASH_DB:
+            case dystopia.protocol.packetresult.PACKETRESULT.TRAINING_STATUS_IS_NOT_TRAINING:
                 ProtoBuf.ProtoWriter.WriteInt32(-401, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.R_NOT_ENOUGH_IN_CASH_DB:
+            case dystopia.protocol.packetresult.PACKETRESULT.IMPOSSIBLE_TRAINING_CHARACTER_LEVEL:
                 ProtoBuf.ProtoWriter.WriteInt32(-402, writer);
                 break;
             // This is the only positive code in the table. Several codes named as successes
             // further down (-1500, -1600, -1800) are negative, so a reader cannot use the sign
             // alone to tell success from failure.
-            case dystopia.protocol.packetresult.PACKETRESULT.R_SUCCESS_CREATED:
+            case dystopia.protocol.packetresult.PACKETRESULT.SKILLPOINT_NOT_ENOUGH:
                 ProtoBuf.ProtoWriter.WriteInt32(500, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.R_FAILURE_NOT_EXIST_ITEM:
+            case dystopia.protocol.packetresult.PACKETRESULT.ALREADY_LEARNED_SKILL:
                 ProtoBuf.ProtoWriter.WriteInt32(-501, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.R_FAILURE_LOW_TITLE:
+            case dystopia.protocol.packetresult.PACKETRESULT.ACTIVE_LEVEL_IS_OVER:
                 ProtoBuf.ProtoWriter.WriteInt32(-502, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.R_FAILURE_LOW_MONEY:
+            case dystopia.protocol.packetresult.PACKETRESULT.DUPLICATED_LEADING_SKILL:
                 ProtoBuf.ProtoWriter.WriteInt32(-503, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.R_FAILURE_TAX_RATE:
+            case dystopia.protocol.packetresult.PACKETRESULT.NOT_LEARN_LEADINGSKILL:
                 ProtoBuf.ProtoWriter.WriteInt32(-504, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.R_FAILUE_CANNOT_BUY:
+            case dystopia.protocol.packetresult.PACKETRESULT.SKILL_POINT_NOT_MATCHED:
                 ProtoBuf.ProtoWriter.WriteInt32(-505, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.R_FAILUE_CANNOT_CHECK_OUT:
+            case dystopia.protocol.packetresult.PACKETRESULT.SKILL_CATEGORY_NOT_MATCHED:
                 ProtoBuf.ProtoWriter.WriteInt32(-506, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.R_FAILUE_EXCEED_MAXIMUM_COUNT:
+            case dystopia.protocol.packetresult.PACKETRESULT.SKILL_CHARACTERID_NOT_MATCHED:
                 ProtoBuf.ProtoWriter.WriteInt32(-507, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.R_FAILUT_PRECONDITION:
+            case dystopia.protocol.packetresult.PACKETRESULT.QUEST_STATUS_IS_NOT_STANBY:
                 ProtoBuf.ProtoWriter.WriteInt32(-600, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.R_FAILUE_REINFORCE:
+            case dystopia.protocol.packetresult.PACKETRESULT.ITEM_SELL_COUNT_NOT_ENOUGH:
                 ProtoBuf.ProtoWriter.WriteInt32(-700, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.R_FAILURE_QUEST_NO_MONEY:
+            case dystopia.protocol.packetresult.PACKETRESULT.IMPOSSIBLE_REINFORCE_ITEM:
                 ProtoBuf.ProtoWriter.WriteInt32(-800, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.R_FAILURE_QUEST_NO_TITLE:
+            case dystopia.protocol.packetresult.PACKETRESULT.IMPOSSIBLE_MATERIAL_ITEM:
                 ProtoBuf.ProtoWriter.WriteInt32(-801, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.R_FAILURE_QUEST_NO_NEED_ITEM:
+            case dystopia.protocol.packetresult.PACKETRESULT.REINFORCE_ITEM_ISLOCK:
                 ProtoBuf.ProtoWriter.WriteInt32(-802, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.R_FAILURE_QUEST_NO_INVENTORY_SPACE:
+            case dystopia.protocol.packetresult.PACKETRESULT.REINFORCE_ITEM_MAXIMUN_REINFORCENUM:
                 ProtoBuf.ProtoWriter.WriteInt32(-803, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.R_FAILURE_QUEST_ALREADY_END:
+            case dystopia.protocol.packetresult.PACKETRESULT.DIFFERENT_ITEMCOLUMNTYPE:
                 ProtoBuf.ProtoWriter.WriteInt32(-804, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.R_NOT_ENOUGH_T_POINT:
+            case dystopia.protocol.packetresult.PACKETRESULT.ENTERED_PRESET_IS_NOT_MATCHED:
                 ProtoBuf.ProtoWriter.WriteInt32(-900, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.R_NOT_ENOUGH_EVENT_POINT:
+            case dystopia.protocol.packetresult.PACKETRESULT.TAKEGOLD_IS_UNDER_THAN_KILLINFO:
                 ProtoBuf.ProtoWriter.WriteInt32(-901, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.R_NOT_ENOUGH_BLACK_FEATHER:
+            case dystopia.protocol.packetresult.PACKETRESULT.TAKEGOLD_IS_OVER_THAN_KILLINFO:
                 ProtoBuf.ProtoWriter.WriteInt32(-902, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.R_NOT_ENOUGH_DUST_OF_WISDOM:
+            case dystopia.protocol.packetresult.PACKETRESULT.DIFFERENT_TAKESEXPSUM_AND_TAKEEXP:
                 ProtoBuf.ProtoWriter.WriteInt32(-903, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.R_NOT_ENOUGH_REINFORCE_HAMMER:
+            case dystopia.protocol.packetresult.PACKETRESULT.LASTE_CLEARDED_STAGE_IS_NOT_UNLOCKED:
                 ProtoBuf.ProtoWriter.WriteInt32(-1000, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.R_NOT_ENOUGH_REINFORCE_COST:
+            case dystopia.protocol.packetresult.PACKETRESULT.CLEAR_REWARD_INFO_IS_NONE:
                 ProtoBuf.ProtoWriter.WriteInt32(-1010, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.R_NOT_ENOUGH_ENHANCE_COST:
+            case dystopia.protocol.packetresult.PACKETRESULT.ALREADY_TAKED_CLEAR_REWARD:
                 ProtoBuf.ProtoWriter.WriteInt32(-1011, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.R_CANNOT_ENHANCE_REINFORCE_LOW:
+            case dystopia.protocol.packetresult.PACKETRESULT.SLOT_IS_NOT_EMPTY:
                 ProtoBuf.ProtoWriter.WriteInt32(-1110, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.R_CANNOT_ENHANCE_REINFORCE_TOO_LOW:
+            case dystopia.protocol.packetresult.PACKETRESULT.HAVE_SLOT_IS_EMPTY:
                 ProtoBuf.ProtoWriter.WriteInt32(-1111, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.R_CANNOT_ENHANCE_REINFORCE_TOO_HIGH:
+            case dystopia.protocol.packetresult.PACKETRESULT.HAVE_SLOT_OVER:
                 ProtoBuf.ProtoWriter.WriteInt32(-1112, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.R_CANNOT_ENHANCE_REINFORCE_ALREADY_MAX:
+            case dystopia.protocol.packetresult.PACKETRESULT.IS_FIRST_CHARCTER_SLOT:
                 ProtoBuf.ProtoWriter.WriteInt32(-1113, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.R_CANNOT_REINFORCE_ALREADY_MAX:
+            case dystopia.protocol.packetresult.PACKETRESULT.SLOT_IS_MAX:
                 ProtoBuf.ProtoWriter.WriteInt32(-1120, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.R_CANNOT_REINFORCE_BROKEN_ITEM:
+            case dystopia.protocol.packetresult.PACKETRESULT.SLOT_IS_EMPTY:
                 ProtoBuf.ProtoWriter.WriteInt32(-1130, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.R_CANNOT_SERVER_HAMMER_BROKEN_ITEM:
+            case dystopia.protocol.packetresult.PACKETRESULT.SELECTED_CHARACTER_CAN_NOT_DELETE:
                 ProtoBuf.ProtoWriter.WriteInt32(-1140, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.R_CANNOT_SERVER_HAMMER_SOCKET_ITEM_HAS_SOCKET_GEM:
+            case dystopia.protocol.packetresult.PACKETRESULT.CHARACTER_MUST_HAVE_ONE_MORE:
                 ProtoBuf.ProtoWriter.WriteInt32(-1141, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.R_CANNOT_SERVER_HAMMER_NORMAL_ITEM:
+            case dystopia.protocol.packetresult.PACKETRESULT.IMPOSSIBLE_REEVALUATE_ITEM:
                 ProtoBuf.ProtoWriter.WriteInt32(-1150, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.R_CANNOT_TRANSFORM_BROKEN_ITEM:
+            case dystopia.protocol.packetresult.PACKETRESULT.EVOLUTION_ITEM_GRADE_IS_S:
                 ProtoBuf.ProtoWriter.WriteInt32(-1160, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.R_CANNOT_TRANSFORM_BROKEN_ITEM_HAS_POWERGEM:
+            case dystopia.protocol.packetresult.PACKETRESULT.REINFORCE_IS_NOT_FIVE:
                 ProtoBuf.ProtoWriter.WriteInt32(-1161, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.R_CANNOT_TRANSFORM_BROKEN_ITEM_HAS_BAKED:
+            case dystopia.protocol.packetresult.PACKETRESULT.EVOLUTION_ID_DOSE_NOT_EXISTS:
                 ProtoBuf.ProtoWriter.WriteInt32(-1162, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.R_CANNOT_CHARGE_ITEM_BROKEN:
+            case dystopia.protocol.packetresult.PACKETRESULT.IS_NOT_AVAILABLE_LEVEL:
                 ProtoBuf.ProtoWriter.WriteInt32(-1170, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.R_CANNOT_CHARGE_ITEM_NOT_MATCH_GEM:
+            case dystopia.protocol.packetresult.PACKETRESULT.ALREADY_SYNAPSE_EQUIPPED:
                 ProtoBuf.ProtoWriter.WriteInt32(-1171, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.R_CANNOT_CHARGE_ITEM_NOT_MATCH_ITEM:
+            case dystopia.protocol.packetresult.PACKETRESULT.ALREADY_SYNAPSE_CLEAR:
                 ProtoBuf.ProtoWriter.WriteInt32(-1172, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.R_CANNOT_CHARGE_ITEM_NOT_MATCH_LEVEL:
+            case dystopia.protocol.packetresult.PACKETRESULT.ALREADY_ANOTHER_SYNAPSE_EQUIPPED:
                 ProtoBuf.ProtoWriter.WriteInt32(-1173, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.R_CANNOT_CHARGE_ITEM_NOT_NORMAL_GEM:
+            case dystopia.protocol.packetresult.PACKETRESULT.NOT_OPEN_SYNAPSE_SLOT:
                 ProtoBuf.ProtoWriter.WriteInt32(-1174, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.R_CANNOT_CHARGE_ITEM_INIT_POWERITEM:
+            case dystopia.protocol.packetresult.PACKETRESULT.NOT_MATCHED_CATEGORY:
                 ProtoBuf.ProtoWriter.WriteInt32(-1175, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.R_CANNOT_CHARGE_ITEM_ALREADY_USED_GEM:
+            case dystopia.protocol.packetresult.PACKETRESULT.NOT_SLOT_OPEN_LEVEL:
                 ProtoBuf.ProtoWriter.WriteInt32(-1176, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.R_CANNOT_BAPTIZ_ITEM_NOT_EQUIP_GEN_WEAPON:
+            case dystopia.protocol.packetresult.PACKETRESULT.SYNAPSE_COUNT_NOT_ENOUGH:
                 ProtoBuf.ProtoWriter.WriteInt32(-1180, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.R_CANNOT_BAPTIZ_ITEM_NOT_GEM17:
+            case dystopia.protocol.packetresult.PACKETRESULT.SYNAPSE_ALREADY_MAX_LEVEL:
                 ProtoBuf.ProtoWriter.WriteInt32(-1181, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.R_CANNOT_BAPTIZ_ITEM_NO_POWER_INIT_ITEM:
+            case dystopia.protocol.packetresult.PACKETRESULT.SYNAPSE_EVOLUTION_LEVEL_IS_MAX:
                 ProtoBuf.ProtoWriter.WriteInt32(-1190, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.R_CANNOT_BAPTIZ_ITEM_REINFORCED_LEVEL_MISMATCH:
+            case dystopia.protocol.packetresult.PACKETRESULT.UNKNOW_SYNAPSE_MATERIAL:
                 ProtoBuf.ProtoWriter.WriteInt32(-1191, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.R_CANNOT_DEMATERIALIZE_NOT_ENCHANT_ITEM:
+            case dystopia.protocol.packetresult.PACKETRESULT.SYNAOSESLOT_PERIOD_LEFT:
                 ProtoBuf.ProtoWriter.WriteInt32(-1200, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.R_CANNOT_DEMATERIALIZE_ALREADY_HAVE_SOCKET_ITEM:
+            case dystopia.protocol.packetresult.PACKETRESULT.NOT_SALE_SLOT_ID:
                 ProtoBuf.ProtoWriter.WriteInt32(-1201, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.R_CANNOT_REEVALUATE_BROKEN_ITEM:
+            case dystopia.protocol.packetresult.PACKETRESULT.ALREADY_FRIEND:
                 ProtoBuf.ProtoWriter.WriteInt32(-1300, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.R_CANNOT_REEVALUATE_NOT_PACED_ITEM:
+            case dystopia.protocol.packetresult.PACKETRESULT.FRIEND_REQUESTLIST_MAX:
                 ProtoBuf.ProtoWriter.WriteInt32(-1301, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.R_CANNOT_REEVALUATE_ZERO_MEMORY_FRAGMENTS:
+            case dystopia.protocol.packetresult.PACKETRESULT.ALREADY_FRIEND_REQUEST:
                 ProtoBuf.ProtoWriter.WriteInt32(-1302, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.R_CANNOT_REEVALUATE_NORMAL_ATTACH_ITEM:
+            case dystopia.protocol.packetresult.PACKETRESULT.RECIVE_FRIEND_RECEIVELIST_MAX:
                 ProtoBuf.ProtoWriter.WriteInt32(-1303, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.R_CANNOT_UPGRADE_GRADE_NOT_POSSIBLE_COMPOSE:
+            case dystopia.protocol.packetresult.PACKETRESULT.FRIEND_NOT_HAVE_RECIVELIST:
                 ProtoBuf.ProtoWriter.WriteInt32(-1400, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.R_CANNOT_UPGRADE_GRADE_HIGHEST_GRADE_OF_RARE_VEST:
+            case dystopia.protocol.packetresult.PACKETRESULT.FRIEND_LIST_MAX:
                 ProtoBuf.ProtoWriter.WriteInt32(-1401, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.R_CANNOT_UPGRADE_GRADE_EFFORT_OF_WINTER:
+            case dystopia.protocol.packetresult.PACKETRESULT.ACCEPT_FRIEND_FRIENDLIST_MAX:
                 ProtoBuf.ProtoWriter.WriteInt32(-1402, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.R_SUCCESS_MORPH:
+            case dystopia.protocol.packetresult.PACKETRESULT.NOT_FRIENDS:
                 ProtoBuf.ProtoWriter.WriteInt32(-1500, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.R_SUCCESS_BINDING:
+            case dystopia.protocol.packetresult.PACKETRESULT.FRIEND_NOT_HAVE_REQUSETLIST:
                 ProtoBuf.ProtoWriter.WriteInt32(-1600, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.R_INVENTORY_ACTION_DUPLICATED_ID:
+            case dystopia.protocol.packetresult.PACKETRESULT.DUPLICATE_ROOM_GUID:
                 ProtoBuf.ProtoWriter.WriteInt32(-1700, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.R_INVENTORY_ACTION_INVALID_ACTION:
+            case dystopia.protocol.packetresult.PACKETRESULT.ROOM_GUID_NOT_FOUNDED:
                 ProtoBuf.ProtoWriter.WriteInt32(-1701, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.R_INVENTORY_ACTION_RELATED_ID_NOT_FOUND:
+            case dystopia.protocol.packetresult.PACKETRESULT.PLAYER_ENTER_INFO_NOT_FOUNDED:
                 ProtoBuf.ProtoWriter.WriteInt32(-1702, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.R_DICE_SUCCESS:
+            case dystopia.protocol.packetresult.PACKETRESULT.ALREADY_MAX_EXTENDED_INVEN:
                 ProtoBuf.ProtoWriter.WriteInt32(-1800, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.R_UPDATE_CHARACTER:
+            case dystopia.protocol.packetresult.PACKETRESULT.NOT_ENOUGH_RESEARCH_TIME:
                 ProtoBuf.ProtoWriter.WriteInt32(-1900, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.R_NOT_RULE_CHARACTER_LEVEL:
+            case dystopia.protocol.packetresult.PACKETRESULT.NOT_REGISTER_BEFORE_RESEARCH:
                 ProtoBuf.ProtoWriter.WriteInt32(-1901, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.R_FAILURE_INVALID_POINT:
+            case dystopia.protocol.packetresult.PACKETRESULT.ALREADY_REGISTERED_RESEARCH:
                 ProtoBuf.ProtoWriter.WriteInt32(-1902, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.R_UPDATE_CHARACTER_SETTING:
+            case dystopia.protocol.packetresult.PACKETRESULT.ALREADY_APPLIED_RESEARCH:
                 ProtoBuf.ProtoWriter.WriteInt32(-2000, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.R_CHARACTER_SETTING_NOT_ENOUGH_POINT:
+            case dystopia.protocol.packetresult.PACKETRESULT.NOT_REGISTERED_RESEARCH:
                 ProtoBuf.ProtoWriter.WriteInt32(-2001, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.R_CHARACTER_SETTING_LOW_LEVEL:
+            case dystopia.protocol.packetresult.PACKETRESULT.SKIP_BEFORE_RESEARCH:
                 ProtoBuf.ProtoWriter.WriteInt32(-2100, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.R_UPDATE_CHARACTER_TITLE:
+            case dystopia.protocol.packetresult.PACKETRESULT.IS_NOT_MOSTLATE_RESEARCH:
                 ProtoBuf.ProtoWriter.WriteInt32(-2200, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.R_UPDATE_TRUE_LOVE:
+            case dystopia.protocol.packetresult.PACKETRESULT.NOT_EQUIP_ITEM:
                 ProtoBuf.ProtoWriter.WriteInt32(-2300, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.R_SUCCESS_AUTO_PATH_FINDING:
+            case dystopia.protocol.packetresult.PACKETRESULT.ATTENDANCE_NOT_TIME:
                 ProtoBuf.ProtoWriter.WriteInt32(-2400, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.R_TRANSFORM_POSITION:
+            case dystopia.protocol.packetresult.PACKETRESULT.ONE_AREA_IS_NOT_ABLE_TO_TRANSFER:
                 ProtoBuf.ProtoWriter.WriteInt32(-2500, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.R_TRANSFORM_POSITION_BY_WARP_ITEM:
+            case dystopia.protocol.packetresult.PACKETRESULT.IS_NO_DIFFERENCE_OF_ONEAREA:
                 ProtoBuf.ProtoWriter.WriteInt32(-2501, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.R_TRANSFORM_POSITION_BY_LAST_CHECKPOINT:
+            case dystopia.protocol.packetresult.PACKETRESULT.DIFFERENT_ITEMTYPE:
                 ProtoBuf.ProtoWriter.WriteInt32(-2502, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.R_TRANSFORM_POSITION_BY_CHECKPOINT_WARP:
+            case dystopia.protocol.packetresult.PACKETRESULT.ITEM_IS_NOT_TRANSFER_MATERIAL:
                 ProtoBuf.ProtoWriter.WriteInt32(-2503, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.R_TRANSFORM_POSITION_FAIL_BY_LOD_ZONE:
+            case dystopia.protocol.packetresult.PACKETRESULT.ITEM_IS_NOT_TOP_GRADE:
                 ProtoBuf.ProtoWriter.WriteInt32(-2504, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.R_TRANSFORM_POSITION_FAIL_BY_LC_ZONE:
+            case dystopia.protocol.packetresult.PACKETRESULT.MATERIAL_ITEM_IS_D_GRADE:
                 ProtoBuf.ProtoWriter.WriteInt32(-2505, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.R_TRANSFORM_POSITION_FAIL_BY_ALREADY_ASSIGNED_WORLD:
+            case dystopia.protocol.packetresult.PACKETRESULT.MATERIAL_IS_NOT_MACHED:
                 ProtoBuf.ProtoWriter.WriteInt32(-2506, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.R_NOTIFY_FAILURE_ITEM_INSTALLATION:
+            case dystopia.protocol.packetresult.PACKETRESULT.RESEND_GIFT:
                 ProtoBuf.ProtoWriter.WriteInt32(-2600, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.R_NOTIFY_PARTIAL_IN_APP_PURCHASE_RECEIPT_DATA:
+            case dystopia.protocol.packetresult.PACKETRESULT.RESPONSE_STATUS_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(-2700, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.R_PARTIAL_IN_APP_PURCHASE_NOT_ENOUGH_DATA:
+            case dystopia.protocol.packetresult.PACKETRESULT.RESPONSE_RESULT_IS_NONE:
                 ProtoBuf.ProtoWriter.WriteInt32(-2701, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.R_NOTIFY_PARTIAL_IN_APP_PURCHASE_RECEIPT_FALIURE:
+            case dystopia.protocol.packetresult.PACKETRESULT.RESPONSE_EXCEPTION:
                 ProtoBuf.ProtoWriter.WriteInt32(-2072, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.R_NOTIFY_PARTIAL_IN_APP_PURCHASE_RECEIPT_FALIURE_BY_INVALID_ITEM:
+            case dystopia.protocol.packetresult.PACKETRESULT.RESPONSE_RESULT_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(-2073, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.R_NOTIFY_PARTIAL_IN_APP_PURCHASE_RECEIPT_FALIURE_BY_NOT_ENOUGH_PUP_CASH:
+            case dystopia.protocol.packetresult.PACKETRESULT.REQUEST_DATA_IS_NONE:
                 ProtoBuf.ProtoWriter.WriteInt32(-2074, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.R_NOTIFY_FIRST_IN_APP_PURCHASE_RECEIPT_DATA:
+            case dystopia.protocol.packetresult.PACKETRESULT.IS_NOT_SAFETY_STAGE:
                 ProtoBuf.ProtoWriter.WriteInt32(-2800, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.R_FIRST_IN_APP_PURCHASE_NOT_ENOUGH_DATA:
+            case dystopia.protocol.packetresult.PACKETRESULT.SYNAPSE_INVENTORY_IS_MAX:
                 ProtoBuf.ProtoWriter.WriteInt32(-2900, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.R_FIRST_IN_APP_PURCHASE_FAILURE_TIMEOUT:
+            case dystopia.protocol.packetresult.PACKETRESULT.CASH_IS_MAX:
                 ProtoBuf.ProtoWriter.WriteInt32(-2901, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.R_FIRST_IN_APP_PURCHASE_FAILURE_HTTP_HANDLER:
+            case dystopia.protocol.packetresult.PACKETRESULT.GOLD_IS_MAX:
                 ProtoBuf.ProtoWriter.WriteInt32(-2902, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.R_FIRST_IN_APP_PURCHASE_FAILURE_INIT:
+            case dystopia.protocol.packetresult.PACKETRESULT.SOCIALPOINT_IS_MAX:
                 ProtoBuf.ProtoWriter.WriteInt32(-2903, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.R_FIRST_IN_APP_PURCHASE_FAILURE_PARSING:
+            case dystopia.protocol.packetresult.PACKETRESULT.TICKE_IS_MAX:
                 ProtoBuf.ProtoWriter.WriteInt32(-2904, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.R_FIRST_IN_APP_PURCHASE_FAILURE_ALREADY_ORDERID:
+            case dystopia.protocol.packetresult.PACKETRESULT.MEDAL_IS_MAX:
                 ProtoBuf.ProtoWriter.WriteInt32(-2905, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.R_FIRST_IN_APP_PURCHASE_FAILURE_OVER_PAYMENT:
+            case dystopia.protocol.packetresult.PACKETRESULT.COUPON_IS_MAX:
                 ProtoBuf.ProtoWriter.WriteInt32(-2906, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.R_FIRST_IN_APP_PURCHASE_FAILURE_INVALID_USER:
+            case dystopia.protocol.packetresult.PACKETRESULT.WALLET_IS_MAX:
                 ProtoBuf.ProtoWriter.WriteInt32(-2907, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.R_FIRST_IN_APP_PURCHASE_FAILURE_RESTORED_USER:
+            case dystopia.protocol.packetresult.PACKETRESULT.TICKET_IS_MAXIMUM_VALUE:
                 ProtoBuf.ProtoWriter.WriteInt32(-2908, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.R_FIRST_IN_APP_PURCHASE_FAILURE_CANCELED_USER:
+            case dystopia.protocol.packetresult.PACKETRESULT.ALREADY_BUY:
                 ProtoBuf.ProtoWriter.WriteInt32(-2909, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.R_FIRST_IN_APP_PURCHASE_FAILURE_PAYMENT_CASH_ERROR:
+            case dystopia.protocol.packetresult.PACKETRESULT.IS_REWARD_PERIOD_REMAINS:
                 ProtoBuf.ProtoWriter.WriteInt32(-2910, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.R_FIRST_IN_APP_PURCHASE_FAILURE_NOT_VALID_PRODUCTID:
+            case dystopia.protocol.packetresult.PACKETRESULT.IS_OVER_BUY_LEVEL:
                 ProtoBuf.ProtoWriter.WriteInt32(-2911, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.R_FIRST_IN_APP_PURCHASE_FAILURE_INVALID_SIGNITURE:
+            case dystopia.protocol.packetresult.PACKETRESULT.IS_OVER_FREE_BUY_COUNT:
                 ProtoBuf.ProtoWriter.WriteInt32(-2912, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.R_FIRST_IN_APP_PURCHASE_FAILURE_UNKNOWN:
+            case dystopia.protocol.packetresult.PACKETRESULT.UNKNOW_ORDERID:
                 ProtoBuf.ProtoWriter.WriteInt32(-2913, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.R_FIRST_IN_APP_PURCHASE_FAILURE_GET_PROPERTY:
+            case dystopia.protocol.packetresult.PACKETRESULT.UNKNOW_RECEIPT:
                 ProtoBuf.ProtoWriter.WriteInt32(-2914, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.R_CONFIRM_FIRST_IN_APP_PURCHASE_RECEIPT:
+            case dystopia.protocol.packetresult.PACKETRESULT.ALREADY_COMPLETED_STATUS:
                 ProtoBuf.ProtoWriter.WriteInt32(-2915, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.R_FIRST_IN_APP_PURCHASE_SYSTEM_ERROR:
+            case dystopia.protocol.packetresult.PACKETRESULT.REQUEST_PARAMETER_IS_NOT_NORMAL:
                 ProtoBuf.ProtoWriter.WriteInt32(-3000, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.R_FIRST_IN_APP_PURCHASE_BUSY:
+            case dystopia.protocol.packetresult.PACKETRESULT.CAN_NOT_REVENGE:
                 ProtoBuf.ProtoWriter.WriteInt32(-3001, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.R_FIRST_IN_APP_PURCHASE_DB_FAILURE:
+            case dystopia.protocol.packetresult.PACKETRESULT.DUEL_ENTER_INFO_IS_NONE:
                 ProtoBuf.ProtoWriter.WriteInt32(-3002, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.R_FIRST_IN_APP_PURCHASE_INVALID_PRODUCT:
+            case dystopia.protocol.packetresult.PACKETRESULT.DUEL_RESULT_IS_NOT_MATCH_ON_SERVER:
                 ProtoBuf.ProtoWriter.WriteInt32(-3003, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.R_FIRST_IN_APP_PURCHASE_NOT_ALLOW:
+            case dystopia.protocol.packetresult.PACKETRESULT.DUEL_STATUS_IS_NOT_MATCHED:
                 ProtoBuf.ProtoWriter.WriteInt32(-3004, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.R_PUP_IN_APP_PURCHASE_MISSING_USER_ID_OR_PRODUCT_ID:
+            case dystopia.protocol.packetresult.PACKETRESULT.DUEL_STATUS_IS_NOT_PREPARE:
                 ProtoBuf.ProtoWriter.WriteInt32(-3005, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.R_PUP_IN_APP_PURCHASE_INVALID_PUP_RECEIPT:
+            case dystopia.protocol.packetresult.PACKETRESULT.AI_MATCHING_FAIL:
                 ProtoBuf.ProtoWriter.WriteInt32(-3006, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.R_PUP_IN_APP_PURCHASE_FAILED_TO_ISSUE_PUP_CASH:
+            case dystopia.protocol.packetresult.PACKETRESULT.REJECTED_DUEL_REVENGE:
                 ProtoBuf.ProtoWriter.WriteInt32(-3007, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.R_PUP_IN_APP_PURCHASE_DUPLICATED_ORDER_ID:
+            case dystopia.protocol.packetresult.PACKETRESULT.MATCH_USERINFO_IS_NONE:
                 ProtoBuf.ProtoWriter.WriteInt32(-3008, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.R_PUP_IN_APP_PURCHASE_AUTHENTICATION_FAIL:
+            case dystopia.protocol.packetresult.PACKETRESULT.MATCH_USER_ENTER_INFO_IS_NONE:
                 ProtoBuf.ProtoWriter.WriteInt32(-3009, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.R_NOT_AVAILABLE_NOW_MONEY_HALL:
+            case dystopia.protocol.packetresult.PACKETRESULT.UNKOWN_REGTYPE:
                 ProtoBuf.ProtoWriter.WriteInt32(-3100, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.R_NOT_AVAILABLE_NOW:
+            case dystopia.protocol.packetresult.PACKETRESULT.ALREADY_INSERTED_REGID:
                 ProtoBuf.ProtoWriter.WriteInt32(-3101, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.R_FAILURE_COOLTIME:
+            case dystopia.protocol.packetresult.PACKETRESULT.NOT_REGISTERED_ID:
                 ProtoBuf.ProtoWriter.WriteInt32(-3102, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.R_HIT_MAX_SEND_COUNT:
+            case dystopia.protocol.packetresult.PACKETRESULT.ALREADY_COMPLETE_TUTORIAL:
                 ProtoBuf.ProtoWriter.WriteInt32(-3200, writer);
                 break;
             // Any PACKETRESULT value without a case here throws, including a number cast to the

@@ -26,370 +26,370 @@ public sealed partial class ProtoBufDLL : ProtoBuf.Meta.TypeModel {
     // number. The number written is the literal in each case, not the label. Any value with no
     // case goes to the default branch.
     switch ((int) e) {
-      case (int) dystopia.protocol.packetresult.PACKETRESULT.SUCCESS:
+      case (int) dystopia.protocol.packetresult.PACKETRESULT.RESULT_OK:
         // WriteInt32 writes a negative number as a ten-byte varint, while 0 takes one byte. For
         // example, SUCCESS costs 1 byte and QUEUED (-1) costs 10, plus the one-byte header in both
         // cases.
         ProtoBuf.ProtoWriter.WriteInt32((int) 0, b);
         break;
-      case (int) dystopia.protocol.packetresult.PACKETRESULT.QUEUED:
+      case (int) dystopia.protocol.packetresult.PACKETRESULT.UNKNOWN_ERROR:
         ProtoBuf.ProtoWriter.WriteInt32((int) -1, b);
         break;
-      case (int) dystopia.protocol.packetresult.PACKETRESULT.BLOCKED:
+      case (int) dystopia.protocol.packetresult.PACKETRESULT.VERSION_IS_LOWER:
         ProtoBuf.ProtoWriter.WriteInt32((int) -2, b);
         break;
-      case (int) dystopia.protocol.packetresult.PACKETRESULT.ERROR:
+      case (int) dystopia.protocol.packetresult.PACKETRESULT.GAMEDATA_VERSION_IS_NOT_MATCHED:
         ProtoBuf.ProtoWriter.WriteInt32((int) -3, b);
         break;
-      case (int) dystopia.protocol.packetresult.PACKETRESULT.ERROR_SERVER_PARSE:
+      case (int) dystopia.protocol.packetresult.PACKETRESULT.PACKET_ERROR:
         ProtoBuf.ProtoWriter.WriteInt32((int) -10, b);
         break;
-      case (int) dystopia.protocol.packetresult.PACKETRESULT.ERROR_SERVER_STATE:
+      case (int) dystopia.protocol.packetresult.PACKETRESULT.INVALIDE_PLATFORM_ERROR:
         ProtoBuf.ProtoWriter.WriteInt32((int) -11, b);
         break;
-      case (int) dystopia.protocol.packetresult.PACKETRESULT.ERROR_SERVER_UNKNOWN_REQUEST_ORIGIN:
+      case (int) dystopia.protocol.packetresult.PACKETRESULT.DB_SELECTION_FAILED:
         ProtoBuf.ProtoWriter.WriteInt32((int) -12, b);
         break;
-      case (int) dystopia.protocol.packetresult.PACKETRESULT.ERROR_SERVER_UNKNOWN_FLOW_ID:
+      case (int) dystopia.protocol.packetresult.PACKETRESULT.COST_NOT_ENOUGH:
         ProtoBuf.ProtoWriter.WriteInt32((int) -13, b);
         break;
-      case (int) dystopia.protocol.packetresult.PACKETRESULT.ERROR_SERVER_UNKNOWN_PACKET_TYPE:
+      case (int) dystopia.protocol.packetresult.PACKETRESULT.COST_LIMIT_OVER:
         ProtoBuf.ProtoWriter.WriteInt32((int) -14, b);
         break;
-      case (int) dystopia.protocol.packetresult.PACKETRESULT.ERROR_SERVER_UNKNOWN_PACKET_TYPE_OPCODE:
+      case (int) dystopia.protocol.packetresult.PACKETRESULT.COST_NOT_MATCHED:
         ProtoBuf.ProtoWriter.WriteInt32((int) -15, b);
         break;
-      case (int) dystopia.protocol.packetresult.PACKETRESULT.ERROR_SERVER_UNKNOWN_ORIGIN:
+      case (int) dystopia.protocol.packetresult.PACKETRESULT.COST_TYPE_NOT_MATCHED:
         ProtoBuf.ProtoWriter.WriteInt32((int) -16, b);
         break;
-      case (int) dystopia.protocol.packetresult.PACKETRESULT.ERROR_SERVER_UNKNOWN_PLAYER:
+      case (int) dystopia.protocol.packetresult.PACKETRESULT.NOT_END_TIME:
         ProtoBuf.ProtoWriter.WriteInt32((int) -17, b);
         break;
-      case (int) dystopia.protocol.packetresult.PACKETRESULT.ERROR_SERVER_UNKNOWN_INVENTORY:
+      case (int) dystopia.protocol.packetresult.PACKETRESULT.CHARACTER_STATUS_IS_NOT_NORMAL:
         ProtoBuf.ProtoWriter.WriteInt32((int) -18, b);
         break;
-      case (int) dystopia.protocol.packetresult.PACKETRESULT.ERROR_SERVER_UNKNOWN_INVENTORY_SLOT:
+      case (int) dystopia.protocol.packetresult.PACKETRESULT.STATUS_NOT_ENTER:
         ProtoBuf.ProtoWriter.WriteInt32((int) -19, b);
         break;
-      case (int) dystopia.protocol.packetresult.PACKETRESULT.ERROR_SERVER_UNKNOWN_DIRECTION:
+      case (int) dystopia.protocol.packetresult.PACKETRESULT.ABNORMAL_VALUES:
         ProtoBuf.ProtoWriter.WriteInt32((int) -20, b);
         break;
-      case (int) dystopia.protocol.packetresult.PACKETRESULT.ERROR_SERVER_UNKNOWN_ITEM:
+      case (int) dystopia.protocol.packetresult.PACKETRESULT.REQUESTDATA_NOT_MATCHED:
         ProtoBuf.ProtoWriter.WriteInt32((int) -21, b);
         break;
-      case (int) dystopia.protocol.packetresult.PACKETRESULT.ERROR_SERVER_UNKNOWN_ITEM_DURABILITY:
+      case (int) dystopia.protocol.packetresult.PACKETRESULT.DATA_SELECTION_FAILED:
         ProtoBuf.ProtoWriter.WriteInt32((int) -22, b);
         break;
-      case (int) dystopia.protocol.packetresult.PACKETRESULT.ERROR_SERVER_UNKNOWN_ITEM_POPPED:
+      case (int) dystopia.protocol.packetresult.PACKETRESULT.UNKNOWN_REWARD_TYPE:
         ProtoBuf.ProtoWriter.WriteInt32((int) -23, b);
         break;
-      case (int) dystopia.protocol.packetresult.PACKETRESULT.ERROR_SERVER_UNKNOWN_ITEM_EQUIP:
+      case (int) dystopia.protocol.packetresult.PACKETRESULT.CHARACTER_NOT_MATCHED:
         ProtoBuf.ProtoWriter.WriteInt32((int) -24, b);
         break;
-      case (int) dystopia.protocol.packetresult.PACKETRESULT.ERROR_SERVER_UNKNOWN_ITEM_CONTENT:
+      case (int) dystopia.protocol.packetresult.PACKETRESULT.ITEM_NOT_MATCHED:
         ProtoBuf.ProtoWriter.WriteInt32((int) -25, b);
         break;
-      case (int) dystopia.protocol.packetresult.PACKETRESULT.ERROR_SERVER_UNKNOWN_ITEM_COUNT:
+      case (int) dystopia.protocol.packetresult.PACKETRESULT.EXPIRE_TIME_OUT:
         ProtoBuf.ProtoWriter.WriteInt32((int) -26, b);
         break;
-      case (int) dystopia.protocol.packetresult.PACKETRESULT.ERROR_SERVER_UNKNOWN_ITEM_STACK:
+      case (int) dystopia.protocol.packetresult.PACKETRESULT.EXCEEDING_USE_COUNT:
         ProtoBuf.ProtoWriter.WriteInt32((int) -27, b);
         break;
-      case (int) dystopia.protocol.packetresult.PACKETRESULT.ERROR_SERVER_UNKNOWN_RUNE:
+      case (int) dystopia.protocol.packetresult.PACKETRESULT.ITEM_IS_LOCKED:
         ProtoBuf.ProtoWriter.WriteInt32((int) -28, b);
         break;
-      case (int) dystopia.protocol.packetresult.PACKETRESULT.ERROR_SERVER_UNKNOWN_RUNE_DURABILITY:
+      case (int) dystopia.protocol.packetresult.PACKETRESULT.ITEM_STATUS_IS_EQUIP:
         ProtoBuf.ProtoWriter.WriteInt32((int) -29, b);
         break;
-      case (int) dystopia.protocol.packetresult.PACKETRESULT.ERROR_SERVER_UNKNOWN_RUNE_COUNT:
+      case (int) dystopia.protocol.packetresult.PACKETRESULT.USE_COUNT_REMAINS:
         ProtoBuf.ProtoWriter.WriteInt32((int) -30, b);
         break;
-      case (int) dystopia.protocol.packetresult.PACKETRESULT.ERROR_SERVER_UNKNOWN_RUNE_STACK:
+      case (int) dystopia.protocol.packetresult.PACKETRESULT.CHARACTER_LEVEL_IS_NOT_UNLOCKED:
         ProtoBuf.ProtoWriter.WriteInt32((int) -31, b);
         break;
-      case (int) dystopia.protocol.packetresult.PACKETRESULT.ERROR_SERVER_UNKNOWN_SPELL_MAX_TARGETS:
+      case (int) dystopia.protocol.packetresult.PACKETRESULT.SYNAPSE_NOT_MATCHED:
         ProtoBuf.ProtoWriter.WriteInt32((int) -32, b);
         break;
-      case (int) dystopia.protocol.packetresult.PACKETRESULT.ERROR_SERVER_UNKNOWN_BEACON:
+      case (int) dystopia.protocol.packetresult.PACKETRESULT.MATERIAL_IS_NOT_MATERIALTYPE:
         ProtoBuf.ProtoWriter.WriteInt32((int) -33, b);
         break;
-      case (int) dystopia.protocol.packetresult.PACKETRESULT.ERROR_SERVER_UNKNOWN_VAULT:
+      case (int) dystopia.protocol.packetresult.PACKETRESULT.MATERIAL_ITEM_NOT_ENOUGH:
         ProtoBuf.ProtoWriter.WriteInt32((int) -34, b);
         break;
-      case (int) dystopia.protocol.packetresult.PACKETRESULT.ERROR_SERVER_UNKNOWN_MATERIAL:
+      case (int) dystopia.protocol.packetresult.PACKETRESULT.MATERIAL_ITEM_COUNT_DIFFERENT:
         ProtoBuf.ProtoWriter.WriteInt32((int) -35, b);
         break;
-      case (int) dystopia.protocol.packetresult.PACKETRESULT.ERROR_SERVER_UNKNOWN_DISPLAY:
+      case (int) dystopia.protocol.packetresult.PACKETRESULT.INVENTORY_IS_FULL:
         ProtoBuf.ProtoWriter.WriteInt32((int) -36, b);
         break;
-      case (int) dystopia.protocol.packetresult.PACKETRESULT.ERROR_SERVER_UNKNOWN_SLEEP:
+      case (int) dystopia.protocol.packetresult.PACKETRESULT.UNKNOWN_USER:
         ProtoBuf.ProtoWriter.WriteInt32((int) -37, b);
         break;
-      case (int) dystopia.protocol.packetresult.PACKETRESULT.ERROR_SERVER_UNKNOWN_RESPAWN:
+      case (int) dystopia.protocol.packetresult.PACKETRESULT.ITEM_DOES_NOT_EXIST:
         ProtoBuf.ProtoWriter.WriteInt32((int) -38, b);
         break;
-      case (int) dystopia.protocol.packetresult.PACKETRESULT.ERROR_ARGUMENT_IAX_POSITIVE:
+      case (int) dystopia.protocol.packetresult.PACKETRESULT.ACCOUNT_INFO_IS_NONE:
         ProtoBuf.ProtoWriter.WriteInt32((int) -100, b);
         break;
-      case (int) dystopia.protocol.packetresult.PACKETRESULT.ERROR_ARGUMENT_IAX_NON_NEGATIVE:
+      case (int) dystopia.protocol.packetresult.PACKETRESULT.PASSWORD_NOT_MATCHED:
         ProtoBuf.ProtoWriter.WriteInt32((int) -101, b);
         break;
-      case (int) dystopia.protocol.packetresult.PACKETRESULT.ERROR_ARGUMENT_IAT_PLAYER_UUID:
+      case (int) dystopia.protocol.packetresult.PACKETRESULT.ALEADY_GENERATED_ACCOUNT_ID:
         ProtoBuf.ProtoWriter.WriteInt32((int) -200, b);
         break;
-      case (int) dystopia.protocol.packetresult.PACKETRESULT.ERROR_ARGUMENT_IAT_PLAYER_NAME:
+      case (int) dystopia.protocol.packetresult.PACKETRESULT.DUPLICATED_NICKNAME:
         ProtoBuf.ProtoWriter.WriteInt32((int) -201, b);
         break;
-      case (int) dystopia.protocol.packetresult.PACKETRESULT.ERROR_ARGUMENT_IAT_POSITION_WORLD:
+      case (int) dystopia.protocol.packetresult.PACKETRESULT.CAN_TAKES_GOLD_OVER:
         ProtoBuf.ProtoWriter.WriteInt32((int) -300, b);
         break;
-      case (int) dystopia.protocol.packetresult.PACKETRESULT.ERROR_ARGUMENT_IAT_POSITION_PITCH:
+      case (int) dystopia.protocol.packetresult.PACKETRESULT.STAGE_STATUS_IS_NOT_NORMAL:
         ProtoBuf.ProtoWriter.WriteInt32((int) -301, b);
         break;
-      case (int) dystopia.protocol.packetresult.PACKETRESULT.ERROR_ARGUMENT_IAT_POSITION_YAW:
+      case (int) dystopia.protocol.packetresult.PACKETRESULT.CAN_TAKES_EXP_OVER:
         ProtoBuf.ProtoWriter.WriteInt32((int) -302, b);
         break;
-      case (int) dystopia.protocol.packetresult.PACKETRESULT.ERROR_ARGUMENT_IAT_POSITION_X:
+      case (int) dystopia.protocol.packetresult.PACKETRESULT.UNKNOWN_ENEMY_DROP_ITEM:
         ProtoBuf.ProtoWriter.WriteInt32((int) -303, b);
         break;
-      case (int) dystopia.protocol.packetresult.PACKETRESULT.ERROR_ARGUMENT_IAT_POSITION_Y:
+      case (int) dystopia.protocol.packetresult.PACKETRESULT.BEFORE_STAGE_NOT_CLEARED:
         ProtoBuf.ProtoWriter.WriteInt32((int) -304, b);
         break;
-      case (int) dystopia.protocol.packetresult.PACKETRESULT.ERROR_ARGUMENT_IAT_POSITION_Z:
+      case (int) dystopia.protocol.packetresult.PACKETRESULT.ENEMY_DROP_ITEM_LIMIT_OVER:
         ProtoBuf.ProtoWriter.WriteInt32((int) -305, b);
         break;
-      case (int) dystopia.protocol.packetresult.PACKETRESULT.ERROR_ARGUMENT_IAT_INVENTORY:
+      case (int) dystopia.protocol.packetresult.PACKETRESULT.ALREADY_ENTER_TRAINING:
         ProtoBuf.ProtoWriter.WriteInt32((int) -400, b);
         break;
-      case (int) dystopia.protocol.packetresult.PACKETRESULT.ERROR_ARGUMENT_IAT_INVENTORY_SLOT:
+      case (int) dystopia.protocol.packetresult.PACKETRESULT.TRAINING_STATUS_IS_NOT_TRAINING:
         ProtoBuf.ProtoWriter.WriteInt32((int) -401, b);
         break;
-      case (int) dystopia.protocol.packetresult.PACKETRESULT.ERROR_ARGUMENT_IAT_DIRECTION:
+      case (int) dystopia.protocol.packetresult.PACKETRESULT.IMPOSSIBLE_TRAINING_CHARACTER_LEVEL:
         ProtoBuf.ProtoWriter.WriteInt32((int) -402, b);
         break;
-      case (int) dystopia.protocol.packetresult.PACKETRESULT.ERROR_ARGUMENT_IAT_ITEM:
+      case (int) dystopia.protocol.packetresult.PACKETRESULT.SKILLPOINT_NOT_ENOUGH:
         ProtoBuf.ProtoWriter.WriteInt32((int) 500, b);
         break;
-      case (int) dystopia.protocol.packetresult.PACKETRESULT.ERROR_ARGUMENT_IAT_ITEM_DURABILITY:
+      case (int) dystopia.protocol.packetresult.PACKETRESULT.ALREADY_LEARNED_SKILL:
         ProtoBuf.ProtoWriter.WriteInt32((int) -501, b);
         break;
-      case (int) dystopia.protocol.packetresult.PACKETRESULT.ERROR_ARGUMENT_IAT_ITEM_POPPED:
+      case (int) dystopia.protocol.packetresult.PACKETRESULT.ACTIVE_LEVEL_IS_OVER:
         ProtoBuf.ProtoWriter.WriteInt32((int) -502, b);
         break;
-      case (int) dystopia.protocol.packetresult.PACKETRESULT.ERROR_ARGUMENT_IAT_ITEM_EQUIP:
+      case (int) dystopia.protocol.packetresult.PACKETRESULT.DUPLICATED_LEADING_SKILL:
         ProtoBuf.ProtoWriter.WriteInt32((int) -503, b);
         break;
-      case (int) dystopia.protocol.packetresult.PACKETRESULT.ERROR_ARGUMENT_IAT_ITEM_CONTENT:
+      case (int) dystopia.protocol.packetresult.PACKETRESULT.NOT_LEARN_LEADINGSKILL:
         ProtoBuf.ProtoWriter.WriteInt32((int) -504, b);
         break;
-      case (int) dystopia.protocol.packetresult.PACKETRESULT.ERROR_ARGUMENT_IAT_ITEM_COUNT:
+      case (int) dystopia.protocol.packetresult.PACKETRESULT.SKILL_POINT_NOT_MATCHED:
         ProtoBuf.ProtoWriter.WriteInt32((int) -505, b);
         break;
-      case (int) dystopia.protocol.packetresult.PACKETRESULT.ERROR_ARGUMENT_IAT_ITEM_STACK:
+      case (int) dystopia.protocol.packetresult.PACKETRESULT.SKILL_CATEGORY_NOT_MATCHED:
         ProtoBuf.ProtoWriter.WriteInt32((int) -506, b);
         break;
-      case (int) dystopia.protocol.packetresult.PACKETRESULT.ERROR_ARGUMENT_IAT_ITEM_TYPE:
+      case (int) dystopia.protocol.packetresult.PACKETRESULT.SKILL_CHARACTERID_NOT_MATCHED:
         ProtoBuf.ProtoWriter.WriteInt32((int) -507, b);
         break;
-      case (int) dystopia.protocol.packetresult.PACKETRESULT.ERROR_ARGUMENT_IAT_RUNE:
+      case (int) dystopia.protocol.packetresult.PACKETRESULT.QUEST_STATUS_IS_NOT_STANBY:
         ProtoBuf.ProtoWriter.WriteInt32((int) -600, b);
         break;
-      case (int) dystopia.protocol.packetresult.PACKETRESULT.ERROR_ARGUMENT_IAT_RUNE_DURABILITY:
+      case (int) dystopia.protocol.packetresult.PACKETRESULT.ITEM_SELL_COUNT_NOT_ENOUGH:
         ProtoBuf.ProtoWriter.WriteInt32((int) -700, b);
         break;
-      case (int) dystopia.protocol.packetresult.PACKETRESULT.ERROR_ARGUMENT_IAT_RUNE_COUNT:
+      case (int) dystopia.protocol.packetresult.PACKETRESULT.IMPOSSIBLE_REINFORCE_ITEM:
         ProtoBuf.ProtoWriter.WriteInt32((int) -800, b);
         break;
-      case (int) dystopia.protocol.packetresult.PACKETRESULT.ERROR_ARGUMENT_IAT_RUNE_STACK:
+      case (int) dystopia.protocol.packetresult.PACKETRESULT.IMPOSSIBLE_MATERIAL_ITEM:
         ProtoBuf.ProtoWriter.WriteInt32((int) -801, b);
         break;
-      case (int) dystopia.protocol.packetresult.PACKETRESULT.ERROR_ARGUMENT_IAT_RUNE_TYPE:
+      case (int) dystopia.protocol.packetresult.PACKETRESULT.REINFORCE_ITEM_ISLOCK:
         ProtoBuf.ProtoWriter.WriteInt32((int) -802, b);
         break;
-      case (int) dystopia.protocol.packetresult.PACKETRESULT.ERROR_ARGUMENT_IAT_RUNE_COOLDOWN:
+      case (int) dystopia.protocol.packetresult.PACKETRESULT.REINFORCE_ITEM_MAXIMUN_REINFORCENUM:
         ProtoBuf.ProtoWriter.WriteInt32((int) -803, b);
         break;
-      case (int) dystopia.protocol.packetresult.PACKETRESULT.ERROR_ARGUMENT_IAT_RUNE_MSEC:
+      case (int) dystopia.protocol.packetresult.PACKETRESULT.DIFFERENT_ITEMCOLUMNTYPE:
         ProtoBuf.ProtoWriter.WriteInt32((int) -804, b);
         break;
-      case (int) dystopia.protocol.packetresult.PACKETRESULT.ERROR_ARGUMENT_IAT_SPELL_EFFECT:
+      case (int) dystopia.protocol.packetresult.PACKETRESULT.ENTERED_PRESET_IS_NOT_MATCHED:
         ProtoBuf.ProtoWriter.WriteInt32((int) -900, b);
         break;
-      case (int) dystopia.protocol.packetresult.PACKETRESULT.ERROR_ARGUMENT_IAT_SPELL_MAX_TARGETS:
+      case (int) dystopia.protocol.packetresult.PACKETRESULT.TAKEGOLD_IS_UNDER_THAN_KILLINFO:
         ProtoBuf.ProtoWriter.WriteInt32((int) -901, b);
         break;
-      case (int) dystopia.protocol.packetresult.PACKETRESULT.ERROR_ARGUMENT_IAT_SPELL_TARGETS:
+      case (int) dystopia.protocol.packetresult.PACKETRESULT.TAKEGOLD_IS_OVER_THAN_KILLINFO:
         ProtoBuf.ProtoWriter.WriteInt32((int) -902, b);
         break;
-      case (int) dystopia.protocol.packetresult.PACKETRESULT.ERROR_ARGUMENT_IAT_SPELL_SPELL:
+      case (int) dystopia.protocol.packetresult.PACKETRESULT.DIFFERENT_TAKESEXPSUM_AND_TAKEEXP:
         ProtoBuf.ProtoWriter.WriteInt32((int) -903, b);
         break;
-      case (int) dystopia.protocol.packetresult.PACKETRESULT.ERROR_ARGUMENT_IAT_BEACON_LOCATION:
+      case (int) dystopia.protocol.packetresult.PACKETRESULT.LASTE_CLEARDED_STAGE_IS_NOT_UNLOCKED:
         ProtoBuf.ProtoWriter.WriteInt32((int) -1000, b);
         break;
-      case (int) dystopia.protocol.packetresult.PACKETRESULT.ERROR_ARGUMENT_IAT_BEACON_RANGE:
+      case (int) dystopia.protocol.packetresult.PACKETRESULT.CLEAR_REWARD_INFO_IS_NONE:
         ProtoBuf.ProtoWriter.WriteInt32((int) -1010, b);
         break;
-      case (int) dystopia.protocol.packetresult.PACKETRESULT.ERROR_ARGUMENT_IAT_BEACON_DESIGN:
+      case (int) dystopia.protocol.packetresult.PACKETRESULT.ALREADY_TAKED_CLEAR_REWARD:
         ProtoBuf.ProtoWriter.WriteInt32((int) -1011, b);
         break;
-      case (int) dystopia.protocol.packetresult.PACKETRESULT.ERROR_ARGUMENT_IAT_VAULT_WORLD:
+      case (int) dystopia.protocol.packetresult.PACKETRESULT.SLOT_IS_NOT_EMPTY:
         ProtoBuf.ProtoWriter.WriteInt32((int) -1110, b);
         break;
-      case (int) dystopia.protocol.packetresult.PACKETRESULT.ERROR_ARGUMENT_IAT_VAULT_YAW:
+      case (int) dystopia.protocol.packetresult.PACKETRESULT.HAVE_SLOT_IS_EMPTY:
         ProtoBuf.ProtoWriter.WriteInt32((int) -1111, b);
         break;
-      case (int) dystopia.protocol.packetresult.PACKETRESULT.ERROR_ARGUMENT_IAT_VAULT_X:
+      case (int) dystopia.protocol.packetresult.PACKETRESULT.HAVE_SLOT_OVER:
         ProtoBuf.ProtoWriter.WriteInt32((int) -1112, b);
         break;
-      case (int) dystopia.protocol.packetresult.PACKETRESULT.ERROR_ARGUMENT_IAT_VAULT_Z:
+      case (int) dystopia.protocol.packetresult.PACKETRESULT.IS_FIRST_CHARCTER_SLOT:
         ProtoBuf.ProtoWriter.WriteInt32((int) -1113, b);
         break;
-      case (int) dystopia.protocol.packetresult.PACKETRESULT.ERROR_ARGUMENT_IAT_MATERIAL_DYE:
+      case (int) dystopia.protocol.packetresult.PACKETRESULT.SLOT_IS_MAX:
         ProtoBuf.ProtoWriter.WriteInt32((int) -1120, b);
         break;
-      case (int) dystopia.protocol.packetresult.PACKETRESULT.ERROR_ARGUMENT_IAT_DISPLAY_MESSAGE:
+      case (int) dystopia.protocol.packetresult.PACKETRESULT.SLOT_IS_EMPTY:
         ProtoBuf.ProtoWriter.WriteInt32((int) -1130, b);
         break;
-      case (int) dystopia.protocol.packetresult.PACKETRESULT.ERROR_ARGUMENT_IAT_SLEEP_WORLD:
+      case (int) dystopia.protocol.packetresult.PACKETRESULT.SELECTED_CHARACTER_CAN_NOT_DELETE:
         ProtoBuf.ProtoWriter.WriteInt32((int) -1140, b);
         break;
-      case (int) dystopia.protocol.packetresult.PACKETRESULT.ERROR_ARGUMENT_IAT_SLEEP_BOUND:
+      case (int) dystopia.protocol.packetresult.PACKETRESULT.CHARACTER_MUST_HAVE_ONE_MORE:
         ProtoBuf.ProtoWriter.WriteInt32((int) -1141, b);
         break;
-      case (int) dystopia.protocol.packetresult.PACKETRESULT.ERROR_ARGUMENT_IAT_RESPAWN_PLAYER:
+      case (int) dystopia.protocol.packetresult.PACKETRESULT.IMPOSSIBLE_REEVALUATE_ITEM:
         ProtoBuf.ProtoWriter.WriteInt32((int) -1150, b);
         break;
-      case (int) dystopia.protocol.packetresult.PACKETRESULT.ERROR_ARGUMENT_INVENTORY_COPY_SOURCE:
+      case (int) dystopia.protocol.packetresult.PACKETRESULT.EVOLUTION_ITEM_GRADE_IS_S:
         ProtoBuf.ProtoWriter.WriteInt32((int) -1160, b);
         break;
-      case (int) dystopia.protocol.packetresult.PACKETRESULT.ERROR_ARGUMENT_INVENTORY_COPY_DESTINATION:
+      case (int) dystopia.protocol.packetresult.PACKETRESULT.REINFORCE_IS_NOT_FIVE:
         ProtoBuf.ProtoWriter.WriteInt32((int) -1161, b);
         break;
-      case (int) dystopia.protocol.packetresult.PACKETRESULT.ERROR_ARGUMENT_INVENTORY_COPY_AMOUNT:
+      case (int) dystopia.protocol.packetresult.PACKETRESULT.EVOLUTION_ID_DOSE_NOT_EXISTS:
         ProtoBuf.ProtoWriter.WriteInt32((int) -1162, b);
         break;
-      case (int) dystopia.protocol.packetresult.PACKETRESULT.ERROR_ARGUMENT_INVENTORY_DESTROY_TARGET:
+      case (int) dystopia.protocol.packetresult.PACKETRESULT.IS_NOT_AVAILABLE_LEVEL:
         ProtoBuf.ProtoWriter.WriteInt32((int) -1170, b);
         break;
-      case (int) dystopia.protocol.packetresult.PACKETRESULT.ERROR_ARGUMENT_INVENTORY_DROP_SOURCE:
+      case (int) dystopia.protocol.packetresult.PACKETRESULT.ALREADY_SYNAPSE_EQUIPPED:
         ProtoBuf.ProtoWriter.WriteInt32((int) -1171, b);
         break;
-      case (int) dystopia.protocol.packetresult.PACKETRESULT.ERROR_ARGUMENT_INVENTORY_DROP_DESTINATION:
+      case (int) dystopia.protocol.packetresult.PACKETRESULT.ALREADY_SYNAPSE_CLEAR:
         ProtoBuf.ProtoWriter.WriteInt32((int) -1172, b);
         break;
-      case (int) dystopia.protocol.packetresult.PACKETRESULT.ERROR_ARGUMENT_INVENTORY_DROP_DIRECTION:
+      case (int) dystopia.protocol.packetresult.PACKETRESULT.ALREADY_ANOTHER_SYNAPSE_EQUIPPED:
         ProtoBuf.ProtoWriter.WriteInt32((int) -1173, b);
         break;
-      case (int) dystopia.protocol.packetresult.PACKETRESULT.ERROR_ARGUMENT_INVENTORY_DROP_AMOUNT:
+      case (int) dystopia.protocol.packetresult.PACKETRESULT.NOT_OPEN_SYNAPSE_SLOT:
         ProtoBuf.ProtoWriter.WriteInt32((int) -1174, b);
         break;
-      case (int) dystopia.protocol.packetresult.PACKETRESULT.ERROR_ARGUMENT_INVENTORY_DROP_DISTANCE:
+      case (int) dystopia.protocol.packetresult.PACKETRESULT.NOT_MATCHED_CATEGORY:
         ProtoBuf.ProtoWriter.WriteInt32((int) -1175, b);
         break;
-      case (int) dystopia.protocol.packetresult.PACKETRESULT.ERROR_ARGUMENT_INVENTORY_DROP_JUMBLE:
+      case (int) dystopia.protocol.packetresult.PACKETRESULT.NOT_SLOT_OPEN_LEVEL:
         ProtoBuf.ProtoWriter.WriteInt32((int) -1176, b);
         break;
-      case (int) dystopia.protocol.packetresult.PACKETRESULT.ERROR_ARGUMENT_INVENTORY_FROM_SOURCE:
+      case (int) dystopia.protocol.packetresult.PACKETRESULT.SYNAPSE_COUNT_NOT_ENOUGH:
         ProtoBuf.ProtoWriter.WriteInt32((int) -1180, b);
         break;
-      case (int) dystopia.protocol.packetresult.PACKETRESULT.ERROR_ARGUMENT_INVENTORY_FROM_DESTINATION:
+      case (int) dystopia.protocol.packetresult.PACKETRESULT.SYNAPSE_ALREADY_MAX_LEVEL:
         ProtoBuf.ProtoWriter.WriteInt32((int) -1181, b);
         break;
-      case (int) dystopia.protocol.packetresult.PACKETRESULT.ERROR_ARGUMENT_INVENTORY_TAKE_TARGET:
+      case (int) dystopia.protocol.packetresult.PACKETRESULT.SYNAPSE_EVOLUTION_LEVEL_IS_MAX:
         ProtoBuf.ProtoWriter.WriteInt32((int) -1190, b);
         break;
-      case (int) dystopia.protocol.packetresult.PACKETRESULT.ERROR_ARGUMENT_INVENTORY_SWAP_TARGET:
+      case (int) dystopia.protocol.packetresult.PACKETRESULT.UNKNOW_SYNAPSE_MATERIAL:
         ProtoBuf.ProtoWriter.WriteInt32((int) -1191, b);
         break;
-      case (int) dystopia.protocol.packetresult.PACKETRESULT.ERROR_ARGUMENT_BEACON_BUILD_LOCATION:
+      case (int) dystopia.protocol.packetresult.PACKETRESULT.SYNAOSESLOT_PERIOD_LEFT:
         ProtoBuf.ProtoWriter.WriteInt32((int) -1200, b);
         break;
-      case (int) dystopia.protocol.packetresult.PACKETRESULT.ERROR_ARGUMENT_BEACON_BUILD_DESIGN:
+      case (int) dystopia.protocol.packetresult.PACKETRESULT.NOT_SALE_SLOT_ID:
         ProtoBuf.ProtoWriter.WriteInt32((int) -1201, b);
         break;
-      case (int) dystopia.protocol.packetresult.PACKETRESULT.ERROR_ARGUMENT_MATERIAL_DE_TYPE:
+      case (int) dystopia.protocol.packetresult.PACKETRESULT.ALREADY_FRIEND:
         ProtoBuf.ProtoWriter.WriteInt32((int) -1300, b);
         break;
-      case (int) dystopia.protocol.packetresult.PACKETRESULT.ERROR_ARGUMENT_MATERIAL_DE_DIRECTION:
+      case (int) dystopia.protocol.packetresult.PACKETRESULT.FRIEND_REQUESTLIST_MAX:
         ProtoBuf.ProtoWriter.WriteInt32((int) -1301, b);
         break;
-      case (int) dystopia.protocol.packetresult.PACKETRESULT.ERROR_ARGUMENT_MATERIAL_DE_AMOUNT:
+      case (int) dystopia.protocol.packetresult.PACKETRESULT.ALREADY_FRIEND_REQUEST:
         ProtoBuf.ProtoWriter.WriteInt32((int) -1302, b);
         break;
-      case (int) dystopia.protocol.packetresult.PACKETRESULT.ERROR_ARGUMENT_MATERIAL_DE_JUMBLE:
+      case (int) dystopia.protocol.packetresult.PACKETRESULT.RECIVE_FRIEND_RECEIVELIST_MAX:
         ProtoBuf.ProtoWriter.WriteInt32((int) -1303, b);
         break;
-      case (int) dystopia.protocol.packetresult.PACKETRESULT.ERROR_ARGUMENT_SPELL_EC_TARGET:
+      case (int) dystopia.protocol.packetresult.PACKETRESULT.FRIEND_NOT_HAVE_RECIVELIST:
         ProtoBuf.ProtoWriter.WriteInt32((int) -1400, b);
         break;
-      case (int) dystopia.protocol.packetresult.PACKETRESULT.ERROR_ARGUMENT_SPELL_EC_SIMULATE:
+      case (int) dystopia.protocol.packetresult.PACKETRESULT.FRIEND_LIST_MAX:
         ProtoBuf.ProtoWriter.WriteInt32((int) -1401, b);
         break;
-      case (int) dystopia.protocol.packetresult.PACKETRESULT.ERROR_ARGUMENT_SPELL_EC_APPLY:
+      case (int) dystopia.protocol.packetresult.PACKETRESULT.ACCEPT_FRIEND_FRIENDLIST_MAX:
         ProtoBuf.ProtoWriter.WriteInt32((int) -1402, b);
         break;
-      case (int) dystopia.protocol.packetresult.PACKETRESULT.ERROR_ARGUMENT_SPELL_EC_RESET:
+      case (int) dystopia.protocol.packetresult.PACKETRESULT.NOT_FRIENDS:
         ProtoBuf.ProtoWriter.WriteInt32((int) -1500, b);
         break;
-      case (int) dystopia.protocol.packetresult.PACKETRESULT.ERROR_ARGUMENT_BEACON_BW_LOCATION:
+      case (int) dystopia.protocol.packetresult.PACKETRESULT.FRIEND_NOT_HAVE_REQUSETLIST:
         ProtoBuf.ProtoWriter.WriteInt32((int) -1600, b);
         break;
-      case (int) dystopia.protocol.packetresult.PACKETRESULT.ERROR_ARGUMENT_VAULT_TELEMARK_SAVE:
+      case (int) dystopia.protocol.packetresult.PACKETRESULT.DUPLICATE_ROOM_GUID:
         ProtoBuf.ProtoWriter.WriteInt32((int) -1700, b);
         break;
-      case (int) dystopia.protocol.packetresult.PACKETRESULT.ERROR_ARGUMENT_VAULT_TELEMARK_DESTINATION:
+      case (int) dystopia.protocol.packetresult.PACKETRESULT.ROOM_GUID_NOT_FOUNDED:
         ProtoBuf.ProtoWriter.WriteInt32((int) -1701, b);
         break;
-      case (int) dystopia.protocol.packetresult.PACKETRESULT.ERROR_ARGUMENT_VAULT_TELEMARK_USER:
+      case (int) dystopia.protocol.packetresult.PACKETRESULT.PLAYER_ENTER_INFO_NOT_FOUNDED:
         ProtoBuf.ProtoWriter.WriteInt32((int) -1702, b);
         break;
-      case (int) dystopia.protocol.packetresult.PACKETRESULT.ERROR_ARGUMENT_VAULT_TELEMARK_DISCARD:
+      case (int) dystopia.protocol.packetresult.PACKETRESULT.ALREADY_MAX_EXTENDED_INVEN:
         ProtoBuf.ProtoWriter.WriteInt32((int) -1800, b);
         break;
-      case (int) dystopia.protocol.packetresult.PACKETRESULT.ERROR_ARGUMENT_DISPLAY_MESSAGE_MESSAGE:
+      case (int) dystopia.protocol.packetresult.PACKETRESULT.NOT_ENOUGH_RESEARCH_TIME:
         ProtoBuf.ProtoWriter.WriteInt32((int) -1900, b);
         break;
-      case (int) dystopia.protocol.packetresult.PACKETRESULT.ERROR_ARGUMENT_DISPLAY_TITLE_TITLE:
+      case (int) dystopia.protocol.packetresult.PACKETRESULT.NOT_REGISTER_BEFORE_RESEARCH:
         ProtoBuf.ProtoWriter.WriteInt32((int) -1901, b);
         break;
-      case (int) dystopia.protocol.packetresult.PACKETRESULT.ERROR_ARGUMENT_DISPLAY_TITLE_SUBTITLE:
+      case (int) dystopia.protocol.packetresult.PACKETRESULT.ALREADY_REGISTERED_RESEARCH:
         ProtoBuf.ProtoWriter.WriteInt32((int) -1902, b);
         break;
-      case (int) dystopia.protocol.packetresult.PACKETRESULT.ERROR_ARGUMENT_SLEEP_SLEEP_BOUND:
+      case (int) dystopia.protocol.packetresult.PACKETRESULT.ALREADY_APPLIED_RESEARCH:
         ProtoBuf.ProtoWriter.WriteInt32((int) -2000, b);
         break;
-      case (int) dystopia.protocol.packetresult.PACKETRESULT.ERROR_ARGUMENT_ID_OF_IAX:
+      case (int) dystopia.protocol.packetresult.PACKETRESULT.NOT_REGISTERED_RESEARCH:
         ProtoBuf.ProtoWriter.WriteInt32((int) -2001, b);
         break;
-      case (int) dystopia.protocol.packetresult.PACKETRESULT.ERROR_ARGUMENT_ID_INVENTORY_READ_ID:
+      case (int) dystopia.protocol.packetresult.PACKETRESULT.SKIP_BEFORE_RESEARCH:
         ProtoBuf.ProtoWriter.WriteInt32((int) -2100, b);
         break;
-      case (int) dystopia.protocol.packetresult.PACKETRESULT.ERROR_ARGUMENT_STACK_OF_ITEM:
+      case (int) dystopia.protocol.packetresult.PACKETRESULT.IS_NOT_MOSTLATE_RESEARCH:
         ProtoBuf.ProtoWriter.WriteInt32((int) -2200, b);
         break;
-      case (int) dystopia.protocol.packetresult.PACKETRESULT.ERROR_ARGUMENT_STACK_OF_RUNE:
+      case (int) dystopia.protocol.packetresult.PACKETRESULT.NOT_EQUIP_ITEM:
         ProtoBuf.ProtoWriter.WriteInt32((int) -2300, b);
         break;
-      case (int) dystopia.protocol.packetresult.PACKETRESULT.ERROR_ARGUMENT_ID_OF_ITEM_PARSE:
+      case (int) dystopia.protocol.packetresult.PACKETRESULT.ATTENDANCE_NOT_TIME:
         ProtoBuf.ProtoWriter.WriteInt32((int) -2400, b);
         break;
-      case (int) dystopia.protocol.packetresult.PACKETRESULT.ERROR_ARGUMENT_IIX_PLAYER_UUID:
+      case (int) dystopia.protocol.packetresult.PACKETRESULT.ONE_AREA_IS_NOT_ABLE_TO_TRANSFER:
         ProtoBuf.ProtoWriter.WriteInt32((int) -2500, b);
         break;
-      case (int) dystopia.protocol.packetresult.PACKETRESULT.ERROR_ARGUMENT_IIX_PLAYER_NAME:
+      case (int) dystopia.protocol.packetresult.PACKETRESULT.IS_NO_DIFFERENCE_OF_ONEAREA:
         ProtoBuf.ProtoWriter.WriteInt32((int) -2501, b);
         break;
-      case (int) dystopia.protocol.packetresult.PACKETRESULT.ERROR_ARGUMENT_IIX_PLAYER_PARSE:
+      case (int) dystopia.protocol.packetresult.PACKETRESULT.DIFFERENT_ITEMTYPE:
         ProtoBuf.ProtoWriter.WriteInt32((int) -2502, b);
         break;
-      case (int) dystopia.protocol.packetresult.PACKETRESULT.ERROR_ARGUMENT_IIX_INVENTORY:
+      case (int) dystopia.protocol.packetresult.PACKETRESULT.ITEM_IS_NOT_TRANSFER_MATERIAL:
         ProtoBuf.ProtoWriter.WriteInt32((int) -2503, b);
         break;
-      case (int) dystopia.protocol.packetresult.PACKETRESULT.ERROR_ARGUMENT_IIX_INVENTORY_SLOT:
+      case (int) dystopia.protocol.packetresult.PACKETRESULT.ITEM_IS_NOT_TOP_GRADE:
         ProtoBuf.ProtoWriter.WriteInt32((int) -2504, b);
         break;
-      case (int) dystopia.protocol.packetresult.PACKETRESULT.ERROR_ARGUMENT_IIX_TYPE:
+      case (int) dystopia.protocol.packetresult.PACKETRESULT.MATERIAL_ITEM_IS_D_GRADE:
         ProtoBuf.ProtoWriter.WriteInt32((int) -2505, b);
         break;
       // From here the labels are plain numbers, and each case writes the same number it matches. A

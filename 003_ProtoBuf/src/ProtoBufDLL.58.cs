@@ -34,481 +34,481 @@ public sealed partial class ProtoBufDLL : TypeModel
         {
             // Success is the only code that maps to zero. Protobuf readers treat zero as the
             // default value for an int field.
-            case PACKETRESULT.PACKET_SUCCESS:
+            case PACKETRESULT.RESULT_OK:
                 ProtoWriter.WriteInt32(0, d);
                 break;
-            case PACKETRESULT.PACKET_FAIL_PERMISSION:
+            case PACKETRESULT.UNKNOWN_ERROR:
                 ProtoWriter.WriteInt32(-1, d);
                 break;
-            case PACKETRESULT.PACKET_FAIL_AT_THE_SAME_TIME:
+            case PACKETRESULT.VERSION_IS_LOWER:
                 ProtoWriter.WriteInt32(-2, d);
                 break;
-            case PACKETRESULT.PACKET_FAIL_REQUEST_AGAIN:
+            case PACKETRESULT.GAMEDATA_VERSION_IS_NOT_MATCHED:
                 ProtoWriter.WriteInt32(-3, d);
                 break;
-            case PACKETRESULT.PACKET_FAIL_SET_PASSWORD:
+            case PACKETRESULT.PACKET_ERROR:
                 ProtoWriter.WriteInt32(-10, d);
                 break;
-            case PACKETRESULT.PACKET_FAIL_ALREADY_SET_PASSWORD:
+            case PACKETRESULT.INVALIDE_PLATFORM_ERROR:
                 ProtoWriter.WriteInt32(-11, d);
                 break;
-            case PACKETRESULT.PACKET_FAIL_NOT_SET_PASSWORD:
+            case PACKETRESULT.DB_SELECTION_FAILED:
                 ProtoWriter.WriteInt32(-12, d);
                 break;
-            case PACKETRESULT.PACKET_FAIL_LENGTH_PASSWORD:
+            case PACKETRESULT.COST_NOT_ENOUGH:
                 ProtoWriter.WriteInt32(-13, d);
                 break;
-            case PACKETRESULT.PACKET_FAIL_INCORRECT_PASSWORD:
+            case PACKETRESULT.COST_LIMIT_OVER:
                 ProtoWriter.WriteInt32(-14, d);
                 break;
-            case PACKETRESULT.PACKET_FAIL_ALREADY_LOCKED:
+            case PACKETRESULT.COST_NOT_MATCHED:
                 ProtoWriter.WriteInt32(-15, d);
                 break;
-            case PACKETRESULT.PACKET_FAIL_NOT_LOCKED_ITEM:
+            case PACKETRESULT.COST_TYPE_NOT_MATCHED:
                 ProtoWriter.WriteInt32(-16, d);
                 break;
-            case PACKETRESULT.PACKET_FAIL_UNLOCK_ITEM:
+            case PACKETRESULT.NOT_END_TIME:
                 ProtoWriter.WriteInt32(-17, d);
                 break;
-            case PACKETRESULT.PACKET_FAIL_LOCK_ITEM:
+            case PACKETRESULT.CHARACTER_STATUS_IS_NOT_NORMAL:
                 ProtoWriter.WriteInt32(-18, d);
                 break;
-            case PACKETRESULT.PACKET_FAIL_NOT_LOCKED_ITEM_ANYTHING:
+            case PACKETRESULT.STATUS_NOT_ENTER:
                 ProtoWriter.WriteInt32(-19, d);
                 break;
-            case PACKETRESULT.PACKET_FAIL_ALREADY_LOCKED_ANYTHING:
+            case PACKETRESULT.ABNORMAL_VALUES:
                 ProtoWriter.WriteInt32(-20, d);
                 break;
-            case PACKETRESULT.PACKET_FAIL_PRACTICAL_ITEM:
+            case PACKETRESULT.REQUESTDATA_NOT_MATCHED:
                 ProtoWriter.WriteInt32(-21, d);
                 break;
-            case PACKETRESULT.PACKET_FAIL_SEAL_ITEM:
+            case PACKETRESULT.DATA_SELECTION_FAILED:
                 ProtoWriter.WriteInt32(-22, d);
                 break;
-            case PACKETRESULT.PACKET_FAIL_NOT_SEAL_ITEM:
+            case PACKETRESULT.UNKNOWN_REWARD_TYPE:
                 ProtoWriter.WriteInt32(-23, d);
                 break;
-            case PACKETRESULT.PACKET_FAIL_SEAL_ITEM_ALREADY:
+            case PACKETRESULT.CHARACTER_NOT_MATCHED:
                 ProtoWriter.WriteInt32(-24, d);
                 break;
-            case PACKETRESULT.PACKET_FAIL_SEAL_RESTORE_FORBID:
+            case PACKETRESULT.ITEM_NOT_MATCHED:
                 ProtoWriter.WriteInt32(-25, d);
                 break;
-            case PACKETRESULT.PACKET_FAIL_LACK_GOLD:
+            case PACKETRESULT.EXPIRE_TIME_OUT:
                 ProtoWriter.WriteInt32(-26, d);
                 break;
-            case PACKETRESULT.PACKET_FAIL_LACK_CROWN:
+            case PACKETRESULT.EXCEEDING_USE_COUNT:
                 ProtoWriter.WriteInt32(-27, d);
                 break;
-            case PACKETRESULT.PACKET_FAIL_IS_NOT_WEAR:
+            case PACKETRESULT.ITEM_IS_LOCKED:
                 ProtoWriter.WriteInt32(-28, d);
                 break;
-            case PACKETRESULT.PACKET_PASSWORD_ALREADY_CHANGED:
+            case PACKETRESULT.ITEM_STATUS_IS_EQUIP:
                 ProtoWriter.WriteInt32(-29, d);
                 break;
-            case PACKETRESULT.PACKET_FASSWORD_CHANGE_ACCOUNT_NOT_FOUNT_ACCOUNT:
+            case PACKETRESULT.USE_COUNT_REMAINS:
                 ProtoWriter.WriteInt32(-30, d);
                 break;
-            case PACKETRESULT.PACKET_FASSWORD_CHANGE_ACCOUNT_INVALID_PASSWORD:
+            case PACKETRESULT.CHARACTER_LEVEL_IS_NOT_UNLOCKED:
                 ProtoWriter.WriteInt32(-31, d);
                 break;
-            case PACKETRESULT.PACKET_FASSWORD_CHANGE_CHANGE_FAIL:
+            case PACKETRESULT.SYNAPSE_NOT_MATCHED:
                 ProtoWriter.WriteInt32(-32, d);
                 break;
-            case PACKETRESULT.PACKET_FASSWORD_CHANGE_ACCOUNT_ALREADY_CHANGE_PASSWORD:
+            case PACKETRESULT.MATERIAL_IS_NOT_MATERIALTYPE:
                 ProtoWriter.WriteInt32(-33, d);
                 break;
-            case PACKETRESULT.PACKET_FASSWORD_CHANGE_ACCOUNT_ALREADY_REQUEST_PASSWORD:
+            case PACKETRESULT.MATERIAL_ITEM_NOT_ENOUGH:
                 ProtoWriter.WriteInt32(-34, d);
                 break;
-            case PACKETRESULT.PACKET_FASSWORD_CHANGE_ACCOUNT_NOT_FOUNT_REQUEST_PASSWORD:
+            case PACKETRESULT.MATERIAL_ITEM_COUNT_DIFFERENT:
                 ProtoWriter.WriteInt32(-35, d);
                 break;
-            case PACKETRESULT.PACKET_FASSWORD_CHANGE_ACCOUNT_NOT_REQUEST_PASSWORD:
+            case PACKETRESULT.INVENTORY_IS_FULL:
                 ProtoWriter.WriteInt32(-36, d);
                 break;
-            case PACKETRESULT.PACKET_FASSWORD_CHANGE_ACCOUNT_INVALID_ID:
+            case PACKETRESULT.UNKNOWN_USER:
                 ProtoWriter.WriteInt32(-37, d);
                 break;
-            case PACKETRESULT.PACKET_FASSWORD_CHANGE_DB_FAIL:
+            case PACKETRESULT.ITEM_DOES_NOT_EXIST:
                 ProtoWriter.WriteInt32(-38, d);
                 break;
-            case PACKETRESULT.PACKET_FAIL_INVALID_ITEM_INFO:
+            case PACKETRESULT.ACCOUNT_INFO_IS_NONE:
                 ProtoWriter.WriteInt32(-100, d);
                 break;
-            case PACKETRESULT.PACKET_FAIL_NOT_ITEM_REINFORCE:
+            case PACKETRESULT.PASSWORD_NOT_MATCHED:
                 ProtoWriter.WriteInt32(-101, d);
                 break;
-            case PACKETRESULT.PACKET_FAIL_NOT_METAL:
+            case PACKETRESULT.ALEADY_GENERATED_ACCOUNT_ID:
                 ProtoWriter.WriteInt32(-200, d);
                 break;
-            case PACKETRESULT.PACKET_FAIL_ALREADY_ENCHANT:
+            case PACKETRESULT.DUPLICATED_NICKNAME:
                 ProtoWriter.WriteInt32(-201, d);
                 break;
-            case PACKETRESULT.PACKET_FAIL_NOT_ENCHANT_ITEM:
+            case PACKETRESULT.CAN_TAKES_GOLD_OVER:
                 ProtoWriter.WriteInt32(-300, d);
                 break;
-            case PACKETRESULT.PACKET_FAIL_NOT_METAL_FOR_ENCHANT:
+            case PACKETRESULT.STAGE_STATUS_IS_NOT_NORMAL:
                 ProtoWriter.WriteInt32(-301, d);
                 break;
-            case PACKETRESULT.PACKET_FAIL_NOT_EXIST_ENCHANT_TYPE:
+            case PACKETRESULT.CAN_TAKES_EXP_OVER:
                 ProtoWriter.WriteInt32(-302, d);
                 break;
-            case PACKETRESULT.PACKET_FAIL_ENCHANT_COUNT:
+            case PACKETRESULT.UNKNOWN_ENEMY_DROP_ITEM:
                 ProtoWriter.WriteInt32(-303, d);
                 break;
-            case PACKETRESULT.PACKET_FAIL_NOT_HAVE_HOLY:
+            case PACKETRESULT.BEFORE_STAGE_NOT_CLEARED:
                 ProtoWriter.WriteInt32(-304, d);
                 break;
-            case PACKETRESULT.PACKET_FAIL_NOT_HAVE_SCROLL:
+            case PACKETRESULT.ENEMY_DROP_ITEM_LIMIT_OVER:
                 ProtoWriter.WriteInt32(-305, d);
                 break;
-            case PACKETRESULT.PACKET_FAIL_NOT_ITEM_UNENCHANT:
+            case PACKETRESULT.ALREADY_ENTER_TRAINING:
                 ProtoWriter.WriteInt32(-400, d);
                 break;
-            case PACKETRESULT.PACKET_FAIL_NOT_MATCH_ENCHANT_TYPE:
+            case PACKETRESULT.TRAINING_STATUS_IS_NOT_TRAINING:
                 ProtoWriter.WriteInt32(-401, d);
                 break;
-            case PACKETRESULT.PACKET_FAIL_NOT_ENCHANT:
+            case PACKETRESULT.IMPOSSIBLE_TRAINING_CHARACTER_LEVEL:
                 ProtoWriter.WriteInt32(-402, d);
                 break;
-            case PACKETRESULT.PACKET_FAIL_NOT_ITEM_CRYSTAL:
+            case PACKETRESULT.SKILLPOINT_NOT_ENOUGH:
                 ProtoWriter.WriteInt32(500, d);
                 break;
-            case PACKETRESULT.PACKET_FAIL_NOT_ITEM_HAVE_EMPTY_SOCKET:
+            case PACKETRESULT.ALREADY_LEARNED_SKILL:
                 ProtoWriter.WriteInt32(-501, d);
                 break;
-            case PACKETRESULT.PACKET_FAIL_MATCH_CRYSTAL_TO_EMPTY_SOCKET:
+            case PACKETRESULT.ACTIVE_LEVEL_IS_OVER:
                 ProtoWriter.WriteInt32(-502, d);
                 break;
-            case PACKETRESULT.PACKET_FAIL_RIGHT_CRYSTAL:
+            case PACKETRESULT.DUPLICATED_LEADING_SKILL:
                 ProtoWriter.WriteInt32(-503, d);
                 break;
-            case PACKETRESULT.PACKET_FAIL_ALREADY_SOCKETING:
+            case PACKETRESULT.NOT_LEARN_LEADINGSKILL:
                 ProtoWriter.WriteInt32(-504, d);
                 break;
-            case PACKETRESULT.PACKET_FAIL_UNSOCKET:
+            case PACKETRESULT.SKILL_POINT_NOT_MATCHED:
                 ProtoWriter.WriteInt32(-505, d);
                 break;
-            case PACKETRESULT.PACKET_FAIL_CRYSTAL_COUNT:
+            case PACKETRESULT.SKILL_CATEGORY_NOT_MATCHED:
                 ProtoWriter.WriteInt32(-506, d);
                 break;
-            case PACKETRESULT.PACKET_FAIL_NOT_HAVE_CRYSTAL:
+            case PACKETRESULT.SKILL_CHARACTERID_NOT_MATCHED:
                 ProtoWriter.WriteInt32(-507, d);
                 break;
-            case PACKETRESULT.PACKET_FAIL_ITEM_INFO:
+            case PACKETRESULT.QUEST_STATUS_IS_NOT_STANBY:
                 ProtoWriter.WriteInt32(-600, d);
                 break;
-            case PACKETRESULT.PACKET_FAIL_ITEM_IS_NOT_BATTERY:
+            case PACKETRESULT.ITEM_SELL_COUNT_NOT_ENOUGH:
                 ProtoWriter.WriteInt32(-700, d);
                 break;
-            case PACKETRESULT.PACKET_FAIL_EXCEEDED_SLOT:
+            case PACKETRESULT.IMPOSSIBLE_REINFORCE_ITEM:
                 ProtoWriter.WriteInt32(-800, d);
                 break;
-            case PACKETRESULT.PACKET_FAIL_NOTENOUGH_UPGRADE:
+            case PACKETRESULT.IMPOSSIBLE_MATERIAL_ITEM:
                 ProtoWriter.WriteInt32(-801, d);
                 break;
-            case PACKETRESULT.ITEM_ADD_SLOT_FAIL:
+            case PACKETRESULT.REINFORCE_ITEM_ISLOCK:
                 ProtoWriter.WriteInt32(-802, d);
                 break;
-            case PACKETRESULT.PACKET_FAIL_NOT_CHARGEABLE:
+            case PACKETRESULT.REINFORCE_ITEM_MAXIMUN_REINFORCENUM:
                 ProtoWriter.WriteInt32(-803, d);
                 break;
-            case PACKETRESULT.PACKET_FAIL_ALREADY_CHARGED:
+            case PACKETRESULT.DIFFERENT_ITEMCOLUMNTYPE:
                 ProtoWriter.WriteInt32(-804, d);
                 break;
-            case PACKETRESULT.ITEM_CONSIGN_INVALID:
+            case PACKETRESULT.ENTERED_PRESET_IS_NOT_MATCHED:
                 ProtoWriter.WriteInt32(-900, d);
                 break;
-            case PACKETRESULT.ITEM_CONSIGN_LACK_CROWN:
+            case PACKETRESULT.TAKEGOLD_IS_UNDER_THAN_KILLINFO:
                 ProtoWriter.WriteInt32(-901, d);
                 break;
-            case PACKETRESULT.ITEM_CONSIGN_LOW_PRICE:
+            case PACKETRESULT.TAKEGOLD_IS_OVER_THAN_KILLINFO:
                 ProtoWriter.WriteInt32(-902, d);
                 break;
-            case PACKETRESULT.ITEM_CONSIGN_HIGH_PRICE:
+            case PACKETRESULT.DIFFERENT_TAKESEXPSUM_AND_TAKEEXP:
                 ProtoWriter.WriteInt32(-903, d);
                 break;
-            case PACKETRESULT.RISK_SLOT_CRUX:
+            case PACKETRESULT.LASTE_CLEARDED_STAGE_IS_NOT_UNLOCKED:
                 ProtoWriter.WriteInt32(-1000, d);
                 break;
-            case PACKETRESULT.ITEM_RECALL_FALI_TIMEOUT:
+            case PACKETRESULT.CLEAR_REWARD_INFO_IS_NONE:
                 ProtoWriter.WriteInt32(-1010, d);
                 break;
-            case PACKETRESULT.ITEM_RECALL_FAIL_ALREADY:
+            case PACKETRESULT.ALREADY_TAKED_CLEAR_REWARD:
                 ProtoWriter.WriteInt32(-1011, d);
                 break;
-            case PACKETRESULT.PACKET_FAIL_ENERGY_BI_UNDEFINED_ERROR:
+            case PACKETRESULT.SLOT_IS_NOT_EMPTY:
                 ProtoWriter.WriteInt32(-1110, d);
                 break;
-            case PACKETRESULT.PACKET_FAIL_ENERGY_BI_INVALID_OPCODE:
+            case PACKETRESULT.HAVE_SLOT_IS_EMPTY:
                 ProtoWriter.WriteInt32(-1111, d);
                 break;
-            case PACKETRESULT.PACKET_FAIL_NO_SIMPLE_INFO:
+            case PACKETRESULT.HAVE_SLOT_OVER:
                 ProtoWriter.WriteInt32(-1112, d);
                 break;
-            case PACKETRESULT.PACKET_FAIL_NOT_ENOUGH_ENERGY_BI:
+            case PACKETRESULT.IS_FIRST_CHARCTER_SLOT:
                 ProtoWriter.WriteInt32(-1113, d);
                 break;
-            case PACKETRESULT.ITEM_RISK_UNDEFINED_ERROR:
+            case PACKETRESULT.SLOT_IS_MAX:
                 ProtoWriter.WriteInt32(-1120, d);
                 break;
-            case PACKETRESULT.ITEM_RISK_INVALID_SLOT:
+            case PACKETRESULT.SLOT_IS_EMPTY:
                 ProtoWriter.WriteInt32(-1130, d);
                 break;
-            case PACKETRESULT.PACKET_FAIL_NOT_SOCCER_ITEM:
+            case PACKETRESULT.SELECTED_CHARACTER_CAN_NOT_DELETE:
                 ProtoWriter.WriteInt32(-1140, d);
                 break;
-            case PACKETRESULT.PACKET_FAIL_NOT_FIND_ITEM:
+            case PACKETRESULT.CHARACTER_MUST_HAVE_ONE_MORE:
                 ProtoWriter.WriteInt32(-1141, d);
                 break;
-            case PACKETRESULT.EREDIVIA_RESTORE_INVALID_NORMAL_FIELD_POS:
+            case PACKETRESULT.IMPOSSIBLE_REEVALUATE_ITEM:
                 ProtoWriter.WriteInt32(-1150, d);
                 break;
-            case PACKETRESULT.EREDIVIA_RESTORE_INVALID_INDIEVIDUAL_FIELD_POS:
+            case PACKETRESULT.EVOLUTION_ITEM_GRADE_IS_S:
                 ProtoWriter.WriteInt32(-1160, d);
                 break;
-            case PACKETRESULT.KAKAO_PCBANG_INVALID_FIELD:
+            case PACKETRESULT.REINFORCE_IS_NOT_FIVE:
                 ProtoWriter.WriteInt32(-1161, d);
                 break;
-            case PACKETRESULT.KAKAO_PCBANG_AUTH_FAIL:
+            case PACKETRESULT.EVOLUTION_ID_DOSE_NOT_EXISTS:
                 ProtoWriter.WriteInt32(-1162, d);
                 break;
-            case PACKETRESULT.ALREADY_BOSSRUSH_MAX_STATE:
+            case PACKETRESULT.IS_NOT_AVAILABLE_LEVEL:
                 ProtoWriter.WriteInt32(-1170, d);
                 break;
-            case PACKETRESULT.NOT_ENOUGH_BOSSRUSH_LVUP_ITEM:
+            case PACKETRESULT.ALREADY_SYNAPSE_EQUIPPED:
                 ProtoWriter.WriteInt32(-1171, d);
                 break;
-            case PACKETRESULT.ALREADY_BOSSRUSH_LVUP:
+            case PACKETRESULT.ALREADY_SYNAPSE_CLEAR:
                 ProtoWriter.WriteInt32(-1172, d);
                 break;
-            case PACKETRESULT.NOT_ENOUGH_BOSSRUSH_PART_FOR_LV:
+            case PACKETRESULT.ALREADY_ANOTHER_SYNAPSE_EQUIPPED:
                 ProtoWriter.WriteInt32(-1173, d);
                 break;
-            case PACKETRESULT.NOT_ENOUGH_BOSSRUSH_COLLECT_POINT:
+            case PACKETRESULT.NOT_OPEN_SYNAPSE_SLOT:
                 ProtoWriter.WriteInt32(-1174, d);
                 break;
-            case PACKETRESULT.NOT_ENOUGH_BOSSRUSH_CROWN:
+            case PACKETRESULT.NOT_MATCHED_CATEGORY:
                 ProtoWriter.WriteInt32(-1175, d);
                 break;
-            case PACKETRESULT.BOSSRUSH_FREE_SLOT_EXIST:
+            case PACKETRESULT.NOT_SLOT_OPEN_LEVEL:
                 ProtoWriter.WriteInt32(-1176, d);
                 break;
-            case PACKETRESULT.BOSSRUSH_NO_FREE_SLOT_EXIST:
+            case PACKETRESULT.SYNAPSE_COUNT_NOT_ENOUGH:
                 ProtoWriter.WriteInt32(-1180, d);
                 break;
-            case PACKETRESULT.BOSSRUSH_EQUIP_NOT_LISTED:
+            case PACKETRESULT.SYNAPSE_ALREADY_MAX_LEVEL:
                 ProtoWriter.WriteInt32(-1181, d);
                 break;
-            case PACKETRESULT.BOSSRUSH_NO_LEVELUP_STONE:
+            case PACKETRESULT.SYNAPSE_EVOLUTION_LEVEL_IS_MAX:
                 ProtoWriter.WriteInt32(-1190, d);
                 break;
-            case PACKETRESULT.BOSSRUSH_ALREADY_MAX:
+            case PACKETRESULT.UNKNOW_SYNAPSE_MATERIAL:
                 ProtoWriter.WriteInt32(-1191, d);
                 break;
-            case PACKETRESULT.BOSSRUSH_REMOVE_SOCKET_FAIL:
+            case PACKETRESULT.SYNAOSESLOT_PERIOD_LEFT:
                 ProtoWriter.WriteInt32(-1200, d);
                 break;
-            case PACKETRESULT.BOSSRUSH_REMOVE_SOCKET_EXIST:
+            case PACKETRESULT.NOT_SALE_SLOT_ID:
                 ProtoWriter.WriteInt32(-1201, d);
                 break;
-            case PACKETRESULT.ACCESSORY_ALREADY_WEARING:
+            case PACKETRESULT.ALREADY_FRIEND:
                 ProtoWriter.WriteInt32(-1300, d);
                 break;
-            case PACKETRESULT.ACCESSORY_AMULET_FILTER_FAIL:
+            case PACKETRESULT.FRIEND_REQUESTLIST_MAX:
                 ProtoWriter.WriteInt32(-1301, d);
                 break;
-            case PACKETRESULT.ACCESSORY_RING_FILTER_FAIL:
+            case PACKETRESULT.ALREADY_FRIEND_REQUEST:
                 ProtoWriter.WriteInt32(-1302, d);
                 break;
-            case PACKETRESULT.ACCESSORY_NO_AMULET_CASH_SLOT:
+            case PACKETRESULT.RECIVE_FRIEND_RECEIVELIST_MAX:
                 ProtoWriter.WriteInt32(-1303, d);
                 break;
-            case PACKETRESULT.ITEM_CHANGE_OWNERSHIP_FORBIDABLE:
+            case PACKETRESULT.FRIEND_NOT_HAVE_RECIVELIST:
                 ProtoWriter.WriteInt32(-1400, d);
                 break;
-            case PACKETRESULT.ITEM_CHANGE_OWNERSHIP_NO_ITEM:
+            case PACKETRESULT.FRIEND_LIST_MAX:
                 ProtoWriter.WriteInt32(-1401, d);
                 break;
-            case PACKETRESULT.ITEM_CHANGE_OWNERSHIP_PARTNERSHIP_FOULT:
+            case PACKETRESULT.ACCEPT_FRIEND_FRIENDLIST_MAX:
                 ProtoWriter.WriteInt32(-1402, d);
                 break;
-            case PACKETRESULT.ARTIFACT_LACK_MATERIAL:
+            case PACKETRESULT.NOT_FRIENDS:
                 ProtoWriter.WriteInt32(-1500, d);
                 break;
-            case PACKETRESULT.ARTIFACT_PART_DUPLICATION_ERROR:
+            case PACKETRESULT.FRIEND_NOT_HAVE_REQUSETLIST:
                 ProtoWriter.WriteInt32(-1600, d);
                 break;
-            case PACKETRESULT.ARTIFACT_REQUIRE_DNA_REPORT_FAILED:
+            case PACKETRESULT.DUPLICATE_ROOM_GUID:
                 ProtoWriter.WriteInt32(-1700, d);
                 break;
-            case PACKETRESULT.ARTIFACT_REQUIRE_DNA_REPORT_INVALID:
+            case PACKETRESULT.ROOM_GUID_NOT_FOUNDED:
                 ProtoWriter.WriteInt32(-1701, d);
                 break;
-            case PACKETRESULT.ARTIFACT_NO_REMAIN_POINTS:
+            case PACKETRESULT.PLAYER_ENTER_INFO_NOT_FOUNDED:
                 ProtoWriter.WriteInt32(-1702, d);
                 break;
-            case PACKETRESULT.ARTIFACT_PART_VALUE_UPDATE:
+            case PACKETRESULT.ALREADY_MAX_EXTENDED_INVEN:
                 ProtoWriter.WriteInt32(-1800, d);
                 break;
-            case PACKETRESULT.ITEM_DIMENSION_FAIL:
+            case PACKETRESULT.NOT_ENOUGH_RESEARCH_TIME:
                 ProtoWriter.WriteInt32(-1900, d);
                 break;
-            case PACKETRESULT.ITEM_DIMENSION_FAIL_WEAR_CHARACTER:
+            case PACKETRESULT.NOT_REGISTER_BEFORE_RESEARCH:
                 ProtoWriter.WriteInt32(-1901, d);
                 break;
-            case PACKETRESULT.ITEM_DIMENSION_TARGET_CHARACTER_IS_EMPTY:
+            case PACKETRESULT.ALREADY_REGISTERED_RESEARCH:
                 ProtoWriter.WriteInt32(-1902, d);
                 break;
-            case PACKETRESULT.LACK_OF_ENERGY:
+            case PACKETRESULT.ALREADY_APPLIED_RESEARCH:
                 ProtoWriter.WriteInt32(-2000, d);
                 break;
-            case PACKETRESULT.ITEM_COMBINE_LACK_CROWN:
+            case PACKETRESULT.NOT_REGISTERED_RESEARCH:
                 ProtoWriter.WriteInt32(-2001, d);
                 break;
-            case PACKETRESULT.ITEM_COMBINE_STONE_INSUFFICIENT:
+            case PACKETRESULT.SKIP_BEFORE_RESEARCH:
                 ProtoWriter.WriteInt32(-2100, d);
                 break;
-            case PACKETRESULT.ITEM_DIFFERENT_INFO:
+            case PACKETRESULT.IS_NOT_MOSTLATE_RESEARCH:
                 ProtoWriter.WriteInt32(-2200, d);
                 break;
-            case PACKETRESULT.ITEM_NOT_ENOUGH_RESULT_ITEM_COUNT:
+            case PACKETRESULT.NOT_EQUIP_ITEM:
                 ProtoWriter.WriteInt32(-2300, d);
                 break;
-            case PACKETRESULT.ITEM_PICKUP_OPEN_FAIL:
+            case PACKETRESULT.ATTENDANCE_NOT_TIME:
                 ProtoWriter.WriteInt32(-2400, d);
                 break;
-            case PACKETRESULT.PVP_ENABLE_FAIL_EXIST_PVP_ENABLED_ITEM:
+            case PACKETRESULT.ONE_AREA_IS_NOT_ABLE_TO_TRANSFER:
                 ProtoWriter.WriteInt32(-2500, d);
                 break;
-            case PACKETRESULT.PVP_ENABLE_FAIL_EXIST_NON_PVP_ITEM:
+            case PACKETRESULT.IS_NO_DIFFERENCE_OF_ONEAREA:
                 ProtoWriter.WriteInt32(-2501, d);
                 break;
-            case PACKETRESULT.PVP_ENABLE_FAIL_EXIST_UNSEALED_ITEM:
+            case PACKETRESULT.DIFFERENT_ITEMTYPE:
                 ProtoWriter.WriteInt32(-2502, d);
                 break;
-            case PACKETRESULT.PVP_ENABLE_FAIL_EXIST_WORN_ITEM:
+            case PACKETRESULT.ITEM_IS_NOT_TRANSFER_MATERIAL:
                 ProtoWriter.WriteInt32(-2503, d);
                 break;
-            case PACKETRESULT.PVP_ENABLE_FAIL_EXIST_LOCKED_ITEM:
+            case PACKETRESULT.ITEM_IS_NOT_TOP_GRADE:
                 ProtoWriter.WriteInt32(-2504, d);
                 break;
-            case PACKETRESULT.PVP_ENABLE_FAIL_EXIST_CONSIGNED_ITEM:
+            case PACKETRESULT.MATERIAL_ITEM_IS_D_GRADE:
                 ProtoWriter.WriteInt32(-2505, d);
                 break;
-            case PACKETRESULT.PVP_ENABLE_FAIL_LACK_CROWN:
+            case PACKETRESULT.MATERIAL_IS_NOT_MACHED:
                 ProtoWriter.WriteInt32(-2506, d);
                 break;
-            case PACKETRESULT.PVP_DISABLE_FAIL_ENABLED:
+            case PACKETRESULT.RESEND_GIFT:
                 ProtoWriter.WriteInt32(-2600, d);
                 break;
-            case PACKETRESULT.SEPARATE_UPGRADABLE_STORE_FAIL_ALREADY_EXIST:
+            case PACKETRESULT.RESPONSE_STATUS_ERROR:
                 ProtoWriter.WriteInt32(-2700, d);
                 break;
-            case PACKETRESULT.SEPARATE_UPGRADABLE_STORE_FAIL_NOT_EXIST:
+            case PACKETRESULT.RESPONSE_RESULT_IS_NONE:
                 ProtoWriter.WriteInt32(-2701, d);
                 break;
-            case PACKETRESULT.SEPARATE_UPGRADABLE_STORE_FAIL_INVALID_ITEM:
+            case PACKETRESULT.RESPONSE_EXCEPTION:
                 ProtoWriter.WriteInt32(-2072, d);
                 break;
-            case PACKETRESULT.SEPARATE_UPGRADABLE_STORE_FAIL_LACK_CROWN:
+            case PACKETRESULT.RESPONSE_RESULT_ERROR:
                 ProtoWriter.WriteInt32(-2073, d);
                 break;
-            case PACKETRESULT.SEPARATE_UPGRADABLE_STORE_FAIL_FULL:
+            case PACKETRESULT.REQUEST_DATA_IS_NONE:
                 ProtoWriter.WriteInt32(-2074, d);
                 break;
-            case PACKETRESULT.ITEM_WEAR_FAIL_TRADED_AFTER_ATTACK:
+            case PACKETRESULT.IS_NOT_SAFETY_STAGE:
                 ProtoWriter.WriteInt32(-2800, d);
                 break;
-            case PACKETRESULT.AT5_WAR_FAIL_NOT_ENOUGH_HISTORY:
+            case PACKETRESULT.SYNAPSE_INVENTORY_IS_MAX:
                 ProtoWriter.WriteInt32(-2900, d);
                 break;
-            case PACKETRESULT.AT5_WAR_FAIL_ALREADY_EXIST:
+            case PACKETRESULT.CASH_IS_MAX:
                 ProtoWriter.WriteInt32(-2901, d);
                 break;
-            case PACKETRESULT.AT5_WAR_FAIL_INVALID_OWNER:
+            case PACKETRESULT.GOLD_IS_MAX:
                 ProtoWriter.WriteInt32(-2902, d);
                 break;
-            case PACKETRESULT.AT5_WAR_SECOND:
+            case PACKETRESULT.SOCIALPOINT_IS_MAX:
                 ProtoWriter.WriteInt32(-2903, d);
                 break;
-            case PACKETRESULT.AT5_WAR_THIRD:
+            case PACKETRESULT.TICKE_IS_MAX:
                 ProtoWriter.WriteInt32(-2904, d);
                 break;
-            case PACKETRESULT.AT5_WAR_FAIL_OWNER_IS_OFFLINE:
+            case PACKETRESULT.MEDAL_IS_MAX:
                 ProtoWriter.WriteInt32(-2905, d);
                 break;
-            case PACKETRESULT.AT5_WAR_FAIL_TARGET_IS_OFFLINE:
+            case PACKETRESULT.COUPON_IS_MAX:
                 ProtoWriter.WriteInt32(-2906, d);
                 break;
-            case PACKETRESULT.AT5_WAR_FAIL_INVALID_TARGET:
+            case PACKETRESULT.WALLET_IS_MAX:
                 ProtoWriter.WriteInt32(-2907, d);
                 break;
-            case PACKETRESULT.AT5_WAR_FAIL_ALREADY_WAR:
+            case PACKETRESULT.TICKET_IS_MAXIMUM_VALUE:
                 ProtoWriter.WriteInt32(-2908, d);
                 break;
-            case PACKETRESULT.AT5_WAR_FAIL_EXIST_OWNER_EQUIP:
+            case PACKETRESULT.ALREADY_BUY:
                 ProtoWriter.WriteInt32(-2909, d);
                 break;
-            case PACKETRESULT.AT5_WAR_FAIL_EQUIP_DIE:
+            case PACKETRESULT.IS_REWARD_PERIOD_REMAINS:
                 ProtoWriter.WriteInt32(-2910, d);
                 break;
-            case PACKETRESULT.AT5_WAR_FAIL_EXIST_CASH_ITEM:
+            case PACKETRESULT.IS_OVER_BUY_LEVEL:
                 ProtoWriter.WriteInt32(-2911, d);
                 break;
-            case PACKETRESULT.AT5_WAR_FAIL_OWNER_NO_WINNING_HISTORY:
+            case PACKETRESULT.IS_OVER_FREE_BUY_COUNT:
                 ProtoWriter.WriteInt32(-2912, d);
                 break;
-            case PACKETRESULT.AT5_WAR_FAIL_NOT_ENOUGH_STONE:
+            case PACKETRESULT.UNKNOW_ORDERID:
                 ProtoWriter.WriteInt32(-2913, d);
                 break;
-            case PACKETRESULT.AT5_WAR_FAIL_LACK_CROWN:
+            case PACKETRESULT.UNKNOW_RECEIPT:
                 ProtoWriter.WriteInt32(-2914, d);
                 break;
-            case PACKETRESULT.AT5_WAR_FAIL_TIMEOUT:
+            case PACKETRESULT.ALREADY_COMPLETED_STATUS:
                 ProtoWriter.WriteInt32(-2915, d);
                 break;
-            case PACKETRESULT.LEGEND_EQUIP_ONE_CLICK:
+            case PACKETRESULT.REQUEST_PARAMETER_IS_NOT_NORMAL:
                 ProtoWriter.WriteInt32(-3000, d);
                 break;
-            case PACKETRESULT.LEGEND_EQUIP_ALL_LEVEL_UP:
+            case PACKETRESULT.CAN_NOT_REVENGE:
                 ProtoWriter.WriteInt32(-3001, d);
                 break;
-            case PACKETRESULT.LEGEND_EQUIP_GRADE_OVER_683:
+            case PACKETRESULT.DUEL_ENTER_INFO_IS_NONE:
                 ProtoWriter.WriteInt32(-3002, d);
                 break;
-            case PACKETRESULT.LEGEND_EQUIP_EFFECT_DIFFERENT:
+            case PACKETRESULT.DUEL_RESULT_IS_NOT_MATCH_ON_SERVER:
                 ProtoWriter.WriteInt32(-3003, d);
                 break;
-            case PACKETRESULT.LEGEND_EQUIP_NO_STONE_OPTION_EXIST:
+            case PACKETRESULT.DUEL_STATUS_IS_NOT_MATCHED:
                 ProtoWriter.WriteInt32(-3004, d);
                 break;
-            case PACKETRESULT.LEGEND_EQUIP_CASH_ITEM_NOT_EXIST:
+            case PACKETRESULT.DUEL_STATUS_IS_NOT_PREPARE:
                 ProtoWriter.WriteInt32(-3005, d);
                 break;
-            case PACKETRESULT.MERGE_EQUIPMENT_FAIL_ITEM_SIZE:
+            case PACKETRESULT.AI_MATCHING_FAIL:
                 ProtoWriter.WriteInt32(-3006, d);
                 break;
-            case PACKETRESULT.MERGE_EQUIPMENT_FAIL_NOT_ITEM:
+            case PACKETRESULT.REJECTED_DUEL_REVENGE:
                 ProtoWriter.WriteInt32(-3007, d);
                 break;
-            case PACKETRESULT.MERGE_EQUIPMENT_FAIL_INVALID_ITEM:
+            case PACKETRESULT.MATCH_USERINFO_IS_NONE:
                 ProtoWriter.WriteInt32(-3008, d);
                 break;
-            case PACKETRESULT.MERGE_EQUIPMENT_FAIL_NOT_MERGE:
+            case PACKETRESULT.MATCH_USER_ENTER_INFO_IS_NONE:
                 ProtoWriter.WriteInt32(-3009, d);
                 break;
-            case PACKETRESULT.SUCCESSDECOMPOSE:
+            case PACKETRESULT.UNKOWN_REGTYPE:
                 ProtoWriter.WriteInt32(-3100, d);
                 break;
-            case PACKETRESULT.LACKCROWN:
+            case PACKETRESULT.ALREADY_INSERTED_REGID:
                 ProtoWriter.WriteInt32(-3101, d);
                 break;
-            case PACKETRESULT.NOTFOUNDITEM:
+            case PACKETRESULT.NOT_REGISTERED_ID:
                 ProtoWriter.WriteInt32(-3102, d);
                 break;
-            case PACKETRESULT.FailDecompose:
+            case PACKETRESULT.ALREADY_COMPLETE_TUTORIAL:
                 ProtoWriter.WriteInt32(-3200, d);
                 break;
             // Any enum value without a case throws here, including values cast from integers and

@@ -50,639 +50,639 @@ public sealed partial class ProtoBufDLL : global::ProtoBuf.Meta.TypeModel
                         switch (fieldEnum)
                         {
                             case 0:
-                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.SUCCESS;
+                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.RESULT_OK;
                                 break;
 
                             case -1:
-                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.ERROR_PROTO_REQUIRED_IS_NULL ;
+                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.UNKNOWN_ERROR ;
                                 break;
 
                             case -2:
-                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.ERROR_CRYPTO_GENERATE_256BITKEY ;
+                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.VERSION_IS_LOWER ;
                                 break;
 
                             case -3:
-                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.ERROR_CRYPTO_ENCODE_FAIL;
+                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.GAMEDATA_VERSION_IS_NOT_MATCHED;
                                 break;
 
                             case -10:
-                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.ERROR_JWT_CONTENT_IS_NULL ;
+                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.PACKET_ERROR ;
                                 break;
 
                             case -11:
-                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.ERROR_JWT_CONTENT_IS_NOT_JWE ;
+                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.INVALIDE_PLATFORM_ERROR ;
                                 break;
 
                             case -12:
-                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.ERROR_JWT_CONTENT_IS_NOT_JWS;
+                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.DB_SELECTION_FAILED;
                                 break;
 
                             case -13:
-                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.ERROR_JWT_CONTENT_IS_NOT_JWT;
+                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.COST_NOT_ENOUGH;
                                 break;
 
                             case -14:
-                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.ERROR_JWT_CONTENT_IS_NOT_JWE_ALGORITHM_ERROR;
+                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.COST_LIMIT_OVER;
                                 break;
 
                             case -15:
-                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.ERROR_JWT_CONTENT_IS_NOT_JWS_ALGORITHM_ERROR;
+                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.COST_NOT_MATCHED;
                                 break;
 
                             case -16:
-                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.ERROR_JWT_CONTENT_IS_NOT_JWT_ALGORITHM_ERROR ;
+                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.COST_TYPE_NOT_MATCHED ;
                                 break;
 
                             case -17:
-                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.ERROR_JWT_CONTENT_IS_ENCODE_FAIL ;
+                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.NOT_END_TIME ;
                                 break;
 
                             case -18:
-                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.ERROR_JWT_CONTENT_IS_DECODE_FAIL;
+                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.CHARACTER_STATUS_IS_NOT_NORMAL;
                                 break;
 
                             case -19:
-                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.ERROR_JWT_IS_NOT_INVITE_ACCESS_TOKEN ;
+                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.STATUS_NOT_ENTER ;
                                 break;
 
                             case -20:
-                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.ERROR_JWT_IS_NOT_ACCEESS_TOKEN ;
+                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.ABNORMAL_VALUES ;
                                 break;
 
                             case -21:
-                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.ERROR_JWT_IS_NOT_REFRESH_TOKEN;
+                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.REQUESTDATA_NOT_MATCHED;
                                 break;
 
                             case -22:
-                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.ERROR_JWT_IS_NOT_ID_VERIFY_TOKEN ;
+                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.DATA_SELECTION_FAILED ;
                                 break;
 
                             case -23:
-                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.ERROR_JWT_IS_NOT_GENSOCKACCESS_TOKEN ;
+                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.UNKNOWN_REWARD_TYPE ;
                                 break;
 
                             case -24:
-                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.ERROR_JWT_IS_NOT_GENSOCKS_ACCESS_TOKEN;
+                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.CHARACTER_NOT_MATCHED;
                                 break;
 
                             case -25:
-                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.ERROR_JWT_EXPIRED_INVITE_ACCESS_TOKEN;
+                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.ITEM_NOT_MATCHED;
                                 break;
 
                             case -26:
-                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.ERROR_JWT_INVITE_ACCESS_TOKEN_IS_EMPTY_ACCOUNTUID;
+                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.EXPIRE_TIME_OUT;
                                 break;
 
                             case -27:
-                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.ERROR_JWT_IS_EXPIRED_ACCEESS_TOKEN;
+                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.EXCEEDING_USE_COUNT;
                                 break;
 
                             case -28:
-                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.ERROR_ACCESS_TOKEN_IS_EMPTY_ACCOUNTUID;
+                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.ITEM_IS_LOCKED;
                                 break;
 
                             case -29:
-                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.ERROR_JWT_IS_EXPIRED_REFRESH_TOKEN;
+                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.ITEM_STATUS_IS_EQUIP;
                                 break;
 
                             case -30:
-                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.ERROR_REFRESH_TOKEN_IS_EMPTY_ACCOUNTUID;
+                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.USE_COUNT_REMAINS;
                                 break;
 
                             case -31:
-                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.ERROR_JWT_IS_EXPIRED_ID_VERIFY_TOKEN;
+                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.CHARACTER_LEVEL_IS_NOT_UNLOCKED;
                                 break;
 
                             case -32:
-                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.ERROR_ID_VERIFY_TOKEN_IS_EMPTY_ACCOUNTUID;
+                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.SYNAPSE_NOT_MATCHED;
                                 break;
 
                             case -33:
-                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.ERROR_JWT_IS_EXPIRED_GENSOCKACCESS_TOKEN;
+                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.MATERIAL_IS_NOT_MATERIALTYPE;
                                 break;
 
                             case -34:
-                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.ERROR_GENSOCKACCESS_TOKEN_IS_EMPTY_ACCOUNTUID;
+                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.MATERIAL_ITEM_NOT_ENOUGH;
                                 break;
 
                             case -35:
-                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.ERROR_JWT_IS_EXPIRED_GENSOCKS_ACCESS_TOKEN;
+                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.MATERIAL_ITEM_COUNT_DIFFERENT;
                                 break;
 
                             case -36:
-                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.ERROR_GENSOCKS_ACCESS_TOKEN_IS_EMPTY_ACCOUNTUID ;
+                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.INVENTORY_IS_FULL ;
                                 break;
 
                             case -37:
-                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.ERROR_JWT_ID_VERIFY_TOKEN_INVAlIDY_ACCOONT_EMAIL;
+                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.UNKNOWN_USER;
                                 break;
 
                             case -38:
-                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.ERROR_JWT_ID_VERIFY_TOKEN_INVALID_ACCOUNT_ROLE;
+                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.ITEM_DOES_NOT_EXIST;
                                 break;
 
                             case -100:
-                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.ERROR_INTERNAL_BUSY;
+                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.ACCOUNT_INFO_IS_NONE;
                                 break;
 
                             case -101:
-                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.ERROR_INTERNAL_SERVICE_TIMEOUT;
+                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.PASSWORD_NOT_MATCHED;
                                 break;
 
                             case -200:
-                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.ERROR_REST_HTTP_READ_REQUEST_PACKET_FAIL;
+                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.ALEADY_GENERATED_ACCOUNT_ID;
                                 break;
 
                             case -201:
-                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.ERROR_REST_HTTP_WRITE_REQUEST_PACKET_FAIL;
+                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.DUPLICATED_NICKNAME;
                                 break;
 
                             case -300:
-                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.ERROR_WEBSOCKET_RECEIVED_EMPTY_MESSAGE;
+                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.CAN_TAKES_GOLD_OVER;
                                 break;
 
                             case -301:
-                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.ERROR_WEBSOCKET_RECEIVED_WRONG_SYMBOL ;
+                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.STAGE_STATUS_IS_NOT_NORMAL ;
                                 break;
 
                             case -302:
-                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.ERROR_WEBSOCKET_RECEIVED_MISSING_SYMBOL;
+                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.CAN_TAKES_EXP_OVER;
                                 break;
 
                             case -303:
-                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.ERROR_WEBSOCKET_RECEIVED_INVAILD_PROTOBUF ;
+                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.UNKNOWN_ENEMY_DROP_ITEM ;
                                 break;
 
                             case -304:
-                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.ERROR_WEBSOCKET_RECEIVED_INVAILD_PACKET_ID ;
+                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.BEFORE_STAGE_NOT_CLEARED ;
                                 break;
 
                             case -305:
-                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.ERROR_WEBSOCKET_SEND_INVAILD_PACKET_DIRECTION ;
+                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.ENEMY_DROP_ITEM_LIMIT_OVER ;
                                 break;
 
                             case -400:
-                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.ERROR_DB_INVALID_TRANSACTION_READ;
+                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.ALREADY_ENTER_TRAINING;
                                 break;
 
                             case -401:
-                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.ERROR_DB_INVALID_TRNASTION_WRITE;
+                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.TRAINING_STATUS_IS_NOT_TRAINING;
                                 break;
 
                             case -402:
-                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.ERROR_DB_NO_DATA;
+                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.IMPOSSIBLE_TRAINING_CHARACTER_LEVEL;
                                 break;
 
                             case 500:
-                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.ERROR_EVENT_NOTIFY_TYPE_UNKNOWN;
+                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.SKILLPOINT_NOT_ENOUGH;
                                 break;
 
                             case -501:
-                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.ERROR_EVENT_NOTIFY_TEMPLATES_EMPUTY;
+                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.ALREADY_LEARNED_SKILL;
                                 break;
 
                             case -502:
-                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.ERROR_EVENT_NOTIFY_SCHEDULS_EMPUTY;
+                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.ACTIVE_LEVEL_IS_OVER;
                                 break;
 
                             case -503:
-                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.ERROR_EVENT_NOTIFY_TOPIC_EMPUTY;
+                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.DUPLICATED_LEADING_SKILL;
                                 break;
 
                             case -504:
-                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.ERROR_EVENT_NOTIFY_META_EMPUTY;
+                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.NOT_LEARN_LEADINGSKILL;
                                 break;
 
                             case -505:
-                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.ERROR_EVENT_NOTIFY_TEMPLATE_TYPE_UNKNOWN;
+                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.SKILL_POINT_NOT_MATCHED;
                                 break;
 
                             case -506:
-                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.ERROR_EVENT_NOTIFY_WITHOUT_NOTIFY_BY;
+                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.SKILL_CATEGORY_NOT_MATCHED;
                                 break;
 
                             case -507:
-                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.ERROR_EVENT_NOTIFY_SCHEDULE_TYPE_UNKONW;
+                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.SKILL_CHARACTERID_NOT_MATCHED;
                                 break;
 
                             case -600:
-                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.ERROR_EVENT_TEMPLATES_EMPTY;
+                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.QUEST_STATUS_IS_NOT_STANBY;
                                 break;
 
                             case -700:
-                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.ERROR_DYSTOPIAMQTT_NO_MQTTCONFIG;
+                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.ITEM_SELL_COUNT_NOT_ENOUGH;
                                 break;
 
                             case -800:
-                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.ERROR_MQTT_INTERNALERROR;
+                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.IMPOSSIBLE_REINFORCE_ITEM;
                                 break;
 
                             case -801:
-                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.ERROR_MQTT_NO_CONDINTOR;
+                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.IMPOSSIBLE_MATERIAL_ITEM;
                                 break;
 
                             case -802:
-                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.ERROR_MQTT_RECEIVE_PACKET_TOPIC_NOT_FOUND;
+                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.REINFORCE_ITEM_ISLOCK;
                                 break;
 
                             case -803:
-                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.ERROR_MQTT_RECEIVE_PACKET_TOPIC_HANDLER_NOT_FOUND;
+                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.REINFORCE_ITEM_MAXIMUN_REINFORCENUM;
                                 break;
 
                             case -804:
-                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.ERROR_MQTT_RECEIVE_PACKET_EMPTY;
+                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.DIFFERENT_ITEMCOLUMNTYPE;
                                 break;
 
                             case -900:
-                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.ERROR_WEBSOCKET_INTERNALERROR;
+                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.ENTERED_PRESET_IS_NOT_MATCHED;
                                 break;
 
                             case -901:
-                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.ERROR_WEBSOCKET_NO_CONNDINTOR;
+                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.TAKEGOLD_IS_UNDER_THAN_KILLINFO;
                                 break;
 
                             case -902:
-                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.ERROR_WEBSOCKET_RECEIVE_PACKET_FAIL;
+                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.TAKEGOLD_IS_OVER_THAN_KILLINFO;
                                 break;
 
                             case -903:
-                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.ERROR_WEBSOCKET_SEND_PACKET_FAIL ;
+                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.DIFFERENT_TAKESEXPSUM_AND_TAKEEXP ;
                                 break;
 
                             case -1000:
-                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.ERROR_ACCOUNT_NOT_FOUND;
+                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.LASTE_CLEARDED_STAGE_IS_NOT_UNLOCKED;
                                 break;
 
                             case -1010:
-                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.ERROR_ACCOUNT_INFOUID_NULL ;
+                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.CLEAR_REWARD_INFO_IS_NONE ;
                                 break;
 
                             case -1011:
-                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.ERROR_ACCOUNT_INFOEMAIL_NULL ;
+                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.ALREADY_TAKED_CLEAR_REWARD ;
                                 break;
 
                             case -1110:
-                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.ERROR_CHARACTER_NAME_ALREADY_EXIST;
+                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.SLOT_IS_NOT_EMPTY;
                                 break;
 
                             case -1111:
-                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.ERROR_CHARACTER_NOT_FOUND;
+                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.HAVE_SLOT_IS_EMPTY;
                                 break;
 
                             case -1112:
-                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.ERROR_CHARACTER_DATA_EMPTY;
+                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.HAVE_SLOT_OVER;
                                 break;
 
                             case -1113:
-                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.ERROR_CHARACTER_INFO_EMPTY;
+                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.IS_FIRST_CHARCTER_SLOT;
                                 break;
 
                             case -1120:
-                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.ERROR_CHARACTER_NO_HAVE;
+                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.SLOT_IS_MAX;
                                 break;
 
                             case -1130:
-                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.ERROR_CHARACTER_MAX_SLOT_OVER;
+                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.SLOT_IS_EMPTY;
                                 break;
 
                             case -1140:
-                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.ERROR_CHARACTER_STATS_IS_NULL;
+                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.SELECTED_CHARACTER_CAN_NOT_DELETE;
                                 break;
 
                             case -1141:
-                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.ERROR_CHARACTER_EQUIPMENTS_LIST_IS_NULL;
+                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.CHARACTER_MUST_HAVE_ONE_MORE;
                                 break;
 
                             case -1150:
-                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.ERROR_CHARACTER_MIN_NAME_SIZE;
+                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.IMPOSSIBLE_REEVALUATE_ITEM;
                                 break;
 
                             case -1160:
-                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.ERROR_CHARACTER_SLOTIDX_OVERFLOW;
+                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.EVOLUTION_ITEM_GRADE_IS_S;
                                 break;
 
                             case -1161:
-                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.ERROR_CHARACTER_MAC_ID_EMPTY;
+                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.REINFORCE_IS_NOT_FIVE;
                                 break;
 
                             case -1162:
-                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.ERROR_CHARACTER_NAME_EMPTY;
+                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.EVOLUTION_ID_DOSE_NOT_EXISTS;
                                 break;
 
                             case -1170:
-                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.ERROR_EQUIPMENT_NOT_FOUND;
+                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.IS_NOT_AVAILABLE_LEVEL;
                                 break;
 
                             case -1171:
-                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.ERROR_EQUIPMENT_TYPE_UNKNOWN;
+                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.ALREADY_SYNAPSE_EQUIPPED;
                                 break;
 
                             case -1172:
-                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.ERROR_EQUIPMENT_BODYSLOT_OUT_OF_INDEX;
+                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.ALREADY_SYNAPSE_CLEAR;
                                 break;
 
                             case -1173:
-                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.ERROR_EQUIPMENT_BODYSLOT_ASSIGN_FAIL_SAME_SLOT;
+                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.ALREADY_ANOTHER_SYNAPSE_EQUIPPED;
                                 break;
 
                             case -1174:
-                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.ERROR_EQUIPMENT_BODYSLOT_ASSIGN_FAIL_UNIQUE;
+                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.NOT_OPEN_SYNAPSE_SLOT;
                                 break;
 
                             case -1175:
-                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.ERROR_EQUIPMENT_BODYSLOT_ASSIGN_FAIL_NO_ITEM;
+                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.NOT_MATCHED_CATEGORY;
                                 break;
 
                             case -1176:
-                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.ERROR_EQUIPMENT_BODYSLOT_ASSIGN_FAIL_UNKNOWN;
+                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.NOT_SLOT_OPEN_LEVEL;
                                 break;
 
                             case -1180:
-                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.ERROR_EQUIPMENT_NO_USE_TYPE;
+                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.SYNAPSE_COUNT_NOT_ENOUGH;
                                 break;
 
                             case -1181:
-                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.ERROR_EQUIPMENT_CONSUMABLE_ONLY_USE_POTION;
+                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.SYNAPSE_ALREADY_MAX_LEVEL;
                                 break;
 
                             case -1190:
-                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.ERROR_POTION_TYPE_UNKNOWN;
+                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.SYNAPSE_EVOLUTION_LEVEL_IS_MAX;
                                 break;
 
                             case -1191:
-                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.ERROR_POTION_COUNT_ZERO;
+                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.UNKNOW_SYNAPSE_MATERIAL;
                                 break;
 
                             case -1200:
-                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.ERROR_QUICKSLOT_NOT_FOUND;
+                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.SYNAOSESLOT_PERIOD_LEFT;
                                 break;
 
                             case -1201:
-                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.ERROR_QUICKSLOT_INDEX_OVER_BOUNDARY;
+                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.NOT_SALE_SLOT_ID;
                                 break;
 
                             case -1300:
-                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.ERROR_GALRAREX_INTERNAL;
+                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.ALREADY_FRIEND;
                                 break;
 
                             case -1301:
-                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.ERROR_GALRAREX_NO_PACKAGE;
+                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.FRIEND_REQUESTLIST_MAX;
                                 break;
 
                             case -1302:
-                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.ERROR_GALRAREX_PACKAGE_VERIFY_FAIL;
+                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.ALREADY_FRIEND_REQUEST;
                                 break;
 
                             case -1303:
-                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.ERROR_GALRAREX_NO_TRANSACTION_ID;
+                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.RECIVE_FRIEND_RECEIVELIST_MAX;
                                 break;
 
                             case -1400:
-                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.ERROR_CURRENCY_NOT_FOUND;
+                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.FRIEND_NOT_HAVE_RECIVELIST;
                                 break;
 
                             case -1401:
-                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.ERROR_BALANCE_GREATER_THEN_REMOVE_VALUE ;
+                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.FRIEND_LIST_MAX ;
                                 break;
 
                             case -1402:
-                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.ERROR_REMOVE_VALUE_IS_NAGATIVE ;
+                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.ACCEPT_FRIEND_FRIENDLIST_MAX ;
                                 break;
 
                             case -1500:
-                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.ERROR_COMPANION_NOT_FOUND ;
+                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.NOT_FRIENDS ;
                                 break;
 
                             case -1600:
-                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.ERROR_NO_IMAGE_PACAKGE;
+                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.FRIEND_NOT_HAVE_REQUSETLIST;
                                 break;
 
                             case -1700:
-                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.ERROR_INVALID_ITEM_TYPE_FOR_DELETE ;
+                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.DUPLICATE_ROOM_GUID ;
                                 break;
 
                             case -1701:
-                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.ERROR_NO_ITEM_FOR_DELETE;
+                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.ROOM_GUID_NOT_FOUNDED;
                                 break;
 
                             case -1702:
-                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.ERROR_DELETE_COUNT_GREATER_THEN_HAVE_ITEM;
+                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.PLAYER_ENTER_INFO_NOT_FOUNDED;
                                 break;
 
                             case -1800:
-                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.ERROR_GAMEEVENT_NO_CHARACTER;
+                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.ALREADY_MAX_EXTENDED_INVEN;
                                 break;
 
                             case -1900:
-                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.ERROR_REWARDBOX_INVALID_REMOVE_TYPE;
+                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.NOT_ENOUGH_RESEARCH_TIME;
                                 break;
 
                             case -1901:
-                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.ERROR_REWARDBOX_INVALID_REMOVE_EQUIPMENT ;
+                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.NOT_REGISTER_BEFORE_RESEARCH ;
                                 break;
 
                             case -1902:
-                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.ERROR_REWARDBOX_INVALID_REMOVE_MEMORY ;
+                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.ALREADY_REGISTERED_RESEARCH ;
                                 break;
 
                             case -2000:
-                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.ERROR_REWARD_NO_REWARDS_IN_PACKAGE ;
+                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.ALREADY_APPLIED_RESEARCH ;
                                 break;
 
                             case -2001:
-                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.ERROR_REWARD_INVALID_REWARD_TYPE;
+                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.NOT_REGISTERED_RESEARCH;
                                 break;
 
                             case -2100:
-                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.ERROR_INVALID_CURRENCY_FORMAT;
+                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.SKIP_BEFORE_RESEARCH;
                                 break;
 
                             case -2200:
-                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.ERROR_INVALID_INVITE_CODE ;
+                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.IS_NOT_MOSTLATE_RESEARCH ;
                                 break;
 
                             case -2300:
-                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.ERROR_NO_REWARD_IN_PACKAGE;
+                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.NOT_EQUIP_ITEM;
                                 break;
 
                             case -2400:
-                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.ERROR_MAIL_NUM_TOO_LARGE ;
+                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.ATTENDANCE_NOT_TIME ;
                                 break;
 
                             case -2500:
-                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.ERROR_NET_CLIENT_NO_SOCK;
+                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.ONE_AREA_IS_NOT_ABLE_TO_TRANSFER;
                                 break;
 
                             case -2501:
-                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.ERROR_NET_CLIENT_SOCK_CREATE_FAIL;
+                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.IS_NO_DIFFERENCE_OF_ONEAREA;
                                 break;
 
                             case -2502:
-                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.ERROR_NET_CLIENT_INVALID_ADDRESS;
+                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.DIFFERENT_ITEMTYPE;
                                 break;
 
                             case -2503:
-                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.ERROR_NET_CLIENT_CONNECT_FAIL;
+                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.ITEM_IS_NOT_TRANSFER_MATERIAL;
                                 break;
 
                             case -2504:
-                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.ERROR_NET_CLIENT_SERVER_CLOSE;
+                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.ITEM_IS_NOT_TOP_GRADE;
                                 break;
 
                             case -2505:
-                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.ERROR_NET_CLIENT_RECEIVE_TIMEOUT;
+                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.MATERIAL_ITEM_IS_D_GRADE;
                                 break;
 
                             case -2506:
-                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.ERROR_NET_STARTCLIENT_FAIL;
+                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.MATERIAL_IS_NOT_MACHED;
                                 break;
 
                             case -2600:
-                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.ERROR_GENERATE_REFERRAL_CODE_FAIL ;
+                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.RESEND_GIFT ;
                                 break;
 
                             case -2700:
-                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.ERROR_PROTO_DECODE_FAIL;
+                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.RESPONSE_STATUS_ERROR;
                                 break;
 
                             case -2701:
-                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.ERROR_PROTO_ENCODE_FAIL;
+                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.RESPONSE_RESULT_IS_NONE;
                                 break;
 
                             case -2072:
-                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.ERROR_CHARACTER_NOT_USER;
+                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.RESPONSE_EXCEPTION;
                                 break;
 
                             case -2073:
-                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.ERROR_NOT_FOUND_FRIEND_INVITE;
+                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.RESPONSE_RESULT_ERROR;
                                 break;
 
                             case -2074:
-                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.ERROR_UNKNOWN;
+                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.REQUEST_DATA_IS_NONE;
                                 break;
 
                             case -2800:
-                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.ERROR_NOT_CHARACTER_STATE;
+                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.IS_NOT_SAFETY_STAGE;
                                 break;
 
                             case -2900:
-                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.ERROR_JWT_GEN_REFRESHTOKEN_EMPTY;
+                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.SYNAPSE_INVENTORY_IS_MAX;
                                 break;
 
                             case -2901:
-                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.ERROR_JWT_GEN_ACCOUNT_INFO_EMPTY;
+                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.CASH_IS_MAX;
                                 break;
 
                             case -2902:
-                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.ERROR_ACCOUNT_IS_BANNED;
+                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.GOLD_IS_MAX;
                                 break;
 
                             case -2903:
-                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.ERROR_GSOCKS_GEN_ACCOUNT_INFO_EMPTY;
+                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.SOCIALPOINT_IS_MAX;
                                 break;
 
                             case -2904:
-                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.ERROR_GEN_GSOCKS_GENERATE_FAIl;
+                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.TICKE_IS_MAX;
                                 break;
 
                             case -2905:
-                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.ERROR_CANNOT_IDENTIFY_MY_IP;
+                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.MEDAL_IS_MAX;
                                 break;
 
                             case -2906:
-                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.ERROR_GENSOCK_ADDRESS_ALREADY_EXISTS;
+                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.COUPON_IS_MAX;
                                 break;
 
                             case -2907:
-                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.ERROR_GENSOCK_ADDRESS_ALREADY_ALLOCATED_FROM_GENSOCKSADDRESS;
+                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.WALLET_IS_MAX;
                                 break;
 
                             case -2908:
-                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.ERROR_JWT_GEN_REFRESHTOKEN_IS_NOT_REFRESH;
+                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.TICKET_IS_MAXIMUM_VALUE;
                                 break;
 
                             case -2909:
-                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.ERROR_TOKEN_IS_EMPTY_ACCOUNTUID;
+                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.ALREADY_BUY;
                                 break;
 
                             case -2910:
-                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.ERROR_ACCOUNT_CREDENTIAL_UNSUPPORTED_GET_METHOD;
+                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.IS_REWARD_PERIOD_REMAINS;
                                 break;
 
                             case -2911:
-                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.ERROR_ACCOUNT_CREDENTIAL_UNSUPPORTED_CHECK_METHOD;
+                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.IS_OVER_BUY_LEVEL;
                                 break;
 
                             case -2912:
-                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.ERROR_ACCOUNT_CREDNETIAL_UNSUPPORTED_LOGIN_METHOD;
+                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.IS_OVER_FREE_BUY_COUNT;
                                 break;
 
                             case -2913:
-                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.ERROR_ACCOUNT_CREDENTIAL_UNSUPPORTED_AUTHENTICATE_METHOD ;
+                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.UNKNOW_ORDERID ;
                                 break;
 
                             case -2914:
-                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.ERROR_ACCOUNT_CREDENTIAL_UNSUPPORTED_CREATE_METHOD;
+                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.UNKNOW_RECEIPT;
                                 break;
 
                             case -2915:
-                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.ERROR_ACCOUNT_UNSUPPORTED_SIGNIN_TYPE;
+                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.ALREADY_COMPLETED_STATUS;
                                 break;
 
                             case -3000:
-                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.ERROR_REEDISCLIENT_WRONG_VALUE;
+                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.REQUEST_PARAMETER_IS_NOT_NORMAL;
                                 break;
 
                             case -3001:
-                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.ERROR_REEDISCLIENT_FOUND_CHECKER;
+                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.CAN_NOT_REVENGE;
                                 break;
 
                             case -3002:
-                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.ERROR_REEDISCLIENT_FOUND_GETTER;
+                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.DUEL_ENTER_INFO_IS_NONE;
                                 break;
 
                             case -3003:
-                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.ERROR_REEDISCLIENT_FOUND_LOGIN;
+                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.DUEL_RESULT_IS_NOT_MATCH_ON_SERVER;
                                 break;
 
                             case -3004:
-                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.ERROR_REEDISCLIENT_KEY_IS_EMPTY;
+                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.DUEL_STATUS_IS_NOT_MATCHED;
                                 break;
 
                             case -3005:
-                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.ERROR_REEDISCLIENT_INSERT_FAIL;
+                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.DUEL_STATUS_IS_NOT_PREPARE;
                                 break;
 
                             case -3006:
-                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.ERROR_REEDISCLIENT_UPDATE_FAIL;
+                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.AI_MATCHING_FAIL;
                                 break;
 
                             case -3007:
-                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.ERROR_REEDISCLIENT_REMOVE_FAIL;
+                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.REJECTED_DUEL_REVENGE;
                                 break;
 
                             case -3008:
-                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.ERROR_REEDISCLIENT_CLIENT_IS_EMPTY;
+                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.MATCH_USERINFO_IS_NONE;
                                 break;
 
                             case -3009:
-                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.ERROR_REEDISCLIENT_INVALID_UPDATE_RMAP;
+                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.MATCH_USER_ENTER_INFO_IS_NONE;
                                 break;
 
                             case -3100:
-                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.ERROR_REDIS_INTERNAL_ERROR;
+                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.UNKOWN_REGTYPE;
                                 break;
 
                             case -3101:
-                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.ERROR_REDIS_INVALID_OPERATION;
+                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.ALREADY_INSERTED_REGID;
                                 break;
 
                             case -3102:
-                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.ERROR_REDIS_API_NO_USE;
+                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.NOT_REGISTERED_ID;
                                 break;
 
                             case -3200:
-                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.ERROR_REDIS_NOT_INITIALIZED;
+                                __dystopia_protocol_packetresult_PACKETRESULTReadValue = global::dystopia.protocol.packetresult.PACKETRESULT.ALREADY_COMPLETE_TUTORIAL;
                                 break;
 
                             // Any number with no case here raises an enum exception through the

@@ -39,24 +39,24 @@ private static void Write(global::dystopia.protocol.item.Item obj, ProtoBuf.Prot
 		if(var2 != (global::dystopia.protocol.constant.ItemType)0){
 			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
 			switch(var2) {
-				case global::dystopia.protocol.constant.ItemType.VOID: ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
-				case global::dystopia.protocol.constant.ItemType.SWORD: ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
-				case global::dystopia.protocol.constant.ItemType.SHoLD: ProtoBuf.ProtoWriter.WriteInt32(11, dest); break;
-				case global::dystopia.protocol.constant.ItemType.HELM: ProtoBuf.ProtoWriter.WriteInt32(12, dest); break;
-				case global::dystopia.protocol.constant.ItemType.ARMOR: ProtoBuf.ProtoWriter.WriteInt32(13, dest); break;
-				case global::dystopia.protocol.constant.ItemType.GLOVE: ProtoBuf.ProtoWriter.WriteInt32(14, dest); break;
-				case global::dystopia.protocol.constant.ItemType.BELT: ProtoBuf.ProtoWriter.WriteInt32(15, dest); break;
-				case global::dystopia.protocol.constant.ItemType.BOOTS: ProtoBuf.ProtoWriter.WriteInt32(16, dest); break;
-				case global::dystopia.protocol.constant.ItemType.HAMMER: ProtoBuf.ProtoWriter.WriteInt32(17, dest); break;
-				case global::dystopia.protocol.constant.ItemType.BOW: ProtoBuf.ProtoWriter.WriteInt32(18, dest); break;
-				case global::dystopia.protocol.constant.ItemType.TONIC: ProtoBuf.ProtoWriter.WriteInt32(21, dest); break;
-				case global::dystopia.protocol.constant.ItemType.BUILDER: ProtoBuf.ProtoWriter.WriteInt32(31, dest); break;
-				case global::dystopia.protocol.constant.ItemType.PIECE: ProtoBuf.ProtoWriter.WriteInt32(41, dest); break;
-				case global::dystopia.protocol.constant.ItemType.HAIR: ProtoBuf.ProtoWriter.WriteInt32(100, dest); break;
-				case global::dystopia.protocol.constant.ItemType.COSTUME: ProtoBuf.ProtoWriter.WriteInt32(101, dest); break;
-				case global::dystopia.protocol.constant.ItemType.POTION: ProtoBuf.ProtoWriter.WriteInt32(102, dest); break;
-				case global::dystopia.protocol.constant.ItemType.MATERIAL: ProtoBuf.ProtoWriter.WriteInt32(103, dest); break;
-				case global::dystopia.protocol.constant.ItemType.BUILDING: ProtoBuf.ProtoWriter.WriteInt32(104, dest); break;
+				case global::dystopia.protocol.constant.ItemType.NotEquipped: ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
+				case global::dystopia.protocol.constant.ItemType.Weapon: ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
+				case global::dystopia.protocol.constant.ItemType.Suit: ProtoBuf.ProtoWriter.WriteInt32(11, dest); break;
+				case global::dystopia.protocol.constant.ItemType.Spine: ProtoBuf.ProtoWriter.WriteInt32(12, dest); break;
+				case global::dystopia.protocol.constant.ItemType.Neck: ProtoBuf.ProtoWriter.WriteInt32(13, dest); break;
+				case global::dystopia.protocol.constant.ItemType.Chest: ProtoBuf.ProtoWriter.WriteInt32(14, dest); break;
+				case global::dystopia.protocol.constant.ItemType.Arm: ProtoBuf.ProtoWriter.WriteInt32(15, dest); break;
+				case global::dystopia.protocol.constant.ItemType.Leg: ProtoBuf.ProtoWriter.WriteInt32(16, dest); break;
+				case global::dystopia.protocol.constant.ItemType.Shell: ProtoBuf.ProtoWriter.WriteInt32(17, dest); break;
+				case global::dystopia.protocol.constant.ItemType.Head: ProtoBuf.ProtoWriter.WriteInt32(18, dest); break;
+				case global::dystopia.protocol.constant.ItemType.Material: ProtoBuf.ProtoWriter.WriteInt32(21, dest); break;
+				case global::dystopia.protocol.constant.ItemType.Chip: ProtoBuf.ProtoWriter.WriteInt32(31, dest); break;
+				case global::dystopia.protocol.constant.ItemType.Sam: ProtoBuf.ProtoWriter.WriteInt32(41, dest); break;
+				case global::dystopia.protocol.constant.ItemType.WeaponCostume: ProtoBuf.ProtoWriter.WriteInt32(100, dest); break;
+				case global::dystopia.protocol.constant.ItemType.SuitCostume: ProtoBuf.ProtoWriter.WriteInt32(101, dest); break;
+				case global::dystopia.protocol.constant.ItemType.BackCostume: ProtoBuf.ProtoWriter.WriteInt32(102, dest); break;
+				case global::dystopia.protocol.constant.ItemType.SamCostume: ProtoBuf.ProtoWriter.WriteInt32(103, dest); break;
+				case global::dystopia.protocol.constant.ItemType.HeadCostume: ProtoBuf.ProtoWriter.WriteInt32(104, dest); break;
 				// An ItemType value that has no case here throws instead of writing an unknown
 				// number.
 				default: ProtoBuf.ProtoWriter.ThrowEnumException(dest, var2); break;
@@ -216,24 +216,24 @@ private static void Write(global::dystopia.protocol.item.Item obj, ProtoBuf.Prot
 		if(var16 != (global::dystopia.protocol.constant.ItemType)0){
 			ProtoBuf.ProtoWriter.WriteFieldHeader(17, ProtoBuf.WireType.Variant, dest);
 			switch(var16) {
-				case global::dystopia.protocol.constant.ItemType.VOID: ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
-				case global::dystopia.protocol.constant.ItemType.SWORD: ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
-				case global::dystopia.protocol.constant.ItemType.SHoLD: ProtoBuf.ProtoWriter.WriteInt32(11, dest); break;
-				case global::dystopia.protocol.constant.ItemType.HELM: ProtoBuf.ProtoWriter.WriteInt32(12, dest); break;
-				case global::dystopia.protocol.constant.ItemType.ARMOR: ProtoBuf.ProtoWriter.WriteInt32(13, dest); break;
-				case global::dystopia.protocol.constant.ItemType.GLOVE: ProtoBuf.ProtoWriter.WriteInt32(14, dest); break;
-				case global::dystopia.protocol.constant.ItemType.BELT: ProtoBuf.ProtoWriter.WriteInt32(15, dest); break;
-				case global::dystopia.protocol.constant.ItemType.BOOTS: ProtoBuf.ProtoWriter.WriteInt32(16, dest); break;
-				case global::dystopia.protocol.constant.ItemType.HAMMER: ProtoBuf.ProtoWriter.WriteInt32(17, dest); break;
-				case global::dystopia.protocol.constant.ItemType.BOW: ProtoBuf.ProtoWriter.WriteInt32(18, dest); break;
-				case global::dystopia.protocol.constant.ItemType.TONIC: ProtoBuf.ProtoWriter.WriteInt32(21, dest); break;
-				case global::dystopia.protocol.constant.ItemType.BUILDER: ProtoBuf.ProtoWriter.WriteInt32(31, dest); break;
-				case global::dystopia.protocol.constant.ItemType.PIECE: ProtoBuf.ProtoWriter.WriteInt32(41, dest); break;
-				case global::dystopia.protocol.constant.ItemType.HAIR: ProtoBuf.ProtoWriter.WriteInt32(100, dest); break;
-				case global::dystopia.protocol.constant.ItemType.COSTUME: ProtoBuf.ProtoWriter.WriteInt32(101, dest); break;
-				case global::dystopia.protocol.constant.ItemType.POTION: ProtoBuf.ProtoWriter.WriteInt32(102, dest); break;
-				case global::dystopia.protocol.constant.ItemType.MATERIAL: ProtoBuf.ProtoWriter.WriteInt32(103, dest); break;
-				case global::dystopia.protocol.constant.ItemType.BUILDING: ProtoBuf.ProtoWriter.WriteInt32(104, dest); break;
+				case global::dystopia.protocol.constant.ItemType.NotEquipped: ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
+				case global::dystopia.protocol.constant.ItemType.Weapon: ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
+				case global::dystopia.protocol.constant.ItemType.Suit: ProtoBuf.ProtoWriter.WriteInt32(11, dest); break;
+				case global::dystopia.protocol.constant.ItemType.Spine: ProtoBuf.ProtoWriter.WriteInt32(12, dest); break;
+				case global::dystopia.protocol.constant.ItemType.Neck: ProtoBuf.ProtoWriter.WriteInt32(13, dest); break;
+				case global::dystopia.protocol.constant.ItemType.Chest: ProtoBuf.ProtoWriter.WriteInt32(14, dest); break;
+				case global::dystopia.protocol.constant.ItemType.Arm: ProtoBuf.ProtoWriter.WriteInt32(15, dest); break;
+				case global::dystopia.protocol.constant.ItemType.Leg: ProtoBuf.ProtoWriter.WriteInt32(16, dest); break;
+				case global::dystopia.protocol.constant.ItemType.Shell: ProtoBuf.ProtoWriter.WriteInt32(17, dest); break;
+				case global::dystopia.protocol.constant.ItemType.Head: ProtoBuf.ProtoWriter.WriteInt32(18, dest); break;
+				case global::dystopia.protocol.constant.ItemType.Material: ProtoBuf.ProtoWriter.WriteInt32(21, dest); break;
+				case global::dystopia.protocol.constant.ItemType.Chip: ProtoBuf.ProtoWriter.WriteInt32(31, dest); break;
+				case global::dystopia.protocol.constant.ItemType.Sam: ProtoBuf.ProtoWriter.WriteInt32(41, dest); break;
+				case global::dystopia.protocol.constant.ItemType.WeaponCostume: ProtoBuf.ProtoWriter.WriteInt32(100, dest); break;
+				case global::dystopia.protocol.constant.ItemType.SuitCostume: ProtoBuf.ProtoWriter.WriteInt32(101, dest); break;
+				case global::dystopia.protocol.constant.ItemType.BackCostume: ProtoBuf.ProtoWriter.WriteInt32(102, dest); break;
+				case global::dystopia.protocol.constant.ItemType.SamCostume: ProtoBuf.ProtoWriter.WriteInt32(103, dest); break;
+				case global::dystopia.protocol.constant.ItemType.HeadCostume: ProtoBuf.ProtoWriter.WriteInt32(104, dest); break;
 				default: ProtoBuf.ProtoWriter.ThrowEnumException(dest, var16); break;
 			}
 		} else {
@@ -324,24 +324,24 @@ private static void Write(global::dystopia.protocol.item.Item obj, ProtoBuf.Prot
 				// Only the listed wire numbers map to an ItemType. Any other number throws rather
 				// than storing an undefined enum value.
 				switch (var22) {
-					case 0: var23 = global::dystopia.protocol.constant.ItemType.VOID; break;
-					case 1: var23 = global::dystopia.protocol.constant.ItemType.SWORD; break;
-					case 11: var23 = global::dystopia.protocol.constant.ItemType.SHoLD; break;
-					case 12: var23 = global::dystopia.protocol.constant.ItemType.HELM; break;
-					case 13: var23 = global::dystopia.protocol.constant.ItemType.ARMOR; break;
-					case 14: var23 = global::dystopia.protocol.constant.ItemType.GLOVE; break;
-					case 15: var23 = global::dystopia.protocol.constant.ItemType.BELT; break;
-					case 16: var23 = global::dystopia.protocol.constant.ItemType.BOOTS; break;
-					case 17: var23 = global::dystopia.protocol.constant.ItemType.HAMMER; break;
-					case 18: var23 = global::dystopia.protocol.constant.ItemType.BOW; break;
-					case 21: var23 = global::dystopia.protocol.constant.ItemType.TONIC; break;
-					case 31: var23 = global::dystopia.protocol.constant.ItemType.BUILDER; break;
-					case 41: var23 = global::dystopia.protocol.constant.ItemType.PIECE; break;
-					case 100: var23 = global::dystopia.protocol.constant.ItemType.HAIR; break;
-					case 101: var23 = global::dystopia.protocol.constant.ItemType.COSTUME; break;
-					case 102: var23 = global::dystopia.protocol.constant.ItemType.POTION; break;
-					case 103: var23 = global::dystopia.protocol.constant.ItemType.MATERIAL; break;
-					case 104: var23 = global::dystopia.protocol.constant.ItemType.BUILDING; break;
+					case 0: var23 = global::dystopia.protocol.constant.ItemType.NotEquipped; break;
+					case 1: var23 = global::dystopia.protocol.constant.ItemType.Weapon; break;
+					case 11: var23 = global::dystopia.protocol.constant.ItemType.Suit; break;
+					case 12: var23 = global::dystopia.protocol.constant.ItemType.Spine; break;
+					case 13: var23 = global::dystopia.protocol.constant.ItemType.Neck; break;
+					case 14: var23 = global::dystopia.protocol.constant.ItemType.Chest; break;
+					case 15: var23 = global::dystopia.protocol.constant.ItemType.Arm; break;
+					case 16: var23 = global::dystopia.protocol.constant.ItemType.Leg; break;
+					case 17: var23 = global::dystopia.protocol.constant.ItemType.Shell; break;
+					case 18: var23 = global::dystopia.protocol.constant.ItemType.Head; break;
+					case 21: var23 = global::dystopia.protocol.constant.ItemType.Material; break;
+					case 31: var23 = global::dystopia.protocol.constant.ItemType.Chip; break;
+					case 41: var23 = global::dystopia.protocol.constant.ItemType.Sam; break;
+					case 100: var23 = global::dystopia.protocol.constant.ItemType.WeaponCostume; break;
+					case 101: var23 = global::dystopia.protocol.constant.ItemType.SuitCostume; break;
+					case 102: var23 = global::dystopia.protocol.constant.ItemType.BackCostume; break;
+					case 103: var23 = global::dystopia.protocol.constant.ItemType.SamCostume; break;
+					case 104: var23 = global::dystopia.protocol.constant.ItemType.HeadCostume; break;
 					default: source.ThrowEnumException(typeof(global::dystopia.protocol.constant.ItemType), var22); break;
 				}
 				obj.item_type = var23;
@@ -515,24 +515,24 @@ private static void Write(global::dystopia.protocol.item.Item obj, ProtoBuf.Prot
 				// dystopia.protocol.item.Item.status is Enum
 				var37 = source.ReadInt32();
 				switch (var37) {
-					case 0: var38 = global::dystopia.protocol.constant.ItemType.VOID; break;
-					case 1: var38 = global::dystopia.protocol.constant.ItemType.SWORD; break;
-					case 11: var38 = global::dystopia.protocol.constant.ItemType.SHoLD; break;
-					case 12: var38 = global::dystopia.protocol.constant.ItemType.HELM; break;
-					case 13: var38 = global::dystopia.protocol.constant.ItemType.ARMOR; break;
-					case 14: var38 = global::dystopia.protocol.constant.ItemType.GLOVE; break;
-					case 15: var38 = global::dystopia.protocol.constant.ItemType.BELT; break;
-					case 16: var38 = global::dystopia.protocol.constant.ItemType.BOOTS; break;
-					case 17: var38 = global::dystopia.protocol.constant.ItemType.HAMMER; break;
-					case 18: var38 = global::dystopia.protocol.constant.ItemType.BOW; break;
-					case 21: var38 = global::dystopia.protocol.constant.ItemType.TONIC; break;
-					case 31: var38 = global::dystopia.protocol.constant.ItemType.BUILDER; break;
-					case 41: var38 = global::dystopia.protocol.constant.ItemType.PIECE; break;
-					case 100: var38 = global::dystopia.protocol.constant.ItemType.HAIR; break;
-					case 101: var38 = global::dystopia.protocol.constant.ItemType.COSTUME; break;
-					case 102: var38 = global::dystopia.protocol.constant.ItemType.POTION; break;
-					case 103: var38 = global::dystopia.protocol.constant.ItemType.MATERIAL; break;
-					case 104: var38 = global::dystopia.protocol.constant.ItemType.BUILDING; break;
+					case 0: var38 = global::dystopia.protocol.constant.ItemType.NotEquipped; break;
+					case 1: var38 = global::dystopia.protocol.constant.ItemType.Weapon; break;
+					case 11: var38 = global::dystopia.protocol.constant.ItemType.Suit; break;
+					case 12: var38 = global::dystopia.protocol.constant.ItemType.Spine; break;
+					case 13: var38 = global::dystopia.protocol.constant.ItemType.Neck; break;
+					case 14: var38 = global::dystopia.protocol.constant.ItemType.Chest; break;
+					case 15: var38 = global::dystopia.protocol.constant.ItemType.Arm; break;
+					case 16: var38 = global::dystopia.protocol.constant.ItemType.Leg; break;
+					case 17: var38 = global::dystopia.protocol.constant.ItemType.Shell; break;
+					case 18: var38 = global::dystopia.protocol.constant.ItemType.Head; break;
+					case 21: var38 = global::dystopia.protocol.constant.ItemType.Material; break;
+					case 31: var38 = global::dystopia.protocol.constant.ItemType.Chip; break;
+					case 41: var38 = global::dystopia.protocol.constant.ItemType.Sam; break;
+					case 100: var38 = global::dystopia.protocol.constant.ItemType.WeaponCostume; break;
+					case 101: var38 = global::dystopia.protocol.constant.ItemType.SuitCostume; break;
+					case 102: var38 = global::dystopia.protocol.constant.ItemType.BackCostume; break;
+					case 103: var38 = global::dystopia.protocol.constant.ItemType.SamCostume; break;
+					case 104: var38 = global::dystopia.protocol.constant.ItemType.HeadCostume; break;
 					default: source.ThrowEnumException(typeof(global::dystopia.protocol.constant.ItemType), var37); break;
 				}
 				obj.status = var38;

@@ -18,15 +18,15 @@ public sealed partial class ProtoBufDLL : TypeModel
         ProtoBuf.ProtoWriter.WriteFieldHeader(1,ProtoBuf.WireType.Variant,writer);
         // Only the two known platform values are mapped to their integers; any other enum value
         // throws rather than putting an unknown number on the wire.
-        if(platform == dystopia.protocol.constant.PLATFORM.PLATFORM_WINDOWS)
+        if(platform == dystopia.protocol.constant.PLATFORM.DYSTOPIA)
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int)dystopia.protocol.constant.PLATFORM.PLATFORM_WINDOWS,writer);
+            ProtoBuf.ProtoWriter.WriteInt32((int)dystopia.protocol.constant.PLATFORM.DYSTOPIA,writer);
         }
         else
         {
-            if(platform == dystopia.protocol.constant.PLATFORM.PLATFORM_ANDROID)
+            if(platform == dystopia.protocol.constant.PLATFORM.DYSTOPIA_BUILD)
             {
-                ProtoBuf.ProtoWriter.WriteInt32((int)dystopia.protocol.constant.PLATFORM.PLATFORM_ANDROID,writer);
+                ProtoBuf.ProtoWriter.WriteInt32((int)dystopia.protocol.constant.PLATFORM.DYSTOPIA_BUILD,writer);
             }
             else
             {
@@ -36,20 +36,20 @@ public sealed partial class ProtoBufDLL : TypeModel
         dystopia.protocol.login.RegistType regType = obj.regType;
         // REGIST_FREE is treated as the default and left off the wire, so a reader that never sees
         // field 2 must leave regType at its zero value for the round trip to hold.
-        if(regType != dystopia.protocol.login.RegistType.REGIST_FREE)
+        if(regType != dystopia.protocol.login.RegistType.IMEI)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2,ProtoBuf.WireType.Variant,writer);
             // This branch cannot be taken under the outer check, since REGIST_FREE was already
             // excluded; the remaining choices are REGIST_FACEBOOK or a throw.
-            if(regType == dystopia.protocol.login.RegistType.REGIST_FREE)
+            if(regType == dystopia.protocol.login.RegistType.IMEI)
             {
-                ProtoBuf.ProtoWriter.WriteInt32((int)dystopia.protocol.login.RegistType.REGIST_FREE,writer);
+                ProtoBuf.ProtoWriter.WriteInt32((int)dystopia.protocol.login.RegistType.IMEI,writer);
             }
             else
             {
-                if(regType == dystopia.protocol.login.RegistType.REGIST_FACEBOOK)
+                if(regType == dystopia.protocol.login.RegistType.Facebook)
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32((int)dystopia.protocol.login.RegistType.REGIST_FACEBOOK,writer);
+                    ProtoBuf.ProtoWriter.WriteInt32((int)dystopia.protocol.login.RegistType.Facebook,writer);
                 }
                 else
                 {
@@ -114,13 +114,13 @@ public sealed partial class ProtoBufDLL : TypeModel
                 // ignored.
                 if(rawValue == 0)
                 {
-                    platform = dystopia.protocol.constant.PLATFORM.PLATFORM_WINDOWS;
+                    platform = dystopia.protocol.constant.PLATFORM.DYSTOPIA;
                 }
                 else
                 {
                     if(rawValue == 1)
                     {
-                        platform = dystopia.protocol.constant.PLATFORM.PLATFORM_ANDROID;
+                        platform = dystopia.protocol.constant.PLATFORM.DYSTOPIA_BUILD;
                     }
                     else
                     {
@@ -144,13 +144,13 @@ public sealed partial class ProtoBufDLL : TypeModel
                     rawValue = reader.ReadInt32();
                     if(rawValue == 0)
                     {
-                        regType = dystopia.protocol.login.RegistType.REGIST_FREE;
+                        regType = dystopia.protocol.login.RegistType.IMEI;
                     }
                     else
                     {
                         if(rawValue == 1)
                         {
-                            regType = dystopia.protocol.login.RegistType.REGIST_FACEBOOK;
+                            regType = dystopia.protocol.login.RegistType.Facebook;
                         }
                         else
                         {
@@ -230,15 +230,15 @@ public sealed partial class ProtoBufDLL : TypeModel
         // or Android.
         dystopia.protocol.constant.PLATFORM platform = obj.platform;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1,ProtoBuf.WireType.Variant,writer);
-        if(platform == dystopia.protocol.constant.PLATFORM.PLATFORM_WINDOWS)
+        if(platform == dystopia.protocol.constant.PLATFORM.DYSTOPIA)
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int)dystopia.protocol.constant.PLATFORM.PLATFORM_WINDOWS,writer);
+            ProtoBuf.ProtoWriter.WriteInt32((int)dystopia.protocol.constant.PLATFORM.DYSTOPIA,writer);
         }
         else
         {
-            if(platform == dystopia.protocol.constant.PLATFORM.PLATFORM_ANDROID)
+            if(platform == dystopia.protocol.constant.PLATFORM.DYSTOPIA_BUILD)
             {
-                ProtoBuf.ProtoWriter.WriteInt32((int)dystopia.protocol.constant.PLATFORM.PLATFORM_ANDROID,writer);
+                ProtoBuf.ProtoWriter.WriteInt32((int)dystopia.protocol.constant.PLATFORM.DYSTOPIA_BUILD,writer);
             }
             else
             {
@@ -277,18 +277,18 @@ public sealed partial class ProtoBufDLL : TypeModel
         dystopia.protocol.login.RegistType regType = obj.regType;
         // Registration type and account id use field numbers 100 and 101 here, not 2 and 3 as in
         // account creation, so the numbers must not be copied between message types.
-        if(regType != dystopia.protocol.login.RegistType.REGIST_FREE)
+        if(regType != dystopia.protocol.login.RegistType.IMEI)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(100,ProtoBuf.WireType.Variant,writer);
-            if(regType == dystopia.protocol.login.RegistType.REGIST_FREE)
+            if(regType == dystopia.protocol.login.RegistType.IMEI)
             {
-                ProtoBuf.ProtoWriter.WriteInt32((int)dystopia.protocol.login.RegistType.REGIST_FREE,writer);
+                ProtoBuf.ProtoWriter.WriteInt32((int)dystopia.protocol.login.RegistType.IMEI,writer);
             }
             else
             {
-                if(regType == dystopia.protocol.login.RegistType.REGIST_FACEBOOK)
+                if(regType == dystopia.protocol.login.RegistType.Facebook)
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32((int)dystopia.protocol.login.RegistType.REGIST_FACEBOOK,writer);
+                    ProtoBuf.ProtoWriter.WriteInt32((int)dystopia.protocol.login.RegistType.Facebook,writer);
                 }
                 else
                 {
@@ -328,13 +328,13 @@ public sealed partial class ProtoBufDLL : TypeModel
                 rawValue = reader.ReadInt32();
                 if(rawValue == 0)
                 {
-                    platform = dystopia.protocol.constant.PLATFORM.PLATFORM_WINDOWS;
+                    platform = dystopia.protocol.constant.PLATFORM.DYSTOPIA;
                 }
                 else
                 {
                     if(rawValue == 1)
                     {
-                        platform = dystopia.protocol.constant.PLATFORM.PLATFORM_ANDROID;
+                        platform = dystopia.protocol.constant.PLATFORM.DYSTOPIA_BUILD;
                     }
                     else
                     {
@@ -414,13 +414,13 @@ public sealed partial class ProtoBufDLL : TypeModel
                                 rawValue = reader.ReadInt32();
                                 if(rawValue == 0)
                                 {
-                                    regType = dystopia.protocol.login.RegistType.REGIST_FREE;
+                                    regType = dystopia.protocol.login.RegistType.IMEI;
                                 }
                                 else
                                 {
                                     if(rawValue == 1)
                                     {
-                                        regType = dystopia.protocol.login.RegistType.REGIST_FACEBOOK;
+                                        regType = dystopia.protocol.login.RegistType.Facebook;
                                     }
                                     else
                                     {
@@ -479,18 +479,18 @@ public sealed partial class ProtoBufDLL : TypeModel
         // In this message registration type is field 1 and regId is field 2; REGIST_FREE is again
         // left off the wire as the default.
         dystopia.protocol.login.RegistType regType = obj.regType;
-        if(regType != dystopia.protocol.login.RegistType.REGIST_FREE)
+        if(regType != dystopia.protocol.login.RegistType.IMEI)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1,ProtoBuf.WireType.Variant,writer);
-            if(regType == dystopia.protocol.login.RegistType.REGIST_FREE)
+            if(regType == dystopia.protocol.login.RegistType.IMEI)
             {
-                ProtoBuf.ProtoWriter.WriteInt32((int)dystopia.protocol.login.RegistType.REGIST_FREE,writer);
+                ProtoBuf.ProtoWriter.WriteInt32((int)dystopia.protocol.login.RegistType.IMEI,writer);
             }
             else
             {
-                if(regType == dystopia.protocol.login.RegistType.REGIST_FACEBOOK)
+                if(regType == dystopia.protocol.login.RegistType.Facebook)
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32((int)dystopia.protocol.login.RegistType.REGIST_FACEBOOK,writer);
+                    ProtoBuf.ProtoWriter.WriteInt32((int)dystopia.protocol.login.RegistType.Facebook,writer);
                 }
                 else
                 {
@@ -532,13 +532,13 @@ public sealed partial class ProtoBufDLL : TypeModel
                 rawValue = reader.ReadInt32();
                 if(rawValue == 0)
                 {
-                    regType = dystopia.protocol.login.RegistType.REGIST_FREE;
+                    regType = dystopia.protocol.login.RegistType.IMEI;
                 }
                 else
                 {
                     if(rawValue == 1)
                     {
-                        regType = dystopia.protocol.login.RegistType.REGIST_FACEBOOK;
+                        regType = dystopia.protocol.login.RegistType.Facebook;
                     }
                     else
                     {
@@ -593,18 +593,18 @@ public sealed partial class ProtoBufDLL : TypeModel
         // Wire layout is the same as for the registration check: regType as field 1, omitted when
         // REGIST_FREE, and regId as field 2.
         dystopia.protocol.login.RegistType regType = obj.regType;
-        if(regType != dystopia.protocol.login.RegistType.REGIST_FREE)
+        if(regType != dystopia.protocol.login.RegistType.IMEI)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1,ProtoBuf.WireType.Variant,writer);
-            if(regType == dystopia.protocol.login.RegistType.REGIST_FREE)
+            if(regType == dystopia.protocol.login.RegistType.IMEI)
             {
-                ProtoBuf.ProtoWriter.WriteInt32((int)dystopia.protocol.login.RegistType.REGIST_FREE,writer);
+                ProtoBuf.ProtoWriter.WriteInt32((int)dystopia.protocol.login.RegistType.IMEI,writer);
             }
             else
             {
-                if(regType == dystopia.protocol.login.RegistType.REGIST_FACEBOOK)
+                if(regType == dystopia.protocol.login.RegistType.Facebook)
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32((int)dystopia.protocol.login.RegistType.REGIST_FACEBOOK,writer);
+                    ProtoBuf.ProtoWriter.WriteInt32((int)dystopia.protocol.login.RegistType.Facebook,writer);
                 }
                 else
                 {
@@ -646,13 +646,13 @@ public sealed partial class ProtoBufDLL : TypeModel
                 rawValue = reader.ReadInt32();
                 if(rawValue == 0)
                 {
-                    regType = dystopia.protocol.login.RegistType.REGIST_FREE;
+                    regType = dystopia.protocol.login.RegistType.IMEI;
                 }
                 else
                 {
                     if(rawValue == 1)
                     {
-                        regType = dystopia.protocol.login.RegistType.REGIST_FACEBOOK;
+                        regType = dystopia.protocol.login.RegistType.Facebook;
                     }
                     else
                     {
@@ -706,15 +706,15 @@ public sealed partial class ProtoBufDLL : TypeModel
         }
         dystopia.protocol.constant.PLATFORM platform = obj.platform;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1,ProtoBuf.WireType.Variant,writer);
-        if(platform == dystopia.protocol.constant.PLATFORM.PLATFORM_WINDOWS)
+        if(platform == dystopia.protocol.constant.PLATFORM.DYSTOPIA)
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int)dystopia.protocol.constant.PLATFORM.PLATFORM_WINDOWS,writer);
+            ProtoBuf.ProtoWriter.WriteInt32((int)dystopia.protocol.constant.PLATFORM.DYSTOPIA,writer);
         }
         else
         {
-            if(platform == dystopia.protocol.constant.PLATFORM.PLATFORM_ANDROID)
+            if(platform == dystopia.protocol.constant.PLATFORM.DYSTOPIA_BUILD)
             {
-                ProtoBuf.ProtoWriter.WriteInt32((int)dystopia.protocol.constant.PLATFORM.PLATFORM_ANDROID,writer);
+                ProtoBuf.ProtoWriter.WriteInt32((int)dystopia.protocol.constant.PLATFORM.DYSTOPIA_BUILD,writer);
             }
             else
             {
@@ -770,18 +770,18 @@ public sealed partial class ProtoBufDLL : TypeModel
         // In login, registration type and account id move to fields 200 and 201; the reader below
         // must use the same numbers.
         dystopia.protocol.login.RegistType regType = obj.regType;
-        if(regType != dystopia.protocol.login.RegistType.REGIST_FREE)
+        if(regType != dystopia.protocol.login.RegistType.IMEI)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(200,ProtoBuf.WireType.Variant,writer);
-            if(regType == dystopia.protocol.login.RegistType.REGIST_FREE)
+            if(regType == dystopia.protocol.login.RegistType.IMEI)
             {
-                ProtoBuf.ProtoWriter.WriteInt32((int)dystopia.protocol.login.RegistType.REGIST_FREE,writer);
+                ProtoBuf.ProtoWriter.WriteInt32((int)dystopia.protocol.login.RegistType.IMEI,writer);
             }
             else
             {
-                if(regType == dystopia.protocol.login.RegistType.REGIST_FACEBOOK)
+                if(regType == dystopia.protocol.login.RegistType.Facebook)
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32((int)dystopia.protocol.login.RegistType.REGIST_FACEBOOK,writer);
+                    ProtoBuf.ProtoWriter.WriteInt32((int)dystopia.protocol.login.RegistType.Facebook,writer);
                 }
                 else
                 {
@@ -825,13 +825,13 @@ public sealed partial class ProtoBufDLL : TypeModel
                 rawValue = reader.ReadInt32();
                 if(rawValue == 0)
                 {
-                    platform = dystopia.protocol.constant.PLATFORM.PLATFORM_WINDOWS;
+                    platform = dystopia.protocol.constant.PLATFORM.DYSTOPIA;
                 }
                 else
                 {
                     if(rawValue == 1)
                     {
-                        platform = dystopia.protocol.constant.PLATFORM.PLATFORM_ANDROID;
+                        platform = dystopia.protocol.constant.PLATFORM.DYSTOPIA_BUILD;
                     }
                     else
                     {
@@ -938,13 +938,13 @@ public sealed partial class ProtoBufDLL : TypeModel
                                         rawValue = reader.ReadInt32();
                                         if(rawValue == 0)
                                         {
-                                            regType = dystopia.protocol.login.RegistType.REGIST_FREE;
+                                            regType = dystopia.protocol.login.RegistType.IMEI;
                                         }
                                         else
                                         {
                                             if(rawValue == 1)
                                             {
-                                                regType = dystopia.protocol.login.RegistType.REGIST_FACEBOOK;
+                                                regType = dystopia.protocol.login.RegistType.Facebook;
                                             }
                                             else
                                             {

@@ -1,5 +1,5 @@
 using ProtoBuf.Meta;
-public sealed class ProtoBufDLL : TypeModel
+public sealed partial class ProtoBufDLL : TypeModel
 {	
 	/// <summary>
 	/// Fills obj from the reader and returns it; when obj is null a new RGenerateAccount is created

@@ -21,7 +21,7 @@ public sealed partial class ProtoBufDLL : TypeModel
         // The header goes out before the value is chosen. If the value turns out to be unmapped,
         // the exception is thrown after the header, so the writer holds a field with no payload. A
         // failed call's output must be discarded, not sent.
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         // Each enum member maps to a fixed wire number rather than its own numeric value. These
         // numbers are the contract with the reading side. Changing, reusing or reordering one
         // changes what every reader decodes, so new members need their own unused number and a
@@ -33,489 +33,489 @@ public sealed partial class ProtoBufDLL : TypeModel
             // SUCCESS is written explicitly as 0 even though 0 is the protobuf default. Field 1 is
             // therefore always present, and a reader can tell "success" apart from "result not
             // sent".
-            case dystopia.protocol.packetresult.PACKETRESULT.SUCCESS:
+            case dystopia.protocol.packetresult.PACKETRESULT.RESULT_OK:
                 ProtoWriter.WriteInt32(0, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.FAIL:
+            case dystopia.protocol.packetresult.PACKETRESULT.UNKNOWN_ERROR:
                 ProtoWriter.WriteInt32(-1, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.INVALIDVALUE:
+            case dystopia.protocol.packetresult.PACKETRESULT.VERSION_IS_LOWER:
                 ProtoWriter.WriteInt32(-2, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.ALREADYPROCESSED:
+            case dystopia.protocol.packetresult.PACKETRESULT.GAMEDATA_VERSION_IS_NOT_MATCHED:
                 ProtoWriter.WriteInt32(-3, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.INVALIDPACKET:
+            case dystopia.protocol.packetresult.PACKETRESULT.PACKET_ERROR:
                 ProtoWriter.WriteInt32(-10, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.INVALIDPROTOCOL:
+            case dystopia.protocol.packetresult.PACKETRESULT.INVALIDE_PLATFORM_ERROR:
                 ProtoWriter.WriteInt32(-11, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.NOTLOGIN:
+            case dystopia.protocol.packetresult.PACKETRESULT.DB_SELECTION_FAILED:
                 ProtoWriter.WriteInt32(-12, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.NOPERMISSION:
+            case dystopia.protocol.packetresult.PACKETRESULT.COST_NOT_ENOUGH:
                 ProtoWriter.WriteInt32(-13, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.DONTEXIST:
+            case dystopia.protocol.packetresult.PACKETRESULT.COST_LIMIT_OVER:
                 ProtoWriter.WriteInt32(-14, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.FINDDONTEXIST:
+            case dystopia.protocol.packetresult.PACKETRESULT.COST_NOT_MATCHED:
                 ProtoWriter.WriteInt32(-15, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.ALREADYEXIST:
+            case dystopia.protocol.packetresult.PACKETRESULT.COST_TYPE_NOT_MATCHED:
                 ProtoWriter.WriteInt32(-16, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.NAMEALREADYEXIST:
+            case dystopia.protocol.packetresult.PACKETRESULT.NOT_END_TIME:
                 ProtoWriter.WriteInt32(-17, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.NOTFREE:
+            case dystopia.protocol.packetresult.PACKETRESULT.CHARACTER_STATUS_IS_NOT_NORMAL:
                 ProtoWriter.WriteInt32(-18, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.ALREADYFULL:
+            case dystopia.protocol.packetresult.PACKETRESULT.STATUS_NOT_ENTER:
                 ProtoWriter.WriteInt32(-19, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.ALREADYEMPTY:
+            case dystopia.protocol.packetresult.PACKETRESULT.ABNORMAL_VALUES:
                 ProtoWriter.WriteInt32(-20, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.RANGEOVER:
+            case dystopia.protocol.packetresult.PACKETRESULT.REQUESTDATA_NOT_MATCHED:
                 ProtoWriter.WriteInt32(-21, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.NOTENOUGH:
+            case dystopia.protocol.packetresult.PACKETRESULT.DATA_SELECTION_FAILED:
                 ProtoWriter.WriteInt32(-22, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.NOMONEY:
+            case dystopia.protocol.packetresult.PACKETRESULT.UNKNOWN_REWARD_TYPE:
                 ProtoWriter.WriteInt32(-23, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.ISFULL:
+            case dystopia.protocol.packetresult.PACKETRESULT.CHARACTER_NOT_MATCHED:
                 ProtoWriter.WriteInt32(-24, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.ISEMPTY:
+            case dystopia.protocol.packetresult.PACKETRESULT.ITEM_NOT_MATCHED:
                 ProtoWriter.WriteInt32(-25, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.NOTCONNECTED:
+            case dystopia.protocol.packetresult.PACKETRESULT.EXPIRE_TIME_OUT:
                 ProtoWriter.WriteInt32(-26, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.DISCONNECTED:
+            case dystopia.protocol.packetresult.PACKETRESULT.EXCEEDING_USE_COUNT:
                 ProtoWriter.WriteInt32(-27, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.DEAD:
+            case dystopia.protocol.packetresult.PACKETRESULT.ITEM_IS_LOCKED:
                 ProtoWriter.WriteInt32(-28, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.ISDEAD:
+            case dystopia.protocol.packetresult.PACKETRESULT.ITEM_STATUS_IS_EQUIP:
                 ProtoWriter.WriteInt32(-29, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.ALIVE:
+            case dystopia.protocol.packetresult.PACKETRESULT.USE_COUNT_REMAINS:
                 ProtoWriter.WriteInt32(-30, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.CANCEL:
+            case dystopia.protocol.packetresult.PACKETRESULT.CHARACTER_LEVEL_IS_NOT_UNLOCKED:
                 ProtoWriter.WriteInt32(-31, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.CANCELTIMEOVER:
+            case dystopia.protocol.packetresult.PACKETRESULT.SYNAPSE_NOT_MATCHED:
                 ProtoWriter.WriteInt32(-32, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.NONAME:
+            case dystopia.protocol.packetresult.PACKETRESULT.MATERIAL_IS_NOT_MATERIALTYPE:
                 ProtoWriter.WriteInt32(-33, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.NOJOB:
+            case dystopia.protocol.packetresult.PACKETRESULT.MATERIAL_ITEM_NOT_ENOUGH:
                 ProtoWriter.WriteInt32(-34, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.CANTRECALC:
+            case dystopia.protocol.packetresult.PACKETRESULT.MATERIAL_ITEM_COUNT_DIFFERENT:
                 ProtoWriter.WriteInt32(-35, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.CANTCHANGE:
+            case dystopia.protocol.packetresult.PACKETRESULT.INVENTORY_IS_FULL:
                 ProtoWriter.WriteInt32(-36, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.CHANGENAME:
+            case dystopia.protocol.packetresult.PACKETRESULT.UNKNOWN_USER:
                 ProtoWriter.WriteInt32(-37, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.CANTMOVE:
+            case dystopia.protocol.packetresult.PACKETRESULT.ITEM_DOES_NOT_EXIST:
                 ProtoWriter.WriteInt32(-38, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.USER_NONAME:
+            case dystopia.protocol.packetresult.PACKETRESULT.ACCOUNT_INFO_IS_NONE:
                 ProtoWriter.WriteInt32(-100, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.USER_NOPASSWORD:
+            case dystopia.protocol.packetresult.PACKETRESULT.PASSWORD_NOT_MATCHED:
                 ProtoWriter.WriteInt32(-101, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.USER_INVALIDID:
+            case dystopia.protocol.packetresult.PACKETRESULT.ALEADY_GENERATED_ACCOUNT_ID:
                 ProtoWriter.WriteInt32(-200, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.USER_INVALIDPASSWORD:
+            case dystopia.protocol.packetresult.PACKETRESULT.DUPLICATED_NICKNAME:
                 ProtoWriter.WriteInt32(-201, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.USER_INVALIDACCESSINFO:
+            case dystopia.protocol.packetresult.PACKETRESULT.CAN_TAKES_GOLD_OVER:
                 ProtoWriter.WriteInt32(-300, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.USER_CANTACCESS:
+            case dystopia.protocol.packetresult.PACKETRESULT.STAGE_STATUS_IS_NOT_NORMAL:
                 ProtoWriter.WriteInt32(-301, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.USER_CANTMODIFYNAME:
+            case dystopia.protocol.packetresult.PACKETRESULT.CAN_TAKES_EXP_OVER:
                 ProtoWriter.WriteInt32(-302, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.USER_CANTMODIFYPW:
+            case dystopia.protocol.packetresult.PACKETRESULT.UNKNOWN_ENEMY_DROP_ITEM:
                 ProtoWriter.WriteInt32(-303, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.USER_INVALIDEMAIL:
+            case dystopia.protocol.packetresult.PACKETRESULT.BEFORE_STAGE_NOT_CLEARED:
                 ProtoWriter.WriteInt32(-304, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.USER_INVALIDVALIDATIONINFO:
+            case dystopia.protocol.packetresult.PACKETRESULT.ENEMY_DROP_ITEM_LIMIT_OVER:
                 ProtoWriter.WriteInt32(-305, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.USER_INVALIDVALIDATIONKEY:
+            case dystopia.protocol.packetresult.PACKETRESULT.ALREADY_ENTER_TRAINING:
                 ProtoWriter.WriteInt32(-400, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.USER_TIMEOVER_ISSUEVALIDATIONKEY:
+            case dystopia.protocol.packetresult.PACKETRESULT.TRAINING_STATUS_IS_NOT_TRAINING:
                 ProtoWriter.WriteInt32(-401, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.USER_CHARACTERLIMIT:
+            case dystopia.protocol.packetresult.PACKETRESULT.IMPOSSIBLE_TRAINING_CHARACTER_LEVEL:
                 ProtoWriter.WriteInt32(-402, writer);
                 break;
             // This case writes a positive number, unlike its neighbours. A reader that compares
             // against the written value must use the same sign to decode it.
-            case dystopia.protocol.packetresult.PACKETRESULT.CHARACTER_NONAME:
+            case dystopia.protocol.packetresult.PACKETRESULT.SKILLPOINT_NOT_ENOUGH:
                 ProtoWriter.WriteInt32(500, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.CHARACTER_INVALIDAID:
+            case dystopia.protocol.packetresult.PACKETRESULT.ALREADY_LEARNED_SKILL:
                 ProtoWriter.WriteInt32(-501, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.CHARACTER_INVALIDCHARACTERIDX:
+            case dystopia.protocol.packetresult.PACKETRESULT.ACTIVE_LEVEL_IS_OVER:
                 ProtoWriter.WriteInt32(-502, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.CHARACTER_INVALIDSELECTIDX:
+            case dystopia.protocol.packetresult.PACKETRESULT.DUPLICATED_LEADING_SKILL:
                 ProtoWriter.WriteInt32(-503, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.CHARACTER_MAKEOUTLIMIT:
+            case dystopia.protocol.packetresult.PACKETRESULT.NOT_LEARN_LEADINGSKILL:
                 ProtoWriter.WriteInt32(-504, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.CHARACTER_FIRSTMAKEEVER:
+            case dystopia.protocol.packetresult.PACKETRESULT.SKILL_POINT_NOT_MATCHED:
                 ProtoWriter.WriteInt32(-505, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.CHARACTER_INVALIDGENDER:
+            case dystopia.protocol.packetresult.PACKETRESULT.SKILL_CATEGORY_NOT_MATCHED:
                 ProtoWriter.WriteInt32(-506, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.CHARACTER_INVALIDSUBJOB:
+            case dystopia.protocol.packetresult.PACKETRESULT.SKILL_CHARACTERID_NOT_MATCHED:
                 ProtoWriter.WriteInt32(-507, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.ITEM_ERROR:
+            case dystopia.protocol.packetresult.PACKETRESULT.QUEST_STATUS_IS_NOT_STANBY:
                 ProtoWriter.WriteInt32(-600, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.RP_NORP:
+            case dystopia.protocol.packetresult.PACKETRESULT.ITEM_SELL_COUNT_NOT_ENOUGH:
                 ProtoWriter.WriteInt32(-700, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.PARTY_NOLH:
+            case dystopia.protocol.packetresult.PACKETRESULT.IMPOSSIBLE_REINFORCE_ITEM:
                 ProtoWriter.WriteInt32(-800, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.PARTY_INVALIDPARTYID:
+            case dystopia.protocol.packetresult.PACKETRESULT.IMPOSSIBLE_MATERIAL_ITEM:
                 ProtoWriter.WriteInt32(-801, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.PARTY_CANTMOVELH:
+            case dystopia.protocol.packetresult.PACKETRESULT.REINFORCE_ITEM_ISLOCK:
                 ProtoWriter.WriteInt32(-802, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.PARTY_CANTRECRUIT:
+            case dystopia.protocol.packetresult.PACKETRESULT.REINFORCE_ITEM_MAXIMUN_REINFORCENUM:
                 ProtoWriter.WriteInt32(-803, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.PARTY_ACCEPT_ALREADYUSED:
+            case dystopia.protocol.packetresult.PACKETRESULT.DIFFERENT_ITEMCOLUMNTYPE:
                 ProtoWriter.WriteInt32(-804, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.CONNECT_INVALIDUID:
+            case dystopia.protocol.packetresult.PACKETRESULT.ENTERED_PRESET_IS_NOT_MATCHED:
                 ProtoWriter.WriteInt32(-900, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.CONNECT_INVALIDSECURITYKEY:
+            case dystopia.protocol.packetresult.PACKETRESULT.TAKEGOLD_IS_UNDER_THAN_KILLINFO:
                 ProtoWriter.WriteInt32(-901, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.CONNECT_INVALID:
+            case dystopia.protocol.packetresult.PACKETRESULT.TAKEGOLD_IS_OVER_THAN_KILLINFO:
                 ProtoWriter.WriteInt32(-902, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.CONNECT_ACCEPT_ALREADYPROCESSED:
+            case dystopia.protocol.packetresult.PACKETRESULT.DIFFERENT_TAKESEXPSUM_AND_TAKEEXP:
                 ProtoWriter.WriteInt32(-903, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.FIELD_CANTENTER:
+            case dystopia.protocol.packetresult.PACKETRESULT.LASTE_CLEARDED_STAGE_IS_NOT_UNLOCKED:
                 ProtoWriter.WriteInt32(-1000, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.INTERREGION_INVALIDREGIONINFO:
+            case dystopia.protocol.packetresult.PACKETRESULT.CLEAR_REWARD_INFO_IS_NONE:
                 ProtoWriter.WriteInt32(-1010, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.INTERREGION_ACCEPT_ALREADYPROCESSED:
+            case dystopia.protocol.packetresult.PACKETRESULT.ALREADY_TAKED_CLEAR_REWARD:
                 ProtoWriter.WriteInt32(-1011, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.INVEN_NOITEM:
+            case dystopia.protocol.packetresult.PACKETRESULT.SLOT_IS_NOT_EMPTY:
                 ProtoWriter.WriteInt32(-1110, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.INVEN_CANTADDLOCATED:
+            case dystopia.protocol.packetresult.PACKETRESULT.HAVE_SLOT_IS_EMPTY:
                 ProtoWriter.WriteInt32(-1111, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.INVEN_CANTRESIZE:
+            case dystopia.protocol.packetresult.PACKETRESULT.HAVE_SLOT_OVER:
                 ProtoWriter.WriteInt32(-1112, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.INVEN_DELETEDNOTEMPTYLOCATED:
+            case dystopia.protocol.packetresult.PACKETRESULT.IS_FIRST_CHARCTER_SLOT:
                 ProtoWriter.WriteInt32(-1113, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.SHOP_EXCEEDSHOPSLOTRANGE:
+            case dystopia.protocol.packetresult.PACKETRESULT.SLOT_IS_MAX:
                 ProtoWriter.WriteInt32(-1120, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.GUILD_DONTACCEPT:
+            case dystopia.protocol.packetresult.PACKETRESULT.SLOT_IS_EMPTY:
                 ProtoWriter.WriteInt32(-1130, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.QUEST_NOQUEST:
+            case dystopia.protocol.packetresult.PACKETRESULT.SELECTED_CHARACTER_CAN_NOT_DELETE:
                 ProtoWriter.WriteInt32(-1140, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.QUEST_ALREADYCLEARED:
+            case dystopia.protocol.packetresult.PACKETRESULT.CHARACTER_MUST_HAVE_ONE_MORE:
                 ProtoWriter.WriteInt32(-1141, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.CONTRIBUTION_NOTHING:
+            case dystopia.protocol.packetresult.PACKETRESULT.IMPOSSIBLE_REEVALUATE_ITEM:
                 ProtoWriter.WriteInt32(-1150, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.GUARD_NOTENOUGH:
+            case dystopia.protocol.packetresult.PACKETRESULT.EVOLUTION_ITEM_GRADE_IS_S:
                 ProtoWriter.WriteInt32(-1160, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.GUARD_NOTENOUGHINIT:
+            case dystopia.protocol.packetresult.PACKETRESULT.REINFORCE_IS_NOT_FIVE:
                 ProtoWriter.WriteInt32(-1161, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.GUARD_ALREADYTARGET:
+            case dystopia.protocol.packetresult.PACKETRESULT.EVOLUTION_ID_DOSE_NOT_EXISTS:
                 ProtoWriter.WriteInt32(-1162, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.FRUSTATION_NOFRUSTATION:
+            case dystopia.protocol.packetresult.PACKETRESULT.IS_NOT_AVAILABLE_LEVEL:
                 ProtoWriter.WriteInt32(-1170, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.FRUSTATION_NOTENOUGH:
+            case dystopia.protocol.packetresult.PACKETRESULT.ALREADY_SYNAPSE_EQUIPPED:
                 ProtoWriter.WriteInt32(-1171, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.FRUSTATION_CANTINIT:
+            case dystopia.protocol.packetresult.PACKETRESULT.ALREADY_SYNAPSE_CLEAR:
                 ProtoWriter.WriteInt32(-1172, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.FRUSTATION_NOGIVENFAVOR:
+            case dystopia.protocol.packetresult.PACKETRESULT.ALREADY_ANOTHER_SYNAPSE_EQUIPPED:
                 ProtoWriter.WriteInt32(-1173, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.FRUSTATION_ALREADYFULL:
+            case dystopia.protocol.packetresult.PACKETRESULT.NOT_OPEN_SYNAPSE_SLOT:
                 ProtoWriter.WriteInt32(-1174, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.FRUSTATION_CANTFRUSTRATE:
+            case dystopia.protocol.packetresult.PACKETRESULT.NOT_MATCHED_CATEGORY:
                 ProtoWriter.WriteInt32(-1175, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.FRUSTATION_NOTFULL:
+            case dystopia.protocol.packetresult.PACKETRESULT.NOT_SLOT_OPEN_LEVEL:
                 ProtoWriter.WriteInt32(-1176, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.INVEST_NOTENOUGH:
+            case dystopia.protocol.packetresult.PACKETRESULT.SYNAPSE_COUNT_NOT_ENOUGH:
                 ProtoWriter.WriteInt32(-1180, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.INVEST_ALREADYINVEST:
+            case dystopia.protocol.packetresult.PACKETRESULT.SYNAPSE_ALREADY_MAX_LEVEL:
                 ProtoWriter.WriteInt32(-1181, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.INVEST_NOINVEST:
+            case dystopia.protocol.packetresult.PACKETRESULT.SYNAPSE_EVOLUTION_LEVEL_IS_MAX:
                 ProtoWriter.WriteInt32(-1190, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.INVEST_CANTUPLEVEL:
+            case dystopia.protocol.packetresult.PACKETRESULT.UNKNOW_SYNAPSE_MATERIAL:
                 ProtoWriter.WriteInt32(-1191, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.GAMBLE_NOTENOUGH:
+            case dystopia.protocol.packetresult.PACKETRESULT.SYNAOSESLOT_PERIOD_LEFT:
                 ProtoWriter.WriteInt32(-1200, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.GAMBLE_ALREADYGAMBLE:
+            case dystopia.protocol.packetresult.PACKETRESULT.NOT_SALE_SLOT_ID:
                 ProtoWriter.WriteInt32(-1201, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.MESSAGE_NOTOP:
+            case dystopia.protocol.packetresult.PACKETRESULT.ALREADY_FRIEND:
                 ProtoWriter.WriteInt32(-1300, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.MESSAGE_NOREQUESTED:
+            case dystopia.protocol.packetresult.PACKETRESULT.FRIEND_REQUESTLIST_MAX:
                 ProtoWriter.WriteInt32(-1301, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.MESSAGE_NOACCEIVED:
+            case dystopia.protocol.packetresult.PACKETRESULT.ALREADY_FRIEND_REQUEST:
                 ProtoWriter.WriteInt32(-1302, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.MESSAGE_DONTSENDMSG:
+            case dystopia.protocol.packetresult.PACKETRESULT.RECIVE_FRIEND_RECEIVELIST_MAX:
                 ProtoWriter.WriteInt32(-1303, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.FRIEND_INVALIDFRIEND:
+            case dystopia.protocol.packetresult.PACKETRESULT.FRIEND_NOT_HAVE_RECIVELIST:
                 ProtoWriter.WriteInt32(-1400, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.FRIEND_NOTADDED:
+            case dystopia.protocol.packetresult.PACKETRESULT.FRIEND_LIST_MAX:
                 ProtoWriter.WriteInt32(-1401, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.FRIEND_ALREADYADDED:
+            case dystopia.protocol.packetresult.PACKETRESULT.ACCEPT_FRIEND_FRIENDLIST_MAX:
                 ProtoWriter.WriteInt32(-1402, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.RECOMMEND_ALREADYRECOMMENDED:
+            case dystopia.protocol.packetresult.PACKETRESULT.NOT_FRIENDS:
                 ProtoWriter.WriteInt32(-1500, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.ATTENDANCE_ALREADYDONE:
+            case dystopia.protocol.packetresult.PACKETRESULT.FRIEND_NOT_HAVE_REQUSETLIST:
                 ProtoWriter.WriteInt32(-1600, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.CASHITEM_EXPIREDITEM:
+            case dystopia.protocol.packetresult.PACKETRESULT.DUPLICATE_ROOM_GUID:
                 ProtoWriter.WriteInt32(-1700, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.CASHITEM_NOTENOUGHPOINT:
+            case dystopia.protocol.packetresult.PACKETRESULT.ROOM_GUID_NOT_FOUNDED:
                 ProtoWriter.WriteInt32(-1701, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.CASHITEM_NOCASHITEM:
+            case dystopia.protocol.packetresult.PACKETRESULT.PLAYER_ENTER_INFO_NOT_FOUNDED:
                 ProtoWriter.WriteInt32(-1702, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.ATTENDANCEEVENT_ALREADYDONE:
+            case dystopia.protocol.packetresult.PACKETRESULT.ALREADY_MAX_EXTENDED_INVEN:
                 ProtoWriter.WriteInt32(-1800, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.MAIL_REQ_NOTENOUGHZENNY:
+            case dystopia.protocol.packetresult.PACKETRESULT.NOT_ENOUGH_RESEARCH_TIME:
                 ProtoWriter.WriteInt32(-1900, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.MAIL_REQ_INVALIDSLOT:
+            case dystopia.protocol.packetresult.PACKETRESULT.NOT_REGISTER_BEFORE_RESEARCH:
                 ProtoWriter.WriteInt32(-1901, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.MAIL_REQ_MAILBOX_FULL:
+            case dystopia.protocol.packetresult.PACKETRESULT.ALREADY_REGISTERED_RESEARCH:
                 ProtoWriter.WriteInt32(-1902, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.RANKBATTLE_ALREADYRANKED:
+            case dystopia.protocol.packetresult.PACKETRESULT.ALREADY_APPLIED_RESEARCH:
                 ProtoWriter.WriteInt32(-2000, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.RANKBATTLE_NOREQUESTING:
+            case dystopia.protocol.packetresult.PACKETRESULT.NOT_REGISTERED_RESEARCH:
                 ProtoWriter.WriteInt32(-2001, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.BIG_ANNOUNCE_NOTENOUGH_ENERGY:
+            case dystopia.protocol.packetresult.PACKETRESULT.SKIP_BEFORE_RESEARCH:
                 ProtoWriter.WriteInt32(-2100, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.GAMBLE_DAILY_LIMIT:
+            case dystopia.protocol.packetresult.PACKETRESULT.IS_NOT_MOSTLATE_RESEARCH:
                 ProtoWriter.WriteInt32(-2200, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.ANGELKING_CANTSENDMAIL:
+            case dystopia.protocol.packetresult.PACKETRESULT.NOT_EQUIP_ITEM:
                 ProtoWriter.WriteInt32(-2300, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.GM_BUFF_ALREADYAPPLIED:
+            case dystopia.protocol.packetresult.PACKETRESULT.ATTENDANCE_NOT_TIME:
                 ProtoWriter.WriteInt32(-2400, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.CASHSHOP_INVALIDCATEGORY:
+            case dystopia.protocol.packetresult.PACKETRESULT.ONE_AREA_IS_NOT_ABLE_TO_TRANSFER:
                 ProtoWriter.WriteInt32(-2500, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.CASHSHOP_INVALIDITEM:
+            case dystopia.protocol.packetresult.PACKETRESULT.IS_NO_DIFFERENCE_OF_ONEAREA:
                 ProtoWriter.WriteInt32(-2501, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.CASHSHOP_INVALIDTABLEID:
+            case dystopia.protocol.packetresult.PACKETRESULT.DIFFERENT_ITEMTYPE:
                 ProtoWriter.WriteInt32(-2502, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.CASHSHOP_INVALIDACCOUNTSHOP:
+            case dystopia.protocol.packetresult.PACKETRESULT.ITEM_IS_NOT_TRANSFER_MATERIAL:
                 ProtoWriter.WriteInt32(-2503, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.CASHSHOP_CANTBUY:
+            case dystopia.protocol.packetresult.PACKETRESULT.ITEM_IS_NOT_TOP_GRADE:
                 ProtoWriter.WriteInt32(-2504, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.CASHSHOP_CANTGIVE:
+            case dystopia.protocol.packetresult.PACKETRESULT.MATERIAL_ITEM_IS_D_GRADE:
                 ProtoWriter.WriteInt32(-2505, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.CASHSHOP_CANTGIVE_TOYOURSELF:
+            case dystopia.protocol.packetresult.PACKETRESULT.MATERIAL_IS_NOT_MACHED:
                 ProtoWriter.WriteInt32(-2506, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.NETCAFE_FULLRANK:
+            case dystopia.protocol.packetresult.PACKETRESULT.RESEND_GIFT:
                 ProtoWriter.WriteInt32(-2600, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.NETCAFE_UPTOOHIGHCHARACTERLEVEL:
+            case dystopia.protocol.packetresult.PACKETRESULT.RESPONSE_STATUS_ERROR:
                 ProtoWriter.WriteInt32(-2700, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.NETCAFE_NOTNETCAFECONNECTION:
+            case dystopia.protocol.packetresult.PACKETRESULT.RESPONSE_RESULT_IS_NONE:
                 ProtoWriter.WriteInt32(-2701, writer);
                 break;
             // These three cases use numbers between the -2000 and -2100 groups rather than near
             // the -2700 group their names suggest. The written numbers, not the name grouping, are
             // what readers must match.
-            case dystopia.protocol.packetresult.PACKETRESULT.NETCAFE_LOOTING_BLOCK_BLUESTAR:
+            case dystopia.protocol.packetresult.PACKETRESULT.RESPONSE_EXCEPTION:
                 ProtoWriter.WriteInt32(-2072, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.NETCAFE_LOOTING_BLOCK_CONDITION:
+            case dystopia.protocol.packetresult.PACKETRESULT.RESPONSE_RESULT_ERROR:
                 ProtoWriter.WriteInt32(-2073, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.NETCAFE_LOOTING_BLOCK_WRONGCONDITION:
+            case dystopia.protocol.packetresult.PACKETRESULT.REQUEST_DATA_IS_NONE:
                 ProtoWriter.WriteInt32(-2074, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.GARREDEX_INVALIDPARAMETER:
+            case dystopia.protocol.packetresult.PACKETRESULT.IS_NOT_SAFETY_STAGE:
                 ProtoWriter.WriteInt32(-2800, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.LUXZEN_NOITEM:
+            case dystopia.protocol.packetresult.PACKETRESULT.SYNAPSE_INVENTORY_IS_MAX:
                 ProtoWriter.WriteInt32(-2900, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.LUXZEN_NOLUXCOUNT:
+            case dystopia.protocol.packetresult.PACKETRESULT.CASH_IS_MAX:
                 ProtoWriter.WriteInt32(-2901, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.LUXZEN_NOZIMBURA:
+            case dystopia.protocol.packetresult.PACKETRESULT.GOLD_IS_MAX:
                 ProtoWriter.WriteInt32(-2902, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.LUXZEN_LIMIT:
+            case dystopia.protocol.packetresult.PACKETRESULT.SOCIALPOINT_IS_MAX:
                 ProtoWriter.WriteInt32(-2903, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.FORTUNE_MAX:
+            case dystopia.protocol.packetresult.PACKETRESULT.TICKE_IS_MAX:
                 ProtoWriter.WriteInt32(-2904, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.DUEL_LOBBY_INVALIDMODTYPE:
+            case dystopia.protocol.packetresult.PACKETRESULT.MEDAL_IS_MAX:
                 ProtoWriter.WriteInt32(-2905, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.DUEL_LOBBY_NONEEDINFO:
+            case dystopia.protocol.packetresult.PACKETRESULT.COUPON_IS_MAX:
                 ProtoWriter.WriteInt32(-2906, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.DUEL_LOBBY_NOTENOUGHZENNY:
+            case dystopia.protocol.packetresult.PACKETRESULT.WALLET_IS_MAX:
                 ProtoWriter.WriteInt32(-2907, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.DUEL_LOBBY_DONTJOININVALIDSTATE:
+            case dystopia.protocol.packetresult.PACKETRESULT.TICKET_IS_MAXIMUM_VALUE:
                 ProtoWriter.WriteInt32(-2908, writer);
                 break;
             // Codes from here through -2915 continue one sequence even though the name prefixes
             // differ. Adding a member to any of these prefixes must pick a number not already used
             // in the whole list.
-            case dystopia.protocol.packetresult.PACKETRESULT.CONNECT_LOGIN_FAIL:
+            case dystopia.protocol.packetresult.PACKETRESULT.ALREADY_BUY:
                 ProtoWriter.WriteInt32(-2909, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.BF_INVALIDQUESTSTATUS:
+            case dystopia.protocol.packetresult.PACKETRESULT.IS_REWARD_PERIOD_REMAINS:
                 ProtoWriter.WriteInt32(-2910, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.WISPER_NOCHAR:
+            case dystopia.protocol.packetresult.PACKETRESULT.IS_OVER_BUY_LEVEL:
                 ProtoWriter.WriteInt32(-2911, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.FIND_INVALIDCHARACTERIDX:
+            case dystopia.protocol.packetresult.PACKETRESULT.IS_OVER_FREE_BUY_COUNT:
                 ProtoWriter.WriteInt32(-2912, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.FIND_INVALIDPLAYERSTATE:
+            case dystopia.protocol.packetresult.PACKETRESULT.UNKNOW_ORDERID:
                 ProtoWriter.WriteInt32(-2913, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.WORLD_CANTWORLDTRACE:
+            case dystopia.protocol.packetresult.PACKETRESULT.UNKNOW_RECEIPT:
                 ProtoWriter.WriteInt32(-2914, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.UPDATAECHAR_ALREADYPROCESSED:
+            case dystopia.protocol.packetresult.PACKETRESULT.ALREADY_COMPLETED_STATUS:
                 ProtoWriter.WriteInt32(-2915, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.ANGEL_CANTMOVE:
+            case dystopia.protocol.packetresult.PACKETRESULT.REQUEST_PARAMETER_IS_NOT_NORMAL:
                 ProtoWriter.WriteInt32(-3000, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.ANGEL_CANTAPPLY:
+            case dystopia.protocol.packetresult.PACKETRESULT.CAN_NOT_REVENGE:
                 ProtoWriter.WriteInt32(-3001, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.ANGEL_NOTFREE:
+            case dystopia.protocol.packetresult.PACKETRESULT.DUEL_ENTER_INFO_IS_NONE:
                 ProtoWriter.WriteInt32(-3002, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.ANGEL_CANTREAPPLY:
+            case dystopia.protocol.packetresult.PACKETRESULT.DUEL_RESULT_IS_NOT_MATCH_ON_SERVER:
                 ProtoWriter.WriteInt32(-3003, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.ANGEL_INVALIDTARGET:
+            case dystopia.protocol.packetresult.PACKETRESULT.DUEL_STATUS_IS_NOT_MATCHED:
                 ProtoWriter.WriteInt32(-3004, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.ANGEL_BLOCKTIME:
+            case dystopia.protocol.packetresult.PACKETRESULT.DUEL_STATUS_IS_NOT_PREPARE:
                 ProtoWriter.WriteInt32(-3005, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.ANGEL_INVALIDPHASE:
+            case dystopia.protocol.packetresult.PACKETRESULT.AI_MATCHING_FAIL:
                 ProtoWriter.WriteInt32(-3006, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.ANGEL_NOQUEST:
+            case dystopia.protocol.packetresult.PACKETRESULT.REJECTED_DUEL_REVENGE:
                 ProtoWriter.WriteInt32(-3007, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.ANGEL_DONTENTER:
+            case dystopia.protocol.packetresult.PACKETRESULT.MATCH_USERINFO_IS_NONE:
                 ProtoWriter.WriteInt32(-3008, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.ANGEL_CANTINVITE:
+            case dystopia.protocol.packetresult.PACKETRESULT.MATCH_USER_ENTER_INFO_IS_NONE:
                 ProtoWriter.WriteInt32(-3009, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.REPORT_NOTSUPPORTACTION:
+            case dystopia.protocol.packetresult.PACKETRESULT.UNKOWN_REGTYPE:
                 ProtoWriter.WriteInt32(-3100, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.REPORT_INVALIDACCOUNTID:
+            case dystopia.protocol.packetresult.PACKETRESULT.ALREADY_INSERTED_REGID:
                 ProtoWriter.WriteInt32(-3101, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.REPORT_CANTREPORTYOURSELF:
+            case dystopia.protocol.packetresult.PACKETRESULT.NOT_REGISTERED_ID:
                 ProtoWriter.WriteInt32(-3102, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.RESTRICT_IP:
+            case dystopia.protocol.packetresult.PACKETRESULT.ALREADY_COMPLETE_TUTORIAL:
                 ProtoWriter.WriteInt32(-3200, writer);
                 break;
             // Any enum value without a case, including a value cast from an integer that names no
@@ -534,7 +534,7 @@ public sealed partial class ProtoBufDLL : TypeModel
             // Field 2 is written after field 1. Protobuf readers accept fields in any order, but
             // keeping ascending field numbers keeps the output byte-identical across calls for
             // equal input.
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             // A true bool encodes as the single varint byte 1, so a successful "possible" reply
             // adds two bytes: one header and one value.
             ProtoWriter.WriteBoolean(value, writer);

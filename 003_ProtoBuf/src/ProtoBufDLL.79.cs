@@ -5,7 +5,7 @@ using ProtoBuf.Meta;
 /// <summary>
 /// Serialization model that reads RIsPossibleLogin replies directly from the protobuf wire format.
 /// </summary>
-public sealed class ProtoBufDLL: TypeModel {
+public sealed partial class ProtoBufDLL: TypeModel {
 	/// <summary>
 	/// Merges into the given instance, or creates one on the first field read. Later occurrences of
 	/// a field overwrite earlier ones.

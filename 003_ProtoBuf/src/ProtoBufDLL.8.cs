@@ -1,15 +1,7 @@
 using ProtoBuf;
 using ProtoBuf.Meta;
 using dystopia.protocol.packetresult;
-using dystopia.protocol.movement;
-using dystopia.protocol.lobby;
-using dystopia.protocol.environment;
-using dystopia.protocol.common;
 using dystopia.protocol.character;
-using dystopia.protocol.combat;
-using dystopia.protocol.buff;
-using dystopia.protocol.itemtype;
-using dystopia.protocol.eventnotify;
 
 public sealed partial class ProtoBufDLL : TypeModel {
 	/// <summary>
@@ -38,493 +30,493 @@ public sealed partial class ProtoBufDLL : TypeModel {
 		// writing it throws.
 		switch (result)
 		{
-		case PACKETRESULT.SUCCESS:
+		case PACKETRESULT.RESULT_OK:
 			// SUCCESS is the only code written as zero, and the others in this group count down
 			// from it.
 			ProtoWriter.WriteInt32(0, writer);
 			break;
-		case PACKETRESULT.NONE:
+		case PACKETRESULT.UNKNOWN_ERROR:
 			// Negative numbers are sent as varints through WriteInt32, which sign-extends to 64
 			// bits. For example, -1 takes ten bytes on the wire, while 0 takes one.
 			ProtoWriter.WriteInt32(-1, writer);
 			break;
-		case PACKETRESULT.DISCONNECTED:
+		case PACKETRESULT.VERSION_IS_LOWER:
 			ProtoWriter.WriteInt32(-2, writer);
 			break;
-		case PACKETRESULT.SYSTEM_ERROR:
+		case PACKETRESULT.GAMEDATA_VERSION_IS_NOT_MATCHED:
 			ProtoWriter.WriteInt32(-3, writer);
 			break;
-		case PACKETRESULT.ALREADY_LOGIN:
+		case PACKETRESULT.PACKET_ERROR:
 			ProtoWriter.WriteInt32(-10, writer);
 			break;
-		case PACKETRESULT.INVALID_VERSION:
+		case PACKETRESULT.INVALIDE_PLATFORM_ERROR:
 			ProtoWriter.WriteInt32(-11, writer);
 			break;
-		case PACKETRESULT.INVALID_LOGIN_KEY:
+		case PACKETRESULT.DB_SELECTION_FAILED:
 			ProtoWriter.WriteInt32(-12, writer);
 			break;
-		case PACKETRESULT.INVALID_ID_PW:
+		case PACKETRESULT.COST_NOT_ENOUGH:
 			ProtoWriter.WriteInt32(-13, writer);
 			break;
-		case PACKETRESULT.NO_CHARACTER_DATA:
+		case PACKETRESULT.COST_LIMIT_OVER:
 			ProtoWriter.WriteInt32(-14, writer);
 			break;
-		case PACKETRESULT.ALREADY_EXIST_CHARACTER_NAME:
+		case PACKETRESULT.COST_NOT_MATCHED:
 			ProtoWriter.WriteInt32(-15, writer);
 			break;
-		case PACKETRESULT.ALREADY_EXIST_ACCOUNT_ID:
+		case PACKETRESULT.COST_TYPE_NOT_MATCHED:
 			ProtoWriter.WriteInt32(-16, writer);
 			break;
-		case PACKETRESULT.CANT_CREATE_CHARACTER:
+		case PACKETRESULT.NOT_END_TIME:
 			ProtoWriter.WriteInt32(-17, writer);
 			break;
-		case PACKETRESULT.CANT_DELETE_CHARACTER:
+		case PACKETRESULT.CHARACTER_STATUS_IS_NOT_NORMAL:
 			ProtoWriter.WriteInt32(-18, writer);
 			break;
-		case PACKETRESULT.ALREADY_GO_TO_VILLAGE:
+		case PACKETRESULT.STATUS_NOT_ENTER:
 			ProtoWriter.WriteInt32(-19, writer);
 			break;
-		case PACKETRESULT.ALREADY_WAINTING_VILLAGE:
+		case PACKETRESULT.ABNORMAL_VALUES:
 			ProtoWriter.WriteInt32(-20, writer);
 			break;
-		case PACKETRESULT.NOT_FIND_TRANSLATION:
+		case PACKETRESULT.REQUESTDATA_NOT_MATCHED:
 			ProtoWriter.WriteInt32(-21, writer);
 			break;
-		case PACKETRESULT.INVALID_STAT_POINT:
+		case PACKETRESULT.DATA_SELECTION_FAILED:
 			ProtoWriter.WriteInt32(-22, writer);
 			break;
-		case PACKETRESULT.INVALID_STAT_TYPE:
+		case PACKETRESULT.UNKNOWN_REWARD_TYPE:
 			ProtoWriter.WriteInt32(-23, writer);
 			break;
-		case PACKETRESULT.NOT_FIND_VILLAGE:
+		case PACKETRESULT.CHARACTER_NOT_MATCHED:
 			ProtoWriter.WriteInt32(-24, writer);
 			break;
-		case PACKETRESULT.INVALID_RACE_CLASS:
+		case PACKETRESULT.ITEM_NOT_MATCHED:
 			ProtoWriter.WriteInt32(-25, writer);
 			break;
-		case PACKETRESULT.NOT_EXIST_CHARACTER:
+		case PACKETRESULT.EXPIRE_TIME_OUT:
 			ProtoWriter.WriteInt32(-26, writer);
 			break;
-		case PACKETRESULT.TIMEOUT:
+		case PACKETRESULT.EXCEEDING_USE_COUNT:
 			ProtoWriter.WriteInt32(-27, writer);
 			break;
-		case PACKETRESULT.LOBBY_IS_FULL:
+		case PACKETRESULT.ITEM_IS_LOCKED:
 			ProtoWriter.WriteInt32(-28, writer);
 			break;
-		case PACKETRESULT.DB_ERROR:
+		case PACKETRESULT.ITEM_STATUS_IS_EQUIP:
 			ProtoWriter.WriteInt32(-29, writer);
 			break;
-		case PACKETRESULT.SERVER_MAINTENANCE:
+		case PACKETRESULT.USE_COUNT_REMAINS:
 			ProtoWriter.WriteInt32(-30, writer);
 			break;
-		case PACKETRESULT.FORCED_DISCONNECT:
+		case PACKETRESULT.CHARACTER_LEVEL_IS_NOT_UNLOCKED:
 			ProtoWriter.WriteInt32(-31, writer);
 			break;
-		case PACKETRESULT.ALREADY_START_PLAY:
+		case PACKETRESULT.SYNAPSE_NOT_MATCHED:
 			ProtoWriter.WriteInt32(-32, writer);
 			break;
-		case PACKETRESULT.NEED_CHARACTER_INFORM:
+		case PACKETRESULT.MATERIAL_IS_NOT_MATERIALTYPE:
 			ProtoWriter.WriteInt32(-33, writer);
 			break;
-		case PACKETRESULT.EXP_NOT_ENOUGH:
+		case PACKETRESULT.MATERIAL_ITEM_NOT_ENOUGH:
 			ProtoWriter.WriteInt32(-34, writer);
 			break;
-		case PACKETRESULT.YOU_ARE_DEAD:
+		case PACKETRESULT.MATERIAL_ITEM_COUNT_DIFFERENT:
 			ProtoWriter.WriteInt32(-35, writer);
 			break;
-		case PACKETRESULT.TOO_MANY_OPEN_ERROR:
+		case PACKETRESULT.INVENTORY_IS_FULL:
 			ProtoWriter.WriteInt32(-36, writer);
 			break;
-		case PACKETRESULT.NOT_EXIST_TARGET:
+		case PACKETRESULT.UNKNOWN_USER:
 			ProtoWriter.WriteInt32(-37, writer);
 			break;
-		case PACKETRESULT.INVENTORY_NO_EMPTY:
+		case PACKETRESULT.ITEM_DOES_NOT_EXIST:
 			ProtoWriter.WriteInt32(-38, writer);
 			break;
-		case PACKETRESULT.CANT_USE_SKILL:
+		case PACKETRESULT.ACCOUNT_INFO_IS_NONE:
 			// The codes jump here from -38 to -100. Later groups also start at multiples of 100:
 			// skills at -100, party at -200, guild at -300 and so on.
 			ProtoWriter.WriteInt32(-100, writer);
 			break;
-		case PACKETRESULT.CANT_USE_IN_COMBAT:
+		case PACKETRESULT.PASSWORD_NOT_MATCHED:
 			ProtoWriter.WriteInt32(-101, writer);
 			break;
-		case PACKETRESULT.PARTY_NOT_CONDITION:
+		case PACKETRESULT.ALEADY_GENERATED_ACCOUNT_ID:
 			ProtoWriter.WriteInt32(-200, writer);
 			break;
-		case PACKETRESULT.PARTY_ALREADY_INVITED:
+		case PACKETRESULT.DUPLICATED_NICKNAME:
 			ProtoWriter.WriteInt32(-201, writer);
 			break;
-		case PACKETRESULT.GUILD_JOIN_NOT_CONDITION:
+		case PACKETRESULT.CAN_TAKES_GOLD_OVER:
 			ProtoWriter.WriteInt32(-300, writer);
 			break;
-		case PACKETRESULT.GUILD_ALREADY_INVITED:
+		case PACKETRESULT.STAGE_STATUS_IS_NOT_NORMAL:
 			ProtoWriter.WriteInt32(-301, writer);
 			break;
-		case PACKETRESULT.GUILD_ALREADY_APPLICATION:
+		case PACKETRESULT.CAN_TAKES_EXP_OVER:
 			ProtoWriter.WriteInt32(-302, writer);
 			break;
-		case PACKETRESULT.GUILD_GRADEWHY_BAD:
+		case PACKETRESULT.UNKNOWN_ENEMY_DROP_ITEM:
 			ProtoWriter.WriteInt32(-303, writer);
 			break;
-		case PACKETRESULT.GUILD_NO_AUTHOR:
+		case PACKETRESULT.BEFORE_STAGE_NOT_CLEARED:
 			ProtoWriter.WriteInt32(-304, writer);
 			break;
-		case PACKETRESULT.GUILD_NO_DATA:
+		case PACKETRESULT.ENEMY_DROP_ITEM_LIMIT_OVER:
 			ProtoWriter.WriteInt32(-305, writer);
 			break;
-		case PACKETRESULT.FRIEND_ALREADY_OPENED:
+		case PACKETRESULT.ALREADY_ENTER_TRAINING:
 			ProtoWriter.WriteInt32(-400, writer);
 			break;
-		case PACKETRESULT.FRIEND_ALREADY_REGIST:
+		case PACKETRESULT.TRAINING_STATUS_IS_NOT_TRAINING:
 			ProtoWriter.WriteInt32(-401, writer);
 			break;
-		case PACKETRESULT.FRIEND_GOING_ALREADY:
+		case PACKETRESULT.IMPOSSIBLE_TRAINING_CHARACTER_LEVEL:
 			ProtoWriter.WriteInt32(-402, writer);
 			break;
-		case PACKETRESULT.STARTPLAY_SUCCESS:
+		case PACKETRESULT.SKILLPOINT_NOT_ENOUGH:
 			// This is the only positive code in the table. It breaks the negative pattern, and a
 			// reader that treats every non-zero value as an error would treat 500 as one too.
 			ProtoWriter.WriteInt32(500, writer);
 			break;
-		case PACKETRESULT.EQUIP_CANT_PUTON:
+		case PACKETRESULT.ALREADY_LEARNED_SKILL:
 			// The equipment and item codes continue from -501, just after the positive 500 above.
 			ProtoWriter.WriteInt32(-501, writer);
 			break;
-		case PACKETRESULT.EQUIP_HAS_DIFFERENT_SLOT:
+		case PACKETRESULT.ACTIVE_LEVEL_IS_OVER:
 			ProtoWriter.WriteInt32(-502, writer);
 			break;
-		case PACKETRESULT.EQUIP_CANT_TAKEOFF:
+		case PACKETRESULT.DUPLICATED_LEADING_SKILL:
 			ProtoWriter.WriteInt32(-503, writer);
 			break;
-		case PACKETRESULT.ITEM_DIDNT_HAVE_ITEM:
+		case PACKETRESULT.NOT_LEARN_LEADINGSKILL:
 			ProtoWriter.WriteInt32(-504, writer);
 			break;
-		case PACKETRESULT.ITEM_NOT_CONSUMABLE:
+		case PACKETRESULT.SKILL_POINT_NOT_MATCHED:
 			ProtoWriter.WriteInt32(-505, writer);
 			break;
-		case PACKETRESULT.ITEM_INVENTORY_IS_FULL:
+		case PACKETRESULT.SKILL_CATEGORY_NOT_MATCHED:
 			ProtoWriter.WriteInt32(-506, writer);
 			break;
-		case PACKETRESULT.NOT_ENOUGH_GOLD:
+		case PACKETRESULT.SKILL_CHARACTERID_NOT_MATCHED:
 			ProtoWriter.WriteInt32(-507, writer);
 			break;
-		case PACKETRESULT.QUEST_GIVEUP_ERROR:
+		case PACKETRESULT.QUEST_STATUS_IS_NOT_STANBY:
 			ProtoWriter.WriteInt32(-600, writer);
 			break;
-		case PACKETRESULT.NOT_FIND_ITEMSHOP_PRODUCT:
+		case PACKETRESULT.ITEM_SELL_COUNT_NOT_ENOUGH:
 			ProtoWriter.WriteInt32(-700, writer);
 			break;
-		case PACKETRESULT.BUY_ITEMSHOP_PRODUCT:
+		case PACKETRESULT.IMPOSSIBLE_REINFORCE_ITEM:
 			ProtoWriter.WriteInt32(-800, writer);
 			break;
-		case PACKETRESULT.BUY_ITEMSHOP_PRODUCT_FAIL:
+		case PACKETRESULT.IMPOSSIBLE_MATERIAL_ITEM:
 			ProtoWriter.WriteInt32(-801, writer);
 			break;
-		case PACKETRESULT.NOT_FIND_ITEMSHOP_CATEGORY:
+		case PACKETRESULT.REINFORCE_ITEM_ISLOCK:
 			ProtoWriter.WriteInt32(-802, writer);
 			break;
-		case PACKETRESULT.NOT_ENOUGH_ITEMSHOP_PPOINT:
+		case PACKETRESULT.REINFORCE_ITEM_MAXIMUN_REINFORCENUM:
 			ProtoWriter.WriteInt32(-803, writer);
 			break;
-		case PACKETRESULT.ITEMSHOP_LOCK_STATE:
+		case PACKETRESULT.DIFFERENT_ITEMCOLUMNTYPE:
 			ProtoWriter.WriteInt32(-804, writer);
 			break;
-		case PACKETRESULT.TRADE_IS_NOT_CONDITION:
+		case PACKETRESULT.ENTERED_PRESET_IS_NOT_MATCHED:
 			ProtoWriter.WriteInt32(-900, writer);
 			break;
-		case PACKETRESULT.TRADE_IS_REQUESTED:
+		case PACKETRESULT.TAKEGOLD_IS_UNDER_THAN_KILLINFO:
 			ProtoWriter.WriteInt32(-901, writer);
 			break;
-		case PACKETRESULT.TRADE_REQUEST_FAIL:
+		case PACKETRESULT.TAKEGOLD_IS_OVER_THAN_KILLINFO:
 			ProtoWriter.WriteInt32(-902, writer);
 			break;
-		case PACKETRESULT.TRADE_ITEM_FOR_TRADE:
+		case PACKETRESULT.DIFFERENT_TAKESEXPSUM_AND_TAKEEXP:
 			ProtoWriter.WriteInt32(-903, writer);
 			break;
-		case PACKETRESULT.RESOURCE_EXHAUSTED:
+		case PACKETRESULT.LASTE_CLEARDED_STAGE_IS_NOT_UNLOCKED:
 			ProtoWriter.WriteInt32(-1000, writer);
 			break;
-		case PACKETRESULT.NOT_ENOUGN_SKILL_POINT:
+		case PACKETRESULT.CLEAR_REWARD_INFO_IS_NONE:
 			ProtoWriter.WriteInt32(-1010, writer);
 			break;
-		case PACKETRESULT.TOO_LOW_LIMIT_RESET_SKILL_POINT_DATE:
+		case PACKETRESULT.ALREADY_TAKED_CLEAR_REWARD:
 			ProtoWriter.WriteInt32(-1011, writer);
 			break;
-		case PACKETRESULT.ENCHANT_DATA_NOT_FOUND_ERROR:
+		case PACKETRESULT.SLOT_IS_NOT_EMPTY:
 			ProtoWriter.WriteInt32(-1110, writer);
 			break;
-		case PACKETRESULT.ENCHANT_ITEM_IS_NOT_ENCHANTABLE_ERROR:
+		case PACKETRESULT.HAVE_SLOT_IS_EMPTY:
 			ProtoWriter.WriteInt32(-1111, writer);
 			break;
-		case PACKETRESULT.ENCHANT_MAX_CNT_ERROR:
+		case PACKETRESULT.HAVE_SLOT_OVER:
 			ProtoWriter.WriteInt32(-1112, writer);
 			break;
-		case PACKETRESULT.ENCHANT_MAX_LEVEL_ERROR:
+		case PACKETRESULT.IS_FIRST_CHARCTER_SLOT:
 			ProtoWriter.WriteInt32(-1113, writer);
 			break;
-		case PACKETRESULT.ENCHANT_GOLD_NOT_EXIST_ERROR:
+		case PACKETRESULT.SLOT_IS_MAX:
 			ProtoWriter.WriteInt32(-1120, writer);
 			break;
-		case PACKETRESULT.BIND_ERROR:
+		case PACKETRESULT.SLOT_IS_EMPTY:
 			ProtoWriter.WriteInt32(-1130, writer);
 			break;
-		case PACKETRESULT.LEARN_NEED_SKILLPOINT:
+		case PACKETRESULT.SELECTED_CHARACTER_CAN_NOT_DELETE:
 			ProtoWriter.WriteInt32(-1140, writer);
 			break;
-		case PACKETRESULT.LEARN_NEED_LEVEL:
+		case PACKETRESULT.CHARACTER_MUST_HAVE_ONE_MORE:
 			ProtoWriter.WriteInt32(-1141, writer);
 			break;
-		case PACKETRESULT.LEARN_NEED_CHECKSKILL:
+		case PACKETRESULT.IMPOSSIBLE_REEVALUATE_ITEM:
 			ProtoWriter.WriteInt32(-1150, writer);
 			break;
-		case PACKETRESULT.HAVE_USABLE_SKILL_ERROR:
+		case PACKETRESULT.EVOLUTION_ITEM_GRADE_IS_S:
 			ProtoWriter.WriteInt32(-1160, writer);
 			break;
-		case PACKETRESULT.LEARN_IS_NOT_SKILL:
+		case PACKETRESULT.REINFORCE_IS_NOT_FIVE:
 			ProtoWriter.WriteInt32(-1161, writer);
 			break;
-		case PACKETRESULT.LEARN_NEED_GOLD:
+		case PACKETRESULT.EVOLUTION_ID_DOSE_NOT_EXISTS:
 			ProtoWriter.WriteInt32(-1162, writer);
 			break;
-		case PACKETRESULT.UPGRADE_MAX_SKILL_ERROR:
+		case PACKETRESULT.IS_NOT_AVAILABLE_LEVEL:
 			ProtoWriter.WriteInt32(-1170, writer);
 			break;
-		case PACKETRESULT.SKILL_LEVELUP_NONE_POINT:
+		case PACKETRESULT.ALREADY_SYNAPSE_EQUIPPED:
 			ProtoWriter.WriteInt32(-1171, writer);
 			break;
-		case PACKETRESULT.LEARN_NEED_AP:
+		case PACKETRESULT.ALREADY_SYNAPSE_CLEAR:
 			ProtoWriter.WriteInt32(-1172, writer);
 			break;
-		case PACKETRESULT.UPGRADE_NEED_GOLD:
+		case PACKETRESULT.ALREADY_ANOTHER_SYNAPSE_EQUIPPED:
 			ProtoWriter.WriteInt32(-1173, writer);
 			break;
-		case PACKETRESULT.RESET_SP_NEED_GOLD:
+		case PACKETRESULT.NOT_OPEN_SYNAPSE_SLOT:
 			ProtoWriter.WriteInt32(-1174, writer);
 			break;
-		case PACKETRESULT.NO_SKILL_RESET_SP:
+		case PACKETRESULT.NOT_MATCHED_CATEGORY:
 			ProtoWriter.WriteInt32(-1175, writer);
 			break;
-		case PACKETRESULT.OTHER_RACE_NOT_RESET:
+		case PACKETRESULT.NOT_SLOT_OPEN_LEVEL:
 			ProtoWriter.WriteInt32(-1176, writer);
 			break;
-		case PACKETRESULT.SP_ISNT_CHARACTER_FROM_RESET_SP:
+		case PACKETRESULT.SYNAPSE_COUNT_NOT_ENOUGH:
 			ProtoWriter.WriteInt32(-1180, writer);
 			break;
-		case PACKETRESULT.SP_TARGET_SKILL_IS_UNAVAILABLE:
+		case PACKETRESULT.SYNAPSE_ALREADY_MAX_LEVEL:
 			ProtoWriter.WriteInt32(-1181, writer);
 			break;
-		case PACKETRESULT.SP_RESET_NOT_USED_SP:
+		case PACKETRESULT.SYNAPSE_EVOLUTION_LEVEL_IS_MAX:
 			ProtoWriter.WriteInt32(-1190, writer);
 			break;
-		case PACKETRESULT.SP_TARGET_SKILLPOINT_NOT_ENOUGH:
+		case PACKETRESULT.UNKNOW_SYNAPSE_MATERIAL:
 			ProtoWriter.WriteInt32(-1191, writer);
 			break;
-		case PACKETRESULT.REBIRTH_YOU_ARE_DIEING:
+		case PACKETRESULT.SYNAOSESLOT_PERIOD_LEFT:
 			ProtoWriter.WriteInt32(-1200, writer);
 			break;
-		case PACKETRESULT.REBIRTH_ITEM_NOT_EXIST_ERROR:
+		case PACKETRESULT.NOT_SALE_SLOT_ID:
 			ProtoWriter.WriteInt32(-1201, writer);
 			break;
-		case PACKETRESULT.EVENT_NOT_OPENED:
+		case PACKETRESULT.ALREADY_FRIEND:
 			ProtoWriter.WriteInt32(-1300, writer);
 			break;
-		case PACKETRESULT.REWARD_END:
+		case PACKETRESULT.FRIEND_REQUESTLIST_MAX:
 			ProtoWriter.WriteInt32(-1301, writer);
 			break;
-		case PACKETRESULT.REWARD_ING:
+		case PACKETRESULT.ALREADY_FRIEND_REQUEST:
 			ProtoWriter.WriteInt32(-1302, writer);
 			break;
-		case PACKETRESULT.NOT_ATTENDED_YET_TODAY:
+		case PACKETRESULT.RECIVE_FRIEND_RECEIVELIST_MAX:
 			ProtoWriter.WriteInt32(-1303, writer);
 			break;
-		case PACKETRESULT.NOT_OPENED_ERROR:
+		case PACKETRESULT.FRIEND_NOT_HAVE_RECIVELIST:
 			ProtoWriter.WriteInt32(-1400, writer);
 			break;
-		case PACKETRESULT.ALREADY_LEARNED_ERROR:
+		case PACKETRESULT.FRIEND_LIST_MAX:
 			ProtoWriter.WriteInt32(-1401, writer);
 			break;
-		case PACKETRESULT.NOT_LEARNED_ERROR:
+		case PACKETRESULT.ACCEPT_FRIEND_FRIENDLIST_MAX:
 			ProtoWriter.WriteInt32(-1402, writer);
 			break;
-		case PACKETRESULT.PCCAFE_ALREADY_REGISTERED_ERROR:
+		case PACKETRESULT.NOT_FRIENDS:
 			ProtoWriter.WriteInt32(-1500, writer);
 			break;
-		case PACKETRESULT.LIMIT_PETSLOT_ERROR:
+		case PACKETRESULT.FRIEND_NOT_HAVE_REQUSETLIST:
 			ProtoWriter.WriteInt32(-1600, writer);
 			break;
-		case PACKETRESULT.REJECT_SMASH_ACTION:
+		case PACKETRESULT.DUPLICATE_ROOM_GUID:
 			ProtoWriter.WriteInt32(-1700, writer);
 			break;
-		case PACKETRESULT.NOT_ENOUGH_RIDING_POINT:
+		case PACKETRESULT.ROOM_GUID_NOT_FOUNDED:
 			ProtoWriter.WriteInt32(-1701, writer);
 			break;
-		case PACKETRESULT.ALREADY_AUTO_MOVE:
+		case PACKETRESULT.PLAYER_ENTER_INFO_NOT_FOUNDED:
 			ProtoWriter.WriteInt32(-1702, writer);
 			break;
-		case PACKETRESULT.DONT_USE_LUNA_POKET:
+		case PACKETRESULT.ALREADY_MAX_EXTENDED_INVEN:
 			ProtoWriter.WriteInt32(-1800, writer);
 			break;
-		case PACKETRESULT.NOT_EVENT_DAY:
+		case PACKETRESULT.NOT_ENOUGH_RESEARCH_TIME:
 			ProtoWriter.WriteInt32(-1900, writer);
 			break;
-		case PACKETRESULT.BE_COMPLETE_EVENT:
+		case PACKETRESULT.NOT_REGISTER_BEFORE_RESEARCH:
 			ProtoWriter.WriteInt32(-1901, writer);
 			break;
-		case PACKETRESULT.NEED_WAIT_TIME_EVENT:
+		case PACKETRESULT.ALREADY_REGISTERED_RESEARCH:
 			ProtoWriter.WriteInt32(-1902, writer);
 			break;
-		case PACKETRESULT.ERROR_ID_LOGOUT:
+		case PACKETRESULT.ALREADY_APPLIED_RESEARCH:
 			ProtoWriter.WriteInt32(-2000, writer);
 			break;
-		case PACKETRESULT.SEARCH_RESULT_FAIL:
+		case PACKETRESULT.NOT_REGISTERED_RESEARCH:
 			ProtoWriter.WriteInt32(-2001, writer);
 			break;
-		case PACKETRESULT.NEED_TO_CHANGE_PASSWORD:
+		case PACKETRESULT.SKIP_BEFORE_RESEARCH:
 			ProtoWriter.WriteInt32(-2100, writer);
 			break;
-		case PACKETRESULT.NOT_AUTO_ZONE_SERVICE:
+		case PACKETRESULT.IS_NOT_MOSTLATE_RESEARCH:
 			ProtoWriter.WriteInt32(-2200, writer);
 			break;
-		case PACKETRESULT.FTP_NOT_FREE_USER:
+		case PACKETRESULT.NOT_EQUIP_ITEM:
 			ProtoWriter.WriteInt32(-2300, writer);
 			break;
-		case PACKETRESULT.MINUTE_AUTH_FAIL:
+		case PACKETRESULT.ATTENDANCE_NOT_TIME:
 			ProtoWriter.WriteInt32(-2400, writer);
 			break;
-		case PACKETRESULT.PASS_REQUEST_2:
+		case PACKETRESULT.ONE_AREA_IS_NOT_ABLE_TO_TRANSFER:
 			ProtoWriter.WriteInt32(-2500, writer);
 			break;
-		case PACKETRESULT.NOT_ENOUGH_WRH_POINT:
+		case PACKETRESULT.IS_NO_DIFFERENCE_OF_ONEAREA:
 			ProtoWriter.WriteInt32(-2501, writer);
 			break;
-		case PACKETRESULT.INVALID_CHRNAME:
+		case PACKETRESULT.DIFFERENT_ITEMTYPE:
 			ProtoWriter.WriteInt32(-2502, writer);
 			break;
-		case PACKETRESULT.ALREADY_CHRNAME_CHANGE:
+		case PACKETRESULT.ITEM_IS_NOT_TRANSFER_MATERIAL:
 			ProtoWriter.WriteInt32(-2503, writer);
 			break;
-		case PACKETRESULT.NOT_EXIST_CHRNAME_CHANGE_CHAR:
+		case PACKETRESULT.ITEM_IS_NOT_TOP_GRADE:
 			ProtoWriter.WriteInt32(-2504, writer);
 			break;
-		case PACKETRESULT.REQ_TRANSFER_IDENTITY_CANT_TRANSFER:
+		case PACKETRESULT.MATERIAL_ITEM_IS_D_GRADE:
 			ProtoWriter.WriteInt32(-2505, writer);
 			break;
-		case PACKETRESULT.REQ_TRANSFER_IDENTITY_DIFFERENT_PASSPORT:
+		case PACKETRESULT.MATERIAL_IS_NOT_MACHED:
 			ProtoWriter.WriteInt32(-2506, writer);
 			break;
-		case PACKETRESULT.USED_NOT_CONNECT_CES:
+		case PACKETRESULT.RESEND_GIFT:
 			ProtoWriter.WriteInt32(-2600, writer);
 			break;
-		case PACKETRESULT.POP_REMOVED:
+		case PACKETRESULT.RESPONSE_STATUS_ERROR:
 			ProtoWriter.WriteInt32(-2700, writer);
 			break;
-		case PACKETRESULT.POP_NOT_ENOUGH_LEVEL:
+		case PACKETRESULT.RESPONSE_RESULT_IS_NONE:
 			ProtoWriter.WriteInt32(-2701, writer);
 			break;
-		case PACKETRESULT.TIMEOUT_WRHPASSWORD:
+		case PACKETRESULT.RESPONSE_EXCEPTION:
 			// These three codes sit at -2072 to -2074, below -2000 rather than after -2701.
 			// Numeric order does not follow case order here, so do not assume the cases are sorted
 			// when adding new codes.
 			ProtoWriter.WriteInt32(-2072, writer);
 			break;
-		case PACKETRESULT.DIFFERENT_WRHPASSWORD:
+		case PACKETRESULT.RESPONSE_RESULT_ERROR:
 			ProtoWriter.WriteInt32(-2073, writer);
 			break;
-		case PACKETRESULT.NEED_ACCEPT_WARNING_MSG:
+		case PACKETRESULT.REQUEST_DATA_IS_NONE:
 			ProtoWriter.WriteInt32(-2074, writer);
 			break;
-		case PACKETRESULT.CANT_KILL_PVP_ADVANTAGED_TARGET:
+		case PACKETRESULT.IS_NOT_SAFETY_STAGE:
 			ProtoWriter.WriteInt32(-2800, writer);
 			break;
-		case PACKETRESULT.PCROOM_EXPIRE:
+		case PACKETRESULT.SYNAPSE_INVENTORY_IS_MAX:
 			ProtoWriter.WriteInt32(-2900, writer);
 			break;
-		case PACKETRESULT.CANT_RESET_SKILLTREE_NOW:
+		case PACKETRESULT.CASH_IS_MAX:
 			ProtoWriter.WriteInt32(-2901, writer);
 			break;
-		case PACKETRESULT.YOU_ARE_IN_ZONE:
+		case PACKETRESULT.GOLD_IS_MAX:
 			ProtoWriter.WriteInt32(-2902, writer);
 			break;
-		case PACKETRESULT.NPS_USER_EVADED:
+		case PACKETRESULT.SOCIALPOINT_IS_MAX:
 			ProtoWriter.WriteInt32(-2903, writer);
 			break;
-		case PACKETRESULT.NPS_DUPLICATED_ANSWER:
+		case PACKETRESULT.TICKE_IS_MAX:
 			ProtoWriter.WriteInt32(-2904, writer);
 			break;
-		case PACKETRESULT.REJECT_STEAL:
+		case PACKETRESULT.MEDAL_IS_MAX:
 			ProtoWriter.WriteInt32(-2905, writer);
 			break;
-		case PACKETRESULT.CHARACTER_NAME_INVALID:
+		case PACKETRESULT.COUPON_IS_MAX:
 			ProtoWriter.WriteInt32(-2906, writer);
 			break;
-		case PACKETRESULT.CHARACTER_SLOT_NOT_ENOUGH:
+		case PACKETRESULT.WALLET_IS_MAX:
 			ProtoWriter.WriteInt32(-2907, writer);
 			break;
-		case PACKETRESULT.GUARD_NOT_FOUND_TARGET:
+		case PACKETRESULT.TICKET_IS_MAXIMUM_VALUE:
 			ProtoWriter.WriteInt32(-2908, writer);
 			break;
-		case PACKETRESULT.REJECT_STEAMINFO:
+		case PACKETRESULT.ALREADY_BUY:
 			ProtoWriter.WriteInt32(-2909, writer);
 			break;
-		case PACKETRESULT.CANTFIND_TARGET_WINDOWMSG:
+		case PACKETRESULT.IS_REWARD_PERIOD_REMAINS:
 			ProtoWriter.WriteInt32(-2910, writer);
 			break;
-		case PACKETRESULT.SMASH_CHANNELTYPE_IS_NOT_WOLRD:
+		case PACKETRESULT.IS_OVER_BUY_LEVEL:
 			ProtoWriter.WriteInt32(-2911, writer);
 			break;
-		case PACKETRESULT.WRONG_PET_EVOLVE_LOCATION:
+		case PACKETRESULT.IS_OVER_FREE_BUY_COUNT:
 			ProtoWriter.WriteInt32(-2912, writer);
 			break;
-		case PACKETRESULT.TOWN_PORTAL_CALL:
+		case PACKETRESULT.UNKNOW_ORDERID:
 			ProtoWriter.WriteInt32(-2913, writer);
 			break;
-		case PACKETRESULT.NOT_RIDING_FROM_CURRENT_LOCATION:
+		case PACKETRESULT.UNKNOW_RECEIPT:
 			ProtoWriter.WriteInt32(-2914, writer);
 			break;
-		case PACKETRESULT.USER_MOVE_BLOCK_FROM_OPT_MGR:
+		case PACKETRESULT.ALREADY_COMPLETED_STATUS:
 			ProtoWriter.WriteInt32(-2915, writer);
 			break;
-		case PACKETRESULT.SHOP_INVALID_CASH_RATE:
+		case PACKETRESULT.REQUEST_PARAMETER_IS_NOT_NORMAL:
 			ProtoWriter.WriteInt32(-3000, writer);
 			break;
-		case PACKETRESULT.ALREADY_BELONG_TO_PARTY:
+		case PACKETRESULT.CAN_NOT_REVENGE:
 			ProtoWriter.WriteInt32(-3001, writer);
 			break;
-		case PACKETRESULT.NOT_EXIST_SKILL_INFO:
+		case PACKETRESULT.DUEL_ENTER_INFO_IS_NONE:
 			ProtoWriter.WriteInt32(-3002, writer);
 			break;
-		case PACKETRESULT.ADD_ITS_FAIL:
+		case PACKETRESULT.DUEL_RESULT_IS_NOT_MATCH_ON_SERVER:
 			ProtoWriter.WriteInt32(-3003, writer);
 			break;
-		case PACKETRESULT.DELETE_ITS_FAIL:
+		case PACKETRESULT.DUEL_STATUS_IS_NOT_MATCHED:
 			ProtoWriter.WriteInt32(-3004, writer);
 			break;
-		case PACKETRESULT.CASH_PASAGE_PC:
+		case PACKETRESULT.DUEL_STATUS_IS_NOT_PREPARE:
 			ProtoWriter.WriteInt32(-3005, writer);
 			break;
-		case PACKETRESULT.CASH_PASAGE_USER:
+		case PACKETRESULT.AI_MATCHING_FAIL:
 			ProtoWriter.WriteInt32(-3006, writer);
 			break;
-		case PACKETRESULT.NKMOVE_NO_AVARIABLE_USER:
+		case PACKETRESULT.REJECTED_DUEL_REVENGE:
 			ProtoWriter.WriteInt32(-3007, writer);
 			break;
-		case PACKETRESULT.NKMOVE_NOT_ENOUGH_EVENTTIMER:
+		case PACKETRESULT.MATCH_USERINFO_IS_NONE:
 			ProtoWriter.WriteInt32(-3008, writer);
 			break;
-		case PACKETRESULT.USED_ITEM_ON_COMBAT:
+		case PACKETRESULT.MATCH_USER_ENTER_INFO_IS_NONE:
 			ProtoWriter.WriteInt32(-3009, writer);
 			break;
-		case PACKETRESULT.ADMISSION_PVP_FULL_PARTY:
+		case PACKETRESULT.UNKOWN_REGTYPE:
 			ProtoWriter.WriteInt32(-3100, writer);
 			break;
-		case PACKETRESULT.ADMISSION_PVP_PARTY_LEVEL:
+		case PACKETRESULT.ALREADY_INSERTED_REGID:
 			ProtoWriter.WriteInt32(-3101, writer);
 			break;
-		case PACKETRESULT.ADMIISSION_PVP_FULL_BATTLE_ROOM:
+		case PACKETRESULT.NOT_REGISTERED_ID:
 			ProtoWriter.WriteInt32(-3102, writer);
 			break;
-		case PACKETRESULT.PVPCOIN_NOT_ENOUGH:
+		case PACKETRESULT.ALREADY_COMPLETE_TUTORIAL:
 			ProtoWriter.WriteInt32(-3200, writer);
 			break;
 		default:

@@ -470,797 +470,797 @@ public sealed partial class ProtoBufDLL : TypeModel
                 {
                     case 0:
                     {
-                        num = dystopia.protocol.packetresult.PACKETRESULT.C_SUCCESS;
+                        num = dystopia.protocol.packetresult.PACKETRESULT.RESULT_OK;
                         break;
                     }
                     case -1:
                     {
-                        num = dystopia.protocol.packetresult.PACKETRESULT.E_UNHANDLED_EXCEPTION;
+                        num = dystopia.protocol.packetresult.PACKETRESULT.UNKNOWN_ERROR;
                         break;
                     }
                     case -2:
                     {
-                        num = dystopia.protocol.packetresult.PACKETRESULT.E_BAD_MD5;
+                        num = dystopia.protocol.packetresult.PACKETRESULT.VERSION_IS_LOWER;
                         break;
                     }
                     case -3:
                     {
-                        num = dystopia.protocol.packetresult.PACKETRESULT.E_BAD_CODE_VERSION;
+                        num = dystopia.protocol.packetresult.PACKETRESULT.GAMEDATA_VERSION_IS_NOT_MATCHED;
                         break;
                     }
                     case -10:
                     {
-                        num = dystopia.protocol.packetresult.PACKETRESULT.E_GUEST_JOIN_BILLION;
+                        num = dystopia.protocol.packetresult.PACKETRESULT.PACKET_ERROR;
                         break;
                     }
                     case -11:
                     {
-                        num = dystopia.protocol.packetresult.PACKETRESULT.E_GUEST_PLAYTIME_LIMIT;
+                        num = dystopia.protocol.packetresult.PACKETRESULT.INVALIDE_PLATFORM_ERROR;
                         break;
                     }
                     case -12:
                     {
-                        num = dystopia.protocol.packetresult.PACKETRESULT.E_USER_BACKUP_TIME;
+                        num = dystopia.protocol.packetresult.PACKETRESULT.DB_SELECTION_FAILED;
                         break;
                     }
                     case -13:
                     {
-                        num = dystopia.protocol.packetresult.PACKETRESULT.E_USER_BLOCK;
+                        num = dystopia.protocol.packetresult.PACKETRESULT.COST_NOT_ENOUGH;
                         break;
                     }
                     case -14:
                     {
-                        num = dystopia.protocol.packetresult.PACKETRESULT.E_SERVER_MAIN;
+                        num = dystopia.protocol.packetresult.PACKETRESULT.COST_LIMIT_OVER;
                         break;
                     }
                     case -15:
                     {
-                        num = dystopia.protocol.packetresult.PACKETRESULT.E_SERVER_RECOVERY;
+                        num = dystopia.protocol.packetresult.PACKETRESULT.COST_NOT_MATCHED;
                         break;
                     }
                     case -16:
                     {
-                        num = dystopia.protocol.packetresult.PACKETRESULT.E_SERVER_UNIVERSITY;
+                        num = dystopia.protocol.packetresult.PACKETRESULT.COST_TYPE_NOT_MATCHED;
                         break;
                     }
                     case -17:
                     {
-                        num = dystopia.protocol.packetresult.PACKETRESULT.E_SERVER_INSPECTION;
+                        num = dystopia.protocol.packetresult.PACKETRESULT.NOT_END_TIME;
                         break;
                     }
                     case -18:
                     {
-                        num = dystopia.protocol.packetresult.PACKETRESULT.E_SERVER_MAINTENANCE;
+                        num = dystopia.protocol.packetresult.PACKETRESULT.CHARACTER_STATUS_IS_NOT_NORMAL;
                         break;
                     }
                     case -19:
                     {
-                        num = dystopia.protocol.packetresult.PACKETRESULT.E_SERVER_LOAD;
+                        num = dystopia.protocol.packetresult.PACKETRESULT.STATUS_NOT_ENTER;
                         break;
                     }
                     case -20:
                     {
-                        num = dystopia.protocol.packetresult.PACKETRESULT.E_USER_OLD;
+                        num = dystopia.protocol.packetresult.PACKETRESULT.ABNORMAL_VALUES;
                         break;
                     }
                     case -21:
                     {
-                        num = dystopia.protocol.packetresult.PACKETRESULT.E_DATABASE;
+                        num = dystopia.protocol.packetresult.PACKETRESULT.REQUESTDATA_NOT_MATCHED;
                         break;
                     }
                     case -22:
                     {
-                        num = dystopia.protocol.packetresult.PACKETRESULT.E_SERVER_AUTO_RECOVERY;
+                        num = dystopia.protocol.packetresult.PACKETRESULT.DATA_SELECTION_FAILED;
                         break;
                     }
                     case -23:
                     {
-                        num = dystopia.protocol.packetresult.PACKETRESULT.E_SERVER_AUTO_INSPECTION;
+                        num = dystopia.protocol.packetresult.PACKETRESULT.UNKNOWN_REWARD_TYPE;
                         break;
                     }
                     case -24:
                     {
-                        num = dystopia.protocol.packetresult.PACKETRESULT.E_SERVER_FORCE_AUTO_RECOVERY;
+                        num = dystopia.protocol.packetresult.PACKETRESULT.CHARACTER_NOT_MATCHED;
                         break;
                     }
                     case -25:
                     {
-                        num = dystopia.protocol.packetresult.PACKETRESULT.E_SERVER_FORCE_AUTO_INSPECTION;
+                        num = dystopia.protocol.packetresult.PACKETRESULT.ITEM_NOT_MATCHED;
                         break;
                     }
                     case -26:
                     {
-                        num = dystopia.protocol.packetresult.PACKETRESULT.E_SERVER_AUTO_MAINTENANCE;
+                        num = dystopia.protocol.packetresult.PACKETRESULT.EXPIRE_TIME_OUT;
                         break;
                     }
                     case -27:
                     {
-                        num = dystopia.protocol.packetresult.PACKETRESULT.E_SERVER_FIRESTORM;
+                        num = dystopia.protocol.packetresult.PACKETRESULT.EXCEEDING_USE_COUNT;
                         break;
                     }
                     case -28:
                     {
-                        num = dystopia.protocol.packetresult.PACKETRESULT.E_SERVER_STARTER_PLAYER;
+                        num = dystopia.protocol.packetresult.PACKETRESULT.ITEM_IS_LOCKED;
                         break;
                     }
                     case -29:
                     {
-                        num = dystopia.protocol.packetresult.PACKETRESULT.E_SERVER_SIMULATION_TICK;
+                        num = dystopia.protocol.packetresult.PACKETRESULT.ITEM_STATUS_IS_EQUIP;
                         break;
                     }
                     case -30:
                     {
-                        num = dystopia.protocol.packetresult.PACKETRESULT.E_SERVER_SIMULATION_QUEUE;
+                        num = dystopia.protocol.packetresult.PACKETRESULT.USE_COUNT_REMAINS;
                         break;
                     }
                     case -31:
                     {
-                        num = dystopia.protocol.packetresult.PACKETRESULT.E_SERVER_NOTICED;
+                        num = dystopia.protocol.packetresult.PACKETRESULT.CHARACTER_LEVEL_IS_NOT_UNLOCKED;
                         break;
                     }
                     case -32:
                     {
-                        num = dystopia.protocol.packetresult.PACKETRESULT.E_USER_OVERDUE;
+                        num = dystopia.protocol.packetresult.PACKETRESULT.SYNAPSE_NOT_MATCHED;
                         break;
                     }
                     case -33:
                     {
-                        num = dystopia.protocol.packetresult.PACKETRESULT.E_USER_CHALLENGE_SEASON_REWARD;
+                        num = dystopia.protocol.packetresult.PACKETRESULT.MATERIAL_IS_NOT_MATERIALTYPE;
                         break;
                     }
                     case -34:
                     {
-                        num = dystopia.protocol.packetresult.PACKETRESULT.E_USER_DUKE_SEASON_REWARD;
+                        num = dystopia.protocol.packetresult.PACKETRESULT.MATERIAL_ITEM_NOT_ENOUGH;
                         break;
                     }
                     case -35:
                     {
-                        num = dystopia.protocol.packetresult.PACKETRESULT.E_USER_CHALLENGE_SEASON_END;
+                        num = dystopia.protocol.packetresult.PACKETRESULT.MATERIAL_ITEM_COUNT_DIFFERENT;
                         break;
                     }
                     case -36:
                     {
-                        num = dystopia.protocol.packetresult.PACKETRESULT.E_USER_DUKE_SEASON_END;
+                        num = dystopia.protocol.packetresult.PACKETRESULT.INVENTORY_IS_FULL;
                         break;
                     }
                     case -37:
                     {
-                        num = dystopia.protocol.packetresult.PACKETRESULT.E_USER_RECOVERY;
+                        num = dystopia.protocol.packetresult.PACKETRESULT.UNKNOWN_USER;
                         break;
                     }
                     case -38:
                     {
-                        num = dystopia.protocol.packetresult.PACKETRESULT.E_USER_AVOID;
+                        num = dystopia.protocol.packetresult.PACKETRESULT.ITEM_DOES_NOT_EXIST;
                         break;
                     }
                     case -100:
                     {
-                        num = dystopia.protocol.packetresult.PACKETRESULT.E_USER_EXPIRED;
+                        num = dystopia.protocol.packetresult.PACKETRESULT.ACCOUNT_INFO_IS_NONE;
                         break;
                     }
                     case -101:
                     {
-                        num = dystopia.protocol.packetresult.PACKETRESULT.E_CAN_NOT_USER_RESTORE_SERVER_HAS_DB_PROBLEM;
+                        num = dystopia.protocol.packetresult.PACKETRESULT.PASSWORD_NOT_MATCHED;
                         break;
                     }
                     case -200:
                     {
-                        num = dystopia.protocol.packetresult.PACKETRESULT.E_CAN_NOT_USER_RESTORE_HAVE_A_CHARACTER;
+                        num = dystopia.protocol.packetresult.PACKETRESULT.ALEADY_GENERATED_ACCOUNT_ID;
                         break;
                     }
                     case -201:
                     {
-                        num = dystopia.protocol.packetresult.PACKETRESULT.E_CAN_NOT_USER_RESTORE_HAVE_A_MUTEX_OBJECT;
+                        num = dystopia.protocol.packetresult.PACKETRESULT.DUPLICATED_NICKNAME;
                         break;
                     }
                     case -300:
                     {
-                        num = dystopia.protocol.packetresult.PACKETRESULT.E_BIND_FAIL_ACCOUNT_ALREADY_BIND;
+                        num = dystopia.protocol.packetresult.PACKETRESULT.CAN_TAKES_GOLD_OVER;
                         break;
                     }
                     case -301:
                     {
-                        num = dystopia.protocol.packetresult.PACKETRESULT.E_BIND_FAIL_CID_ALREADY_BIND;
+                        num = dystopia.protocol.packetresult.PACKETRESULT.STAGE_STATUS_IS_NOT_NORMAL;
                         break;
                     }
                     case -302:
                     {
-                        num = dystopia.protocol.packetresult.PACKETRESULT.E_BIND_FAIL_IP_ALREADY_HAS_ACCOUNT;
+                        num = dystopia.protocol.packetresult.PACKETRESULT.CAN_TAKES_EXP_OVER;
                         break;
                     }
                     case -303:
                     {
-                        num = dystopia.protocol.packetresult.PACKETRESULT.E_BIND_FAIL_ACCOUNT_ALREADY_HAS_IP;
+                        num = dystopia.protocol.packetresult.PACKETRESULT.UNKNOWN_ENEMY_DROP_ITEM;
                         break;
                     }
                     case -304:
                     {
-                        num = dystopia.protocol.packetresult.PACKETRESULT.E_BIND_FAIL_CID_DOES_NOT_MATCH;
+                        num = dystopia.protocol.packetresult.PACKETRESULT.BEFORE_STAGE_NOT_CLEARED;
                         break;
                     }
                     case -305:
                     {
-                        num = dystopia.protocol.packetresult.PACKETRESULT.E_BIND_FAIL_ACCOUNT_BLOCKED;
+                        num = dystopia.protocol.packetresult.PACKETRESULT.ENEMY_DROP_ITEM_LIMIT_OVER;
                         break;
                     }
                     case -400:
                     {
-                        num = dystopia.protocol.packetresult.PACKETRESULT.E_SLOT_INIT_FAIL_ALREADY_INIT;
+                        num = dystopia.protocol.packetresult.PACKETRESULT.ALREADY_ENTER_TRAINING;
                         break;
                     }
                     case -401:
                     {
-                        num = dystopia.protocol.packetresult.PACKETRESULT.E_SLOT_INIT_FAIL_SLOT_INCONSISTENCY;
+                        num = dystopia.protocol.packetresult.PACKETRESULT.TRAINING_STATUS_IS_NOT_TRAINING;
                         break;
                     }
                     case -402:
                     {
-                        num = dystopia.protocol.packetresult.PACKETRESULT.E_SLOT_INIT_FAIL_SLOT_ALREADY_RELEASE;
+                        num = dystopia.protocol.packetresult.PACKETRESULT.IMPOSSIBLE_TRAINING_CHARACTER_LEVEL;
                         break;
                     }
                     case 500:
                     {
-                        num = dystopia.protocol.packetresult.PACKETRESULT.C_CHARACTER_CREATED;
+                        num = dystopia.protocol.packetresult.PACKETRESULT.SKILLPOINT_NOT_ENOUGH;
                         break;
                     }
                     case -501:
                     {
-                        num = dystopia.protocol.packetresult.PACKETRESULT.E_CHARACTER_EXIST_ALREADY;
+                        num = dystopia.protocol.packetresult.PACKETRESULT.ALREADY_LEARNED_SKILL;
                         break;
                     }
                     case -502:
                     {
-                        num = dystopia.protocol.packetresult.PACKETRESULT.E_CHARACTER_NULL;
+                        num = dystopia.protocol.packetresult.PACKETRESULT.ACTIVE_LEVEL_IS_OVER;
                         break;
                     }
                     case -503:
                     {
-                        num = dystopia.protocol.packetresult.PACKETRESULT.E_CHARACTER_OUT_OF_SLOT;
+                        num = dystopia.protocol.packetresult.PACKETRESULT.DUPLICATED_LEADING_SKILL;
                         break;
                     }
                     case -504:
                     {
-                        num = dystopia.protocol.packetresult.PACKETRESULT.E_CHARACTER_ALL_SLOT_DATA_EXIST;
+                        num = dystopia.protocol.packetresult.PACKETRESULT.NOT_LEARN_LEADINGSKILL;
                         break;
                     }
                     case -505:
                     {
-                        num = dystopia.protocol.packetresult.PACKETRESULT.E_CHARACTER_ALREADY_DELETE;
+                        num = dystopia.protocol.packetresult.PACKETRESULT.SKILL_POINT_NOT_MATCHED;
                         break;
                     }
                     case -506:
                     {
-                        num = dystopia.protocol.packetresult.PACKETRESULT.E_CHARACTER_NOT_READY_FOR_DELETE;
+                        num = dystopia.protocol.packetresult.PACKETRESULT.SKILL_CATEGORY_NOT_MATCHED;
                         break;
                     }
                     case -507:
                     {
-                        num = dystopia.protocol.packetresult.PACKETRESULT.E_CHARACTER_ALREADY_REVIVE;
+                        num = dystopia.protocol.packetresult.PACKETRESULT.SKILL_CHARACTERID_NOT_MATCHED;
                         break;
                     }
                     case -600:
                     {
-                        num = dystopia.protocol.packetresult.PACKETRESULT.S_INVENTORY_READ;
+                        num = dystopia.protocol.packetresult.PACKETRESULT.QUEST_STATUS_IS_NOT_STANBY;
                         break;
                     }
                     case -700:
                     {
-                        num = dystopia.protocol.packetresult.PACKETRESULT.E_SYNAPSE_INVENTORY_ALREADY_SET;
+                        num = dystopia.protocol.packetresult.PACKETRESULT.ITEM_SELL_COUNT_NOT_ENOUGH;
                         break;
                     }
                     case -800:
                     {
-                        num = dystopia.protocol.packetresult.PACKETRESULT.E_ITEM_EXCEEDINLIMIT;
+                        num = dystopia.protocol.packetresult.PACKETRESULT.IMPOSSIBLE_REINFORCE_ITEM;
                         break;
                     }
                     case -801:
                     {
-                        num = dystopia.protocol.packetresult.PACKETRESULT.E_ITEM_ALREADY_OPEN;
+                        num = dystopia.protocol.packetresult.PACKETRESULT.IMPOSSIBLE_MATERIAL_ITEM;
                         break;
                     }
                     case -802:
                     {
-                        num = dystopia.protocol.packetresult.PACKETRESULT.E_ITEM_NO_MATERIAL;
+                        num = dystopia.protocol.packetresult.PACKETRESULT.REINFORCE_ITEM_ISLOCK;
                         break;
                     }
                     case -803:
                     {
-                        num = dystopia.protocol.packetresult.PACKETRESULT.E_ITEM_CHANGE_TOO_MANY;
+                        num = dystopia.protocol.packetresult.PACKETRESULT.REINFORCE_ITEM_MAXIMUN_REINFORCENUM;
                         break;
                     }
                     case -804:
                     {
-                        num = dystopia.protocol.packetresult.PACKETRESULT.E_ITEM_IS_NEED_SLOT;
+                        num = dystopia.protocol.packetresult.PACKETRESULT.DIFFERENT_ITEMCOLUMNTYPE;
                         break;
                     }
                     case -900:
                     {
-                        num = dystopia.protocol.packetresult.PACKETRESULT.E_SIMULATION_STOAGE_IS_ALREADY_SET;
+                        num = dystopia.protocol.packetresult.PACKETRESULT.ENTERED_PRESET_IS_NOT_MATCHED;
                         break;
                     }
                     case -901:
                     {
-                        num = dystopia.protocol.packetresult.PACKETRESULT.C_SIMULATION_ENHANCE_SLOT_SUCCESS;
+                        num = dystopia.protocol.packetresult.PACKETRESULT.TAKEGOLD_IS_UNDER_THAN_KILLINFO;
                         break;
                     }
                     case -902:
                     {
-                        num = dystopia.protocol.packetresult.PACKETRESULT.C_SIMULATION_ENHANCE_SLOT_FAIL;
+                        num = dystopia.protocol.packetresult.PACKETRESULT.TAKEGOLD_IS_OVER_THAN_KILLINFO;
                         break;
                     }
                     case -903:
                     {
-                        num = dystopia.protocol.packetresult.PACKETRESULT.E_SIMULATION_TICK;
+                        num = dystopia.protocol.packetresult.PACKETRESULT.DIFFERENT_TAKESEXPSUM_AND_TAKEEXP;
                         break;
                     }
                     case -1000:
                     {
-                        num = dystopia.protocol.packetresult.PACKETRESULT.E_RESEARCH_MISMATCH;
+                        num = dystopia.protocol.packetresult.PACKETRESULT.LASTE_CLEARDED_STAGE_IS_NOT_UNLOCKED;
                         break;
                     }
                     case -1010:
                     {
-                        num = dystopia.protocol.packetresult.PACKETRESULT.E_NEW_COLLECTION_PENDING;
+                        num = dystopia.protocol.packetresult.PACKETRESULT.CLEAR_REWARD_INFO_IS_NONE;
                         break;
                     }
                     case -1011:
                     {
-                        num = dystopia.protocol.packetresult.PACKETRESULT.E_COLLECTION_REWARD_NOT_EXIST;
+                        num = dystopia.protocol.packetresult.PACKETRESULT.ALREADY_TAKED_CLEAR_REWARD;
                         break;
                     }
                     case -1110:
                     {
-                        num = dystopia.protocol.packetresult.PACKETRESULT.E_CANNOT_ENHANCE_CLASS;
+                        num = dystopia.protocol.packetresult.PACKETRESULT.SLOT_IS_NOT_EMPTY;
                         break;
                     }
                     case -1111:
                     {
-                        num = dystopia.protocol.packetresult.PACKETRESULT.E_ENHANCE_SLOT_MAX;
+                        num = dystopia.protocol.packetresult.PACKETRESULT.HAVE_SLOT_IS_EMPTY;
                         break;
                     }
                     case -1112:
                     {
-                        num = dystopia.protocol.packetresult.PACKETRESULT.E_ENHANCE_SLOT_NOT_SAME_BUILD;
+                        num = dystopia.protocol.packetresult.PACKETRESULT.HAVE_SLOT_OVER;
                         break;
                     }
                     case -1113:
                     {
-                        num = dystopia.protocol.packetresult.PACKETRESULT.E_ENHANCE_SLOT_NOT_SAME;
+                        num = dystopia.protocol.packetresult.PACKETRESULT.IS_FIRST_CHARCTER_SLOT;
                         break;
                     }
                     case -1120:
                     {
-                        num = dystopia.protocol.packetresult.PACKETRESULT.E_CHANGE_CLASS_SLOT_MAX;
+                        num = dystopia.protocol.packetresult.PACKETRESULT.SLOT_IS_MAX;
                         break;
                     }
                     case -1130:
                     {
-                        num = dystopia.protocol.packetresult.PACKETRESULT.E_ENHANCE_STATUS_NOT_EXIST;
+                        num = dystopia.protocol.packetresult.PACKETRESULT.SLOT_IS_EMPTY;
                         break;
                     }
                     case -1140:
                     {
-                        num = dystopia.protocol.packetresult.PACKETRESULT.E_SELL_SLOT_ALREADY_SELL;
+                        num = dystopia.protocol.packetresult.PACKETRESULT.SELECTED_CHARACTER_CAN_NOT_DELETE;
                         break;
                     }
                     case -1141:
                     {
-                        num = dystopia.protocol.packetresult.PACKETRESULT.E_SELL_SLOT_NO_NEED_TO_SELL;
+                        num = dystopia.protocol.packetresult.PACKETRESULT.CHARACTER_MUST_HAVE_ONE_MORE;
                         break;
                     }
                     case -1150:
                     {
-                        num = dystopia.protocol.packetresult.PACKETRESULT.E_COST_NOT_ENOUGH;
+                        num = dystopia.protocol.packetresult.PACKETRESULT.IMPOSSIBLE_REEVALUATE_ITEM;
                         break;
                     }
                     case -1160:
                     {
-                        num = dystopia.protocol.packetresult.PACKETRESULT.E_STOCK_CANNT_ACCOMODATE;
+                        num = dystopia.protocol.packetresult.PACKETRESULT.EVOLUTION_ITEM_GRADE_IS_S;
                         break;
                     }
                     case -1161:
                     {
-                        num = dystopia.protocol.packetresult.PACKETRESULT.E_PART_NOT_HAVE_IN_STOCK;
+                        num = dystopia.protocol.packetresult.PACKETRESULT.REINFORCE_IS_NOT_FIVE;
                         break;
                     }
                     case -1162:
                     {
-                        num = dystopia.protocol.packetresult.PACKETRESULT.E_SLOT_ALREASY_CHANGED;
+                        num = dystopia.protocol.packetresult.PACKETRESULT.EVOLUTION_ID_DOSE_NOT_EXISTS;
                         break;
                     }
                     case -1170:
                     {
-                        num = dystopia.protocol.packetresult.PACKETRESULT.E_TOKEN_NOT_ENOUGH;
+                        num = dystopia.protocol.packetresult.PACKETRESULT.IS_NOT_AVAILABLE_LEVEL;
                         break;
                     }
                     case -1171:
                     {
-                        num = dystopia.protocol.packetresult.PACKETRESULT.E_MATERIAL_NOT_ENOUGH;
+                        num = dystopia.protocol.packetresult.PACKETRESULT.ALREADY_SYNAPSE_EQUIPPED;
                         break;
                     }
                     case -1172:
                     {
-                        num = dystopia.protocol.packetresult.PACKETRESULT.E_PART_NOT_ENOUGH;
+                        num = dystopia.protocol.packetresult.PACKETRESULT.ALREADY_SYNAPSE_CLEAR;
                         break;
                     }
                     case -1173:
                     {
-                        num = dystopia.protocol.packetresult.PACKETRESULT.E_NEURAL_NOT_ENOUGH;
+                        num = dystopia.protocol.packetresult.PACKETRESULT.ALREADY_ANOTHER_SYNAPSE_EQUIPPED;
                         break;
                     }
                     case -1174:
                     {
-                        num = dystopia.protocol.packetresult.PACKETRESULT.E_NOT_ENOUGH;
+                        num = dystopia.protocol.packetresult.PACKETRESULT.NOT_OPEN_SYNAPSE_SLOT;
                         break;
                     }
                     case -1175:
                     {
-                        num = dystopia.protocol.packetresult.PACKETRESULT.E_NOT_NEED;
+                        num = dystopia.protocol.packetresult.PACKETRESULT.NOT_MATCHED_CATEGORY;
                         break;
                     }
                     case -1176:
                     {
-                        num = dystopia.protocol.packetresult.PACKETRESULT.E_NOT_EQUIPPED;
+                        num = dystopia.protocol.packetresult.PACKETRESULT.NOT_SLOT_OPEN_LEVEL;
                         break;
                     }
                     case -1180:
                     {
-                        num = dystopia.protocol.packetresult.PACKETRESULT.E_RESEARCH_NOT_OPEN;
+                        num = dystopia.protocol.packetresult.PACKETRESULT.SYNAPSE_COUNT_NOT_ENOUGH;
                         break;
                     }
                     case -1181:
                     {
-                        num = dystopia.protocol.packetresult.PACKETRESULT.E_RESEARCH_NOT_ENOUGH;
+                        num = dystopia.protocol.packetresult.PACKETRESULT.SYNAPSE_ALREADY_MAX_LEVEL;
                         break;
                     }
                     case -1190:
                     {
-                        num = dystopia.protocol.packetresult.PACKETRESULT.E_COIN_NOT_ENOUGH;
+                        num = dystopia.protocol.packetresult.PACKETRESULT.SYNAPSE_EVOLUTION_LEVEL_IS_MAX;
                         break;
                     }
                     case -1191:
                     {
-                        num = dystopia.protocol.packetresult.PACKETRESULT.E_GOLD_NOT_ENOUGH;
+                        num = dystopia.protocol.packetresult.PACKETRESULT.UNKNOW_SYNAPSE_MATERIAL;
                         break;
                     }
                     case -1200:
                     {
-                        num = dystopia.protocol.packetresult.PACKETRESULT.E_ITEM_OPEN_NOT_MUCH;
+                        num = dystopia.protocol.packetresult.PACKETRESULT.SYNAOSESLOT_PERIOD_LEFT;
                         break;
                     }
                     case -1201:
                     {
-                        num = dystopia.protocol.packetresult.PACKETRESULT.E_ITEM_NOT_OPENED;
+                        num = dystopia.protocol.packetresult.PACKETRESULT.NOT_SALE_SLOT_ID;
                         break;
                     }
                     case -1300:
                     {
-                        num = dystopia.protocol.packetresult.PACKETRESULT.E_NOT_ATTENDANCE_TIME;
+                        num = dystopia.protocol.packetresult.PACKETRESULT.ALREADY_FRIEND;
                         break;
                     }
                     case -1301:
                     {
-                        num = dystopia.protocol.packetresult.PACKETRESULT.E_WRONG_ATTENDANCE_DATE;
+                        num = dystopia.protocol.packetresult.PACKETRESULT.FRIEND_REQUESTLIST_MAX;
                         break;
                     }
                     case -1302:
                     {
-                        num = dystopia.protocol.packetresult.PACKETRESULT.E_ALREADY_RECEIVED_ATTENDANCE_REWARD;
+                        num = dystopia.protocol.packetresult.PACKETRESULT.ALREADY_FRIEND_REQUEST;
                         break;
                     }
                     case -1303:
                     {
-                        num = dystopia.protocol.packetresult.PACKETRESULT.E_BAD_ATTENDANCE_REWARD_INDEX;
+                        num = dystopia.protocol.packetresult.PACKETRESULT.RECIVE_FRIEND_RECEIVELIST_MAX;
                         break;
                     }
                     case -1400:
                     {
-                        num = dystopia.protocol.packetresult.PACKETRESULT.E_NOT_EVALUATION_GRADE;
+                        num = dystopia.protocol.packetresult.PACKETRESULT.FRIEND_NOT_HAVE_RECIVELIST;
                         break;
                     }
                     case -1401:
                     {
-                        num = dystopia.protocol.packetresult.PACKETRESULT.E_NOT_EVALUATION_GRADE_PLAY_COUNT;
+                        num = dystopia.protocol.packetresult.PACKETRESULT.FRIEND_LIST_MAX;
                         break;
                     }
                     case -1402:
                     {
-                        num = dystopia.protocol.packetresult.PACKETRESULT.E_NOT_EVALUATION_REWARD;
+                        num = dystopia.protocol.packetresult.PACKETRESULT.ACCEPT_FRIEND_FRIENDLIST_MAX;
                         break;
                     }
                     case -1500:
                     {
-                        num = dystopia.protocol.packetresult.PACKETRESULT.E_COLOR_ALREADY_OPEND;
+                        num = dystopia.protocol.packetresult.PACKETRESULT.NOT_FRIENDS;
                         break;
                     }
                     case -1600:
                     {
-                        num = dystopia.protocol.packetresult.PACKETRESULT.E_BAD_EXP;
+                        num = dystopia.protocol.packetresult.PACKETRESULT.FRIEND_NOT_HAVE_REQUSETLIST;
                         break;
                     }
                     case -1700:
                     {
-                        num = dystopia.protocol.packetresult.PACKETRESULT.E_TITLE_ACHIEVE_NOT_EXIST;
+                        num = dystopia.protocol.packetresult.PACKETRESULT.DUPLICATE_ROOM_GUID;
                         break;
                     }
                     case -1701:
                     {
-                        num = dystopia.protocol.packetresult.PACKETRESULT.E_TITLE_ACHIEVE_ALREADY_COMPLETE;
+                        num = dystopia.protocol.packetresult.PACKETRESULT.ROOM_GUID_NOT_FOUNDED;
                         break;
                     }
                     case -1702:
                     {
-                        num = dystopia.protocol.packetresult.PACKETRESULT.E_TITLE_ACHIEVE_NOT_ACHIEVED_YET;
+                        num = dystopia.protocol.packetresult.PACKETRESULT.PLAYER_ENTER_INFO_NOT_FOUNDED;
                         break;
                     }
                     case -1800:
                     {
-                        num = dystopia.protocol.packetresult.PACKETRESULT.E_BAD_PRESET_ID;
+                        num = dystopia.protocol.packetresult.PACKETRESULT.ALREADY_MAX_EXTENDED_INVEN;
                         break;
                     }
                     case -1900:
                     {
-                        num = dystopia.protocol.packetresult.PACKETRESULT.E_TECH_ALREADY_OPENED;
+                        num = dystopia.protocol.packetresult.PACKETRESULT.NOT_ENOUGH_RESEARCH_TIME;
                         break;
                     }
                     case -1901:
                     {
-                        num = dystopia.protocol.packetresult.PACKETRESULT.E_BAD_TECH_DATA;
+                        num = dystopia.protocol.packetresult.PACKETRESULT.NOT_REGISTER_BEFORE_RESEARCH;
                         break;
                     }
                     case -1902:
                     {
-                        num = dystopia.protocol.packetresult.PACKETRESULT.E_TECH_REQ_NOT_OPENED;
+                        num = dystopia.protocol.packetresult.PACKETRESULT.ALREADY_REGISTERED_RESEARCH;
                         break;
                     }
                     case -2000:
                     {
-                        num = dystopia.protocol.packetresult.PACKETRESULT.E_NOT_DUEL_SEASON;
+                        num = dystopia.protocol.packetresult.PACKETRESULT.ALREADY_APPLIED_RESEARCH;
                         break;
                     }
                     case -2001:
                     {
-                        num = dystopia.protocol.packetresult.PACKETRESULT.E_NOT_CHANGE_ATTRIBUTE_NEED_DUEL_SEASON;
+                        num = dystopia.protocol.packetresult.PACKETRESULT.NOT_REGISTERED_RESEARCH;
                         break;
                     }
                     case -2100:
                     {
-                        num = dystopia.protocol.packetresult.PACKETRESULT.E_ALREADY_COMMON_BATTLE_AFTER_SET;
+                        num = dystopia.protocol.packetresult.PACKETRESULT.SKIP_BEFORE_RESEARCH;
                         break;
                     }
                     case -2200:
                     {
-                        num = dystopia.protocol.packetresult.PACKETRESULT.E_TRAINING_ALREADY_OPENED;
+                        num = dystopia.protocol.packetresult.PACKETRESULT.IS_NOT_MOSTLATE_RESEARCH;
                         break;
                     }
                     case -2300:
                     {
-                        num = dystopia.protocol.packetresult.PACKETRESULT.E_MAX_TRAINING_LEVEL;
+                        num = dystopia.protocol.packetresult.PACKETRESULT.NOT_EQUIP_ITEM;
                         break;
                     }
                     case -2400:
                     {
-                        num = dystopia.protocol.packetresult.PACKETRESULT.E_ENHANCE_ALREADY_OPENED;
+                        num = dystopia.protocol.packetresult.PACKETRESULT.ATTENDANCE_NOT_TIME;
                         break;
                     }
                     case -2500:
                     {
-                        num = dystopia.protocol.packetresult.PACKETRESULT.C_ARCADE_EXPIRED;
+                        num = dystopia.protocol.packetresult.PACKETRESULT.ONE_AREA_IS_NOT_ABLE_TO_TRANSFER;
                         break;
                     }
                     case -2501:
                     {
-                        num = dystopia.protocol.packetresult.PACKETRESULT.UR_ARCADE_OVER_CLEAR;
+                        num = dystopia.protocol.packetresult.PACKETRESULT.IS_NO_DIFFERENCE_OF_ONEAREA;
                         break;
                     }
                     case -2502:
                     {
-                        num = dystopia.protocol.packetresult.PACKETRESULT.E_ARCADE_ALREADY_OPEN;
+                        num = dystopia.protocol.packetresult.PACKETRESULT.DIFFERENT_ITEMTYPE;
                         break;
                     }
                     case -2503:
                     {
-                        num = dystopia.protocol.packetresult.PACKETRESULT.C_ARCADE_STAGE_CLEAR;
+                        num = dystopia.protocol.packetresult.PACKETRESULT.ITEM_IS_NOT_TRANSFER_MATERIAL;
                         break;
                     }
                     case -2504:
                     {
-                        num = dystopia.protocol.packetresult.PACKETRESULT.C_ARCADE_FINAL_CLEAR;
+                        num = dystopia.protocol.packetresult.PACKETRESULT.ITEM_IS_NOT_TOP_GRADE;
                         break;
                     }
                     case -2505:
                     {
-                        num = dystopia.protocol.packetresult.PACKETRESULT.C_ARCADE_PLATINUM_CLEAR;
+                        num = dystopia.protocol.packetresult.PACKETRESULT.MATERIAL_ITEM_IS_D_GRADE;
                         break;
                     }
                     case -2506:
                     {
-                        num = dystopia.protocol.packetresult.PACKETRESULT.C_ARCADE_DIAMOND_CLEAR;
+                        num = dystopia.protocol.packetresult.PACKETRESULT.MATERIAL_IS_NOT_MACHED;
                         break;
                     }
                     case -2600:
                     {
-                        num = dystopia.protocol.packetresult.PACKETRESULT.E_NOT_ENOGH_ARCADE_TOKEN;
+                        num = dystopia.protocol.packetresult.PACKETRESULT.RESEND_GIFT;
                         break;
                     }
                     case -2700:
                     {
-                        num = dystopia.protocol.packetresult.PACKETRESULT.E_HAVE_TO_PLAY_PREVIOUS_STAGE;
+                        num = dystopia.protocol.packetresult.PACKETRESULT.RESPONSE_STATUS_ERROR;
                         break;
                     }
                     case -2701:
                     {
-                        num = dystopia.protocol.packetresult.PACKETRESULT.E_ALREADY_CHANGE_ABILITY;
+                        num = dystopia.protocol.packetresult.PACKETRESULT.RESPONSE_RESULT_IS_NONE;
                         break;
                     }
                     case -2072:
                     {
-                        num = dystopia.protocol.packetresult.PACKETRESULT.E_ABILITY_NOT_OPENED;
+                        num = dystopia.protocol.packetresult.PACKETRESULT.RESPONSE_EXCEPTION;
                         break;
                     }
                     case -2073:
                     {
-                        num = dystopia.protocol.packetresult.PACKETRESULT.E_ABILITY_COST_NOT_ENOUGH;
+                        num = dystopia.protocol.packetresult.PACKETRESULT.RESPONSE_RESULT_ERROR;
                         break;
                     }
                     case -2074:
                     {
-                        num = dystopia.protocol.packetresult.PACKETRESULT.E_ABILITY_MAX_LEVEL;
+                        num = dystopia.protocol.packetresult.PACKETRESULT.REQUEST_DATA_IS_NONE;
                         break;
                     }
                     case -2800:
                     {
-                        num = dystopia.protocol.packetresult.PACKETRESULT.E_NO_LONGER_ITEM_HAS_BEEN_PRODUCTED;
+                        num = dystopia.protocol.packetresult.PACKETRESULT.IS_NOT_SAFETY_STAGE;
                         break;
                     }
                     case -2900:
                     {
-                        num = dystopia.protocol.packetresult.PACKETRESULT.C_PVP_BRAWL_READY_NO_SHOW;
+                        num = dystopia.protocol.packetresult.PACKETRESULT.SYNAPSE_INVENTORY_IS_MAX;
                         break;
                     }
                     case -2901:
                     {
-                        num = dystopia.protocol.packetresult.PACKETRESULT.C_PVP_BRAWL_READY_LEADER_SHOW;
+                        num = dystopia.protocol.packetresult.PACKETRESULT.CASH_IS_MAX;
                         break;
                     }
                     case -2902:
                     {
-                        num = dystopia.protocol.packetresult.PACKETRESULT.C_PVP_BRAWL_READY_MEMBER_SHOW;
+                        num = dystopia.protocol.packetresult.PACKETRESULT.GOLD_IS_MAX;
                         break;
                     }
                     case -2903:
                     {
-                        num = dystopia.protocol.packetresult.PACKETRESULT.C_PVP_BRAWL_READY_SHOW;
+                        num = dystopia.protocol.packetresult.PACKETRESULT.SOCIALPOINT_IS_MAX;
                         break;
                     }
                     case -2904:
                     {
-                        num = dystopia.protocol.packetresult.PACKETRESULT.C_PVP_BRAWL_READY_CANCEL;
+                        num = dystopia.protocol.packetresult.PACKETRESULT.TICKE_IS_MAX;
                         break;
                     }
                     case -2905:
                     {
-                        num = dystopia.protocol.packetresult.PACKETRESULT.C_PVP_BRAWL_START_SUCCESS;
+                        num = dystopia.protocol.packetresult.PACKETRESULT.MEDAL_IS_MAX;
                         break;
                     }
                     case -2906:
                     {
-                        num = dystopia.protocol.packetresult.PACKETRESULT.C_PVP_BRAWL_START_FAIL;
+                        num = dystopia.protocol.packetresult.PACKETRESULT.COUPON_IS_MAX;
                         break;
                     }
                     case -2907:
                     {
-                        num = dystopia.protocol.packetresult.PACKETRESULT.E_PVP_DUEL_MATCHED;
+                        num = dystopia.protocol.packetresult.PACKETRESULT.WALLET_IS_MAX;
                         break;
                     }
                     case -2908:
                     {
-                        num = dystopia.protocol.packetresult.PACKETRESULT.E_PVP_DUEL_INVALID;
+                        num = dystopia.protocol.packetresult.PACKETRESULT.TICKET_IS_MAXIMUM_VALUE;
                         break;
                     }
                     case -2909:
                     {
-                        num = dystopia.protocol.packetresult.PACKETRESULT.C_PVP_BRAWL_MATCH_IN_PROGRESS;
+                        num = dystopia.protocol.packetresult.PACKETRESULT.ALREADY_BUY;
                         break;
                     }
                     case -2910:
                     {
-                        num = dystopia.protocol.packetresult.PACKETRESULT.C_PVP_BRAWL_BANNED_CHARACTER;
+                        num = dystopia.protocol.packetresult.PACKETRESULT.IS_REWARD_PERIOD_REMAINS;
                         break;
                     }
                     case -2911:
                     {
-                        num = dystopia.protocol.packetresult.PACKETRESULT.E_PVP_BRAWL_BANNED_CHARACTER_CANCELED;
+                        num = dystopia.protocol.packetresult.PACKETRESULT.IS_OVER_BUY_LEVEL;
                         break;
                     }
                     case -2912:
                     {
-                        num = dystopia.protocol.packetresult.PACKETRESULT.C_PVP_BRAWL_PICKED_CHARACTER;
+                        num = dystopia.protocol.packetresult.PACKETRESULT.IS_OVER_FREE_BUY_COUNT;
                         break;
                     }
                     case -2913:
                     {
-                        num = dystopia.protocol.packetresult.PACKETRESULT.E_PVP_BRAWL_PICKED_CHARACTER_CANCELED;
+                        num = dystopia.protocol.packetresult.PACKETRESULT.UNKNOW_ORDERID;
                         break;
                     }
                     case -2914:
                     {
-                        num = dystopia.protocol.packetresult.PACKETRESULT.C_PVP_BRAWL_ROUNDED_SHOW;
+                        num = dystopia.protocol.packetresult.PACKETRESULT.UNKNOW_RECEIPT;
                         break;
                     }
                     case -2915:
                     {
-                        num = dystopia.protocol.packetresult.PACKETRESULT.C_PVP_BRAWL_ROUNDED_NO_SHOW;
+                        num = dystopia.protocol.packetresult.PACKETRESULT.ALREADY_COMPLETED_STATUS;
                         break;
                     }
                     case -3000:
                     {
-                        num = dystopia.protocol.packetresult.PACKETRESULT.E_PROBLEM_SAVING_DEPLOY_SLOT;
+                        num = dystopia.protocol.packetresult.PACKETRESULT.REQUEST_PARAMETER_IS_NOT_NORMAL;
                         break;
                     }
                     case -3001:
                     {
-                        num = dystopia.protocol.packetresult.PACKETRESULT.C_IS_NEW_SINGLE_RECORD;
+                        num = dystopia.protocol.packetresult.PACKETRESULT.CAN_NOT_REVENGE;
                         break;
                     }
                     case -3002:
                     {
-                        num = dystopia.protocol.packetresult.PACKETRESULT.C_IS_NOT_NEW_SINGLE_RECORD;
+                        num = dystopia.protocol.packetresult.PACKETRESULT.DUEL_ENTER_INFO_IS_NONE;
                         break;
                     }
                     case -3003:
                     {
-                        num = dystopia.protocol.packetresult.PACKETRESULT.E_BAD_TOUR_STAGE_NO;
+                        num = dystopia.protocol.packetresult.PACKETRESULT.DUEL_RESULT_IS_NOT_MATCH_ON_SERVER;
                         break;
                     }
                     case -3004:
                     {
-                        num = dystopia.protocol.packetresult.PACKETRESULT.C_IS_NEW_NORMAL_TOUR_RECORD;
+                        num = dystopia.protocol.packetresult.PACKETRESULT.DUEL_STATUS_IS_NOT_MATCHED;
                         break;
                     }
                     case -3005:
                     {
-                        num = dystopia.protocol.packetresult.PACKETRESULT.C_IS_NEW_HARD_TOUR_RECORD;
+                        num = dystopia.protocol.packetresult.PACKETRESULT.DUEL_STATUS_IS_NOT_PREPARE;
                         break;
                     }
                     case -3006:
                     {
-                        num = dystopia.protocol.packetresult.PACKETRESULT.C_IS_NOT_NEW_TOUR_RECORD;
+                        num = dystopia.protocol.packetresult.PACKETRESULT.AI_MATCHING_FAIL;
                         break;
                     }
                     case -3007:
                     {
-                        num = dystopia.protocol.packetresult.PACKETRESULT.E_SINGLE_STAGE_LOCKED;
+                        num = dystopia.protocol.packetresult.PACKETRESULT.REJECTED_DUEL_REVENGE;
                         break;
                     }
                     case -3008:
                     {
-                        num = dystopia.protocol.packetresult.PACKETRESULT.E_NORMAL_TOUR_LOCKED;
+                        num = dystopia.protocol.packetresult.PACKETRESULT.MATCH_USERINFO_IS_NONE;
                         break;
                     }
                     case -3009:
                     {
-                        num = dystopia.protocol.packetresult.PACKETRESULT.E_HARD_TOUR_LOCKED;
+                        num = dystopia.protocol.packetresult.PACKETRESULT.MATCH_USER_ENTER_INFO_IS_NONE;
                         break;
                     }
                     case -3100:
                     {
-                        num = dystopia.protocol.packetresult.PACKETRESULT.C_SERIAL_CODE_SUCCESS;
+                        num = dystopia.protocol.packetresult.PACKETRESULT.UNKOWN_REGTYPE;
                         break;
                     }
                     case -3101:
                     {
-                        num = dystopia.protocol.packetresult.PACKETRESULT.E_SERIAL_CODE_BAD;
+                        num = dystopia.protocol.packetresult.PACKETRESULT.ALREADY_INSERTED_REGID;
                         break;
                     }
                     case -3102:
                     {
-                        num = dystopia.protocol.packetresult.PACKETRESULT.E_SERIAL_CODE_USED_CODE_TYPE;
+                        num = dystopia.protocol.packetresult.PACKETRESULT.NOT_REGISTERED_ID;
                         break;
                     }
                     case -3200:
                     {
-                        num = dystopia.protocol.packetresult.PACKETRESULT.E_COUPON_GRADE;
+                        num = dystopia.protocol.packetresult.PACKETRESULT.ALREADY_COMPLETE_TUTORIAL;
                         break;
                     }
                     default:

@@ -17,7 +17,7 @@ public sealed partial class ProtoBufDLL : TypeModel
         // SUCCESS is still written explicitly as 0 rather than left out as a default. If the
         // default branch below throws, this header is already in the output and the partial
         // message must be discarded.
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         // Each enum member is mapped to a fixed wire number, and the peer reading this message
         // decodes by those numbers. Renumbering a case, or reordering the enum, changes what the
         // other side sees. Add a new member only together with its own case and agreed number.
@@ -27,492 +27,492 @@ public sealed partial class ProtoBufDLL : TypeModel
             // SUCCESS is the only code written as 0, and as a varint it takes a single byte. The
             // negative codes passed to WriteInt32 are sign-extended to 64 bits under protobuf
             // varint rules. For example, -1 costs ten bytes on the wire, not one.
-            case dystopia.protocol.packetresult.PACKETRESULT.SUCCESS:
+            case dystopia.protocol.packetresult.PACKETRESULT.RESULT_OK:
                 ProtoWriter.WriteInt32(0, writer);
                 break;
             // Codes are grouped in numeric blocks, such as -1 to -3, -10 to -38, -100s and -200s.
             // A new member of a family should take the next free number in that family's block so
             // that existing numbers stay untouched.
-            case dystopia.protocol.packetresult.PACKETRESULT.RELOGIN:
+            case dystopia.protocol.packetresult.PACKETRESULT.UNKNOWN_ERROR:
                 ProtoWriter.WriteInt32(-1, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.IN_MAINTENANCE:
+            case dystopia.protocol.packetresult.PACKETRESULT.VERSION_IS_LOWER:
                 ProtoWriter.WriteInt32(-2, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.NOT_SUITABLE_VERSION:
+            case dystopia.protocol.packetresult.PACKETRESULT.GAMEDATA_VERSION_IS_NOT_MATCHED:
                 ProtoWriter.WriteInt32(-3, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.ACCOUNT_DISABLED:
+            case dystopia.protocol.packetresult.PACKETRESULT.PACKET_ERROR:
                 ProtoWriter.WriteInt32(-10, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.DECRYPTION_FAIL:
+            case dystopia.protocol.packetresult.PACKETRESULT.INVALIDE_PLATFORM_ERROR:
                 ProtoWriter.WriteInt32(-11, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.INVALID_NAME:
+            case dystopia.protocol.packetresult.PACKETRESULT.DB_SELECTION_FAILED:
                 ProtoWriter.WriteInt32(-12, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.INVALID_DEVICE:
+            case dystopia.protocol.packetresult.PACKETRESULT.COST_NOT_ENOUGH:
                 ProtoWriter.WriteInt32(-13, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.INVALID_GUILD:
+            case dystopia.protocol.packetresult.PACKETRESULT.COST_LIMIT_OVER:
                 ProtoWriter.WriteInt32(-14, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.NOT_EXIST_ACCOUNT:
+            case dystopia.protocol.packetresult.PACKETRESULT.COST_NOT_MATCHED:
                 ProtoWriter.WriteInt32(-15, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.INVALID_PREFIXNAME:
+            case dystopia.protocol.packetresult.PACKETRESULT.COST_TYPE_NOT_MATCHED:
                 ProtoWriter.WriteInt32(-16, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.INVALID_EMAIL:
+            case dystopia.protocol.packetresult.PACKETRESULT.NOT_END_TIME:
                 ProtoWriter.WriteInt32(-17, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.INVALID_PASSWORD:
+            case dystopia.protocol.packetresult.PACKETRESULT.CHARACTER_STATUS_IS_NOT_NORMAL:
                 ProtoWriter.WriteInt32(-18, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.WRONG_PASSWORD:
+            case dystopia.protocol.packetresult.PACKETRESULT.STATUS_NOT_ENTER:
                 ProtoWriter.WriteInt32(-19, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.EXIST_NAME:
+            case dystopia.protocol.packetresult.PACKETRESULT.ABNORMAL_VALUES:
                 ProtoWriter.WriteInt32(-20, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.EXIST_CHARACTER:
+            case dystopia.protocol.packetresult.PACKETRESULT.REQUESTDATA_NOT_MATCHED:
                 ProtoWriter.WriteInt32(-21, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.EXIST_ACCOUNT:
+            case dystopia.protocol.packetresult.PACKETRESULT.DATA_SELECTION_FAILED:
                 ProtoWriter.WriteInt32(-22, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.ALREADY_ASSIGNED_CHARACTER_INDEX:
+            case dystopia.protocol.packetresult.PACKETRESULT.UNKNOWN_REWARD_TYPE:
                 ProtoWriter.WriteInt32(-23, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.CAN_NOT_CREATE_CHARACTER:
+            case dystopia.protocol.packetresult.PACKETRESULT.CHARACTER_NOT_MATCHED:
                 ProtoWriter.WriteInt32(-24, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.INVALID_CHARACTER_INDEX:
+            case dystopia.protocol.packetresult.PACKETRESULT.ITEM_NOT_MATCHED:
                 ProtoWriter.WriteInt32(-25, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.NOT_ENOUGH_AP:
+            case dystopia.protocol.packetresult.PACKETRESULT.EXPIRE_TIME_OUT:
                 ProtoWriter.WriteInt32(-26, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.NOT_ENOUGH_EXP:
+            case dystopia.protocol.packetresult.PACKETRESULT.EXCEEDING_USE_COUNT:
                 ProtoWriter.WriteInt32(-27, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.NOT_ENOUGH_GOLD:
+            case dystopia.protocol.packetresult.PACKETRESULT.ITEM_IS_LOCKED:
                 ProtoWriter.WriteInt32(-28, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.NOT_ENOUGH_JEWEL:
+            case dystopia.protocol.packetresult.PACKETRESULT.ITEM_STATUS_IS_EQUIP:
                 ProtoWriter.WriteInt32(-29, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.NOT_ENOUGH_NUT:
+            case dystopia.protocol.packetresult.PACKETRESULT.USE_COUNT_REMAINS:
                 ProtoWriter.WriteInt32(-30, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.NOT_ENOUGH_MARBLE:
+            case dystopia.protocol.packetresult.PACKETRESULT.CHARACTER_LEVEL_IS_NOT_UNLOCKED:
                 ProtoWriter.WriteInt32(-31, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.INSUFFICIENT_COMPOSE_MATERIAL:
+            case dystopia.protocol.packetresult.PACKETRESULT.SYNAPSE_NOT_MATCHED:
                 ProtoWriter.WriteInt32(-32, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.MAX_TERA_LV_UP:
+            case dystopia.protocol.packetresult.PACKETRESULT.MATERIAL_IS_NOT_MATERIALTYPE:
                 ProtoWriter.WriteInt32(-33, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.INVALID_INVEN_SLOT:
+            case dystopia.protocol.packetresult.PACKETRESULT.MATERIAL_ITEM_NOT_ENOUGH:
                 ProtoWriter.WriteInt32(-34, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.INVALID_UPGRADE_ITEM:
+            case dystopia.protocol.packetresult.PACKETRESULT.MATERIAL_ITEM_COUNT_DIFFERENT:
                 ProtoWriter.WriteInt32(-35, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.INVALID_COST_ENTITY:
+            case dystopia.protocol.packetresult.PACKETRESULT.INVENTORY_IS_FULL:
                 ProtoWriter.WriteInt32(-36, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.INVALID_MM_KEY:
+            case dystopia.protocol.packetresult.PACKETRESULT.UNKNOWN_USER:
                 ProtoWriter.WriteInt32(-37, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.INVALID_MM_COUNT:
+            case dystopia.protocol.packetresult.PACKETRESULT.ITEM_DOES_NOT_EXIST:
                 ProtoWriter.WriteInt32(-38, writer);
                 break;
             // The jump from -38 to -100 starts a new block. The gap is reserved space, and numbers
             // inside it are not used by any member here.
-            case dystopia.protocol.packetresult.PACKETRESULT.NOT_EXIST_CHARACTER:
+            case dystopia.protocol.packetresult.PACKETRESULT.ACCOUNT_INFO_IS_NONE:
                 ProtoWriter.WriteInt32(-100, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.INVALID_SECTOR_INDEX:
+            case dystopia.protocol.packetresult.PACKETRESULT.PASSWORD_NOT_MATCHED:
                 ProtoWriter.WriteInt32(-101, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.INVALID_MAP_INDEX:
+            case dystopia.protocol.packetresult.PACKETRESULT.ALEADY_GENERATED_ACCOUNT_ID:
                 ProtoWriter.WriteInt32(-200, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.OUT_OF_PORTAL_AREA:
+            case dystopia.protocol.packetresult.PACKETRESULT.DUPLICATED_NICKNAME:
                 ProtoWriter.WriteInt32(-201, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.LEVEL_UP_ALREADY:
+            case dystopia.protocol.packetresult.PACKETRESULT.CAN_TAKES_GOLD_OVER:
                 ProtoWriter.WriteInt32(-300, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.OBJECT_ACTIVATED_ALREADY:
+            case dystopia.protocol.packetresult.PACKETRESULT.STAGE_STATUS_IS_NOT_NORMAL:
                 ProtoWriter.WriteInt32(-301, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.NOT_EXIST_OBJECT_IN_SECTOR:
+            case dystopia.protocol.packetresult.PACKETRESULT.CAN_TAKES_EXP_OVER:
                 ProtoWriter.WriteInt32(-302, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.NOT_OBJECT_INTO_LOCATION:
+            case dystopia.protocol.packetresult.PACKETRESULT.UNKNOWN_ENEMY_DROP_ITEM:
                 ProtoWriter.WriteInt32(-303, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.TAM_ALREADY:
+            case dystopia.protocol.packetresult.PACKETRESULT.BEFORE_STAGE_NOT_CLEARED:
                 ProtoWriter.WriteInt32(-304, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.EQUIP_ALREADY:
+            case dystopia.protocol.packetresult.PACKETRESULT.ENEMY_DROP_ITEM_LIMIT_OVER:
                 ProtoWriter.WriteInt32(-305, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.CANT_USE_FORCED_RECALL_HERE:
+            case dystopia.protocol.packetresult.PACKETRESULT.ALREADY_ENTER_TRAINING:
                 ProtoWriter.WriteInt32(-400, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.ALREADY_DPS_SERVER:
+            case dystopia.protocol.packetresult.PACKETRESULT.TRAINING_STATUS_IS_NOT_TRAINING:
                 ProtoWriter.WriteInt32(-401, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.INVALID_REWARD_CYCLE:
+            case dystopia.protocol.packetresult.PACKETRESULT.IMPOSSIBLE_TRAINING_CHARACTER_LEVEL:
                 ProtoWriter.WriteInt32(-402, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.INVALID_COMMAND:
+            case dystopia.protocol.packetresult.PACKETRESULT.SKILLPOINT_NOT_ENOUGH:
                 ProtoWriter.WriteInt32(500, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.NOT_EXIST_CONNECTION:
+            case dystopia.protocol.packetresult.PACKETRESULT.ALREADY_LEARNED_SKILL:
                 ProtoWriter.WriteInt32(-501, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.ALREADY_CONNECTION:
+            case dystopia.protocol.packetresult.PACKETRESULT.ACTIVE_LEVEL_IS_OVER:
                 ProtoWriter.WriteInt32(-502, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.INVALID_MESSENGER_KEY:
+            case dystopia.protocol.packetresult.PACKETRESULT.DUPLICATED_LEADING_SKILL:
                 ProtoWriter.WriteInt32(-503, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.SEQUENCE_ERROR:
+            case dystopia.protocol.packetresult.PACKETRESULT.NOT_LEARN_LEADINGSKILL:
                 ProtoWriter.WriteInt32(-504, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.NETWORK_INIT_FAIL:
+            case dystopia.protocol.packetresult.PACKETRESULT.SKILL_POINT_NOT_MATCHED:
                 ProtoWriter.WriteInt32(-505, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.DATABASE_ERROR:
+            case dystopia.protocol.packetresult.PACKETRESULT.SKILL_CATEGORY_NOT_MATCHED:
                 ProtoWriter.WriteInt32(-506, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.INVALID_SERVER_STARTCONFIG:
+            case dystopia.protocol.packetresult.PACKETRESULT.SKILL_CHARACTERID_NOT_MATCHED:
                 ProtoWriter.WriteInt32(-507, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.INVALID_PARAMETER:
+            case dystopia.protocol.packetresult.PACKETRESULT.QUEST_STATUS_IS_NOT_STANBY:
                 ProtoWriter.WriteInt32(-600, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.NOT_JOIN_GUILD:
+            case dystopia.protocol.packetresult.PACKETRESULT.ITEM_SELL_COUNT_NOT_ENOUGH:
                 ProtoWriter.WriteInt32(-700, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.CANT_IN_GUILD:
+            case dystopia.protocol.packetresult.PACKETRESULT.IMPOSSIBLE_REINFORCE_ITEM:
                 ProtoWriter.WriteInt32(-800, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.ALREADY_REQUEST_GUILD:
+            case dystopia.protocol.packetresult.PACKETRESULT.IMPOSSIBLE_MATERIAL_ITEM:
                 ProtoWriter.WriteInt32(-801, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.FIND_NOT_GUILD:
+            case dystopia.protocol.packetresult.PACKETRESULT.REINFORCE_ITEM_ISLOCK:
                 ProtoWriter.WriteInt32(-802, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.FIND_NOT_GUILD_REQUEST:
+            case dystopia.protocol.packetresult.PACKETRESULT.REINFORCE_ITEM_MAXIMUN_REINFORCENUM:
                 ProtoWriter.WriteInt32(-803, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.INVALID_GUILDMARK_INDEX:
+            case dystopia.protocol.packetresult.PACKETRESULT.DIFFERENT_ITEMCOLUMNTYPE:
                 ProtoWriter.WriteInt32(-804, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.EXIST_GUILDMASTER:
+            case dystopia.protocol.packetresult.PACKETRESULT.ENTERED_PRESET_IS_NOT_MATCHED:
                 ProtoWriter.WriteInt32(-900, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.ALREADY_INVITE_GUILD:
+            case dystopia.protocol.packetresult.PACKETRESULT.TAKEGOLD_IS_UNDER_THAN_KILLINFO:
                 ProtoWriter.WriteInt32(-901, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.NOT_IN_GUILD:
+            case dystopia.protocol.packetresult.PACKETRESULT.TAKEGOLD_IS_OVER_THAN_KILLINFO:
                 ProtoWriter.WriteInt32(-902, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.PERMISSION_DENIED:
+            case dystopia.protocol.packetresult.PACKETRESULT.DIFFERENT_TAKESEXPSUM_AND_TAKEEXP:
                 ProtoWriter.WriteInt32(-903, writer);
                 break;
             // The market and store blocks, -1000 through -1201, use sub-ranges of ten, such as
             // -1110 to -1113 and -1160 to -1162. The numbers within one sub-range are consecutive.
-            case dystopia.protocol.packetresult.PACKETRESULT.INVALID_AUCTION_ITEM:
+            case dystopia.protocol.packetresult.PACKETRESULT.LASTE_CLEARDED_STAGE_IS_NOT_UNLOCKED:
                 ProtoWriter.WriteInt32(-1000, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.INVALID_AUCTION_ITEM_LINK:
+            case dystopia.protocol.packetresult.PACKETRESULT.CLEAR_REWARD_INFO_IS_NONE:
                 ProtoWriter.WriteInt32(-1010, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.INVALID_AUCTION_ITEM_INDEX:
+            case dystopia.protocol.packetresult.PACKETRESULT.ALREADY_TAKED_CLEAR_REWARD:
                 ProtoWriter.WriteInt32(-1011, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.INVALID_STORE_ITEM:
+            case dystopia.protocol.packetresult.PACKETRESULT.SLOT_IS_NOT_EMPTY:
                 ProtoWriter.WriteInt32(-1110, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.INVALID_STORE_SELLITEM:
+            case dystopia.protocol.packetresult.PACKETRESULT.HAVE_SLOT_IS_EMPTY:
                 ProtoWriter.WriteInt32(-1111, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.INVALID_STORE_BUYITEM:
+            case dystopia.protocol.packetresult.PACKETRESULT.HAVE_SLOT_OVER:
                 ProtoWriter.WriteInt32(-1112, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.INVALID_STORE_REPURCHASE_SLOT:
+            case dystopia.protocol.packetresult.PACKETRESULT.IS_FIRST_CHARCTER_SLOT:
                 ProtoWriter.WriteInt32(-1113, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.STORE_SELL_ITEM_MAX_OVERFLOW:
+            case dystopia.protocol.packetresult.PACKETRESULT.SLOT_IS_MAX:
                 ProtoWriter.WriteInt32(-1120, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.INSUFFICIENT_PURCHASE_MATERIAL:
+            case dystopia.protocol.packetresult.PACKETRESULT.SLOT_IS_EMPTY:
                 ProtoWriter.WriteInt32(-1130, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.MARKET_IN_PROGRESS_BY_OTHER:
+            case dystopia.protocol.packetresult.PACKETRESULT.SELECTED_CHARACTER_CAN_NOT_DELETE:
                 ProtoWriter.WriteInt32(-1140, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.MARKET_ALREADY_IN_PROGRESS:
+            case dystopia.protocol.packetresult.PACKETRESULT.CHARACTER_MUST_HAVE_ONE_MORE:
                 ProtoWriter.WriteInt32(-1141, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.MARKET_IS_CLOSED:
+            case dystopia.protocol.packetresult.PACKETRESULT.IMPOSSIBLE_REEVALUATE_ITEM:
                 ProtoWriter.WriteInt32(-1150, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.NOT_EXIST_MARKET:
+            case dystopia.protocol.packetresult.PACKETRESULT.EVOLUTION_ITEM_GRADE_IS_S:
                 ProtoWriter.WriteInt32(-1160, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.MISSED_MARKET_SELLITEM:
+            case dystopia.protocol.packetresult.PACKETRESULT.REINFORCE_IS_NOT_FIVE:
                 ProtoWriter.WriteInt32(-1161, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.INVALID_MARKET_ITEM_KEY:
+            case dystopia.protocol.packetresult.PACKETRESULT.EVOLUTION_ID_DOSE_NOT_EXISTS:
                 ProtoWriter.WriteInt32(-1162, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.INVALID_MARKET_INVENDATA:
+            case dystopia.protocol.packetresult.PACKETRESULT.IS_NOT_AVAILABLE_LEVEL:
                 ProtoWriter.WriteInt32(-1170, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.EXIST_MARKET_INVENDATA:
+            case dystopia.protocol.packetresult.PACKETRESULT.ALREADY_SYNAPSE_EQUIPPED:
                 ProtoWriter.WriteInt32(-1171, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.INVALID_MARKET_PRICE:
+            case dystopia.protocol.packetresult.PACKETRESULT.ALREADY_SYNAPSE_CLEAR:
                 ProtoWriter.WriteInt32(-1172, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.MARKET_MAX_PRICE:
+            case dystopia.protocol.packetresult.PACKETRESULT.ALREADY_ANOTHER_SYNAPSE_EQUIPPED:
                 ProtoWriter.WriteInt32(-1173, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.MARKET_MIN_PRICE:
+            case dystopia.protocol.packetresult.PACKETRESULT.NOT_OPEN_SYNAPSE_SLOT:
                 ProtoWriter.WriteInt32(-1174, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.MARKET_MAX_TAX:
+            case dystopia.protocol.packetresult.PACKETRESULT.NOT_MATCHED_CATEGORY:
                 ProtoWriter.WriteInt32(-1175, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.MARKET_MIN_TAX:
+            case dystopia.protocol.packetresult.PACKETRESULT.NOT_SLOT_OPEN_LEVEL:
                 ProtoWriter.WriteInt32(-1176, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.INVALID_MARKET_HISTORYDATA:
+            case dystopia.protocol.packetresult.PACKETRESULT.SYNAPSE_COUNT_NOT_ENOUGH:
                 ProtoWriter.WriteInt32(-1180, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.INVALID_MARKET_ORDER:
+            case dystopia.protocol.packetresult.PACKETRESULT.SYNAPSE_ALREADY_MAX_LEVEL:
                 ProtoWriter.WriteInt32(-1181, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.ALREADY_BUY_MARKET_ITEM:
+            case dystopia.protocol.packetresult.PACKETRESULT.SYNAPSE_EVOLUTION_LEVEL_IS_MAX:
                 ProtoWriter.WriteInt32(-1190, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.ALREADY_REGISTER_MARKET_ITEM:
+            case dystopia.protocol.packetresult.PACKETRESULT.UNKNOW_SYNAPSE_MATERIAL:
                 ProtoWriter.WriteInt32(-1191, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.EXIST_SELL_ITEM:
+            case dystopia.protocol.packetresult.PACKETRESULT.SYNAOSESLOT_PERIOD_LEFT:
                 ProtoWriter.WriteInt32(-1200, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.NOT_EXIST_SELL_ITEM:
+            case dystopia.protocol.packetresult.PACKETRESULT.NOT_SALE_SLOT_ID:
                 ProtoWriter.WriteInt32(-1201, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.ALREADY_IN_CASHSHOP:
+            case dystopia.protocol.packetresult.PACKETRESULT.ALREADY_FRIEND:
                 ProtoWriter.WriteInt32(-1300, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.NOT_EXIST_GOODS:
+            case dystopia.protocol.packetresult.PACKETRESULT.FRIEND_REQUESTLIST_MAX:
                 ProtoWriter.WriteInt32(-1301, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.INVALID_GOODS_COUNT:
+            case dystopia.protocol.packetresult.PACKETRESULT.ALREADY_FRIEND_REQUEST:
                 ProtoWriter.WriteInt32(-1302, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.NOT_ENOUGH_BONUSJEWEL:
+            case dystopia.protocol.packetresult.PACKETRESULT.RECIVE_FRIEND_RECEIVELIST_MAX:
                 ProtoWriter.WriteInt32(-1303, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.HAS_NOT_PROPERTY:
+            case dystopia.protocol.packetresult.PACKETRESULT.FRIEND_NOT_HAVE_RECIVELIST:
                 ProtoWriter.WriteInt32(-1400, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.INVALID_PROPERTY_COUNT:
+            case dystopia.protocol.packetresult.PACKETRESULT.FRIEND_LIST_MAX:
                 ProtoWriter.WriteInt32(-1401, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.INVALID_PROPERTY_DEADLINE:
+            case dystopia.protocol.packetresult.PACKETRESULT.ACCEPT_FRIEND_FRIENDLIST_MAX:
                 ProtoWriter.WriteInt32(-1402, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.ALREADY_START_RAIDMODE:
+            case dystopia.protocol.packetresult.PACKETRESULT.NOT_FRIENDS:
                 ProtoWriter.WriteInt32(-1500, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.CANNT_ADVANCE_DIFFICULT_LIMIT:
+            case dystopia.protocol.packetresult.PACKETRESULT.FRIEND_NOT_HAVE_REQUSETLIST:
                 ProtoWriter.WriteInt32(-1600, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.DUNGEON_DISABLE_FUNCTION:
+            case dystopia.protocol.packetresult.PACKETRESULT.DUPLICATE_ROOM_GUID:
                 ProtoWriter.WriteInt32(-1700, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.CLAER_TIME_OUT_OF_BOUNDS:
+            case dystopia.protocol.packetresult.PACKETRESULT.ROOM_GUID_NOT_FOUNDED:
                 ProtoWriter.WriteInt32(-1701, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.DEATH_COUNT_LIMIT_REACHED:
+            case dystopia.protocol.packetresult.PACKETRESULT.PLAYER_ENTER_INFO_NOT_FOUNDED:
                 ProtoWriter.WriteInt32(-1702, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.ALREADY_DUNGEON_EXIST:
+            case dystopia.protocol.packetresult.PACKETRESULT.ALREADY_MAX_EXTENDED_INVEN:
                 ProtoWriter.WriteInt32(-1800, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.INVALID_COUPON_NUMBER:
+            case dystopia.protocol.packetresult.PACKETRESULT.NOT_ENOUGH_RESEARCH_TIME:
                 ProtoWriter.WriteInt32(-1900, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.ALREADY_USED_COUPON:
+            case dystopia.protocol.packetresult.PACKETRESULT.NOT_REGISTER_BEFORE_RESEARCH:
                 ProtoWriter.WriteInt32(-1901, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.INVALID_COUPON_CATEGORY:
+            case dystopia.protocol.packetresult.PACKETRESULT.ALREADY_REGISTERED_RESEARCH:
                 ProtoWriter.WriteInt32(-1902, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.PVP_ENTERANCE_ACCOUNT:
+            case dystopia.protocol.packetresult.PACKETRESULT.ALREADY_APPLIED_RESEARCH:
                 ProtoWriter.WriteInt32(-2000, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.INVALID_PVP_LEAVING_REQUEST:
+            case dystopia.protocol.packetresult.PACKETRESULT.NOT_REGISTERED_RESEARCH:
                 ProtoWriter.WriteInt32(-2001, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.INVALID_QUEST:
+            case dystopia.protocol.packetresult.PACKETRESULT.SKIP_BEFORE_RESEARCH:
                 ProtoWriter.WriteInt32(-2100, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.INVALID_QUEST_REWARD:
+            case dystopia.protocol.packetresult.PACKETRESULT.IS_NOT_MOSTLATE_RESEARCH:
                 ProtoWriter.WriteInt32(-2200, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.INVALID_PLAYDATA:
+            case dystopia.protocol.packetresult.PACKETRESULT.NOT_EQUIP_ITEM:
                 ProtoWriter.WriteInt32(-2300, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.FRIEND_DUPLICATED:
+            case dystopia.protocol.packetresult.PACKETRESULT.ATTENDANCE_NOT_TIME:
                 ProtoWriter.WriteInt32(-2400, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.INVALID_CHAT_MSG:
+            case dystopia.protocol.packetresult.PACKETRESULT.ONE_AREA_IS_NOT_ABLE_TO_TRANSFER:
                 ProtoWriter.WriteInt32(-2500, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.CHANNEL_CHAT_BLOCKED:
+            case dystopia.protocol.packetresult.PACKETRESULT.IS_NO_DIFFERENCE_OF_ONEAREA:
                 ProtoWriter.WriteInt32(-2501, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.CHANNEL_CHAT_INTERVAL:
+            case dystopia.protocol.packetresult.PACKETRESULT.DIFFERENT_ITEMTYPE:
                 ProtoWriter.WriteInt32(-2502, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.INVALID_MUTE_COMMAND:
+            case dystopia.protocol.packetresult.PACKETRESULT.ITEM_IS_NOT_TRANSFER_MATERIAL:
                 ProtoWriter.WriteInt32(-2503, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.NOT_FOUND_FRIEND_ACCOUNT:
+            case dystopia.protocol.packetresult.PACKETRESULT.ITEM_IS_NOT_TOP_GRADE:
                 ProtoWriter.WriteInt32(-2504, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.NOT_FOUND_FRIEND_LIST:
+            case dystopia.protocol.packetresult.PACKETRESULT.MATERIAL_ITEM_IS_D_GRADE:
                 ProtoWriter.WriteInt32(-2505, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.NOT_FOUND_FRIEND_CHARACTER:
+            case dystopia.protocol.packetresult.PACKETRESULT.MATERIAL_IS_NOT_MACHED:
                 ProtoWriter.WriteInt32(-2506, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.INVALID_TRADE:
+            case dystopia.protocol.packetresult.PACKETRESULT.RESEND_GIFT:
                 ProtoWriter.WriteInt32(-2600, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.INVALID_PARTY:
+            case dystopia.protocol.packetresult.PACKETRESULT.RESPONSE_STATUS_ERROR:
                 ProtoWriter.WriteInt32(-2700, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.ALREADY_INVITED_PARTY:
+            case dystopia.protocol.packetresult.PACKETRESULT.RESPONSE_RESULT_IS_NONE:
                 ProtoWriter.WriteInt32(-2701, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.ALREADY_PARTY_MEMBER:
+            case dystopia.protocol.packetresult.PACKETRESULT.RESPONSE_EXCEPTION:
                 ProtoWriter.WriteInt32(-2072, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.NOT_JOIN_PARTY:
+            case dystopia.protocol.packetresult.PACKETRESULT.RESPONSE_RESULT_ERROR:
                 ProtoWriter.WriteInt32(-2073, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.NOT_PARTY_LEADER:
+            case dystopia.protocol.packetresult.PACKETRESULT.REQUEST_DATA_IS_NONE:
                 ProtoWriter.WriteInt32(-2074, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.INVALID_COUPON:
+            case dystopia.protocol.packetresult.PACKETRESULT.IS_NOT_SAFETY_STAGE:
                 ProtoWriter.WriteInt32(-2800, writer);
                 break;
             // The inventory codes -2900 to -2915 are consecutive. A new inventory code naturally
             // takes -2916, provided the reader is updated to the same number.
-            case dystopia.protocol.packetresult.PACKETRESULT.INVALID_INVEN_USE_SLOT:
+            case dystopia.protocol.packetresult.PACKETRESULT.SYNAPSE_INVENTORY_IS_MAX:
                 ProtoWriter.WriteInt32(-2900, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.INVALID_INVEN_LINK:
+            case dystopia.protocol.packetresult.PACKETRESULT.CASH_IS_MAX:
                 ProtoWriter.WriteInt32(-2901, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.INVALID_INVEN_WTLIST_INDEX:
+            case dystopia.protocol.packetresult.PACKETRESULT.GOLD_IS_MAX:
                 ProtoWriter.WriteInt32(-2902, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.INVALID_INVEN_JAM_ITEM:
+            case dystopia.protocol.packetresult.PACKETRESULT.SOCIALPOINT_IS_MAX:
                 ProtoWriter.WriteInt32(-2903, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.INVALID_INVEN_COOLTIME:
+            case dystopia.protocol.packetresult.PACKETRESULT.TICKE_IS_MAX:
                 ProtoWriter.WriteInt32(-2904, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.INVALID_INVEN_ITEM:
+            case dystopia.protocol.packetresult.PACKETRESULT.MEDAL_IS_MAX:
                 ProtoWriter.WriteInt32(-2905, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.INVALID_INVEN_PARAM_ERROR:
+            case dystopia.protocol.packetresult.PACKETRESULT.COUPON_IS_MAX:
                 ProtoWriter.WriteInt32(-2906, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.INVALID_INVEN_CONDTION:
+            case dystopia.protocol.packetresult.PACKETRESULT.WALLET_IS_MAX:
                 ProtoWriter.WriteInt32(-2907, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.INVALID_INVEN_USE_INDEX:
+            case dystopia.protocol.packetresult.PACKETRESULT.TICKET_IS_MAXIMUM_VALUE:
                 ProtoWriter.WriteInt32(-2908, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.INVALID_INVEN_MOV_INDEX:
+            case dystopia.protocol.packetresult.PACKETRESULT.ALREADY_BUY:
                 ProtoWriter.WriteInt32(-2909, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.INVALID_INVEN_BOX_STATE:
+            case dystopia.protocol.packetresult.PACKETRESULT.IS_REWARD_PERIOD_REMAINS:
                 ProtoWriter.WriteInt32(-2910, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.INVALID_INVEN_BOX_ITEM:
+            case dystopia.protocol.packetresult.PACKETRESULT.IS_OVER_BUY_LEVEL:
                 ProtoWriter.WriteInt32(-2911, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.INVALID_INVEN_BOX_INDEX:
+            case dystopia.protocol.packetresult.PACKETRESULT.IS_OVER_FREE_BUY_COUNT:
                 ProtoWriter.WriteInt32(-2912, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.INVALID_INVEN_ENHANCE_ITEM:
+            case dystopia.protocol.packetresult.PACKETRESULT.UNKNOW_ORDERID:
                 ProtoWriter.WriteInt32(-2913, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.INVALID_INVEN_ENHANCE_INDEX:
+            case dystopia.protocol.packetresult.PACKETRESULT.UNKNOW_RECEIPT:
                 ProtoWriter.WriteInt32(-2914, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.INVALID_INVEN_ENHANCE_TARGET_ITEM:
+            case dystopia.protocol.packetresult.PACKETRESULT.ALREADY_COMPLETED_STATUS:
                 ProtoWriter.WriteInt32(-2915, writer);
                 break;
             // The gacha codes -3000 to -3009 follow the same consecutive pattern. -3005 to -3007
             // sit inside this block even though their names do not say gacha.
-            case dystopia.protocol.packetresult.PACKETRESULT.INVALID_GACHA_COMMON_GROUP:
+            case dystopia.protocol.packetresult.PACKETRESULT.REQUEST_PARAMETER_IS_NOT_NORMAL:
                 ProtoWriter.WriteInt32(-3000, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.INVALID_GACHA_STEP_GROUP:
+            case dystopia.protocol.packetresult.PACKETRESULT.CAN_NOT_REVENGE:
                 ProtoWriter.WriteInt32(-3001, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.INVALID_GACHA_COUNT:
+            case dystopia.protocol.packetresult.PACKETRESULT.DUEL_ENTER_INFO_IS_NONE:
                 ProtoWriter.WriteInt32(-3002, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.NOT_EXIST_GACHA_LIST:
+            case dystopia.protocol.packetresult.PACKETRESULT.DUEL_RESULT_IS_NOT_MATCH_ON_SERVER:
                 ProtoWriter.WriteInt32(-3003, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.NOT_FOUND_GACHA_ITEM:
+            case dystopia.protocol.packetresult.PACKETRESULT.DUEL_STATUS_IS_NOT_MATCHED:
                 ProtoWriter.WriteInt32(-3004, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.INVALID_CHANGE_DATA:
+            case dystopia.protocol.packetresult.PACKETRESULT.DUEL_STATUS_IS_NOT_PREPARE:
                 ProtoWriter.WriteInt32(-3005, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.INVALID_REWARD_DATA:
+            case dystopia.protocol.packetresult.PACKETRESULT.AI_MATCHING_FAIL:
                 ProtoWriter.WriteInt32(-3006, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.INVALID_EQUIP_DATA:
+            case dystopia.protocol.packetresult.PACKETRESULT.REJECTED_DUEL_REVENGE:
                 ProtoWriter.WriteInt32(-3007, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.INVALID_GACHA_SINGLE:
+            case dystopia.protocol.packetresult.PACKETRESULT.MATCH_USERINFO_IS_NONE:
                 ProtoWriter.WriteInt32(-3008, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.INVALID_GACHA_ITEM:
+            case dystopia.protocol.packetresult.PACKETRESULT.MATCH_USER_ENTER_INFO_IS_NONE:
                 ProtoWriter.WriteInt32(-3009, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.INVALID_EVENT_SHOP_ITEM:
+            case dystopia.protocol.packetresult.PACKETRESULT.UNKOWN_REGTYPE:
                 ProtoWriter.WriteInt32(-3100, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.INVALID_EVENT_COURIER_ITEM:
+            case dystopia.protocol.packetresult.PACKETRESULT.ALREADY_INSERTED_REGID:
                 ProtoWriter.WriteInt32(-3101, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.INVALID_EVENT_SHOP_PULL_COUNT:
+            case dystopia.protocol.packetresult.PACKETRESULT.NOT_REGISTERED_ID:
                 ProtoWriter.WriteInt32(-3102, writer);
                 break;
-            case dystopia.protocol.packetresult.PACKETRESULT.CLOSED_EVENT_SHOP:
+            case dystopia.protocol.packetresult.PACKETRESULT.ALREADY_COMPLETE_TUTORIAL:
                 ProtoWriter.WriteInt32(-3200, writer);
                 break;
             // Any value without a case, including an integer cast to the enum that matches no

@@ -20,7 +20,7 @@ public sealed partial class ProtoBufDLL : ProtoBuf.Meta.TypeModel {
       }
       {
         // Varint is the wire type that WriteInt32 expects, and field 1 is declared with it.
-        const ProtoBuf.WireType wireType = ProtoBuf.WireType.Varint;
+        const ProtoBuf.WireType wireType = ProtoBuf.WireType.Variant;
         // Field 1 is always written, even when the result is 0. Fields 3 and 4 below are skipped
         // when they are zero. The header goes out before the value is checked, so if the switch
         // throws, the writer already holds a header with no value after it.
@@ -38,183 +38,183 @@ public sealed partial class ProtoBufDLL : ProtoBuf.Meta.TypeModel {
               ProtoBuf.ProtoWriter.WriteInt32(((int)0), writer);
               break;
             
-          case (dystopia.protocol.packetresult.PACKETRESULT)-1:
+          case (dystopia.protocol.packetresult.PACKETRESULT)(-1):
               ProtoBuf.ProtoWriter.WriteInt32(((int)-1), writer);
               break;
             
-          case (dystopia.protocol.packetresult.PACKETRESULT)-2:
+          case (dystopia.protocol.packetresult.PACKETRESULT)(-2):
               ProtoBuf.ProtoWriter.WriteInt32(((int)-2), writer);
               break;
             
-          case (dystopia.protocol.packetresult.PACKETRESULT)-3:
+          case (dystopia.protocol.packetresult.PACKETRESULT)(-3):
               ProtoBuf.ProtoWriter.WriteInt32(((int)-3), writer);
               break;
             
-          case (dystopia.protocol.packetresult.PACKETRESULT)-10:
+          case (dystopia.protocol.packetresult.PACKETRESULT)(-10):
               ProtoBuf.ProtoWriter.WriteInt32(((int)-10), writer);
               break;
             
-          case (dystopia.protocol.packetresult.PACKETRESULT)-11:
+          case (dystopia.protocol.packetresult.PACKETRESULT)(-11):
               ProtoBuf.ProtoWriter.WriteInt32(((int)-11), writer);
               break;
             
-          case (dystopia.protocol.packetresult.PACKETRESULT)-12:
+          case (dystopia.protocol.packetresult.PACKETRESULT)(-12):
               ProtoBuf.ProtoWriter.WriteInt32(((int)-12), writer);
               break;
             
-          case (dystopia.protocol.packetresult.PACKETRESULT)-13:
+          case (dystopia.protocol.packetresult.PACKETRESULT)(-13):
               ProtoBuf.ProtoWriter.WriteInt32(((int)-13), writer);
               break;
             
-          case (dystopia.protocol.packetresult.PACKETRESULT)-14:
+          case (dystopia.protocol.packetresult.PACKETRESULT)(-14):
               ProtoBuf.ProtoWriter.WriteInt32(((int)-14), writer);
               break;
             
-          case (dystopia.protocol.packetresult.PACKETRESULT)-15:
+          case (dystopia.protocol.packetresult.PACKETRESULT)(-15):
               ProtoBuf.ProtoWriter.WriteInt32(((int)-15), writer);
               break;
             
-          case (dystopia.protocol.packetresult.PACKETRESULT)-16:
+          case (dystopia.protocol.packetresult.PACKETRESULT)(-16):
               ProtoBuf.ProtoWriter.WriteInt32(((int)-16), writer);
               break;
             
-          case (dystopia.protocol.packetresult.PACKETRESULT)-17:
+          case (dystopia.protocol.packetresult.PACKETRESULT)(-17):
               ProtoBuf.ProtoWriter.WriteInt32(((int)-17), writer);
               break;
             
-          case (dystopia.protocol.packetresult.PACKETRESULT)-18:
+          case (dystopia.protocol.packetresult.PACKETRESULT)(-18):
               ProtoBuf.ProtoWriter.WriteInt32(((int)-18), writer);
               break;
             
-          case (dystopia.protocol.packetresult.PACKETRESULT)-19:
+          case (dystopia.protocol.packetresult.PACKETRESULT)(-19):
               ProtoBuf.ProtoWriter.WriteInt32(((int)-19), writer);
               break;
             
-          case (dystopia.protocol.packetresult.PACKETRESULT)-20:
+          case (dystopia.protocol.packetresult.PACKETRESULT)(-20):
               ProtoBuf.ProtoWriter.WriteInt32(((int)-20), writer);
               break;
             
-          case (dystopia.protocol.packetresult.PACKETRESULT)-21:
+          case (dystopia.protocol.packetresult.PACKETRESULT)(-21):
               ProtoBuf.ProtoWriter.WriteInt32(((int)-21), writer);
               break;
             
-          case (dystopia.protocol.packetresult.PACKETRESULT)-22:
+          case (dystopia.protocol.packetresult.PACKETRESULT)(-22):
               ProtoBuf.ProtoWriter.WriteInt32(((int)-22), writer);
               break;
             
-          case (dystopia.protocol.packetresult.PACKETRESULT)-23:
+          case (dystopia.protocol.packetresult.PACKETRESULT)(-23):
               ProtoBuf.ProtoWriter.WriteInt32(((int)-23), writer);
               break;
             
-          case (dystopia.protocol.packetresult.PACKETRESULT)-24:
+          case (dystopia.protocol.packetresult.PACKETRESULT)(-24):
               ProtoBuf.ProtoWriter.WriteInt32(((int)-24), writer);
               break;
             
-          case (dystopia.protocol.packetresult.PACKETRESULT)-25:
+          case (dystopia.protocol.packetresult.PACKETRESULT)(-25):
               ProtoBuf.ProtoWriter.WriteInt32(((int)-25), writer);
               break;
             
-          case (dystopia.protocol.packetresult.PACKETRESULT)-26:
+          case (dystopia.protocol.packetresult.PACKETRESULT)(-26):
               ProtoBuf.ProtoWriter.WriteInt32(((int)-26), writer);
               break;
             
-          case (dystopia.protocol.packetresult.PACKETRESULT)-27:
+          case (dystopia.protocol.packetresult.PACKETRESULT)(-27):
               ProtoBuf.ProtoWriter.WriteInt32(((int)-27), writer);
               break;
             
-          case (dystopia.protocol.packetresult.PACKETRESULT)-28:
+          case (dystopia.protocol.packetresult.PACKETRESULT)(-28):
               ProtoBuf.ProtoWriter.WriteInt32(((int)-28), writer);
               break;
             
-          case (dystopia.protocol.packetresult.PACKETRESULT)-29:
+          case (dystopia.protocol.packetresult.PACKETRESULT)(-29):
               ProtoBuf.ProtoWriter.WriteInt32(((int)-29), writer);
               break;
             
-          case (dystopia.protocol.packetresult.PACKETRESULT)-30:
+          case (dystopia.protocol.packetresult.PACKETRESULT)(-30):
               ProtoBuf.ProtoWriter.WriteInt32(((int)-30), writer);
               break;
             
-          case (dystopia.protocol.packetresult.PACKETRESULT)-31:
+          case (dystopia.protocol.packetresult.PACKETRESULT)(-31):
               ProtoBuf.ProtoWriter.WriteInt32(((int)-31), writer);
               break;
             
-          case (dystopia.protocol.packetresult.PACKETRESULT)-32:
+          case (dystopia.protocol.packetresult.PACKETRESULT)(-32):
               ProtoBuf.ProtoWriter.WriteInt32(((int)-32), writer);
               break;
             
-          case (dystopia.protocol.packetresult.PACKETRESULT)-33:
+          case (dystopia.protocol.packetresult.PACKETRESULT)(-33):
               ProtoBuf.ProtoWriter.WriteInt32(((int)-33), writer);
               break;
             
-          case (dystopia.protocol.packetresult.PACKETRESULT)-34:
+          case (dystopia.protocol.packetresult.PACKETRESULT)(-34):
               ProtoBuf.ProtoWriter.WriteInt32(((int)-34), writer);
               break;
             
-          case (dystopia.protocol.packetresult.PACKETRESULT)-35:
+          case (dystopia.protocol.packetresult.PACKETRESULT)(-35):
               ProtoBuf.ProtoWriter.WriteInt32(((int)-35), writer);
               break;
             
-          case (dystopia.protocol.packetresult.PACKETRESULT)-36:
+          case (dystopia.protocol.packetresult.PACKETRESULT)(-36):
               ProtoBuf.ProtoWriter.WriteInt32(((int)-36), writer);
               break;
             
-          case (dystopia.protocol.packetresult.PACKETRESULT)-37:
+          case (dystopia.protocol.packetresult.PACKETRESULT)(-37):
               ProtoBuf.ProtoWriter.WriteInt32(((int)-37), writer);
               break;
             
-          case (dystopia.protocol.packetresult.PACKETRESULT)-38:
+          case (dystopia.protocol.packetresult.PACKETRESULT)(-38):
               ProtoBuf.ProtoWriter.WriteInt32(((int)-38), writer);
               break;
             
-          case (dystopia.protocol.packetresult.PACKETRESULT)-100:
+          case (dystopia.protocol.packetresult.PACKETRESULT)(-100):
               ProtoBuf.ProtoWriter.WriteInt32(((int)-100), writer);
               break;
             
-          case (dystopia.protocol.packetresult.PACKETRESULT)-101:
+          case (dystopia.protocol.packetresult.PACKETRESULT)(-101):
               ProtoBuf.ProtoWriter.WriteInt32(((int)-101), writer);
               break;
             
-          case (dystopia.protocol.packetresult.PACKETRESULT)-200:
+          case (dystopia.protocol.packetresult.PACKETRESULT)(-200):
               ProtoBuf.ProtoWriter.WriteInt32(((int)-200), writer);
               break;
             
-          case (dystopia.protocol.packetresult.PACKETRESULT)-201:
+          case (dystopia.protocol.packetresult.PACKETRESULT)(-201):
               ProtoBuf.ProtoWriter.WriteInt32(((int)-201), writer);
               break;
             
-          case (dystopia.protocol.packetresult.PACKETRESULT)-300:
+          case (dystopia.protocol.packetresult.PACKETRESULT)(-300):
               ProtoBuf.ProtoWriter.WriteInt32(((int)-300), writer);
               break;
             
-          case (dystopia.protocol.packetresult.PACKETRESULT)-301:
+          case (dystopia.protocol.packetresult.PACKETRESULT)(-301):
               ProtoBuf.ProtoWriter.WriteInt32(((int)-301), writer);
               break;
             
-          case (dystopia.protocol.packetresult.PACKETRESULT)-302:
+          case (dystopia.protocol.packetresult.PACKETRESULT)(-302):
               ProtoBuf.ProtoWriter.WriteInt32(((int)-302), writer);
               break;
             
-          case (dystopia.protocol.packetresult.PACKETRESULT)-303:
+          case (dystopia.protocol.packetresult.PACKETRESULT)(-303):
               ProtoBuf.ProtoWriter.WriteInt32(((int)-303), writer);
               break;
             
-          case (dystopia.protocol.packetresult.PACKETRESULT)-304:
+          case (dystopia.protocol.packetresult.PACKETRESULT)(-304):
               ProtoBuf.ProtoWriter.WriteInt32(((int)-304), writer);
               break;
             
-          case (dystopia.protocol.packetresult.PACKETRESULT)-305:
+          case (dystopia.protocol.packetresult.PACKETRESULT)(-305):
               ProtoBuf.ProtoWriter.WriteInt32(((int)-305), writer);
               break;
             
-          case (dystopia.protocol.packetresult.PACKETRESULT)-400:
+          case (dystopia.protocol.packetresult.PACKETRESULT)(-400):
               ProtoBuf.ProtoWriter.WriteInt32(((int)-400), writer);
               break;
             
-          case (dystopia.protocol.packetresult.PACKETRESULT)-401:
+          case (dystopia.protocol.packetresult.PACKETRESULT)(-401):
               ProtoBuf.ProtoWriter.WriteInt32(((int)-401), writer);
               break;
             
-          case (dystopia.protocol.packetresult.PACKETRESULT)-402:
+          case (dystopia.protocol.packetresult.PACKETRESULT)(-402):
               ProtoBuf.ProtoWriter.WriteInt32(((int)-402), writer);
               break;
             
@@ -223,453 +223,453 @@ public sealed partial class ProtoBufDLL : ProtoBuf.Meta.TypeModel {
               ProtoBuf.ProtoWriter.WriteInt32(((int)500), writer);
               break;
             
-          case (dystopia.protocol.packetresult.PACKETRESULT)-501:
+          case (dystopia.protocol.packetresult.PACKETRESULT)(-501):
               ProtoBuf.ProtoWriter.WriteInt32(((int)-501), writer);
               break;
             
-          case (dystopia.protocol.packetresult.PACKETRESULT)-502:
+          case (dystopia.protocol.packetresult.PACKETRESULT)(-502):
               ProtoBuf.ProtoWriter.WriteInt32(((int)-502), writer);
               break;
             
-          case (dystopia.protocol.packetresult.PACKETRESULT)-503:
+          case (dystopia.protocol.packetresult.PACKETRESULT)(-503):
               ProtoBuf.ProtoWriter.WriteInt32(((int)-503), writer);
               break;
             
-          case (dystopia.protocol.packetresult.PACKETRESULT)-504:
+          case (dystopia.protocol.packetresult.PACKETRESULT)(-504):
               ProtoBuf.ProtoWriter.WriteInt32(((int)-504), writer);
               break;
             
-          case (dystopia.protocol.packetresult.PACKETRESULT)-505:
+          case (dystopia.protocol.packetresult.PACKETRESULT)(-505):
               ProtoBuf.ProtoWriter.WriteInt32(((int)-505), writer);
               break;
             
-          case (dystopia.protocol.packetresult.PACKETRESULT)-506:
+          case (dystopia.protocol.packetresult.PACKETRESULT)(-506):
               ProtoBuf.ProtoWriter.WriteInt32(((int)-506), writer);
               break;
             
-          case (dystopia.protocol.packetresult.PACKETRESULT)-507:
+          case (dystopia.protocol.packetresult.PACKETRESULT)(-507):
               ProtoBuf.ProtoWriter.WriteInt32(((int)-507), writer);
               break;
             
-          case (dystopia.protocol.packetresult.PACKETRESULT)-600:
+          case (dystopia.protocol.packetresult.PACKETRESULT)(-600):
               ProtoBuf.ProtoWriter.WriteInt32(((int)-600), writer);
               break;
             
-          case (dystopia.protocol.packetresult.PACKETRESULT)-700:
+          case (dystopia.protocol.packetresult.PACKETRESULT)(-700):
               ProtoBuf.ProtoWriter.WriteInt32(((int)-700), writer);
               break;
             
-          case (dystopia.protocol.packetresult.PACKETRESULT)-800:
+          case (dystopia.protocol.packetresult.PACKETRESULT)(-800):
               ProtoBuf.ProtoWriter.WriteInt32(((int)-800), writer);
               break;
             
-          case (dystopia.protocol.packetresult.PACKETRESULT)-801:
+          case (dystopia.protocol.packetresult.PACKETRESULT)(-801):
               ProtoBuf.ProtoWriter.WriteInt32(((int)-801), writer);
               break;
             
-          case (dystopia.protocol.packetresult.PACKETRESULT)-802:
+          case (dystopia.protocol.packetresult.PACKETRESULT)(-802):
               ProtoBuf.ProtoWriter.WriteInt32(((int)-802), writer);
               break;
             
-          case (dystopia.protocol.packetresult.PACKETRESULT)-803:
+          case (dystopia.protocol.packetresult.PACKETRESULT)(-803):
               ProtoBuf.ProtoWriter.WriteInt32(((int)-803), writer);
               break;
             
-          case (dystopia.protocol.packetresult.PACKETRESULT)-804:
+          case (dystopia.protocol.packetresult.PACKETRESULT)(-804):
               ProtoBuf.ProtoWriter.WriteInt32(((int)-804), writer);
               break;
             
-          case (dystopia.protocol.packetresult.PACKETRESULT)-900:
+          case (dystopia.protocol.packetresult.PACKETRESULT)(-900):
               ProtoBuf.ProtoWriter.WriteInt32(((int)-900), writer);
               break;
             
-          case (dystopia.protocol.packetresult.PACKETRESULT)-901:
+          case (dystopia.protocol.packetresult.PACKETRESULT)(-901):
               ProtoBuf.ProtoWriter.WriteInt32(((int)-901), writer);
               break;
             
-          case (dystopia.protocol.packetresult.PACKETRESULT)-902:
+          case (dystopia.protocol.packetresult.PACKETRESULT)(-902):
               ProtoBuf.ProtoWriter.WriteInt32(((int)-902), writer);
               break;
             
-          case (dystopia.protocol.packetresult.PACKETRESULT)-903:
+          case (dystopia.protocol.packetresult.PACKETRESULT)(-903):
               ProtoBuf.ProtoWriter.WriteInt32(((int)-903), writer);
               break;
             
-          case (dystopia.protocol.packetresult.PACKETRESULT)-1000:
+          case (dystopia.protocol.packetresult.PACKETRESULT)(-1000):
               ProtoBuf.ProtoWriter.WriteInt32(((int)-1000), writer);
               break;
             
-          case (dystopia.protocol.packetresult.PACKETRESULT)-1010:
+          case (dystopia.protocol.packetresult.PACKETRESULT)(-1010):
               ProtoBuf.ProtoWriter.WriteInt32(((int)-1010), writer);
               break;
             
-          case (dystopia.protocol.packetresult.PACKETRESULT)-1011:
+          case (dystopia.protocol.packetresult.PACKETRESULT)(-1011):
               ProtoBuf.ProtoWriter.WriteInt32(((int)-1011), writer);
               break;
             
-          case (dystopia.protocol.packetresult.PACKETRESULT)-1110:
+          case (dystopia.protocol.packetresult.PACKETRESULT)(-1110):
               ProtoBuf.ProtoWriter.WriteInt32(((int)-1110), writer);
               break;
             
-          case (dystopia.protocol.packetresult.PACKETRESULT)-1111:
+          case (dystopia.protocol.packetresult.PACKETRESULT)(-1111):
               ProtoBuf.ProtoWriter.WriteInt32(((int)-1111), writer);
               break;
             
-          case (dystopia.protocol.packetresult.PACKETRESULT)-1112:
+          case (dystopia.protocol.packetresult.PACKETRESULT)(-1112):
               ProtoBuf.ProtoWriter.WriteInt32(((int)-1112), writer);
               break;
             
-          case (dystopia.protocol.packetresult.PACKETRESULT)-1113:
+          case (dystopia.protocol.packetresult.PACKETRESULT)(-1113):
               ProtoBuf.ProtoWriter.WriteInt32(((int)-1113), writer);
               break;
             
-          case (dystopia.protocol.packetresult.PACKETRESULT)-1120:
+          case (dystopia.protocol.packetresult.PACKETRESULT)(-1120):
               ProtoBuf.ProtoWriter.WriteInt32(((int)-1120), writer);
               break;
             
-          case (dystopia.protocol.packetresult.PACKETRESULT)-1130:
+          case (dystopia.protocol.packetresult.PACKETRESULT)(-1130):
               ProtoBuf.ProtoWriter.WriteInt32(((int)-1130), writer);
               break;
             
-          case (dystopia.protocol.packetresult.PACKETRESULT)-1140:
+          case (dystopia.protocol.packetresult.PACKETRESULT)(-1140):
               ProtoBuf.ProtoWriter.WriteInt32(((int)-1140), writer);
               break;
             
-          case (dystopia.protocol.packetresult.PACKETRESULT)-1141:
+          case (dystopia.protocol.packetresult.PACKETRESULT)(-1141):
               ProtoBuf.ProtoWriter.WriteInt32(((int)-1141), writer);
               break;
             
-          case (dystopia.protocol.packetresult.PACKETRESULT)-1150:
+          case (dystopia.protocol.packetresult.PACKETRESULT)(-1150):
               ProtoBuf.ProtoWriter.WriteInt32(((int)-1150), writer);
               break;
             
-          case (dystopia.protocol.packetresult.PACKETRESULT)-1160:
+          case (dystopia.protocol.packetresult.PACKETRESULT)(-1160):
               ProtoBuf.ProtoWriter.WriteInt32(((int)-1160), writer);
               break;
             
-          case (dystopia.protocol.packetresult.PACKETRESULT)-1161:
+          case (dystopia.protocol.packetresult.PACKETRESULT)(-1161):
               ProtoBuf.ProtoWriter.WriteInt32(((int)-1161), writer);
               break;
             
-          case (dystopia.protocol.packetresult.PACKETRESULT)-1162:
+          case (dystopia.protocol.packetresult.PACKETRESULT)(-1162):
               ProtoBuf.ProtoWriter.WriteInt32(((int)-1162), writer);
               break;
             
-          case (dystopia.protocol.packetresult.PACKETRESULT)-1170:
+          case (dystopia.protocol.packetresult.PACKETRESULT)(-1170):
               ProtoBuf.ProtoWriter.WriteInt32(((int)-1170), writer);
               break;
             
-          case (dystopia.protocol.packetresult.PACKETRESULT)-1171:
+          case (dystopia.protocol.packetresult.PACKETRESULT)(-1171):
               ProtoBuf.ProtoWriter.WriteInt32(((int)-1171), writer);
               break;
             
-          case (dystopia.protocol.packetresult.PACKETRESULT)-1172:
+          case (dystopia.protocol.packetresult.PACKETRESULT)(-1172):
               ProtoBuf.ProtoWriter.WriteInt32(((int)-1172), writer);
               break;
             
-          case (dystopia.protocol.packetresult.PACKETRESULT)-1173:
+          case (dystopia.protocol.packetresult.PACKETRESULT)(-1173):
               ProtoBuf.ProtoWriter.WriteInt32(((int)-1173), writer);
               break;
             
-          case (dystopia.protocol.packetresult.PACKETRESULT)-1174:
+          case (dystopia.protocol.packetresult.PACKETRESULT)(-1174):
               ProtoBuf.ProtoWriter.WriteInt32(((int)-1174), writer);
               break;
             
-          case (dystopia.protocol.packetresult.PACKETRESULT)-1175:
+          case (dystopia.protocol.packetresult.PACKETRESULT)(-1175):
               ProtoBuf.ProtoWriter.WriteInt32(((int)-1175), writer);
               break;
             
-          case (dystopia.protocol.packetresult.PACKETRESULT)-1176:
+          case (dystopia.protocol.packetresult.PACKETRESULT)(-1176):
               ProtoBuf.ProtoWriter.WriteInt32(((int)-1176), writer);
               break;
             
-          case (dystopia.protocol.packetresult.PACKETRESULT)-1180:
+          case (dystopia.protocol.packetresult.PACKETRESULT)(-1180):
               ProtoBuf.ProtoWriter.WriteInt32(((int)-1180), writer);
               break;
             
-          case (dystopia.protocol.packetresult.PACKETRESULT)-1181:
+          case (dystopia.protocol.packetresult.PACKETRESULT)(-1181):
               ProtoBuf.ProtoWriter.WriteInt32(((int)-1181), writer);
               break;
             
-          case (dystopia.protocol.packetresult.PACKETRESULT)-1190:
+          case (dystopia.protocol.packetresult.PACKETRESULT)(-1190):
               ProtoBuf.ProtoWriter.WriteInt32(((int)-1190), writer);
               break;
             
-          case (dystopia.protocol.packetresult.PACKETRESULT)-1191:
+          case (dystopia.protocol.packetresult.PACKETRESULT)(-1191):
               ProtoBuf.ProtoWriter.WriteInt32(((int)-1191), writer);
               break;
             
-          case (dystopia.protocol.packetresult.PACKETRESULT)-1200:
+          case (dystopia.protocol.packetresult.PACKETRESULT)(-1200):
               ProtoBuf.ProtoWriter.WriteInt32(((int)-1200), writer);
               break;
             
-          case (dystopia.protocol.packetresult.PACKETRESULT)-1201:
+          case (dystopia.protocol.packetresult.PACKETRESULT)(-1201):
               ProtoBuf.ProtoWriter.WriteInt32(((int)-1201), writer);
               break;
             
-          case (dystopia.protocol.packetresult.PACKETRESULT)-1300:
+          case (dystopia.protocol.packetresult.PACKETRESULT)(-1300):
               ProtoBuf.ProtoWriter.WriteInt32(((int)-1300), writer);
               break;
             
-          case (dystopia.protocol.packetresult.PACKETRESULT)-1301:
+          case (dystopia.protocol.packetresult.PACKETRESULT)(-1301):
               ProtoBuf.ProtoWriter.WriteInt32(((int)-1301), writer);
               break;
             
-          case (dystopia.protocol.packetresult.PACKETRESULT)-1302:
+          case (dystopia.protocol.packetresult.PACKETRESULT)(-1302):
               ProtoBuf.ProtoWriter.WriteInt32(((int)-1302), writer);
               break;
             
-          case (dystopia.protocol.packetresult.PACKETRESULT)-1303:
+          case (dystopia.protocol.packetresult.PACKETRESULT)(-1303):
               ProtoBuf.ProtoWriter.WriteInt32(((int)-1303), writer);
               break;
             
-          case (dystopia.protocol.packetresult.PACKETRESULT)-1400:
+          case (dystopia.protocol.packetresult.PACKETRESULT)(-1400):
               ProtoBuf.ProtoWriter.WriteInt32(((int)-1400), writer);
               break;
             
-          case (dystopia.protocol.packetresult.PACKETRESULT)-1401:
+          case (dystopia.protocol.packetresult.PACKETRESULT)(-1401):
               ProtoBuf.ProtoWriter.WriteInt32(((int)-1401), writer);
               break;
             
-          case (dystopia.protocol.packetresult.PACKETRESULT)-1402:
+          case (dystopia.protocol.packetresult.PACKETRESULT)(-1402):
               ProtoBuf.ProtoWriter.WriteInt32(((int)-1402), writer);
               break;
             
-          case (dystopia.protocol.packetresult.PACKETRESULT)-1500:
+          case (dystopia.protocol.packetresult.PACKETRESULT)(-1500):
               ProtoBuf.ProtoWriter.WriteInt32(((int)-1500), writer);
               break;
             
-          case (dystopia.protocol.packetresult.PACKETRESULT)-1600:
+          case (dystopia.protocol.packetresult.PACKETRESULT)(-1600):
               ProtoBuf.ProtoWriter.WriteInt32(((int)-1600), writer);
               break;
             
-          case (dystopia.protocol.packetresult.PACKETRESULT)-1700:
+          case (dystopia.protocol.packetresult.PACKETRESULT)(-1700):
               ProtoBuf.ProtoWriter.WriteInt32(((int)-1700), writer);
               break;
             
-          case (dystopia.protocol.packetresult.PACKETRESULT)-1701:
+          case (dystopia.protocol.packetresult.PACKETRESULT)(-1701):
               ProtoBuf.ProtoWriter.WriteInt32(((int)-1701), writer);
               break;
             
-          case (dystopia.protocol.packetresult.PACKETRESULT)-1702:
+          case (dystopia.protocol.packetresult.PACKETRESULT)(-1702):
               ProtoBuf.ProtoWriter.WriteInt32(((int)-1702), writer);
               break;
             
-          case (dystopia.protocol.packetresult.PACKETRESULT)-1800:
+          case (dystopia.protocol.packetresult.PACKETRESULT)(-1800):
               ProtoBuf.ProtoWriter.WriteInt32(((int)-1800), writer);
               break;
             
-          case (dystopia.protocol.packetresult.PACKETRESULT)-1900:
+          case (dystopia.protocol.packetresult.PACKETRESULT)(-1900):
               ProtoBuf.ProtoWriter.WriteInt32(((int)-1900), writer);
               break;
             
-          case (dystopia.protocol.packetresult.PACKETRESULT)-1901:
+          case (dystopia.protocol.packetresult.PACKETRESULT)(-1901):
               ProtoBuf.ProtoWriter.WriteInt32(((int)-1901), writer);
               break;
             
-          case (dystopia.protocol.packetresult.PACKETRESULT)-1902:
+          case (dystopia.protocol.packetresult.PACKETRESULT)(-1902):
               ProtoBuf.ProtoWriter.WriteInt32(((int)-1902), writer);
               break;
             
-          case (dystopia.protocol.packetresult.PACKETRESULT)-2000:
+          case (dystopia.protocol.packetresult.PACKETRESULT)(-2000):
               ProtoBuf.ProtoWriter.WriteInt32(((int)-2000), writer);
               break;
             
-          case (dystopia.protocol.packetresult.PACKETRESULT)-2001:
+          case (dystopia.protocol.packetresult.PACKETRESULT)(-2001):
               ProtoBuf.ProtoWriter.WriteInt32(((int)-2001), writer);
               break;
             
-          case (dystopia.protocol.packetresult.PACKETRESULT)-2100:
+          case (dystopia.protocol.packetresult.PACKETRESULT)(-2100):
               ProtoBuf.ProtoWriter.WriteInt32(((int)-2100), writer);
               break;
             
-          case (dystopia.protocol.packetresult.PACKETRESULT)-2200:
+          case (dystopia.protocol.packetresult.PACKETRESULT)(-2200):
               ProtoBuf.ProtoWriter.WriteInt32(((int)-2200), writer);
               break;
             
-          case (dystopia.protocol.packetresult.PACKETRESULT)-2300:
+          case (dystopia.protocol.packetresult.PACKETRESULT)(-2300):
               ProtoBuf.ProtoWriter.WriteInt32(((int)-2300), writer);
               break;
             
-          case (dystopia.protocol.packetresult.PACKETRESULT)-2400:
+          case (dystopia.protocol.packetresult.PACKETRESULT)(-2400):
               ProtoBuf.ProtoWriter.WriteInt32(((int)-2400), writer);
               break;
             
-          case (dystopia.protocol.packetresult.PACKETRESULT)-2500:
+          case (dystopia.protocol.packetresult.PACKETRESULT)(-2500):
               ProtoBuf.ProtoWriter.WriteInt32(((int)-2500), writer);
               break;
             
-          case (dystopia.protocol.packetresult.PACKETRESULT)-2501:
+          case (dystopia.protocol.packetresult.PACKETRESULT)(-2501):
               ProtoBuf.ProtoWriter.WriteInt32(((int)-2501), writer);
               break;
             
-          case (dystopia.protocol.packetresult.PACKETRESULT)-2502:
+          case (dystopia.protocol.packetresult.PACKETRESULT)(-2502):
               ProtoBuf.ProtoWriter.WriteInt32(((int)-2502), writer);
               break;
             
-          case (dystopia.protocol.packetresult.PACKETRESULT)-2503:
+          case (dystopia.protocol.packetresult.PACKETRESULT)(-2503):
               ProtoBuf.ProtoWriter.WriteInt32(((int)-2503), writer);
               break;
             
-          case (dystopia.protocol.packetresult.PACKETRESULT)-2504:
+          case (dystopia.protocol.packetresult.PACKETRESULT)(-2504):
               ProtoBuf.ProtoWriter.WriteInt32(((int)-2504), writer);
               break;
             
-          case (dystopia.protocol.packetresult.PACKETRESULT)-2505:
+          case (dystopia.protocol.packetresult.PACKETRESULT)(-2505):
               ProtoBuf.ProtoWriter.WriteInt32(((int)-2505), writer);
               break;
             
-          case (dystopia.protocol.packetresult.PACKETRESULT)-2506:
+          case (dystopia.protocol.packetresult.PACKETRESULT)(-2506):
               ProtoBuf.ProtoWriter.WriteInt32(((int)-2506), writer);
               break;
             
-          case (dystopia.protocol.packetresult.PACKETRESULT)-2600:
+          case (dystopia.protocol.packetresult.PACKETRESULT)(-2600):
               ProtoBuf.ProtoWriter.WriteInt32(((int)-2600), writer);
               break;
             
-          case (dystopia.protocol.packetresult.PACKETRESULT)-2700:
+          case (dystopia.protocol.packetresult.PACKETRESULT)(-2700):
               ProtoBuf.ProtoWriter.WriteInt32(((int)-2700), writer);
               break;
             
-          case (dystopia.protocol.packetresult.PACKETRESULT)-2701:
+          case (dystopia.protocol.packetresult.PACKETRESULT)(-2701):
               ProtoBuf.ProtoWriter.WriteInt32(((int)-2701), writer);
               break;
             
           // These three codes sit between -2701 and -2800 in the list but are numerically lower.
           // Only membership matters to the switch, not position.
-          case (dystopia.protocol.packetresult.PACKETRESULT)-2072:
+          case (dystopia.protocol.packetresult.PACKETRESULT)(-2072):
               ProtoBuf.ProtoWriter.WriteInt32(((int)-2072), writer);
               break;
             
-          case (dystopia.protocol.packetresult.PACKETRESULT)-2073:
+          case (dystopia.protocol.packetresult.PACKETRESULT)(-2073):
               ProtoBuf.ProtoWriter.WriteInt32(((int)-2073), writer);
               break;
             
-          case (dystopia.protocol.packetresult.PACKETRESULT)-2074:
+          case (dystopia.protocol.packetresult.PACKETRESULT)(-2074):
               ProtoBuf.ProtoWriter.WriteInt32(((int)-2074), writer);
               break;
             
-          case (dystopia.protocol.packetresult.PACKETRESULT)-2800:
+          case (dystopia.protocol.packetresult.PACKETRESULT)(-2800):
               ProtoBuf.ProtoWriter.WriteInt32(((int)-2800), writer);
               break;
             
-          case (dystopia.protocol.packetresult.PACKETRESULT)-2900:
+          case (dystopia.protocol.packetresult.PACKETRESULT)(-2900):
               ProtoBuf.ProtoWriter.WriteInt32(((int)-2900), writer);
               break;
             
-          case (dystopia.protocol.packetresult.PACKETRESULT)-2901:
+          case (dystopia.protocol.packetresult.PACKETRESULT)(-2901):
               ProtoBuf.ProtoWriter.WriteInt32(((int)-2901), writer);
               break;
             
-          case (dystopia.protocol.packetresult.PACKETRESULT)-2902:
+          case (dystopia.protocol.packetresult.PACKETRESULT)(-2902):
               ProtoBuf.ProtoWriter.WriteInt32(((int)-2902), writer);
               break;
             
-          case (dystopia.protocol.packetresult.PACKETRESULT)-2903:
+          case (dystopia.protocol.packetresult.PACKETRESULT)(-2903):
               ProtoBuf.ProtoWriter.WriteInt32(((int)-2903), writer);
               break;
             
-          case (dystopia.protocol.packetresult.PACKETRESULT)-2904:
+          case (dystopia.protocol.packetresult.PACKETRESULT)(-2904):
               ProtoBuf.ProtoWriter.WriteInt32(((int)-2904), writer);
               break;
             
-          case (dystopia.protocol.packetresult.PACKETRESULT)-2905:
+          case (dystopia.protocol.packetresult.PACKETRESULT)(-2905):
               ProtoBuf.ProtoWriter.WriteInt32(((int)-2905), writer);
               break;
             
-          case (dystopia.protocol.packetresult.PACKETRESULT)-2906:
+          case (dystopia.protocol.packetresult.PACKETRESULT)(-2906):
               ProtoBuf.ProtoWriter.WriteInt32(((int)-2906), writer);
               break;
             
-          case (dystopia.protocol.packetresult.PACKETRESULT)-2907:
+          case (dystopia.protocol.packetresult.PACKETRESULT)(-2907):
               ProtoBuf.ProtoWriter.WriteInt32(((int)-2907), writer);
               break;
             
-          case (dystopia.protocol.packetresult.PACKETRESULT)-2908:
+          case (dystopia.protocol.packetresult.PACKETRESULT)(-2908):
               ProtoBuf.ProtoWriter.WriteInt32(((int)-2908), writer);
               break;
             
-          case (dystopia.protocol.packetresult.PACKETRESULT)-2909:
+          case (dystopia.protocol.packetresult.PACKETRESULT)(-2909):
               ProtoBuf.ProtoWriter.WriteInt32(((int)-2909), writer);
               break;
             
-          case (dystopia.protocol.packetresult.PACKETRESULT)-2910:
+          case (dystopia.protocol.packetresult.PACKETRESULT)(-2910):
               ProtoBuf.ProtoWriter.WriteInt32(((int)-2910), writer);
               break;
             
-          case (dystopia.protocol.packetresult.PACKETRESULT)-2911:
+          case (dystopia.protocol.packetresult.PACKETRESULT)(-2911):
               ProtoBuf.ProtoWriter.WriteInt32(((int)-2911), writer);
               break;
             
-          case (dystopia.protocol.packetresult.PACKETRESULT)-2912:
+          case (dystopia.protocol.packetresult.PACKETRESULT)(-2912):
               ProtoBuf.ProtoWriter.WriteInt32(((int)-2912), writer);
               break;
             
-          case (dystopia.protocol.packetresult.PACKETRESULT)-2913:
+          case (dystopia.protocol.packetresult.PACKETRESULT)(-2913):
               ProtoBuf.ProtoWriter.WriteInt32(((int)-2913), writer);
               break;
             
-          case (dystopia.protocol.packetresult.PACKETRESULT)-2914:
+          case (dystopia.protocol.packetresult.PACKETRESULT)(-2914):
               ProtoBuf.ProtoWriter.WriteInt32(((int)-2914), writer);
               break;
             
-          case (dystopia.protocol.packetresult.PACKETRESULT)-2915:
+          case (dystopia.protocol.packetresult.PACKETRESULT)(-2915):
               ProtoBuf.ProtoWriter.WriteInt32(((int)-2915), writer);
               break;
             
-          case (dystopia.protocol.packetresult.PACKETRESULT)-3000:
+          case (dystopia.protocol.packetresult.PACKETRESULT)(-3000):
               ProtoBuf.ProtoWriter.WriteInt32(((int)-3000), writer);
               break;
             
-          case (dystopia.protocol.packetresult.PACKETRESULT)-3001:
+          case (dystopia.protocol.packetresult.PACKETRESULT)(-3001):
               ProtoBuf.ProtoWriter.WriteInt32(((int)-3001), writer);
               break;
             
-          case (dystopia.protocol.packetresult.PACKETRESULT)-3002:
+          case (dystopia.protocol.packetresult.PACKETRESULT)(-3002):
               ProtoBuf.ProtoWriter.WriteInt32(((int)-3002), writer);
               break;
             
-          case (dystopia.protocol.packetresult.PACKETRESULT)-3003:
+          case (dystopia.protocol.packetresult.PACKETRESULT)(-3003):
               ProtoBuf.ProtoWriter.WriteInt32(((int)-3003), writer);
               break;
             
-          case (dystopia.protocol.packetresult.PACKETRESULT)-3004:
+          case (dystopia.protocol.packetresult.PACKETRESULT)(-3004):
               ProtoBuf.ProtoWriter.WriteInt32(((int)-3004), writer);
               break;
             
-          case (dystopia.protocol.packetresult.PACKETRESULT)-3005:
+          case (dystopia.protocol.packetresult.PACKETRESULT)(-3005):
               ProtoBuf.ProtoWriter.WriteInt32(((int)-3005), writer);
               break;
             
-          case (dystopia.protocol.packetresult.PACKETRESULT)-3006:
+          case (dystopia.protocol.packetresult.PACKETRESULT)(-3006):
               ProtoBuf.ProtoWriter.WriteInt32(((int)-3006), writer);
               break;
             
-          case (dystopia.protocol.packetresult.PACKETRESULT)-3007:
+          case (dystopia.protocol.packetresult.PACKETRESULT)(-3007):
               ProtoBuf.ProtoWriter.WriteInt32(((int)-3007), writer);
               break;
             
-          case (dystopia.protocol.packetresult.PACKETRESULT)-3008:
+          case (dystopia.protocol.packetresult.PACKETRESULT)(-3008):
               ProtoBuf.ProtoWriter.WriteInt32(((int)-3008), writer);
               break;
             
-          case (dystopia.protocol.packetresult.PACKETRESULT)-3009:
+          case (dystopia.protocol.packetresult.PACKETRESULT)(-3009):
               ProtoBuf.ProtoWriter.WriteInt32(((int)-3009), writer);
               break;
             
-          case (dystopia.protocol.packetresult.PACKETRESULT)-3100:
+          case (dystopia.protocol.packetresult.PACKETRESULT)(-3100):
               ProtoBuf.ProtoWriter.WriteInt32(((int)-3100), writer);
               break;
             
-          case (dystopia.protocol.packetresult.PACKETRESULT)-3101:
+          case (dystopia.protocol.packetresult.PACKETRESULT)(-3101):
               ProtoBuf.ProtoWriter.WriteInt32(((int)-3101), writer);
               break;
             
-          case (dystopia.protocol.packetresult.PACKETRESULT)-3102:
+          case (dystopia.protocol.packetresult.PACKETRESULT)(-3102):
               ProtoBuf.ProtoWriter.WriteInt32(((int)-3102), writer);
               break;
             
-          case (dystopia.protocol.packetresult.PACKETRESULT)-3200:
+          case (dystopia.protocol.packetresult.PACKETRESULT)(-3200):
               ProtoBuf.ProtoWriter.WriteInt32(((int)-3200), writer);
               break;
             
@@ -709,7 +709,7 @@ public sealed partial class ProtoBufDLL : ProtoBuf.Meta.TypeModel {
         // still comes back the same, but an explicit 0 and a missing field look alike.
         if (val != default(int))
         {
-          const ProtoBuf.WireType wireType = ProtoBuf.WireType.Varint;
+          const ProtoBuf.WireType wireType = ProtoBuf.WireType.Variant;
           // Field 3 follows the same varint rule as field 1, so a negative time also takes ten
           // bytes.
           ProtoBuf.ProtoWriter.WriteFieldHeader(3, wireType, writer);
@@ -722,7 +722,7 @@ public sealed partial class ProtoBufDLL : ProtoBuf.Meta.TypeModel {
         // A zero last_page is skipped for the same reason as renewal_time.
         if (val != default(int))
         {
-          const ProtoBuf.WireType wireType = ProtoBuf.WireType.Varint;
+          const ProtoBuf.WireType wireType = ProtoBuf.WireType.Variant;
           ProtoBuf.ProtoWriter.WriteFieldHeader(4, wireType, writer);
           ProtoBuf.ProtoWriter.WriteInt32(val, writer);
         }

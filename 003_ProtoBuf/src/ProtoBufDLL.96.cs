@@ -32,481 +32,481 @@ public sealed partial class ProtoBufDLL : TypeModel {
 				// are matched exactly and not as a range, so the case order has no effect.
 				switch (value) {
 				case 0:
-					packetResult = dystopia.protocol.packetresult.PACKETRESULT.SUCCESS;
+					packetResult = dystopia.protocol.packetresult.PACKETRESULT.RESULT_OK;
 					break;
 				case -1:
-					packetResult = dystopia.protocol.packetresult.PACKETRESULT.ERROR;
+					packetResult = dystopia.protocol.packetresult.PACKETRESULT.UNKNOWN_ERROR;
 					break;
 				case -2:
-					packetResult = dystopia.protocol.packetresult.PACKETRESULT.SERVER_ERROR;
+					packetResult = dystopia.protocol.packetresult.PACKETRESULT.VERSION_IS_LOWER;
 					break;
 				case -3:
-					packetResult = dystopia.protocol.packetresult.PACKETRESULT.DISCONNECT;
+					packetResult = dystopia.protocol.packetresult.PACKETRESULT.GAMEDATA_VERSION_IS_NOT_MATCHED;
 					break;
 				case -10:
-					packetResult = dystopia.protocol.packetresult.PACKETRESULT.VERSION_MISS_ADD;
+					packetResult = dystopia.protocol.packetresult.PACKETRESULT.PACKET_ERROR;
 					break;
 				case -11:
-					packetResult = dystopia.protocol.packetresult.PACKETRESULT.MONEY_OVERFLOW;
+					packetResult = dystopia.protocol.packetresult.PACKETRESULT.INVALIDE_PLATFORM_ERROR;
 					break;
 				case -12:
-					packetResult = dystopia.protocol.packetresult.PACKETRESULT.IN_VAIN_COLOR_COOL_TIME;
+					packetResult = dystopia.protocol.packetresult.PACKETRESULT.DB_SELECTION_FAILED;
 					break;
 				case -13:
-					packetResult = dystopia.protocol.packetresult.PACKETRESULT.LIMIT_REWARD;
+					packetResult = dystopia.protocol.packetresult.PACKETRESULT.COST_NOT_ENOUGH;
 					break;
 				case -14:
-					packetResult = dystopia.protocol.packetresult.PACKETRESULT.REWARD_ALREADY_PROGRESS;
+					packetResult = dystopia.protocol.packetresult.PACKETRESULT.COST_LIMIT_OVER;
 					break;
 				case -15:
-					packetResult = dystopia.protocol.packetresult.PACKETRESULT.SLOT_NOT_EMPTY;
+					packetResult = dystopia.protocol.packetresult.PACKETRESULT.COST_NOT_MATCHED;
 					break;
 				case -16:
-					packetResult = dystopia.protocol.packetresult.PACKETRESULT.REWARD_ITEM_MISSMATCH;
+					packetResult = dystopia.protocol.packetresult.PACKETRESULT.COST_TYPE_NOT_MATCHED;
 					break;
 				case -17:
-					packetResult = dystopia.protocol.packetresult.PACKETRESULT.ALREADY_MAX_PACKAGE_COUNT;
+					packetResult = dystopia.protocol.packetresult.PACKETRESULT.NOT_END_TIME;
 					break;
 				case -18:
-					packetResult = dystopia.protocol.packetresult.PACKETRESULT.COLOR_CHANGE_SIMULTANEOUS;
+					packetResult = dystopia.protocol.packetresult.PACKETRESULT.CHARACTER_STATUS_IS_NOT_NORMAL;
 					break;
 				case -19:
-					packetResult = dystopia.protocol.packetresult.PACKETRESULT.MAX_LEVEL;
+					packetResult = dystopia.protocol.packetresult.PACKETRESULT.STATUS_NOT_ENTER;
 					break;
 				case -20:
-					packetResult = dystopia.protocol.packetresult.PACKETRESULT.ITEM_DBLACK;
+					packetResult = dystopia.protocol.packetresult.PACKETRESULT.ABNORMAL_VALUES;
 					break;
 				case -21:
-					packetResult = dystopia.protocol.packetresult.PACKETRESULT.NODATA;
+					packetResult = dystopia.protocol.packetresult.PACKETRESULT.REQUESTDATA_NOT_MATCHED;
 					break;
 				case -22:
-					packetResult = dystopia.protocol.packetresult.PACKETRESULT.ALREADY_EQUIP;
+					packetResult = dystopia.protocol.packetresult.PACKETRESULT.DATA_SELECTION_FAILED;
 					break;
 				case -23:
-					packetResult = dystopia.protocol.packetresult.PACKETRESULT.OPTION_OVER_LIMIT;
+					packetResult = dystopia.protocol.packetresult.PACKETRESULT.UNKNOWN_REWARD_TYPE;
 					break;
 				case -24:
-					packetResult = dystopia.protocol.packetresult.PACKETRESULT.OUT_OF_OPTION_POOL;
+					packetResult = dystopia.protocol.packetresult.PACKETRESULT.CHARACTER_NOT_MATCHED;
 					break;
 				case -25:
-					packetResult = dystopia.protocol.packetresult.PACKETRESULT.OPTION_REAL_ONLY;
+					packetResult = dystopia.protocol.packetresult.PACKETRESULT.ITEM_NOT_MATCHED;
 					break;
 				case -26:
-					packetResult = dystopia.protocol.packetresult.PACKETRESULT.DUPLICATED_USERNAME;
+					packetResult = dystopia.protocol.packetresult.PACKETRESULT.EXPIRE_TIME_OUT;
 					break;
 				case -27:
-					packetResult = dystopia.protocol.packetresult.PACKETRESULT.USERNAME_BAD_WORD;
+					packetResult = dystopia.protocol.packetresult.PACKETRESULT.EXCEEDING_USE_COUNT;
 					break;
 				case -28:
-					packetResult = dystopia.protocol.packetresult.PACKETRESULT.USERNAME_INVALID_LENGTH;
+					packetResult = dystopia.protocol.packetresult.PACKETRESULT.ITEM_IS_LOCKED;
 					break;
 				case -29:
-					packetResult = dystopia.protocol.packetresult.PACKETRESULT.INVALID_INPUT;
+					packetResult = dystopia.protocol.packetresult.PACKETRESULT.ITEM_STATUS_IS_EQUIP;
 					break;
 				case -30:
-					packetResult = dystopia.protocol.packetresult.PACKETRESULT.MAX_LIMIT_PURCHASE;
+					packetResult = dystopia.protocol.packetresult.PACKETRESULT.USE_COUNT_REMAINS;
 					break;
 				case -31:
-					packetResult = dystopia.protocol.packetresult.PACKETRESULT.ENCHANT_AMULET_FULL;
+					packetResult = dystopia.protocol.packetresult.PACKETRESULT.CHARACTER_LEVEL_IS_NOT_UNLOCKED;
 					break;
 				case -32:
-					packetResult = dystopia.protocol.packetresult.PACKETRESULT.IS_RETIRED_USER;
+					packetResult = dystopia.protocol.packetresult.PACKETRESULT.SYNAPSE_NOT_MATCHED;
 					break;
 				case -33:
-					packetResult = dystopia.protocol.packetresult.PACKETRESULT.PURCHASE_RECEIPT;
+					packetResult = dystopia.protocol.packetresult.PACKETRESULT.MATERIAL_IS_NOT_MATERIALTYPE;
 					break;
 				case -34:
-					packetResult = dystopia.protocol.packetresult.PACKETRESULT.CASH_CASH;
+					packetResult = dystopia.protocol.packetresult.PACKETRESULT.MATERIAL_ITEM_NOT_ENOUGH;
 					break;
 				case -35:
-					packetResult = dystopia.protocol.packetresult.PACKETRESULT.CASH_GOOGLE_INAPP;
+					packetResult = dystopia.protocol.packetresult.PACKETRESULT.MATERIAL_ITEM_COUNT_DIFFERENT;
 					break;
 				case -36:
-					packetResult = dystopia.protocol.packetresult.PACKETRESULT.CASH_IOS_INAPP;
+					packetResult = dystopia.protocol.packetresult.PACKETRESULT.INVENTORY_IS_FULL;
 					break;
 				case -37:
-					packetResult = dystopia.protocol.packetresult.PACKETRESULT.PURCHASE_ITEM;
+					packetResult = dystopia.protocol.packetresult.PACKETRESULT.UNKNOWN_USER;
 					break;
 				case -38:
-					packetResult = dystopia.protocol.packetresult.PACKETRESULT.ALREADY_USE_CODE;
+					packetResult = dystopia.protocol.packetresult.PACKETRESULT.ITEM_DOES_NOT_EXIST;
 					break;
 				case -100:
-					packetResult = dystopia.protocol.packetresult.PACKETRESULT.OPTION_UPGRADE;
+					packetResult = dystopia.protocol.packetresult.PACKETRESULT.ACCOUNT_INFO_IS_NONE;
 					break;
 				case -101:
-					packetResult = dystopia.protocol.packetresult.PACKETRESULT.PROSPERITY_OPTION;
+					packetResult = dystopia.protocol.packetresult.PACKETRESULT.PASSWORD_NOT_MATCHED;
 					break;
 				case -200:
-					packetResult = dystopia.protocol.packetresult.PACKETRESULT.ITEM_SLOT_COUNT_OVER;
+					packetResult = dystopia.protocol.packetresult.PACKETRESULT.ALEADY_GENERATED_ACCOUNT_ID;
 					break;
 				case -201:
-					packetResult = dystopia.protocol.packetresult.PACKETRESULT.NEED_MORE_BASIC_STAT;
+					packetResult = dystopia.protocol.packetresult.PACKETRESULT.DUPLICATED_NICKNAME;
 					break;
 				case -300:
-					packetResult = dystopia.protocol.packetresult.PACKETRESULT.REFINE_NOT_ITEM;
+					packetResult = dystopia.protocol.packetresult.PACKETRESULT.CAN_TAKES_GOLD_OVER;
 					break;
 				case -301:
-					packetResult = dystopia.protocol.packetresult.PACKETRESULT.NEED_MORE_GOLD;
+					packetResult = dystopia.protocol.packetresult.PACKETRESULT.STAGE_STATUS_IS_NOT_NORMAL;
 					break;
 				case -302:
-					packetResult = dystopia.protocol.packetresult.PACKETRESULT.NEED_MORE_MATERIAL;
+					packetResult = dystopia.protocol.packetresult.PACKETRESULT.CAN_TAKES_EXP_OVER;
 					break;
 				case -303:
-					packetResult = dystopia.protocol.packetresult.PACKETRESULT.REFINE_NOT_MATERIAL;
+					packetResult = dystopia.protocol.packetresult.PACKETRESULT.UNKNOWN_ENEMY_DROP_ITEM;
 					break;
 				case -304:
-					packetResult = dystopia.protocol.packetresult.PACKETRESULT.REFINE_INVALID_MATERIAL;
+					packetResult = dystopia.protocol.packetresult.PACKETRESULT.BEFORE_STAGE_NOT_CLEARED;
 					break;
 				case -305:
-					packetResult = dystopia.protocol.packetresult.PACKETRESULT.REFINE_MAX_LEVEL;
+					packetResult = dystopia.protocol.packetresult.PACKETRESULT.ENEMY_DROP_ITEM_LIMIT_OVER;
 					break;
 				case -400:
-					packetResult = dystopia.protocol.packetresult.PACKETRESULT.BOUND_OUT_OF_DATE;
+					packetResult = dystopia.protocol.packetresult.PACKETRESULT.ALREADY_ENTER_TRAINING;
 					break;
 				case -401:
-					packetResult = dystopia.protocol.packetresult.PACKETRESULT.BOUND_INGREDIENT_COUNT;
+					packetResult = dystopia.protocol.packetresult.PACKETRESULT.TRAINING_STATUS_IS_NOT_TRAINING;
 					break;
 				case -402:
-					packetResult = dystopia.protocol.packetresult.PACKETRESULT.BOUND_VALUE_STAT;
+					packetResult = dystopia.protocol.packetresult.PACKETRESULT.IMPOSSIBLE_TRAINING_CHARACTER_LEVEL;
 					break;
 				case 500:
-					packetResult = dystopia.protocol.packetresult.PACKETRESULT.OPEN_CLOSE_ERROR;
+					packetResult = dystopia.protocol.packetresult.PACKETRESULT.SKILLPOINT_NOT_ENOUGH;
 					break;
 				case -501:
-					packetResult = dystopia.protocol.packetresult.PACKETRESULT.IS_NOT_OPEN_CONTENTS;
+					packetResult = dystopia.protocol.packetresult.PACKETRESULT.ALREADY_LEARNED_SKILL;
 					break;
 				case -502:
-					packetResult = dystopia.protocol.packetresult.PACKETRESULT.NEED_MORE_YULBI_RETRY;
+					packetResult = dystopia.protocol.packetresult.PACKETRESULT.ACTIVE_LEVEL_IS_OVER;
 					break;
 				case -503:
-					packetResult = dystopia.protocol.packetresult.PACKETRESULT.NEED_MORE_YULBI_FIGHT;
+					packetResult = dystopia.protocol.packetresult.PACKETRESULT.DUPLICATED_LEADING_SKILL;
 					break;
 				case -504:
-					packetResult = dystopia.protocol.packetresult.PACKETRESULT.FIGHT_PROGRESS;
+					packetResult = dystopia.protocol.packetresult.PACKETRESULT.NOT_LEARN_LEADINGSKILL;
 					break;
 				case -505:
-					packetResult = dystopia.protocol.packetresult.PACKETRESULT.WAIT_RIVAL;
+					packetResult = dystopia.protocol.packetresult.PACKETRESULT.SKILL_POINT_NOT_MATCHED;
 					break;
 				case -506:
-					packetResult = dystopia.protocol.packetresult.PACKETRESULT.NEED_MORE_CASH;
+					packetResult = dystopia.protocol.packetresult.PACKETRESULT.SKILL_CATEGORY_NOT_MATCHED;
 					break;
 				case -507:
-					packetResult = dystopia.protocol.packetresult.PACKETRESULT.IS_NOT_OPEN_STAGE;
+					packetResult = dystopia.protocol.packetresult.PACKETRESULT.SKILL_CHARACTERID_NOT_MATCHED;
 					break;
 				case -600:
-					packetResult = dystopia.protocol.packetresult.PACKETRESULT.NEED_MORE_FREE_SHOUT;
+					packetResult = dystopia.protocol.packetresult.PACKETRESULT.QUEST_STATUS_IS_NOT_STANBY;
 					break;
 				case -700:
-					packetResult = dystopia.protocol.packetresult.PACKETRESULT.GET_FREE_GUILD_MARK;
+					packetResult = dystopia.protocol.packetresult.PACKETRESULT.ITEM_SELL_COUNT_NOT_ENOUGH;
 					break;
 				case -800:
-					packetResult = dystopia.protocol.packetresult.PACKETRESULT.IS_FULL_FATIGUE;
+					packetResult = dystopia.protocol.packetresult.PACKETRESULT.IMPOSSIBLE_REINFORCE_ITEM;
 					break;
 				case -801:
-					packetResult = dystopia.protocol.packetresult.PACKETRESULT.ALREADY_RECEIVE_CROWN_BOX;
+					packetResult = dystopia.protocol.packetresult.PACKETRESULT.IMPOSSIBLE_MATERIAL_ITEM;
 					break;
 				case -802:
-					packetResult = dystopia.protocol.packetresult.PACKETRESULT.ALREADY_RECEIVE_KING_CROWN_BOX;
+					packetResult = dystopia.protocol.packetresult.PACKETRESULT.REINFORCE_ITEM_ISLOCK;
 					break;
 				case -803:
-					packetResult = dystopia.protocol.packetresult.PACKETRESULT.NEED_BIGGER_CROWN_POINT;
+					packetResult = dystopia.protocol.packetresult.PACKETRESULT.REINFORCE_ITEM_MAXIMUN_REINFORCENUM;
 					break;
 				case -804:
-					packetResult = dystopia.protocol.packetresult.PACKETRESULT.NEED_BIGGER_KING_CROWN_POINT;
+					packetResult = dystopia.protocol.packetresult.PACKETRESULT.DIFFERENT_ITEMCOLUMNTYPE;
 					break;
 				case -900:
-					packetResult = dystopia.protocol.packetresult.PACKETRESULT.NEED_MORE_YULBI_CHARGE;
+					packetResult = dystopia.protocol.packetresult.PACKETRESULT.ENTERED_PRESET_IS_NOT_MATCHED;
 					break;
 				case -901:
-					packetResult = dystopia.protocol.packetresult.PACKETRESULT.NEED_ATTENDANCE;
+					packetResult = dystopia.protocol.packetresult.PACKETRESULT.TAKEGOLD_IS_UNDER_THAN_KILLINFO;
 					break;
 				case -902:
-					packetResult = dystopia.protocol.packetresult.PACKETRESULT.ALREADY_RECEIVED_ATTENDANCE_REWARD;
+					packetResult = dystopia.protocol.packetresult.PACKETRESULT.TAKEGOLD_IS_OVER_THAN_KILLINFO;
 					break;
 				case -903:
-					packetResult = dystopia.protocol.packetresult.PACKETRESULT.ALREADY_SET_ATTENDANCE;
+					packetResult = dystopia.protocol.packetresult.PACKETRESULT.DIFFERENT_TAKESEXPSUM_AND_TAKEEXP;
 					break;
 				case -1000:
-					packetResult = dystopia.protocol.packetresult.PACKETRESULT.ALREADY_HAVE_AUCTION_ITEM;
+					packetResult = dystopia.protocol.packetresult.PACKETRESULT.LASTE_CLEARDED_STAGE_IS_NOT_UNLOCKED;
 					break;
 				case -1010:
-					packetResult = dystopia.protocol.packetresult.PACKETRESULT.ALREADY_BIDDING_AUCTION;
+					packetResult = dystopia.protocol.packetresult.PACKETRESULT.CLEAR_REWARD_INFO_IS_NONE;
 					break;
 				case -1011:
-					packetResult = dystopia.protocol.packetresult.PACKETRESULT.AUCTION_NOT_ON_SALE;
+					packetResult = dystopia.protocol.packetresult.PACKETRESULT.ALREADY_TAKED_CLEAR_REWARD;
 					break;
 				case -1110:
-					packetResult = dystopia.protocol.packetresult.PACKETRESULT.NEED_GUILD_AUTHORITY;
+					packetResult = dystopia.protocol.packetresult.PACKETRESULT.SLOT_IS_NOT_EMPTY;
 					break;
 				case -1111:
-					packetResult = dystopia.protocol.packetresult.PACKETRESULT.NEED_GUILD_APPROVE;
+					packetResult = dystopia.protocol.packetresult.PACKETRESULT.HAVE_SLOT_IS_EMPTY;
 					break;
 				case -1112:
-					packetResult = dystopia.protocol.packetresult.PACKETRESULT.GUILD_FULL_MEMBER;
+					packetResult = dystopia.protocol.packetresult.PACKETRESULT.HAVE_SLOT_OVER;
 					break;
 				case -1113:
-					packetResult = dystopia.protocol.packetresult.PACKETRESULT.NOT_ENOUGH_GUILD_GOLD;
+					packetResult = dystopia.protocol.packetresult.PACKETRESULT.IS_FIRST_CHARCTER_SLOT;
 					break;
 				case -1120:
-					packetResult = dystopia.protocol.packetresult.PACKETRESULT.NOT_ENOUGH_CONTRIBUTION;
+					packetResult = dystopia.protocol.packetresult.PACKETRESULT.SLOT_IS_MAX;
 					break;
 				case -1130:
-					packetResult = dystopia.protocol.packetresult.PACKETRESULT.AUTHORITY_NAME_DUPLICATION;
+					packetResult = dystopia.protocol.packetresult.PACKETRESULT.SLOT_IS_EMPTY;
 					break;
 				case -1140:
-					packetResult = dystopia.protocol.packetresult.PACKETRESULT.CHAT_RESTRICTION;
+					packetResult = dystopia.protocol.packetresult.PACKETRESULT.SELECTED_CHARACTER_CAN_NOT_DELETE;
 					break;
 				case -1141:
-					packetResult = dystopia.protocol.packetresult.PACKETRESULT.CHAT_RESTRICTION_FOREVER;
+					packetResult = dystopia.protocol.packetresult.PACKETRESULT.CHARACTER_MUST_HAVE_ONE_MORE;
 					break;
 				case -1150:
-					packetResult = dystopia.protocol.packetresult.PACKETRESULT.NOT_EXIST_GUILD_MEMBER;
+					packetResult = dystopia.protocol.packetresult.PACKETRESULT.IMPOSSIBLE_REEVALUATE_ITEM;
 					break;
 				case -1160:
-					packetResult = dystopia.protocol.packetresult.PACKETRESULT.EXIST_NOT_EMPTY_AUTHORITY;
+					packetResult = dystopia.protocol.packetresult.PACKETRESULT.EVOLUTION_ITEM_GRADE_IS_S;
 					break;
 				case -1161:
-					packetResult = dystopia.protocol.packetresult.PACKETRESULT.OVER_MAX_AUTHORITY_COUNT;
+					packetResult = dystopia.protocol.packetresult.PACKETRESULT.REINFORCE_IS_NOT_FIVE;
 					break;
 				case -1162:
-					packetResult = dystopia.protocol.packetresult.PACKETRESULT.CANNOT_DELETE_AUTHORITY;
+					packetResult = dystopia.protocol.packetresult.PACKETRESULT.EVOLUTION_ID_DOSE_NOT_EXISTS;
 					break;
 				case -1170:
-					packetResult = dystopia.protocol.packetresult.PACKETRESULT.ALREADY_SET_NOTICE;
+					packetResult = dystopia.protocol.packetresult.PACKETRESULT.IS_NOT_AVAILABLE_LEVEL;
 					break;
 				case -1171:
-					packetResult = dystopia.protocol.packetresult.PACKETRESULT.INVALID_NOTICE_ID;
+					packetResult = dystopia.protocol.packetresult.PACKETRESULT.ALREADY_SYNAPSE_EQUIPPED;
 					break;
 				case -1172:
-					packetResult = dystopia.protocol.packetresult.PACKETRESULT.INVALID_NOTICE_INDEX;
+					packetResult = dystopia.protocol.packetresult.PACKETRESULT.ALREADY_SYNAPSE_CLEAR;
 					break;
 				case -1173:
-					packetResult = dystopia.protocol.packetresult.PACKETRESULT.MAX_NOTICE_COUNT;
+					packetResult = dystopia.protocol.packetresult.PACKETRESULT.ALREADY_ANOTHER_SYNAPSE_EQUIPPED;
 					break;
 				case -1174:
-					packetResult = dystopia.protocol.packetresult.PACKETRESULT.DELETED_NOTICE;
+					packetResult = dystopia.protocol.packetresult.PACKETRESULT.NOT_OPEN_SYNAPSE_SLOT;
 					break;
 				case -1175:
-					packetResult = dystopia.protocol.packetresult.PACKETRESULT.ALREADY_RESERVED_NOTICE;
+					packetResult = dystopia.protocol.packetresult.PACKETRESULT.NOT_MATCHED_CATEGORY;
 					break;
 				case -1176:
-					packetResult = dystopia.protocol.packetresult.PACKETRESULT.INVALID_RESERVE_DATA;
+					packetResult = dystopia.protocol.packetresult.PACKETRESULT.NOT_SLOT_OPEN_LEVEL;
 					break;
 				case -1180:
-					packetResult = dystopia.protocol.packetresult.PACKETRESULT.ALREADY_SET_GUILD_SQUARE_DATA;
+					packetResult = dystopia.protocol.packetresult.PACKETRESULT.SYNAPSE_COUNT_NOT_ENOUGH;
 					break;
 				case -1181:
-					packetResult = dystopia.protocol.packetresult.PACKETRESULT.INVALID_TYPE_DATA;
+					packetResult = dystopia.protocol.packetresult.PACKETRESULT.SYNAPSE_ALREADY_MAX_LEVEL;
 					break;
 				case -1190:
-					packetResult = dystopia.protocol.packetresult.PACKETRESULT.COVER_DATA_OVER;
+					packetResult = dystopia.protocol.packetresult.PACKETRESULT.SYNAPSE_EVOLUTION_LEVEL_IS_MAX;
 					break;
 				case -1191:
-					packetResult = dystopia.protocol.packetresult.PACKETRESULT.INVALID_COVER_DATA;
+					packetResult = dystopia.protocol.packetresult.PACKETRESULT.UNKNOW_SYNAPSE_MATERIAL;
 					break;
 				case -1200:
-					packetResult = dystopia.protocol.packetresult.PACKETRESULT.COOL_TIME;
+					packetResult = dystopia.protocol.packetresult.PACKETRESULT.SYNAOSESLOT_PERIOD_LEFT;
 					break;
 				case -1201:
-					packetResult = dystopia.protocol.packetresult.PACKETRESULT.CONTRI_COOL_TIME;
+					packetResult = dystopia.protocol.packetresult.PACKETRESULT.NOT_SALE_SLOT_ID;
 					break;
 				case -1300:
-					packetResult = dystopia.protocol.packetresult.PACKETRESULT.EXTEND_GUILD_COUNT;
+					packetResult = dystopia.protocol.packetresult.PACKETRESULT.ALREADY_FRIEND;
 					break;
 				case -1301:
-					packetResult = dystopia.protocol.packetresult.PACKETRESULT.NEED_EXTEND_GUILD_INFO;
+					packetResult = dystopia.protocol.packetresult.PACKETRESULT.FRIEND_REQUESTLIST_MAX;
 					break;
 				case -1302:
-					packetResult = dystopia.protocol.packetresult.PACKETRESULT.NEED_EXTEND_GUILD_LEADER;
+					packetResult = dystopia.protocol.packetresult.PACKETRESULT.ALREADY_FRIEND_REQUEST;
 					break;
 				case -1303:
-					packetResult = dystopia.protocol.packetresult.PACKETRESULT.NEED_EXTEND_GUILD_PERSONAL_GUILD;
+					packetResult = dystopia.protocol.packetresult.PACKETRESULT.RECIVE_FRIEND_RECEIVELIST_MAX;
 					break;
 				case -1400:
-					packetResult = dystopia.protocol.packetresult.PACKETRESULT.GUILD_WAR_BATTLE_ALREADY_ENTERED;
+					packetResult = dystopia.protocol.packetresult.PACKETRESULT.FRIEND_NOT_HAVE_RECIVELIST;
 					break;
 				case -1401:
-					packetResult = dystopia.protocol.packetresult.PACKETRESULT.CANNOT_CREATE_GUILD_WAR_BATTLE_ROOM;
+					packetResult = dystopia.protocol.packetresult.PACKETRESULT.FRIEND_LIST_MAX;
 					break;
 				case -1402:
-					packetResult = dystopia.protocol.packetresult.PACKETRESULT.USE_DIRECT_GUIDE_WORD_MYROOM;
+					packetResult = dystopia.protocol.packetresult.PACKETRESULT.ACCEPT_FRIEND_FRIENDLIST_MAX;
 					break;
 				case -1500:
-					packetResult = dystopia.protocol.packetresult.PACKETRESULT.NEED_EXTEND_GUILD_MAIN_GUIDE;
+					packetResult = dystopia.protocol.packetresult.PACKETRESULT.NOT_FRIENDS;
 					break;
 				case -1600:
-					packetResult = dystopia.protocol.packetresult.PACKETRESULT.NEED_TO_FUND_PLEDGE;
+					packetResult = dystopia.protocol.packetresult.PACKETRESULT.FRIEND_NOT_HAVE_REQUSETLIST;
 					break;
 				case -1700:
-					packetResult = dystopia.protocol.packetresult.PACKETRESULT.YUTNORI_VICTORY_LOSE_ALREADY;
+					packetResult = dystopia.protocol.packetresult.PACKETRESULT.DUPLICATE_ROOM_GUID;
 					break;
 				case -1701:
-					packetResult = dystopia.protocol.packetresult.PACKETRESULT.YUTNORI_VICTORY_LOSE_ALREADY_REWARD;
+					packetResult = dystopia.protocol.packetresult.PACKETRESULT.ROOM_GUID_NOT_FOUNDED;
 					break;
 				case -1702:
-					packetResult = dystopia.protocol.packetresult.PACKETRESULT.YUTNORI_NOT_FINISHED_GAME;
+					packetResult = dystopia.protocol.packetresult.PACKETRESULT.PLAYER_ENTER_INFO_NOT_FOUNDED;
 					break;
 				case -1800:
-					packetResult = dystopia.protocol.packetresult.PACKETRESULT.INSPECTION;
+					packetResult = dystopia.protocol.packetresult.PACKETRESULT.ALREADY_MAX_EXTENDED_INVEN;
 					break;
 				case -1900:
-					packetResult = dystopia.protocol.packetresult.PACKETRESULT.CHALLENGE_CHALLENGE_BATTLE_ALREADY_ENTERED;
+					packetResult = dystopia.protocol.packetresult.PACKETRESULT.NOT_ENOUGH_RESEARCH_TIME;
 					break;
 				case -1901:
-					packetResult = dystopia.protocol.packetresult.PACKETRESULT.CHALLENGE_CHALLENGE_ALREADY_CHALLENGED;
+					packetResult = dystopia.protocol.packetresult.PACKETRESULT.NOT_REGISTER_BEFORE_RESEARCH;
 					break;
 				case -1902:
-					packetResult = dystopia.protocol.packetresult.PACKETRESULT.CHALLENGE_CHALLENGE_RIVAL_STATUS;
+					packetResult = dystopia.protocol.packetresult.PACKETRESULT.ALREADY_REGISTERED_RESEARCH;
 					break;
 				case -2000:
-					packetResult = dystopia.protocol.packetresult.PACKETRESULT.ALREADY_FINISHED_EVENT;
+					packetResult = dystopia.protocol.packetresult.PACKETRESULT.ALREADY_APPLIED_RESEARCH;
 					break;
 				case -2001:
-					packetResult = dystopia.protocol.packetresult.PACKETRESULT.NOT_FOUND_FRIEND;
+					packetResult = dystopia.protocol.packetresult.PACKETRESULT.NOT_REGISTERED_RESEARCH;
 					break;
 				case -2100:
-					packetResult = dystopia.protocol.packetresult.PACKETRESULT.ALREADY_SAFE_USER;
+					packetResult = dystopia.protocol.packetresult.PACKETRESULT.SKIP_BEFORE_RESEARCH;
 					break;
 				case -2200:
-					packetResult = dystopia.protocol.packetresult.PACKETRESULT.IS_NOT_SPECIALIZATION_CLASS;
+					packetResult = dystopia.protocol.packetresult.PACKETRESULT.IS_NOT_MOSTLATE_RESEARCH;
 					break;
 				case -2300:
-					packetResult = dystopia.protocol.packetresult.PACKETRESULT.EXCEEDING_THE_VIEWING_RANGE;
+					packetResult = dystopia.protocol.packetresult.PACKETRESULT.NOT_EQUIP_ITEM;
 					break;
 				case -2400:
-					packetResult = dystopia.protocol.packetresult.PACKETRESULT.IS_NOT_OPEN_MONSTER_ATTACK_POINT;
+					packetResult = dystopia.protocol.packetresult.PACKETRESULT.ATTENDANCE_NOT_TIME;
 					break;
 				case -2500:
-					packetResult = dystopia.protocol.packetresult.PACKETRESULT.ATTEND_EVENT_ALREADY_ENTERED;
+					packetResult = dystopia.protocol.packetresult.PACKETRESULT.ONE_AREA_IS_NOT_ABLE_TO_TRANSFER;
 					break;
 				case -2501:
-					packetResult = dystopia.protocol.packetresult.PACKETRESULT.NOT_ATTENDANCE;
+					packetResult = dystopia.protocol.packetresult.PACKETRESULT.IS_NO_DIFFERENCE_OF_ONEAREA;
 					break;
 				case -2502:
-					packetResult = dystopia.protocol.packetresult.PACKETRESULT.NOT_ENOUGH_ATTENDANCE_REWARD_ITEM;
+					packetResult = dystopia.protocol.packetresult.PACKETRESULT.DIFFERENT_ITEMTYPE;
 					break;
 				case -2503:
-					packetResult = dystopia.protocol.packetresult.PACKETRESULT.NOT_ENOUGH_ATTENDANCE_REWARD_COUNT;
+					packetResult = dystopia.protocol.packetresult.PACKETRESULT.ITEM_IS_NOT_TRANSFER_MATERIAL;
 					break;
 				case -2504:
-					packetResult = dystopia.protocol.packetresult.PACKETRESULT.NOT_ENOUGH_ATTENDANCE_COST_ITEM;
+					packetResult = dystopia.protocol.packetresult.PACKETRESULT.ITEM_IS_NOT_TOP_GRADE;
 					break;
 				case -2505:
-					packetResult = dystopia.protocol.packetresult.PACKETRESULT.NOT_ENOUGH_ATTENDANCE_COST_COUNT;
+					packetResult = dystopia.protocol.packetresult.PACKETRESULT.MATERIAL_ITEM_IS_D_GRADE;
 					break;
 				case -2506:
-					packetResult = dystopia.protocol.packetresult.PACKETRESULT.ATTENDANCE_REWARD_WRONG_COUNT;
+					packetResult = dystopia.protocol.packetresult.PACKETRESULT.MATERIAL_IS_NOT_MACHED;
 					break;
 				case -2600:
-					packetResult = dystopia.protocol.packetresult.PACKETRESULT.ALREADY_USING_ECONOMIC_ITEM;
+					packetResult = dystopia.protocol.packetresult.PACKETRESULT.RESEND_GIFT;
 					break;
 				case -2700:
-					packetResult = dystopia.protocol.packetresult.PACKETRESULT.ALREADY_EXISTED_TUTORIAL;
+					packetResult = dystopia.protocol.packetresult.PACKETRESULT.RESPONSE_STATUS_ERROR;
 					break;
 				case -2701:
-					packetResult = dystopia.protocol.packetresult.PACKETRESULT.NEED_SUB_TUTORIAL;
+					packetResult = dystopia.protocol.packetresult.PACKETRESULT.RESPONSE_RESULT_IS_NONE;
 					break;
 				case -2072:
-					packetResult = dystopia.protocol.packetresult.PACKETRESULT.EVENT_NOT_IS_PROGRESS;
+					packetResult = dystopia.protocol.packetresult.PACKETRESULT.RESPONSE_EXCEPTION;
 					break;
 				case -2073:
-					packetResult = dystopia.protocol.packetresult.PACKETRESULT.EVENT_REWARD_INDIVIDUAL;
+					packetResult = dystopia.protocol.packetresult.PACKETRESULT.RESPONSE_RESULT_ERROR;
 					break;
 				case -2074:
-					packetResult = dystopia.protocol.packetresult.PACKETRESULT.EVENT_REWARD_COLLECTION_RATE;
+					packetResult = dystopia.protocol.packetresult.PACKETRESULT.REQUEST_DATA_IS_NONE;
 					break;
 				case -2800:
-					packetResult = dystopia.protocol.packetresult.PACKETRESULT.EXIST_MAIL_NONE;
+					packetResult = dystopia.protocol.packetresult.PACKETRESULT.IS_NOT_SAFETY_STAGE;
 					break;
 				case -2900:
-					packetResult = dystopia.protocol.packetresult.PACKETRESULT.NEED_MORE_DUEL_COIN;
+					packetResult = dystopia.protocol.packetresult.PACKETRESULT.SYNAPSE_INVENTORY_IS_MAX;
 					break;
 				case -2901:
-					packetResult = dystopia.protocol.packetresult.PACKETRESULT.DUEL_THROWED_AWAY_COMPETITION;
+					packetResult = dystopia.protocol.packetresult.PACKETRESULT.CASH_IS_MAX;
 					break;
 				case -2902:
-					packetResult = dystopia.protocol.packetresult.PACKETRESULT.DUEL_WAITING_RIVAL;
+					packetResult = dystopia.protocol.packetresult.PACKETRESULT.GOLD_IS_MAX;
 					break;
 				case -2903:
-					packetResult = dystopia.protocol.packetresult.PACKETRESULT.DUEL_UNDER_50_PERCENT_WINNING_RATE;
+					packetResult = dystopia.protocol.packetresult.PACKETRESULT.SOCIALPOINT_IS_MAX;
 					break;
 				case -2904:
-					packetResult = dystopia.protocol.packetresult.PACKETRESULT.DUEL_ALREATY_AVERAGE;
+					packetResult = dystopia.protocol.packetresult.PACKETRESULT.TICKE_IS_MAX;
 					break;
 				case -2905:
-					packetResult = dystopia.protocol.packetresult.PACKETRESULT.DUEL_QUEUE_NUMBER_LIMIT;
+					packetResult = dystopia.protocol.packetresult.PACKETRESULT.MEDAL_IS_MAX;
 					break;
 				case -2906:
-					packetResult = dystopia.protocol.packetresult.PACKETRESULT.DUEL_ALREADY_QUEUE_NUMBER;
+					packetResult = dystopia.protocol.packetresult.PACKETRESULT.COUPON_IS_MAX;
 					break;
 				case -2907:
-					packetResult = dystopia.protocol.packetresult.PACKETRESULT.DUEL_END_AVERAGE_COMPETITION;
+					packetResult = dystopia.protocol.packetresult.PACKETRESULT.WALLET_IS_MAX;
 					break;
 				case -2908:
-					packetResult = dystopia.protocol.packetresult.PACKETRESULT.DUEL_THE_DAY_CHALLENGE_AVERAGE_COMPETITION;
+					packetResult = dystopia.protocol.packetresult.PACKETRESULT.TICKET_IS_MAXIMUM_VALUE;
 					break;
 				case -2909:
-					packetResult = dystopia.protocol.packetresult.PACKETRESULT.DUEL_DIFFERENCE_AVERAGE;
+					packetResult = dystopia.protocol.packetresult.PACKETRESULT.ALREADY_BUY;
 					break;
 				case -2910:
-					packetResult = dystopia.protocol.packetresult.PACKETRESULT.DUEL_CHANGED_WINNING_RATE;
+					packetResult = dystopia.protocol.packetresult.PACKETRESULT.IS_REWARD_PERIOD_REMAINS;
 					break;
 				case -2911:
-					packetResult = dystopia.protocol.packetresult.PACKETRESULT.DUEL_NOT_SHOP_REFRESH;
+					packetResult = dystopia.protocol.packetresult.PACKETRESULT.IS_OVER_BUY_LEVEL;
 					break;
 				case -2912:
-					packetResult = dystopia.protocol.packetresult.PACKETRESULT.DUEL_HEROIC_STATUS_CAN_NOT_DO;
+					packetResult = dystopia.protocol.packetresult.PACKETRESULT.IS_OVER_FREE_BUY_COUNT;
 					break;
 				case -2913:
-					packetResult = dystopia.protocol.packetresult.PACKETRESULT.DUEL_HEROIC_RANK_IS_NOT_TROPHY;
+					packetResult = dystopia.protocol.packetresult.PACKETRESULT.UNKNOW_ORDERID;
 					break;
 				case -2914:
-					packetResult = dystopia.protocol.packetresult.PACKETRESULT.DUEL_HEROIC_RANK_IS_NOT_FEWER_THAN_TWO;
+					packetResult = dystopia.protocol.packetresult.PACKETRESULT.UNKNOW_RECEIPT;
 					break;
 				case -2915:
-					packetResult = dystopia.protocol.packetresult.PACKETRESULT.DUEL_PERSONAL_WINNING_IS_NOT_NEW;
+					packetResult = dystopia.protocol.packetresult.PACKETRESULT.ALREADY_COMPLETED_STATUS;
 					break;
 				case -3000:
-					packetResult = dystopia.protocol.packetresult.PACKETRESULT.MINE_DIG_INDEX_ERROR;
+					packetResult = dystopia.protocol.packetresult.PACKETRESULT.REQUEST_PARAMETER_IS_NOT_NORMAL;
 					break;
 				case -3001:
-					packetResult = dystopia.protocol.packetresult.PACKETRESULT.MINE_DIG_NEED_SNOWBALL_COUNT;
+					packetResult = dystopia.protocol.packetresult.PACKETRESULT.CAN_NOT_REVENGE;
 					break;
 				case -3002:
-					packetResult = dystopia.protocol.packetresult.PACKETRESULT.MINE_DIG_ALREADY_DIG;
+					packetResult = dystopia.protocol.packetresult.PACKETRESULT.DUEL_ENTER_INFO_IS_NONE;
 					break;
 				case -3003:
-					packetResult = dystopia.protocol.packetresult.PACKETRESULT.MINE_DIG_EVENT_ERROR;
+					packetResult = dystopia.protocol.packetresult.PACKETRESULT.DUEL_RESULT_IS_NOT_MATCH_ON_SERVER;
 					break;
 				case -3004:
-					packetResult = dystopia.protocol.packetresult.PACKETRESULT.MINE_DIG_RECOVERY_BINGO;
+					packetResult = dystopia.protocol.packetresult.PACKETRESULT.DUEL_STATUS_IS_NOT_MATCHED;
 					break;
 				case -3005:
-					packetResult = dystopia.protocol.packetresult.PACKETRESULT.MINE_DIG_EVENT_ALREADY_OPEN;
+					packetResult = dystopia.protocol.packetresult.PACKETRESULT.DUEL_STATUS_IS_NOT_PREPARE;
 					break;
 				case -3006:
-					packetResult = dystopia.protocol.packetresult.PACKETRESULT.MINE_DIG_NOT_CLEAR_EVENT;
+					packetResult = dystopia.protocol.packetresult.PACKETRESULT.AI_MATCHING_FAIL;
 					break;
 				case -3007:
-					packetResult = dystopia.protocol.packetresult.PACKETRESULT.MINE_DIG_NEED_MORE_ARTIFACT;
+					packetResult = dystopia.protocol.packetresult.PACKETRESULT.REJECTED_DUEL_REVENGE;
 					break;
 				case -3008:
-					packetResult = dystopia.protocol.packetresult.PACKETRESULT.MINE_DIG_KEY_NOT_ENOUGH;
+					packetResult = dystopia.protocol.packetresult.PACKETRESULT.MATCH_USERINFO_IS_NONE;
 					break;
 				case -3009:
-					packetResult = dystopia.protocol.packetresult.PACKETRESULT.MINE_DIG_KEY_IS_ENOUGH;
+					packetResult = dystopia.protocol.packetresult.PACKETRESULT.MATCH_USER_ENTER_INFO_IS_NONE;
 					break;
 				case -3100:
-					packetResult = dystopia.protocol.packetresult.PACKETRESULT.MINE_BINGO_ANOTHER_MAPID;
+					packetResult = dystopia.protocol.packetresult.PACKETRESULT.UNKOWN_REGTYPE;
 					break;
 				case -3101:
-					packetResult = dystopia.protocol.packetresult.PACKETRESULT.MINE_BINGO_ANOTHER_TROPHY_ID;
+					packetResult = dystopia.protocol.packetresult.PACKETRESULT.ALREADY_INSERTED_REGID;
 					break;
 				case -3102:
-					packetResult = dystopia.protocol.packetresult.PACKETRESULT.MINE_BINGO_BNGO_SETTING_NOT_FULL_TROPHY;
+					packetResult = dystopia.protocol.packetresult.PACKETRESULT.NOT_REGISTERED_ID;
 					break;
 				case -3200:
-					packetResult = dystopia.protocol.packetresult.PACKETRESULT.DUNGEON_LOCKED;
+					packetResult = dystopia.protocol.packetresult.PACKETRESULT.ALREADY_COMPLETE_TUTORIAL;
 					break;
 				default:
 					// An int32 with no case here, for example -39, stops the read with an

@@ -89,7 +89,7 @@ public sealed partial class ProtoBufDLL : TypeModel
             // reevaluate_itemuid at 0, so 0 cannot be told apart from an absent value.
             if ((itemUid = message.reevaluate_itemuid) != default(int))
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                 // Int32 is written as a plain varint. A negative uid therefore takes ten bytes on
                 // the wire, for example -1 becomes 10 bytes, not 1.
                 ProtoWriter.WriteInt32(itemUid, writer);
@@ -99,15 +99,15 @@ public sealed partial class ProtoBufDLL : TypeModel
             // finds no field 2 leaves choose_stat at its default, which gives back CheckedYes. If
             // the enum order ever changes, the writer and the reader must still agree on which
             // member is the omitted zero.
-            if ((chooseStat = message.choose_stat) != dystopia.protocol.inventory.QChooseReevaluateItem.ChooseStat.CheckedYes)
+            if ((chooseStat = message.choose_stat) != dystopia.protocol.inventory.QChooseReevaluateItem.ChooseStat.BEFORE_STAT)
             {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
                 switch (chooseStat)
                 {
-                    case dystopia.protocol.inventory.QChooseReevaluateItem.ChooseStat.CheckedYes:
+                    case dystopia.protocol.inventory.QChooseReevaluateItem.ChooseStat.BEFORE_STAT:
                         ProtoWriter.WriteInt32(0, writer);
                         break;
-                    case dystopia.protocol.inventory.QChooseReevaluateItem.ChooseStat.CheckedNo:
+                    case dystopia.protocol.inventory.QChooseReevaluateItem.ChooseStat.AFTER_STAT:
                         ProtoWriter.WriteInt32(1, writer);
                         break;
                     default:
@@ -144,10 +144,10 @@ public sealed partial class ProtoBufDLL : TypeModel
                         switch ((int)chooseStat)
                         {
                             case 0:
-                                chooseStat = dystopia.protocol.inventory.QChooseReevaluateItem.ChooseStat.CheckedYes;
+                                chooseStat = dystopia.protocol.inventory.QChooseReevaluateItem.ChooseStat.BEFORE_STAT;
                                 break;
                             case 1:
-                                chooseStat = dystopia.protocol.inventory.QChooseReevaluateItem.ChooseStat.CheckedNo;
+                                chooseStat = dystopia.protocol.inventory.QChooseReevaluateItem.ChooseStat.AFTER_STAT;
                                 break;
                             default:
                                 reader.ThrowEnumException(typeof(dystopia.protocol.inventory.QChooseReevaluateItem.ChooseStat), (int)chooseStat);
@@ -173,13 +173,13 @@ public sealed partial class ProtoBufDLL : TypeModel
         /// </summary>
         private static void Write(dystopia.protocol.inventory.QChooseReevaluateItem.ChooseStat value, ProtoWriter writer)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             switch (value)
             {
-                case dystopia.protocol.inventory.QChooseReevaluateItem.ChooseStat.CheckedYes:
+                case dystopia.protocol.inventory.QChooseReevaluateItem.ChooseStat.BEFORE_STAT:
                     ProtoWriter.WriteInt32(0, writer);
                     break;
-                case dystopia.protocol.inventory.QChooseReevaluateItem.ChooseStat.CheckedNo:
+                case dystopia.protocol.inventory.QChooseReevaluateItem.ChooseStat.AFTER_STAT:
                     ProtoWriter.WriteInt32(1, writer);
                     break;
                 default:
@@ -198,10 +198,10 @@ public sealed partial class ProtoBufDLL : TypeModel
             switch (raw)
             {
                 case 0:
-                    result = dystopia.protocol.inventory.QChooseReevaluateItem.ChooseStat.CheckedYes;
+                    result = dystopia.protocol.inventory.QChooseReevaluateItem.ChooseStat.BEFORE_STAT;
                     break;
                 case 1:
-                    result = dystopia.protocol.inventory.QChooseReevaluateItem.ChooseStat.CheckedNo;
+                    result = dystopia.protocol.inventory.QChooseReevaluateItem.ChooseStat.AFTER_STAT;
                     break;
                 default:
                     reader.ThrowEnumException(typeof(dystopia.protocol.inventory.QChooseReevaluateItem.ChooseStat), raw);
@@ -278,7 +278,7 @@ public sealed partial class ProtoBufDLL : TypeModel
             // material_item_id 0 is not written and reads back as 0.
             if ((materialItemId = message.material_item_id) != default(int))
             {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(materialItemId, writer);
             }
             dystopia.protocol.constant.Cost cost;
@@ -362,7 +362,7 @@ public sealed partial class ProtoBufDLL : TypeModel
             // An extended_id of 0 is omitted and reads back as 0.
             if ((extendedId = message.extended_id) != default(int))
             {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(extendedId, writer);
             }
             ProtoWriter.AppendExtensionData(message, writer);
@@ -462,7 +462,7 @@ public sealed partial class ProtoBufDLL : TypeModel
             // init_itemuid 0 is skipped on write and restored as 0 on read.
             if ((initItemUid = message.init_itemuid) != default(int))
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(initItemUid, writer);
             }
             dystopia.protocol.constant.Cost cost;
@@ -476,17 +476,17 @@ public sealed partial class ProtoBufDLL : TypeModel
             dystopia.protocol.inventory.ReevaluateType reevaluateType;
             // Once is the zero value and is omitted on the wire. An absent field 3 reads back as
             // Once only while Once stays the default of ReevaluateType.
-            if ((reevaluateType = message.reevaluate_type) != dystopia.protocol.inventory.ReevaluateType.Once)
+            if ((reevaluateType = message.reevaluate_type) != dystopia.protocol.inventory.ReevaluateType.REEVALUATE)
             {
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
                 // Only All, or an undefined value, reaches this switch, because Once was filtered
                 // out above.
                 switch (reevaluateType)
                 {
-                    case dystopia.protocol.inventory.ReevaluateType.Once:
+                    case dystopia.protocol.inventory.ReevaluateType.REEVALUATE:
                         ProtoWriter.WriteInt32(0, writer);
                         break;
-                    case dystopia.protocol.inventory.ReevaluateType.All:
+                    case dystopia.protocol.inventory.ReevaluateType.REINFORCE_STAT:
                         ProtoWriter.WriteInt32(1, writer);
                         break;
                     default:
@@ -533,10 +533,10 @@ public sealed partial class ProtoBufDLL : TypeModel
                         switch ((int)reevaluateType)
                         {
                             case 0:
-                                reevaluateType = dystopia.protocol.inventory.ReevaluateType.Once;
+                                reevaluateType = dystopia.protocol.inventory.ReevaluateType.REEVALUATE;
                                 break;
                             case 1:
-                                reevaluateType = dystopia.protocol.inventory.ReevaluateType.All;
+                                reevaluateType = dystopia.protocol.inventory.ReevaluateType.REINFORCE_STAT;
                                 break;
                             default:
                                 reader.ThrowEnumException(typeof(dystopia.protocol.inventory.ReevaluateType), (int)reevaluateType);
@@ -565,7 +565,7 @@ public sealed partial class ProtoBufDLL : TypeModel
             // cannot be told apart from an unset index on the wire.
             if ((itemUid = message.reevaluate_itemuid) != default(int))
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(itemUid, writer);
             }
             int itemIndex;
@@ -573,7 +573,7 @@ public sealed partial class ProtoBufDLL : TypeModel
             // so the round trip still gives 0.
             if ((itemIndex = message.reevaluate_item_index) != default(int))
             {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(itemIndex, writer);
             }
             dystopia.protocol.constant.Cost cost;
@@ -589,15 +589,15 @@ public sealed partial class ProtoBufDLL : TypeModel
             dystopia.protocol.inventory.ReevaluateType reevaluateType;
             // Once is omitted for the same reason as in QReevaluateCountInit. Here the enum is
             // field 4, after cost, not field 3.
-            if ((reevaluateType = message.reevaluate_type) != dystopia.protocol.inventory.ReevaluateType.Once)
+            if ((reevaluateType = message.reevaluate_type) != dystopia.protocol.inventory.ReevaluateType.REEVALUATE)
             {
-                ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
                 switch (reevaluateType)
                 {
-                    case dystopia.protocol.inventory.ReevaluateType.Once:
+                    case dystopia.protocol.inventory.ReevaluateType.REEVALUATE:
                         ProtoWriter.WriteInt32(0, writer);
                         break;
-                    case dystopia.protocol.inventory.ReevaluateType.All:
+                    case dystopia.protocol.inventory.ReevaluateType.REINFORCE_STAT:
                         ProtoWriter.WriteInt32(1, writer);
                         break;
                     default:
@@ -649,10 +649,10 @@ public sealed partial class ProtoBufDLL : TypeModel
                         switch ((int)reevaluateType)
                         {
                             case 0:
-                                reevaluateType = dystopia.protocol.inventory.ReevaluateType.Once;
+                                reevaluateType = dystopia.protocol.inventory.ReevaluateType.REEVALUATE;
                                 break;
                             case 1:
-                                reevaluateType = dystopia.protocol.inventory.ReevaluateType.All;
+                                reevaluateType = dystopia.protocol.inventory.ReevaluateType.REINFORCE_STAT;
                                 break;
                             default:
                                 reader.ThrowEnumException(typeof(dystopia.protocol.inventory.ReevaluateType), (int)reevaluateType);

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using ProtoBuf;
 using ProtoBuf.Meta;
 public sealed partial class ProtoBufDLL : TypeModel {
-		private static readonly Dictionary<Type, int> knownTypes;
 		private static void Write(dystopia.protocol.character.AutoPlayMCSRate obj, ProtoWriter dest) {
 			// Only the exact type is accepted; a derived object would lose its extra fields on the
 			// wire, so it is rejected instead.
@@ -131,16 +130,16 @@ public sealed partial class ProtoBufDLL : TypeModel {
 				// Wire numbers are fixed by this switch, not by the enum's underlying values, so
 				// reordering or renumbering the enum does not change the wire format, but a new
 				// member must be added here and to the matching switch in Read or it throws.
-				case dystopia.protocol.constant.CharacterId.MUM:
+				case dystopia.protocol.constant.CharacterId.System:
 				ProtoWriter.WriteInt32((int)0, dest);
 				break;
-				case dystopia.protocol.constant.CharacterId.DAD:
+				case dystopia.protocol.constant.CharacterId.Rogue:
 				ProtoWriter.WriteInt32((int)1, dest);
 				break;
-				case dystopia.protocol.constant.CharacterId.MAGIC_PROF_MUM:
+				case dystopia.protocol.constant.CharacterId.Blade:
 				ProtoWriter.WriteInt32((int)2, dest);
 				break;
-				case dystopia.protocol.constant.CharacterId.MAGIC_PROF_DAD:
+				case dystopia.protocol.constant.CharacterId.Tank:
 				ProtoWriter.WriteInt32((int)3, dest);
 				break;
 				default:
@@ -171,10 +170,10 @@ public sealed partial class ProtoBufDLL : TypeModel {
 			if(n6 != (dystopia.protocol.constant.CharacterStatus)(0)) {
 				ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
 				switch(n6) {
-				case dystopia.protocol.constant.CharacterStatus.NORMAL:
+				case dystopia.protocol.constant.CharacterStatus.Normal:
 				ProtoWriter.WriteInt32((int)0, dest);
 				break;
-				case dystopia.protocol.constant.CharacterStatus.DELETED:
+				case dystopia.protocol.constant.CharacterStatus.Training:
 				ProtoWriter.WriteInt32((int)1, dest);
 				break;
 				default:
@@ -308,16 +307,16 @@ public sealed partial class ProtoBufDLL : TypeModel {
 				int character_id = source.ReadInt32();
 				switch(character_id) {
 				case 0:
-				r_character_id = (dystopia.protocol.constant.CharacterId)dystopia.protocol.constant.CharacterId.MUM;
+				r_character_id = (dystopia.protocol.constant.CharacterId)dystopia.protocol.constant.CharacterId.System;
 				break;
 				case 1:
-				r_character_id = (dystopia.protocol.constant.CharacterId)dystopia.protocol.constant.CharacterId.DAD;
+				r_character_id = (dystopia.protocol.constant.CharacterId)dystopia.protocol.constant.CharacterId.Rogue;
 				break;
 				case 2:
-				r_character_id = (dystopia.protocol.constant.CharacterId)dystopia.protocol.constant.CharacterId.MAGIC_PROF_MUM;
+				r_character_id = (dystopia.protocol.constant.CharacterId)dystopia.protocol.constant.CharacterId.Blade;
 				break;
 				case 3:
-				r_character_id = (dystopia.protocol.constant.CharacterId)dystopia.protocol.constant.CharacterId.MAGIC_PROF_DAD;
+				r_character_id = (dystopia.protocol.constant.CharacterId)dystopia.protocol.constant.CharacterId.Tank;
 				break;
 				default:
 				source.ThrowEnumException(typeof(dystopia.protocol.constant.CharacterId), character_id);
@@ -346,10 +345,10 @@ public sealed partial class ProtoBufDLL : TypeModel {
 				int status = source.ReadInt32();
 				switch(status) {
 				case 0:
-				r_status = (dystopia.protocol.constant.CharacterStatus)dystopia.protocol.constant.CharacterStatus.NORMAL;
+				r_status = (dystopia.protocol.constant.CharacterStatus)dystopia.protocol.constant.CharacterStatus.Normal;
 				break;
 				case 1:
-				r_status = (dystopia.protocol.constant.CharacterStatus)dystopia.protocol.constant.CharacterStatus.DELETED;
+				r_status = (dystopia.protocol.constant.CharacterStatus)dystopia.protocol.constant.CharacterStatus.Training;
 				break;
 				default:
 				source.ThrowEnumException(typeof(dystopia.protocol.constant.CharacterStatus), status);
@@ -558,16 +557,16 @@ public sealed partial class ProtoBufDLL : TypeModel {
 			if(n0 != (dystopia.protocol.constant.CharacterId)(0)) {
 				ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 				switch(n0) {
-				case dystopia.protocol.constant.CharacterId.MUM:
+				case dystopia.protocol.constant.CharacterId.System:
 				ProtoWriter.WriteInt32((int)0, dest);
 				break;
-				case dystopia.protocol.constant.CharacterId.DAD:
+				case dystopia.protocol.constant.CharacterId.Rogue:
 				ProtoWriter.WriteInt32((int)1, dest);
 				break;
-				case dystopia.protocol.constant.CharacterId.MAGIC_PROF_MUM:
+				case dystopia.protocol.constant.CharacterId.Blade:
 				ProtoWriter.WriteInt32((int)2, dest);
 				break;
-				case dystopia.protocol.constant.CharacterId.MAGIC_PROF_DAD:
+				case dystopia.protocol.constant.CharacterId.Tank:
 				ProtoWriter.WriteInt32((int)3, dest);
 				break;
 				default:

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using ProtoBuf;
-using dystopia.protocol.collection;
 using dystopia.protocol.constant;
 using dystopia.protocol.item;
 using dystopia.protocol.packetresult;

@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel;
 using ProtoBuf;
-using dystopia.protocol.collection;
 using dystopia.protocol.constant;
 using dystopia.protocol.packetresult;
 namespace dystopia.protocol.chat

@@ -1,5 +1,3 @@
-namespace DystopiaSerializer
-{
   using ProtoBuf;
   using ProtoBuf.Meta;
   using System;
@@ -74,4 +72,3 @@ namespace DystopiaSerializer
 			ProtoWriter.AppendExtensionData(a, b);
 		}
 	}
-}

@@ -1,8 +1,6 @@
 using ProtoBuf;
 using ProtoBuf.Meta;
 
-namespace Dystopia_Serializer
-{
     public sealed partial class ProtoBufDLL : TypeModel
     {
         /// <summary>
@@ -35,11 +33,11 @@ namespace Dystopia_Serializer
             // enum's numeric value in C#. Renumbering the C# enum therefore leaves the wire format
             // unchanged, but adding a member needs a new branch here and in the reader, or it
             // reaches the throw at the end. Example: Success writes 0x08 0x00, two bytes in all.
-            if (num1 == dystopia.protocol.packetresult.PACKETRESULT.Success)
+            if (num1 == dystopia.protocol.packetresult.PACKETRESULT.RESULT_OK)
             {
                 ProtoWriter.WriteInt32((int)0, b);
             }
-            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.Failed)
+            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.UNKNOWN_ERROR)
             {
                 // WriteInt32 with a Variant header sign-extends negative numbers to 64 bits. Every
                 // negative code therefore costs ten value bytes: -1 is sent as 0x08 followed by
@@ -47,640 +45,640 @@ namespace Dystopia_Serializer
                 // numbers take one value byte.
                 ProtoWriter.WriteInt32((int)-1, b);
             }
-            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.PR_UNKNOWN_PACKET)
+            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.VERSION_IS_LOWER)
             {
                 ProtoWriter.WriteInt32((int)-2, b);
             }
-            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.PR_CONTENTS_EXPIRED)
+            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.GAMEDATA_VERSION_IS_NOT_MATCHED)
             {
                 ProtoWriter.WriteInt32((int)-3, b);
             }
-            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.PR_GS_NOT_AVAILABLE)
+            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.PACKET_ERROR)
             {
                 ProtoWriter.WriteInt32((int)-10, b);
             }
-            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.PR_GS_FULL)
+            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.INVALIDE_PLATFORM_ERROR)
             {
                 ProtoWriter.WriteInt32((int)-11, b);
             }
-            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.PR_GAME_WORLD_SVR_FAILD)
+            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.DB_SELECTION_FAILED)
             {
                 ProtoWriter.WriteInt32((int)-12, b);
             }
-            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.PR_GAME_WORLD_MAX_USER)
+            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.COST_NOT_ENOUGH)
             {
                 ProtoWriter.WriteInt32((int)-13, b);
             }
-            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.PR_GAME_WORLD_JOIN_FAILD)
+            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.COST_LIMIT_OVER)
             {
                 ProtoWriter.WriteInt32((int)-14, b);
             }
-            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.PR_LS_ERROR)
+            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.COST_NOT_MATCHED)
             {
                 ProtoWriter.WriteInt32((int)-15, b);
             }
-            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.PR_DUPLICATION_USER)
+            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.COST_TYPE_NOT_MATCHED)
             {
                 ProtoWriter.WriteInt32((int)-16, b);
             }
-            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.PR_INVALIDE_FORMAT)
+            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.NOT_END_TIME)
             {
                 ProtoWriter.WriteInt32((int)-17, b);
             }
-            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.PR_DB_ERROR)
+            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.CHARACTER_STATUS_IS_NOT_NORMAL)
             {
                 ProtoWriter.WriteInt32((int)-18, b);
             }
-            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.PR_GS_DB_FULL)
+            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.STATUS_NOT_ENTER)
             {
                 ProtoWriter.WriteInt32((int)-19, b);
             }
-            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.PR_GAME_WORLD_ZONE_FULL)
+            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.ABNORMAL_VALUES)
             {
                 ProtoWriter.WriteInt32((int)-20, b);
             }
-            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.PR_GAME_WORLD_WORLD_FULL)
+            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.REQUESTDATA_NOT_MATCHED)
             {
                 ProtoWriter.WriteInt32((int)-21, b);
             }
-            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.PR_INVALIDE_PATH)
+            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.DATA_SELECTION_FAILED)
             {
                 ProtoWriter.WriteInt32((int)-22, b);
             }
-            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.PR_ALREADY_CONNECTED)
+            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.UNKNOWN_REWARD_TYPE)
             {
                 ProtoWriter.WriteInt32((int)-23, b);
             }
-            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.PR_INVALIDE_VERSION)
+            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.CHARACTER_NOT_MATCHED)
             {
                 ProtoWriter.WriteInt32((int)-24, b);
             }
-            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.PR_USER_BLOCK)
+            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.ITEM_NOT_MATCHED)
             {
                 ProtoWriter.WriteInt32((int)-25, b);
             }
-            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.PR_NOT_EXIST)
+            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.EXPIRE_TIME_OUT)
             {
                 ProtoWriter.WriteInt32((int)-26, b);
             }
-            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.PR_NOT_IMPLEMENTED)
+            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.EXCEEDING_USE_COUNT)
             {
                 ProtoWriter.WriteInt32((int)-27, b);
             }
-            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.PR_INVALIDE_CONNECTION_PACKET)
+            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.ITEM_IS_LOCKED)
             {
                 ProtoWriter.WriteInt32((int)-28, b);
             }
-            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.PR_INVALIDE_CONNECTION_MODE)
+            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.ITEM_STATUS_IS_EQUIP)
             {
                 ProtoWriter.WriteInt32((int)-29, b);
             }
-            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.PR_NEED_KICK_EXIST_USER)
+            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.USE_COUNT_REMAINS)
             {
                 ProtoWriter.WriteInt32((int)-30, b);
             }
-            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.PR_WAIT_CONNECTION)
+            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.CHARACTER_LEVEL_IS_NOT_UNLOCKED)
             {
                 ProtoWriter.WriteInt32((int)-31, b);
             }
-            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.PR_WAIT_GS_CONNECTION)
+            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.SYNAPSE_NOT_MATCHED)
             {
                 ProtoWriter.WriteInt32((int)-32, b);
             }
-            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.PR_INVALIDE_USER)
+            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.MATERIAL_IS_NOT_MATERIALTYPE)
             {
                 ProtoWriter.WriteInt32((int)-33, b);
             }
-            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.PR_ALREADY_REGIST)
+            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.MATERIAL_ITEM_NOT_ENOUGH)
             {
                 ProtoWriter.WriteInt32((int)-34, b);
             }
-            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.PR_INSERT_USER_FAILED)
+            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.MATERIAL_ITEM_COUNT_DIFFERENT)
             {
                 ProtoWriter.WriteInt32((int)-35, b);
             }
-            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.PR_NOT_FOUND_ACCOUNT)
+            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.INVENTORY_IS_FULL)
             {
                 ProtoWriter.WriteInt32((int)-36, b);
             }
-            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.PR_EXIST_ACCOUNT)
+            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.UNKNOWN_USER)
             {
                 ProtoWriter.WriteInt32((int)-37, b);
             }
-            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.PR_EXIST_NICK_NAME)
+            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.ITEM_DOES_NOT_EXIST)
             {
                 ProtoWriter.WriteInt32((int)-38, b);
             }
-            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.PR_ALREADY_EXIST_USER)
+            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.ACCOUNT_INFO_IS_NONE)
             {
                 // Codes from here on continue in sparse blocks such as -100, -200 and -300, so
                 // gaps in the numbers are expected. A new member needs its own explicit number; it
                 // cannot be inferred from its neighbours.
                 ProtoWriter.WriteInt32((int)-100, b);
             }
-            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.PR_ALREADY_INIT)
+            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.PASSWORD_NOT_MATCHED)
             {
                 ProtoWriter.WriteInt32((int)-101, b);
             }
-            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.PR_NOT_ENOUGH_SITE)
+            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.ALEADY_GENERATED_ACCOUNT_ID)
             {
                 ProtoWriter.WriteInt32((int)-200, b);
             }
-            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.PR_NOT_INIT)
+            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.DUPLICATED_NICKNAME)
             {
                 ProtoWriter.WriteInt32((int)-201, b);
             }
-            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.PR_INVALIDE_SLOT)
+            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.CAN_TAKES_GOLD_OVER)
             {
                 ProtoWriter.WriteInt32((int)-300, b);
             }
-            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.PR_SYSTEM_PLAYER)
+            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.STAGE_STATUS_IS_NOT_NORMAL)
             {
                 ProtoWriter.WriteInt32((int)-301, b);
             }
-            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.PR_NOT_FOUND_USER)
+            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.CAN_TAKES_EXP_OVER)
             {
                 ProtoWriter.WriteInt32((int)-302, b);
             }
-            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.PR_ALREADY_EXIST_CHARACTER)
+            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.UNKNOWN_ENEMY_DROP_ITEM)
             {
                 ProtoWriter.WriteInt32((int)-303, b);
             }
-            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.PR_ALREADY_USED_CHARACTER_NAME)
+            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.BEFORE_STAGE_NOT_CLEARED)
             {
                 ProtoWriter.WriteInt32((int)-304, b);
             }
-            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.PR_OUT_OF_CHARACTER_NUM)
+            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.ENEMY_DROP_ITEM_LIMIT_OVER)
             {
                 ProtoWriter.WriteInt32((int)-305, b);
             }
-            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.PR_FOUND_USER)
+            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.ALREADY_ENTER_TRAINING)
             {
                 ProtoWriter.WriteInt32((int)-400, b);
             }
-            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.PR_NOT_DELETE_CHARACTOR)
+            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.TRAINING_STATUS_IS_NOT_TRAINING)
             {
                 ProtoWriter.WriteInt32((int)-401, b);
             }
-            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.PR_NOT_CHANGE_CANCEL_CHARACTOR)
+            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.IMPOSSIBLE_TRAINING_CHARACTER_LEVEL)
             {
                 ProtoWriter.WriteInt32((int)-402, b);
             }
-            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.PR_BILLING_PREPARE_PACKAGE)
+            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.SKILLPOINT_NOT_ENOUGH)
             {
                 // The number written is whatever this branch spells out, whatever its sign.
                 // Readers match on the exact integer, so this value must stay identical on both
                 // ends.
                 ProtoWriter.WriteInt32((int)500, b);
             }
-            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.PR_BILLING_PURCHASE_NEXCASH_NOITEM)
+            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.ALREADY_LEARNED_SKILL)
             {
                 ProtoWriter.WriteInt32((int)-501, b);
             }
-            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.PR_INSUFFICIENT_BONUSCASH_AMOUNT)
+            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.ACTIVE_LEVEL_IS_OVER)
             {
                 ProtoWriter.WriteInt32((int)-502, b);
             }
-            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.PR_INSUFFICIENT_NEXCASH_AMOUNT)
+            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.DUPLICATED_LEADING_SKILL)
             {
                 ProtoWriter.WriteInt32((int)-503, b);
             }
-            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.PR_BILLING_EVENT_ERROR)
+            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.NOT_LEARN_LEADINGSKILL)
             {
                 ProtoWriter.WriteInt32((int)-504, b);
             }
-            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.PR_QUANTITY_LIMITATION_OVER)
+            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.SKILL_POINT_NOT_MATCHED)
             {
                 ProtoWriter.WriteInt32((int)-505, b);
             }
-            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.PR_AID_IS_LOG_ID)
+            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.SKILL_CATEGORY_NOT_MATCHED)
             {
                 ProtoWriter.WriteInt32((int)-506, b);
             }
-            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.PR_NAME_IS_LOG_ID)
+            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.SKILL_CHARACTERID_NOT_MATCHED)
             {
                 ProtoWriter.WriteInt32((int)-507, b);
             }
-            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.PR_SYSTEM_ERROR)
+            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.QUEST_STATUS_IS_NOT_STANBY)
             {
                 ProtoWriter.WriteInt32((int)-600, b);
             }
-            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.PR_TRIGGER_CHECK_FAIL)
+            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.ITEM_SELL_COUNT_NOT_ENOUGH)
             {
                 ProtoWriter.WriteInt32((int)-700, b);
             }
-            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.PR_RSC_ERROR_NOSHOP)
+            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.IMPOSSIBLE_REINFORCE_ITEM)
             {
                 ProtoWriter.WriteInt32((int)-800, b);
             }
-            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.PR_RSC_ERROR_NEED_NEXCASH)
+            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.IMPOSSIBLE_MATERIAL_ITEM)
             {
                 ProtoWriter.WriteInt32((int)-801, b);
             }
-            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.PR_RSC_ERROR_NEED_BONUSCASH)
+            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.REINFORCE_ITEM_ISLOCK)
             {
                 ProtoWriter.WriteInt32((int)-802, b);
             }
-            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.PR_RSC_ERROR_NEED_FIGHTPOINT)
+            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.REINFORCE_ITEM_MAXIMUN_REINFORCENUM)
             {
                 ProtoWriter.WriteInt32((int)-803, b);
             }
-            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.PR_RSC_ERROR_NEED_FACTIONPOINT)
+            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.DIFFERENT_ITEMCOLUMNTYPE)
             {
                 ProtoWriter.WriteInt32((int)-804, b);
             }
-            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.PR_MALL_INVALIDE_ITEMKEY)
+            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.ENTERED_PRESET_IS_NOT_MATCHED)
             {
                 ProtoWriter.WriteInt32((int)-900, b);
             }
-            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.PR_MALL_KEYMISSMATCH)
+            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.TAKEGOLD_IS_UNDER_THAN_KILLINFO)
             {
                 ProtoWriter.WriteInt32((int)-901, b);
             }
-            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.PR_MALL_INSUFFICIENT_AMOUNT)
+            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.TAKEGOLD_IS_OVER_THAN_KILLINFO)
             {
                 ProtoWriter.WriteInt32((int)-902, b);
             }
-            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.PR_MALL_NEW_INFO)
+            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.DIFFERENT_TAKESEXPSUM_AND_TAKEEXP)
             {
                 ProtoWriter.WriteInt32((int)-903, b);
             }
-            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.PR_INVENTORY_IS_FULL)
+            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.LASTE_CLEARDED_STAGE_IS_NOT_UNLOCKED)
             {
                 ProtoWriter.WriteInt32((int)-1000, b);
             }
-            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.PR_INVALID_ITEMTYPE)
+            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.CLEAR_REWARD_INFO_IS_NONE)
             {
                 ProtoWriter.WriteInt32((int)-1010, b);
             }
-            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.PR_NOT_DESTROYABLE)
+            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.ALREADY_TAKED_CLEAR_REWARD)
             {
                 ProtoWriter.WriteInt32((int)-1011, b);
             }
-            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.PR_QUEST_NOT_ACCEPT)
+            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.SLOT_IS_NOT_EMPTY)
             {
                 ProtoWriter.WriteInt32((int)-1110, b);
             }
-            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.PR_QUEST_EXIST)
+            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.HAVE_SLOT_IS_EMPTY)
             {
                 ProtoWriter.WriteInt32((int)-1111, b);
             }
-            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.PR_QUEST_INVALID)
+            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.HAVE_SLOT_OVER)
             {
                 ProtoWriter.WriteInt32((int)-1112, b);
             }
-            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.PR_QUEST_EXPIRE)
+            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.IS_FIRST_CHARCTER_SLOT)
             {
                 ProtoWriter.WriteInt32((int)-1113, b);
             }
-            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.PR_DAILY_QUEST_LIMIT)
+            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.SLOT_IS_MAX)
             {
                 ProtoWriter.WriteInt32((int)-1120, b);
             }
-            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.PR_QUEST_COMPLETED)
+            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.SLOT_IS_EMPTY)
             {
                 ProtoWriter.WriteInt32((int)-1130, b);
             }
-            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.PR_TEAM_DONT_HAVE_ALL_MEMBER)
+            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.SELECTED_CHARACTER_CAN_NOT_DELETE)
             {
                 ProtoWriter.WriteInt32((int)-1140, b);
             }
-            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.PR_TEAM_DONT_HAVE_ENEMY)
+            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.CHARACTER_MUST_HAVE_ONE_MORE)
             {
                 ProtoWriter.WriteInt32((int)-1141, b);
             }
-            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.PR_TEAM_QUEST_COMPLETED)
+            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.IMPOSSIBLE_REEVALUATE_ITEM)
             {
                 ProtoWriter.WriteInt32((int)-1150, b);
             }
-            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.PR_TEAM_ALREADY_INVITED)
+            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.EVOLUTION_ITEM_GRADE_IS_S)
             {
                 ProtoWriter.WriteInt32((int)-1160, b);
             }
-            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.PR_TEAM_OVER_MAX_MEMBER)
+            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.REINFORCE_IS_NOT_FIVE)
             {
                 ProtoWriter.WriteInt32((int)-1161, b);
             }
-            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.PR_TEAM_TARGET_OVER_MAX_MEMBER)
+            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.EVOLUTION_ID_DOSE_NOT_EXISTS)
             {
                 ProtoWriter.WriteInt32((int)-1162, b);
             }
-            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.PR_TEAM_KICKED)
+            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.IS_NOT_AVAILABLE_LEVEL)
             {
                 ProtoWriter.WriteInt32((int)-1170, b);
             }
-            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.PR_TEAM_NOT_HOST)
+            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.ALREADY_SYNAPSE_EQUIPPED)
             {
                 ProtoWriter.WriteInt32((int)-1171, b);
             }
-            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.PR_TEAM_ENOUGH_PLAYER)
+            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.ALREADY_SYNAPSE_CLEAR)
             {
                 ProtoWriter.WriteInt32((int)-1172, b);
             }
-            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.PR_TEAM_GROUP_SEARCH_COMPLETED)
+            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.ALREADY_ANOTHER_SYNAPSE_EQUIPPED)
             {
                 ProtoWriter.WriteInt32((int)-1173, b);
             }
-            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.PR_TEAM_ALREADY_ACCEPTED)
+            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.NOT_OPEN_SYNAPSE_SLOT)
             {
                 ProtoWriter.WriteInt32((int)-1174, b);
             }
-            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.PR_TEAM_INVALIDE_GROUP_INDEX)
+            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.NOT_MATCHED_CATEGORY)
             {
                 ProtoWriter.WriteInt32((int)-1175, b);
             }
-            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.PR_TEAM_ALREADY_GROUP_READY)
+            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.NOT_SLOT_OPEN_LEVEL)
             {
                 ProtoWriter.WriteInt32((int)-1176, b);
             }
-            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.PR_TEAM_NOT_PRESET)
+            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.SYNAPSE_COUNT_NOT_ENOUGH)
             {
                 ProtoWriter.WriteInt32((int)-1180, b);
             }
-            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.PR_TEAM_NOT_READY)
+            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.SYNAPSE_ALREADY_MAX_LEVEL)
             {
                 ProtoWriter.WriteInt32((int)-1181, b);
             }
-            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.PR_FRIEND_INSERT_FAILD)
+            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.SYNAPSE_EVOLUTION_LEVEL_IS_MAX)
             {
                 ProtoWriter.WriteInt32((int)-1190, b);
             }
-            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.PR_FRIEND_REMOVE_FAILD)
+            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.UNKNOW_SYNAPSE_MATERIAL)
             {
                 ProtoWriter.WriteInt32((int)-1191, b);
             }
-            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.PR_CHANNEL_EXIST)
+            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.SYNAOSESLOT_PERIOD_LEFT)
             {
                 ProtoWriter.WriteInt32((int)-1200, b);
             }
-            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.PR_CHANNEL_NOT_EXIST)
+            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.NOT_SALE_SLOT_ID)
             {
                 ProtoWriter.WriteInt32((int)-1201, b);
             }
-            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.PR_BEAUTY_EXIST_EMPTY_SLOT)
+            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.ALREADY_FRIEND)
             {
                 ProtoWriter.WriteInt32((int)-1300, b);
             }
-            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.PR_BEAUTY_DELETE_NOT_EXIST_STYLE)
+            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.FRIEND_REQUESTLIST_MAX)
             {
                 ProtoWriter.WriteInt32((int)-1301, b);
             }
-            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.PR_BEAUTY_MODIFY_NOT_EXIST_STYLE)
+            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.ALREADY_FRIEND_REQUEST)
             {
                 ProtoWriter.WriteInt32((int)-1302, b);
             }
-            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.PR_BEAUTY_SET_NOT_EXIST_STYLE)
+            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.RECIVE_FRIEND_RECEIVELIST_MAX)
             {
                 ProtoWriter.WriteInt32((int)-1303, b);
             }
-            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.PR_FACTION_COMPLETED_TARGET)
+            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.FRIEND_NOT_HAVE_RECIVELIST)
             {
                 ProtoWriter.WriteInt32((int)-1400, b);
             }
-            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.PR_FACTION_INVALIDE_TARGET)
+            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.FRIEND_LIST_MAX)
             {
                 ProtoWriter.WriteInt32((int)-1401, b);
             }
-            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.PR_FACTION_INVALIDE_MEMBER)
+            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.ACCEPT_FRIEND_FRIENDLIST_MAX)
             {
                 ProtoWriter.WriteInt32((int)-1402, b);
             }
-            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.PR_NOT_COURSE_USE_PERIOD)
+            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.NOT_FRIENDS)
             {
                 ProtoWriter.WriteInt32((int)-1500, b);
             }
-            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.PR_INVALID_COURSE_USE_CANDIDATE)
+            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.FRIEND_NOT_HAVE_REQUSETLIST)
             {
                 ProtoWriter.WriteInt32((int)-1600, b);
             }
-            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.PR_FARM_INVALID_TARGET_RESOURCE)
+            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.DUPLICATE_ROOM_GUID)
             {
                 ProtoWriter.WriteInt32((int)-1700, b);
             }
-            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.PR_FARM_INVALID_FARM_STATUS)
+            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.ROOM_GUID_NOT_FOUNDED)
             {
                 ProtoWriter.WriteInt32((int)-1701, b);
             }
-            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.PR_FARM_NOT_FINISH_GROWING)
+            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.PLAYER_ENTER_INFO_NOT_FOUNDED)
             {
                 ProtoWriter.WriteInt32((int)-1702, b);
             }
-            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.PR_MESSAGE_INVALID_CORP_SERVICE)
+            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.ALREADY_MAX_EXTENDED_INVEN)
             {
                 ProtoWriter.WriteInt32((int)-1800, b);
             }
-            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.PR_NPCSHOP_NOT_EXIST_RAPPELZ_SHOP)
+            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.NOT_ENOUGH_RESEARCH_TIME)
             {
                 ProtoWriter.WriteInt32((int)-1900, b);
             }
-            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.PR_NPCSHOP_EXTEND_OVER_MAX_PERIOD_PERMITTED)
+            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.NOT_REGISTER_BEFORE_RESEARCH)
             {
                 ProtoWriter.WriteInt32((int)-1901, b);
             }
-            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.PR_NPCSHOP_EXTEND_NOT_END_PERIOD)
+            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.ALREADY_REGISTERED_RESEARCH)
             {
                 ProtoWriter.WriteInt32((int)-1902, b);
             }
-            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.PR_SOUND_ALREADY_PLAYING)
+            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.ALREADY_APPLIED_RESEARCH)
             {
                 ProtoWriter.WriteInt32((int)-2000, b);
             }
-            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.PR_SOUND_NOT_PLAYING)
+            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.NOT_REGISTERED_RESEARCH)
             {
                 ProtoWriter.WriteInt32((int)-2001, b);
             }
-            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.PR_CHAT_MUTED)
+            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.SKIP_BEFORE_RESEARCH)
             {
                 ProtoWriter.WriteInt32((int)-2100, b);
             }
-            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.PR_CHAT_BANED)
+            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.IS_NOT_MOSTLATE_RESEARCH)
             {
                 ProtoWriter.WriteInt32((int)-2200, b);
             }
-            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.PR_CHAT_INVALID)
+            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.NOT_EQUIP_ITEM)
             {
                 ProtoWriter.WriteInt32((int)-2300, b);
             }
-            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.PR_INVALIDE_TARGET_HANDLE)
+            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.ATTENDANCE_NOT_TIME)
             {
                 ProtoWriter.WriteInt32((int)-2400, b);
             }
-            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.PR_SCIENCE_NOT_FOUND)
+            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.ONE_AREA_IS_NOT_ABLE_TO_TRANSFER)
             {
                 ProtoWriter.WriteInt32((int)-2500, b);
             }
-            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.PR_SCIENCE_LACK_OF_SP)
+            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.IS_NO_DIFFERENCE_OF_ONEAREA)
             {
                 ProtoWriter.WriteInt32((int)-2501, b);
             }
-            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.PR_SCIENCE_INVALID_REQ_COND)
+            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.DIFFERENT_ITEMTYPE)
             {
                 ProtoWriter.WriteInt32((int)-2502, b);
             }
-            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.PR_SCIENCE_LEVEL_OVER)
+            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.ITEM_IS_NOT_TRANSFER_MATERIAL)
             {
                 ProtoWriter.WriteInt32((int)-2503, b);
             }
-            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.PR_SCIENCE_ALREADY_ENABLED)
+            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.ITEM_IS_NOT_TOP_GRADE)
             {
                 ProtoWriter.WriteInt32((int)-2504, b);
             }
-            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.PR_SCIENCE_ALEADY_DISABLED)
+            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.MATERIAL_ITEM_IS_D_GRADE)
             {
                 ProtoWriter.WriteInt32((int)-2505, b);
             }
-            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.PR_SCIENCE_NOT_ENABLED)
+            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.MATERIAL_IS_NOT_MACHED)
             {
                 ProtoWriter.WriteInt32((int)-2506, b);
             }
-            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.PR_SKILL_NOT_LEARNED)
+            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.RESEND_GIFT)
             {
                 ProtoWriter.WriteInt32((int)-2600, b);
             }
-            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.PR_TRIGGER_NOT_INTERACTIVE)
+            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.RESPONSE_STATUS_ERROR)
             {
                 ProtoWriter.WriteInt32((int)-2700, b);
             }
-            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.PR_TRIGGER_NOT_ENOUGH_DEST)
+            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.RESPONSE_RESULT_IS_NONE)
             {
                 ProtoWriter.WriteInt32((int)-2701, b);
             }
-            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.PR_NEXUS_INVALID_NEXUS_ID)
+            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.RESPONSE_EXCEPTION)
             {
                 // Wire numbers are not required to rise with the order of the branches. Only the
                 // pairing of member and number matters, and the branch order has no effect on the
                 // output.
                 ProtoWriter.WriteInt32((int)-2072, b);
             }
-            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.PR_NEXUS_ALREADY_CONTRIBUTED)
+            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.RESPONSE_RESULT_ERROR)
             {
                 ProtoWriter.WriteInt32((int)-2073, b);
             }
-            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.PR_NEXUS_NOT_ACQUIRED)
+            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.REQUEST_DATA_IS_NONE)
             {
                 ProtoWriter.WriteInt32((int)-2074, b);
             }
-            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.PR_TRADE_SELL_CANNOT_SELL)
+            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.IS_NOT_SAFETY_STAGE)
             {
                 ProtoWriter.WriteInt32((int)-2800, b);
             }
-            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.PR_TRADE_BUY_INVALIDE_NPC)
+            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.SYNAPSE_INVENTORY_IS_MAX)
             {
                 ProtoWriter.WriteInt32((int)-2900, b);
             }
-            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.PR_TRADE_BUY_INVALIDE_TRADEITEM)
+            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.CASH_IS_MAX)
             {
                 ProtoWriter.WriteInt32((int)-2901, b);
             }
-            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.PR_TRADE_BUY_INVALIDE_TRADEITEM_CNT)
+            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.GOLD_IS_MAX)
             {
                 ProtoWriter.WriteInt32((int)-2902, b);
             }
-            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.PR_TRADE_BUY_INSUFFICIENT_MONEY)
+            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.SOCIALPOINT_IS_MAX)
             {
                 ProtoWriter.WriteInt32((int)-2903, b);
             }
-            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.PR_TRADE_BUY_INSUFFICIENT_INVEN_SPACE)
+            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.TICKE_IS_MAX)
             {
                 ProtoWriter.WriteInt32((int)-2904, b);
             }
-            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.PR_TRADE_BUY_CANNOT_BUY)
+            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.MEDAL_IS_MAX)
             {
                 ProtoWriter.WriteInt32((int)-2905, b);
             }
-            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.PR_TRADE_BUY_INVALID_PRIVILEGE)
+            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.COUPON_IS_MAX)
             {
                 ProtoWriter.WriteInt32((int)-2906, b);
             }
-            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.PR_TRADE_BUYBACK_INSUFFICIENT_MONEY)
+            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.WALLET_IS_MAX)
             {
                 ProtoWriter.WriteInt32((int)-2907, b);
             }
-            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.PR_TRADE_BUYBACK_NOT_EXIST_BUYABLE_ITEM)
+            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.TICKET_IS_MAXIMUM_VALUE)
             {
                 ProtoWriter.WriteInt32((int)-2908, b);
             }
-            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.PR_NPCSHOP_NOT_AVAILABLE_SALE_ITEM)
+            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.ALREADY_BUY)
             {
                 ProtoWriter.WriteInt32((int)-2909, b);
             }
-            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.PR_TRADE_BUY_PVPPOINT_PRECONDITION_ERR)
+            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.IS_REWARD_PERIOD_REMAINS)
             {
                 ProtoWriter.WriteInt32((int)-2910, b);
             }
-            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.PR_NPCSHOP_INVALID_NPCSHOP_CONTROL_TYPE)
+            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.IS_OVER_BUY_LEVEL)
             {
                 ProtoWriter.WriteInt32((int)-2911, b);
             }
-            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.PR_NPCSHOP_INVALID_NPC_TYPE)
+            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.IS_OVER_FREE_BUY_COUNT)
             {
                 ProtoWriter.WriteInt32((int)-2912, b);
             }
-            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.PR_NPCSHOP_INVALID_REQ_LEVEL)
+            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.UNKNOW_ORDERID)
             {
                 ProtoWriter.WriteInt32((int)-2913, b);
             }
-            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.PR_NPCSHOP_INVALID_SELL_LIMIT)
+            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.UNKNOW_RECEIPT)
             {
                 ProtoWriter.WriteInt32((int)-2914, b);
             }
-            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.PR_TRADE_BUY_NOT_EXIST_BUYABLE_ITEM)
+            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.ALREADY_COMPLETED_STATUS)
             {
                 ProtoWriter.WriteInt32((int)-2915, b);
             }
-            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.PR_DRONE_INVALID_SHORTCUT_SKILLID)
+            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.REQUEST_PARAMETER_IS_NOT_NORMAL)
             {
                 ProtoWriter.WriteInt32((int)-3000, b);
             }
-            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.PR_DRONE_INVALID_PROTOTYPEID)
+            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.CAN_NOT_REVENGE)
             {
                 ProtoWriter.WriteInt32((int)-3001, b);
             }
-            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.PR_DRONE_INVALID_ENERGYSOURCE_INDEX)
+            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.DUEL_ENTER_INFO_IS_NONE)
             {
                 ProtoWriter.WriteInt32((int)-3002, b);
             }
-            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.PR_ALREADY_MAX_DRONE_PART_LEVEL)
+            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.DUEL_RESULT_IS_NOT_MATCH_ON_SERVER)
             {
                 ProtoWriter.WriteInt32((int)-3003, b);
             }
-            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.PR_ALREADY_MAX_DRONE_SKELETON)
+            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.DUEL_STATUS_IS_NOT_MATCHED)
             {
                 ProtoWriter.WriteInt32((int)-3004, b);
             }
-            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.PR_ALREADY_MAX_DRONE_SKILL_COUNT)
+            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.DUEL_STATUS_IS_NOT_PREPARE)
             {
                 ProtoWriter.WriteInt32((int)-3005, b);
             }
-            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.PR_ALREADY_REFINED_ITEM)
+            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.AI_MATCHING_FAIL)
             {
                 ProtoWriter.WriteInt32((int)-3006, b);
             }
-            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.PR_WRONG_REMODEL_LEVEL)
+            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.REJECTED_DUEL_REVENGE)
             {
                 ProtoWriter.WriteInt32((int)-3007, b);
             }
-            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.PR_WRONG_DRONE_PART_TYPE)
+            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.MATCH_USERINFO_IS_NONE)
             {
                 ProtoWriter.WriteInt32((int)-3008, b);
             }
-            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.PR_INACTIVE_SHORTCUT_SKILL)
+            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.MATCH_USER_ENTER_INFO_IS_NONE)
             {
                 ProtoWriter.WriteInt32((int)-3009, b);
             }
-            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.PR_SET_NEXUS_AMOUNT)
+            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.UNKOWN_REGTYPE)
             {
                 ProtoWriter.WriteInt32((int)-3100, b);
             }
-            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.PR_PLAY_INDICATOR)
+            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.ALREADY_INSERTED_REGID)
             {
                 ProtoWriter.WriteInt32((int)-3101, b);
             }
-            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.PR_USABLE_PROPERTY_CALL)
+            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.NOT_REGISTERED_ID)
             {
                 ProtoWriter.WriteInt32((int)-3102, b);
             }
-            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.PR_CASH_INSUFFICIENT_DRONE_CASH)
+            else if (num1 == dystopia.protocol.packetresult.PACKETRESULT.ALREADY_COMPLETE_TUTORIAL)
             {
                 // Last mapped member. Any result value not covered by a branch above falls through
                 // to the throw.
@@ -699,4 +697,3 @@ namespace Dystopia_Serializer
             ProtoWriter.AppendExtensionData(a, b);
         }
     }
-}

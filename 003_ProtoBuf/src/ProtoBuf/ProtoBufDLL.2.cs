@@ -5,7 +5,6 @@ using global::ProtoBuf.Compiler;
 using ProtoBuf.Meta;
 using global::ProtoBuf.Serializers;
 
-namespace ProtoBuf {
     public sealed partial class ProtoBufDLL : TypeModel {
         /// <summary>
         /// Reads one RGiftList message, filling the given instance or creating one on the first
@@ -71,6 +70,5 @@ case 2: if(instance is null) { dystopia.protocol.gift.RGiftList _ = new dystopia
               var fieldNumber = source.FieldNumber; do { var token = global::ProtoBuf.ProtoReader.StartSubItem(source); dystopia.protocol.gift.Gift obj = Read((dystopia.protocol.gift.Gift)null, source); global::ProtoBuf.ProtoReader.EndSubItem(token, source); tmp.Add(obj);
               } while(source.TryReadFieldHeader(fieldNumber));break;
 }if(instance is null) { dystopia.protocol.gift.RGiftList _ = new dystopia.protocol.gift.RGiftList(); global::ProtoBuf.ProtoReader.NoteObject(_, source); instance = _; }return instance;
-}
 }
 }

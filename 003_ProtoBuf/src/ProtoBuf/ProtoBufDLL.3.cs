@@ -2,8 +2,6 @@ using dystopia.protocol.packetresult;
 using ProtoBuf;
 using ProtoBuf.Meta;
 
-namespace ProtoBuf
-{
   /// <summary>The protocol buffer serializer.</summary>
   public sealed partial class ProtoBufDLL : TypeModel
   {
@@ -30,492 +28,492 @@ namespace ProtoBuf
       // they cannot be computed from one another.
       switch (packetresult)
       {
-        case PACKETRESULT.SUCCESS:
+        case PACKETRESULT.RESULT_OK:
           // The field is written even when the value is 0, so a success result is always present
           // on the wire: 0x08 0x00, two bytes.
           ProtoWriter.WriteInt32(0, protoWriter);
           break;
-        case PACKETRESULT.ERROR_INVALIDCREDENTIALS:
+        case PACKETRESULT.UNKNOWN_ERROR:
           // A negative int32 is sign-extended to 64 bits for varint encoding, so every negative
           // code here takes 10 value bytes. For example, -1 becomes 0x08 followed by nine 0xFF
           // bytes and 0x01.
           ProtoWriter.WriteInt32(-1, protoWriter);
           break;
-        case PACKETRESULT.ERROR_ACCOUNTSLOCKED:
+        case PACKETRESULT.VERSION_IS_LOWER:
           ProtoWriter.WriteInt32(-2, protoWriter);
           break;
-        case PACKETRESULT.ERROR_BANNED:
+        case PACKETRESULT.GAMEDATA_VERSION_IS_NOT_MATCHED:
           ProtoWriter.WriteInt32(-3, protoWriter);
           break;
-        case PACKETRESULT.ERROR_INVALIDJADE:
+        case PACKETRESULT.PACKET_ERROR:
           ProtoWriter.WriteInt32(-10, protoWriter);
           break;
-        case PACKETRESULT.ERROR_INVALIDSADE:
+        case PACKETRESULT.INVALIDE_PLATFORM_ERROR:
           ProtoWriter.WriteInt32(-11, protoWriter);
           break;
-        case PACKETRESULT.ERROR_ADMISSION_FULL:
+        case PACKETRESULT.DB_SELECTION_FAILED:
           ProtoWriter.WriteInt32(-12, protoWriter);
           break;
-        case PACKETRESULT.ERROR_ADMISSION_PREMIUM:
+        case PACKETRESULT.COST_NOT_ENOUGH:
           ProtoWriter.WriteInt32(-13, protoWriter);
           break;
-        case PACKETRESULT.ERROR_ADMISSION_DEV:
+        case PACKETRESULT.COST_LIMIT_OVER:
           ProtoWriter.WriteInt32(-14, protoWriter);
           break;
-        case PACKETRESULT.ERROR_CORE_FULL_RSS:
+        case PACKETRESULT.COST_NOT_MATCHED:
           ProtoWriter.WriteInt32(-15, protoWriter);
           break;
-        case PACKETRESULT.ERROR_CORE_FULL_PROGENY:
+        case PACKETRESULT.COST_TYPE_NOT_MATCHED:
           ProtoWriter.WriteInt32(-16, protoWriter);
           break;
-        case PACKETRESULT.ERROR_CORE_FULL_MOCAP:
+        case PACKETRESULT.NOT_END_TIME:
           ProtoWriter.WriteInt32(-17, protoWriter);
           break;
-        case PACKETRESULT.ERROR_2ND_MOGU_EFFECT_OCCUPIED:
+        case PACKETRESULT.CHARACTER_STATUS_IS_NOT_NORMAL:
           ProtoWriter.WriteInt32(-18, protoWriter);
           break;
-        case PACKETRESULT.ERROR_KIRIN_MULTIPLE_NOT_POSSIBLE:
+        case PACKETRESULT.STATUS_NOT_ENTER:
           ProtoWriter.WriteInt32(-19, protoWriter);
           break;
-        case PACKETRESULT.ERROR_TRINKET_APPLY_FAILED:
+        case PACKETRESULT.ABNORMAL_VALUES:
           ProtoWriter.WriteInt32(-20, protoWriter);
           break;
-        case PACKETRESULT.ERROR_TRINKET_LEVEL_MISMATCH:
+        case PACKETRESULT.REQUESTDATA_NOT_MATCHED:
           ProtoWriter.WriteInt32(-21, protoWriter);
           break;
-        case PACKETRESULT.ERROR_BINGO_ALREADY_ATTACHED_SLOT:
+        case PACKETRESULT.DATA_SELECTION_FAILED:
           ProtoWriter.WriteInt32(-22, protoWriter);
           break;
-        case PACKETRESULT.ERROR_BINGO_ALREADY_ATTACHED_COLOR:
+        case PACKETRESULT.UNKNOWN_REWARD_TYPE:
           ProtoWriter.WriteInt32(-23, protoWriter);
           break;
-        case PACKETRESULT.ERROR_PROGRESSION_STAGE:
+        case PACKETRESULT.CHARACTER_NOT_MATCHED:
           ProtoWriter.WriteInt32(-24, protoWriter);
           break;
-        case PACKETRESULT.ERROR_PROGRESSION_MIGRATED:
+        case PACKETRESULT.ITEM_NOT_MATCHED:
           ProtoWriter.WriteInt32(-25, protoWriter);
           break;
-        case PACKETRESULT.ERROR_RANGE_C_LADDER_END:
+        case PACKETRESULT.EXPIRE_TIME_OUT:
           ProtoWriter.WriteInt32(-26, protoWriter);
           break;
-        case PACKETRESULT.ERROR_RPQ_SHORTAGE:
+        case PACKETRESULT.EXCEEDING_USE_COUNT:
           ProtoWriter.WriteInt32(-27, protoWriter);
           break;
-        case PACKETRESULT.ERROR_STRENGTHENING_INSTABILITY:
+        case PACKETRESULT.ITEM_IS_LOCKED:
           ProtoWriter.WriteInt32(-28, protoWriter);
           break;
-        case PACKETRESULT.ERROR_TEMPERING_FORBIDDEN:
+        case PACKETRESULT.ITEM_STATUS_IS_EQUIP:
           ProtoWriter.WriteInt32(-29, protoWriter);
           break;
-        case PACKETRESULT.ERROR_TEMPERING_TARGET_INDEX:
+        case PACKETRESULT.USE_COUNT_REMAINS:
           ProtoWriter.WriteInt32(-30, protoWriter);
           break;
-        case PACKETRESULT.ERROR_INCEPTING_NULL:
+        case PACKETRESULT.CHARACTER_LEVEL_IS_NOT_UNLOCKED:
           ProtoWriter.WriteInt32(-31, protoWriter);
           break;
-        case PACKETRESULT.ERROR_INCEPTING_BIGBANG:
+        case PACKETRESULT.SYNAPSE_NOT_MATCHED:
           ProtoWriter.WriteInt32(-32, protoWriter);
           break;
-        case PACKETRESULT.ERROR_INCEPTING_FIXED:
+        case PACKETRESULT.MATERIAL_IS_NOT_MATERIALTYPE:
           ProtoWriter.WriteInt32(-33, protoWriter);
           break;
-        case PACKETRESULT.ERROR_INCEPTING_LIMITED:
+        case PACKETRESULT.MATERIAL_ITEM_NOT_ENOUGH:
           ProtoWriter.WriteInt32(-34, protoWriter);
           break;
-        case PACKETRESULT.ERROR_INCEPTING_IRREVERSIBLE:
+        case PACKETRESULT.MATERIAL_ITEM_COUNT_DIFFERENT:
           ProtoWriter.WriteInt32(-35, protoWriter);
           break;
-        case PACKETRESULT.ERROR_INCEPTING_UPGRADE:
+        case PACKETRESULT.INVENTORY_IS_FULL:
           ProtoWriter.WriteInt32(-36, protoWriter);
           break;
-        case PACKETRESULT.ERROR_INCEPTING_LEVEL_MISMATCH:
+        case PACKETRESULT.UNKNOWN_USER:
           ProtoWriter.WriteInt32(-37, protoWriter);
           break;
-        case PACKETRESULT.ERROR_INCEPTING_INCOMPLETE:
+        case PACKETRESULT.ITEM_DOES_NOT_EXIST:
           ProtoWriter.WriteInt32(-38, protoWriter);
           break;
         // The codes jump by hundreds from here on. Each group keeps its own block, so adding a
         // code to one group does not shift any other.
-        case PACKETRESULT.NEED_PREMIUM_SERVICE:
+        case PACKETRESULT.ACCOUNT_INFO_IS_NONE:
           ProtoWriter.WriteInt32(-100, protoWriter);
           break;
-        case PACKETRESULT.ERROR_ALREADY_PREMIUM_GRADE:
+        case PACKETRESULT.PASSWORD_NOT_MATCHED:
           ProtoWriter.WriteInt32(-101, protoWriter);
           break;
-        case PACKETRESULT.NOT_FOUND_PRODUCT_ID:
+        case PACKETRESULT.ALEADY_GENERATED_ACCOUNT_ID:
           ProtoWriter.WriteInt32(-200, protoWriter);
           break;
-        case PACKETRESULT.NOT_FOUND_PURCHASE_AVAILABLE_LOCATION:
+        case PACKETRESULT.DUPLICATED_NICKNAME:
           ProtoWriter.WriteInt32(-201, protoWriter);
           break;
-        case PACKETRESULT.ALREADY_CODE_FORGED:
+        case PACKETRESULT.CAN_TAKES_GOLD_OVER:
           ProtoWriter.WriteInt32(-300, protoWriter);
           break;
-        case PACKETRESULT.NOT_CODE_FORGED:
+        case PACKETRESULT.STAGE_STATUS_IS_NOT_NORMAL:
           ProtoWriter.WriteInt32(-301, protoWriter);
           break;
-        case PACKETRESULT.NOT_FOUND_CHARACTER:
+        case PACKETRESULT.CAN_TAKES_EXP_OVER:
           ProtoWriter.WriteInt32(-302, protoWriter);
           break;
-        case PACKETRESULT.ALREADY_USE_SERVER_AUTH_CODE:
+        case PACKETRESULT.UNKNOWN_ENEMY_DROP_ITEM:
           ProtoWriter.WriteInt32(-303, protoWriter);
           break;
-        case PACKETRESULT.ALREADY_USE_AUTH_CODE:
+        case PACKETRESULT.BEFORE_STAGE_NOT_CLEARED:
           ProtoWriter.WriteInt32(-304, protoWriter);
           break;
-        case PACKETRESULT.NOT_FOUND_FORGED_CODE:
+        case PACKETRESULT.ENEMY_DROP_ITEM_LIMIT_OVER:
           ProtoWriter.WriteInt32(-305, protoWriter);
           break;
-        case PACKETRESULT.NOT_ENOUGH_DIAMOND:
+        case PACKETRESULT.ALREADY_ENTER_TRAINING:
           ProtoWriter.WriteInt32(-400, protoWriter);
           break;
-        case PACKETRESULT.NOT_ENOUGH_JEWEL:
+        case PACKETRESULT.TRAINING_STATUS_IS_NOT_TRAINING:
           ProtoWriter.WriteInt32(-401, protoWriter);
           break;
-        case PACKETRESULT.ERROR_REFINING_LACK_CONCLUSION:
+        case PACKETRESULT.IMPOSSIBLE_TRAINING_CHARACTER_LEVEL:
           ProtoWriter.WriteInt32(-402, protoWriter);
           break;
-        case PACKETRESULT.ERROR_NOT_FOUND_EQUIP:
+        case PACKETRESULT.SKILLPOINT_NOT_ENOUGH:
           // This entry is written exactly as listed. Any reader maps the number back through its
           // own table, so both sides must agree on every pair.
           ProtoWriter.WriteInt32(500, protoWriter);
           break;
-        case PACKETRESULT.ERROR_NOT_ENOUGH_NEED_ITEM_COUNT:
+        case PACKETRESULT.ALREADY_LEARNED_SKILL:
           ProtoWriter.WriteInt32(-501, protoWriter);
           break;
-        case PACKETRESULT.ERROR_CRAFT_EVENT_CLOSED:
+        case PACKETRESULT.ACTIVE_LEVEL_IS_OVER:
           ProtoWriter.WriteInt32(-502, protoWriter);
           break;
-        case PACKETRESULT.ERROR_INVALID_CRAFT_MIXTURE_TYPE:
+        case PACKETRESULT.DUPLICATED_LEADING_SKILL:
           ProtoWriter.WriteInt32(-503, protoWriter);
           break;
-        case PACKETRESULT.ERROR_EQUIP_ENCHANT_FAIL_GENERAL_FAIL:
+        case PACKETRESULT.NOT_LEARN_LEADINGSKILL:
           ProtoWriter.WriteInt32(-504, protoWriter);
           break;
-        case PACKETRESULT.ERROR_EQUIP_ENCHANT_FAIL_HOLD_STONE_EXIST:
+        case PACKETRESULT.SKILL_POINT_NOT_MATCHED:
           ProtoWriter.WriteInt32(-505, protoWriter);
           break;
-        case PACKETRESULT.ERROR_INVALID_EQUIP_ENCHANT_REQUEST:
+        case PACKETRESULT.SKILL_CATEGORY_NOT_MATCHED:
           ProtoWriter.WriteInt32(-506, protoWriter);
           break;
-        case PACKETRESULT.ERROR_INVALID_EQUIP_ENCHANT_TYPE:
+        case PACKETRESULT.SKILL_CHARACTERID_NOT_MATCHED:
           ProtoWriter.WriteInt32(-507, protoWriter);
           break;
-        case PACKETRESULT.ERROR_NOT_APPLICABLE_ITEM_TO_EQUIP:
+        case PACKETRESULT.QUEST_STATUS_IS_NOT_STANBY:
           ProtoWriter.WriteInt32(-600, protoWriter);
           break;
-        case PACKETRESULT.ERROR_NOT_IDENTIFIED_ITEM:
+        case PACKETRESULT.ITEM_SELL_COUNT_NOT_ENOUGH:
           ProtoWriter.WriteInt32(-700, protoWriter);
           break;
-        case PACKETRESULT.NOT_FOUND_SP_MISSION:
+        case PACKETRESULT.IMPOSSIBLE_REINFORCE_ITEM:
           ProtoWriter.WriteInt32(-800, protoWriter);
           break;
-        case PACKETRESULT.NOT_FOUND_VIP_POSSIBLE_SP_MISSION:
+        case PACKETRESULT.IMPOSSIBLE_MATERIAL_ITEM:
           ProtoWriter.WriteInt32(-801, protoWriter);
           break;
-        case PACKETRESULT.NOT_FOUND_VIP_FREE_SP_MISSION:
+        case PACKETRESULT.REINFORCE_ITEM_ISLOCK:
           ProtoWriter.WriteInt32(-802, protoWriter);
           break;
-        case PACKETRESULT.NOT_FOUND_ONGOING_PROGRESS_SP_MISSION:
+        case PACKETRESULT.REINFORCE_ITEM_MAXIMUN_REINFORCENUM:
           ProtoWriter.WriteInt32(-803, protoWriter);
           break;
-        case PACKETRESULT.NOT_FOUND_SERIES_MISSION_GROUP:
+        case PACKETRESULT.DIFFERENT_ITEMCOLUMNTYPE:
           ProtoWriter.WriteInt32(-804, protoWriter);
           break;
-        case PACKETRESULT.NOT_FOUND_CASH_ITEM_BUY_LOG:
+        case PACKETRESULT.ENTERED_PRESET_IS_NOT_MATCHED:
           ProtoWriter.WriteInt32(-900, protoWriter);
           break;
-        case PACKETRESULT.NOT_FOUND_CASH_ITEM_BUY_COUNT:
+        case PACKETRESULT.TAKEGOLD_IS_UNDER_THAN_KILLINFO:
           ProtoWriter.WriteInt32(-901, protoWriter);
           break;
-        case PACKETRESULT.NOT_FOUND_PACKAGE_INFO:
+        case PACKETRESULT.TAKEGOLD_IS_OVER_THAN_KILLINFO:
           ProtoWriter.WriteInt32(-902, protoWriter);
           break;
-        case PACKETRESULT.NOT_ENOUGH_STOCK_AMOUNT:
+        case PACKETRESULT.DIFFERENT_TAKESEXPSUM_AND_TAKEEXP:
           ProtoWriter.WriteInt32(-903, protoWriter);
           break;
-        case PACKETRESULT.COMMON_INVALID_GUILD_ID:
+        case PACKETRESULT.LASTE_CLEARDED_STAGE_IS_NOT_UNLOCKED:
           ProtoWriter.WriteInt32(-1000, protoWriter);
           break;
-        case PACKETRESULT.ERROR_STORAGE_NOT_OPEN:
+        case PACKETRESULT.CLEAR_REWARD_INFO_IS_NONE:
           ProtoWriter.WriteInt32(-1010, protoWriter);
           break;
-        case PACKETRESULT.ERROR_STORAGE_LOAD_ALREADY_END:
+        case PACKETRESULT.ALREADY_TAKED_CLEAR_REWARD:
           ProtoWriter.WriteInt32(-1011, protoWriter);
           break;
-        case PACKETRESULT.ERROR_INVALID_MINIMON_TYPE:
+        case PACKETRESULT.SLOT_IS_NOT_EMPTY:
           ProtoWriter.WriteInt32(-1110, protoWriter);
           break;
-        case PACKETRESULT.ERROR_INVALID_USE_ITEM_TYPE:
+        case PACKETRESULT.HAVE_SLOT_IS_EMPTY:
           ProtoWriter.WriteInt32(-1111, protoWriter);
           break;
-        case PACKETRESULT.ERROR_INVALID_INVENTORY_TYPE:
+        case PACKETRESULT.HAVE_SLOT_OVER:
           ProtoWriter.WriteInt32(-1112, protoWriter);
           break;
-        case PACKETRESULT.ERROR_INVALID_INVENTORY_SLOT:
+        case PACKETRESULT.IS_FIRST_CHARCTER_SLOT:
           ProtoWriter.WriteInt32(-1113, protoWriter);
           break;
-        case PACKETRESULT.ERROR_MINIMON_NOT_FOUND:
+        case PACKETRESULT.SLOT_IS_MAX:
           ProtoWriter.WriteInt32(-1120, protoWriter);
           break;
-        case PACKETRESULT.ERROR_CANNOT_SPAWN_MINIMON:
+        case PACKETRESULT.SLOT_IS_EMPTY:
           ProtoWriter.WriteInt32(-1130, protoWriter);
           break;
-        case PACKETRESULT.ERROR_OPERATION_NOT_FOUND:
+        case PACKETRESULT.SELECTED_CHARACTER_CAN_NOT_DELETE:
           ProtoWriter.WriteInt32(-1140, protoWriter);
           break;
-        case PACKETRESULT.ERROR_CANNOT_OPERATE_MINIMON:
+        case PACKETRESULT.CHARACTER_MUST_HAVE_ONE_MORE:
           ProtoWriter.WriteInt32(-1141, protoWriter);
           break;
-        case PACKETRESULT.ERROR_MIXING_MINIMON_NOT_FOUND:
+        case PACKETRESULT.IMPOSSIBLE_REEVALUATE_ITEM:
           ProtoWriter.WriteInt32(-1150, protoWriter);
           break;
-        case PACKETRESULT.ERROR_CANNOT_ADD_FUSION_FULL:
+        case PACKETRESULT.EVOLUTION_ITEM_GRADE_IS_S:
           ProtoWriter.WriteInt32(-1160, protoWriter);
           break;
-        case PACKETRESULT.ERROR_NOT_EXIST_MINIMON_PET:
+        case PACKETRESULT.REINFORCE_IS_NOT_FIVE:
           ProtoWriter.WriteInt32(-1161, protoWriter);
           break;
-        case PACKETRESULT.ERROR_NOT_FOUND_MINIMON_PET_DATA:
+        case PACKETRESULT.EVOLUTION_ID_DOSE_NOT_EXISTS:
           ProtoWriter.WriteInt32(-1162, protoWriter);
           break;
-        case PACKETRESULT.ERROR_NOT_FOUND_MINIMON_QUEST_DATA:
+        case PACKETRESULT.IS_NOT_AVAILABLE_LEVEL:
           ProtoWriter.WriteInt32(-1170, protoWriter);
           break;
-        case PACKETRESULT.ERROR_INVALID_MINIMON_QUEST_REQUEST_TYPE:
+        case PACKETRESULT.ALREADY_SYNAPSE_EQUIPPED:
           ProtoWriter.WriteInt32(-1171, protoWriter);
           break;
-        case PACKETRESULT.ERROR_EXPIRED_MINIMON_QUEST:
+        case PACKETRESULT.ALREADY_SYNAPSE_CLEAR:
           ProtoWriter.WriteInt32(-1172, protoWriter);
           break;
-        case PACKETRESULT.ERROR_MINIMON_QUEST_COUNT_EXCEED:
+        case PACKETRESULT.ALREADY_ANOTHER_SYNAPSE_EQUIPPED:
           ProtoWriter.WriteInt32(-1173, protoWriter);
           break;
-        case PACKETRESULT.ERROR_SHORTAGE_REQUIRE_ITEM_COUNT:
+        case PACKETRESULT.NOT_OPEN_SYNAPSE_SLOT:
           ProtoWriter.WriteInt32(-1174, protoWriter);
           break;
-        case PACKETRESULT.ERROR_TOO_NEARBY_BLOOMING_COOL_TIME_LEFT:
+        case PACKETRESULT.NOT_MATCHED_CATEGORY:
           ProtoWriter.WriteInt32(-1175, protoWriter);
           break;
-        case PACKETRESULT.ERROR_NO_MORE_STATISTIC_TOP_PET:
+        case PACKETRESULT.NOT_SLOT_OPEN_LEVEL:
           ProtoWriter.WriteInt32(-1176, protoWriter);
           break;
-        case PACKETRESULT.ERROR_MINIMON_MAX_LEVEL:
+        case PACKETRESULT.SYNAPSE_COUNT_NOT_ENOUGH:
           ProtoWriter.WriteInt32(-1180, protoWriter);
           break;
-        case PACKETRESULT.ERROR_ALREADY_BLOOMING_COMPLETE:
+        case PACKETRESULT.SYNAPSE_ALREADY_MAX_LEVEL:
           ProtoWriter.WriteInt32(-1181, protoWriter);
           break;
-        case PACKETRESULT.ERROR_ALREADY_STATISTICS_PART_EXIST:
+        case PACKETRESULT.SYNAPSE_EVOLUTION_LEVEL_IS_MAX:
           ProtoWriter.WriteInt32(-1190, protoWriter);
           break;
-        case PACKETRESULT.ERROR_NO_MORE_TOP_STATISTICS_PART:
+        case PACKETRESULT.UNKNOW_SYNAPSE_MATERIAL:
           ProtoWriter.WriteInt32(-1191, protoWriter);
           break;
-        case PACKETRESULT.ERROR_CANNOT_PAY_COUPON_TO_GIFT_BAG:
+        case PACKETRESULT.SYNAOSESLOT_PERIOD_LEFT:
           ProtoWriter.WriteInt32(-1200, protoWriter);
           break;
-        case PACKETRESULT.ERROR_INVALID_ITEM_TYPE_FOR_MINIMON_CHOICE_BOX:
+        case PACKETRESULT.NOT_SALE_SLOT_ID:
           ProtoWriter.WriteInt32(-1201, protoWriter);
           break;
-        case PACKETRESULT.ERROR_DISASSEMBLE_FAIL_FOR_CAN_NOT_DISASSEMBLE_TARGET_ITEM:
+        case PACKETRESULT.ALREADY_FRIEND:
           ProtoWriter.WriteInt32(-1300, protoWriter);
           break;
-        case PACKETRESULT.ERROR_DISASSEMBLE_FAIL_FOR_MINIMON_INVENTORY_IS_FULL:
+        case PACKETRESULT.FRIEND_REQUESTLIST_MAX:
           ProtoWriter.WriteInt32(-1301, protoWriter);
           break;
-        case PACKETRESULT.ERROR_DISASSEMBLE_FAIL_FOR_CAN_NOT_DISASSEMBLE_TARGET_MINIMON_INVENTORY_TYPE:
+        case PACKETRESULT.ALREADY_FRIEND_REQUEST:
           ProtoWriter.WriteInt32(-1302, protoWriter);
           break;
-        case PACKETRESULT.ERROR_DISASSEMBLE_FAIL_FOR_CANNOT_FIND_TARGET_ITEM_IN_INVENTORY:
+        case PACKETRESULT.RECIVE_FRIEND_RECEIVELIST_MAX:
           ProtoWriter.WriteInt32(-1303, protoWriter);
           break;
-        case PACKETRESULT.ERROR_WIPEOUT_FRAGMENT_FAIL_FOR_RUNNING_WIPEOUT_FRAGMENT:
+        case PACKETRESULT.FRIEND_NOT_HAVE_RECIVELIST:
           ProtoWriter.WriteInt32(-1400, protoWriter);
           break;
-        case PACKETRESULT.ERROR_WIPEOUT_FRAGMENT_FAIL_FOR_NOT_RUNNING_WIPEOUT_FRAGMENT:
+        case PACKETRESULT.FRIEND_LIST_MAX:
           ProtoWriter.WriteInt32(-1401, protoWriter);
           break;
-        case PACKETRESULT.ERROR_WIPEOUT_FRAGMENT_FAIL_FOR_CAN_NOT_WIPEOUT_FRAGMENT_CONDITION:
+        case PACKETRESULT.ACCEPT_FRIEND_FRIENDLIST_MAX:
           ProtoWriter.WriteInt32(-1402, protoWriter);
           break;
-        case PACKETRESULT.ERROR_WIPEOUTFRACMENT_DAILY_LIMIT:
+        case PACKETRESULT.NOT_FRIENDS:
           ProtoWriter.WriteInt32(-1500, protoWriter);
           break;
-        case PACKETRESULT.ERROR_ALREADY_REWARD_RECEIVED:
+        case PACKETRESULT.FRIEND_NOT_HAVE_REQUSETLIST:
           ProtoWriter.WriteInt32(-1600, protoWriter);
           break;
-        case PACKETRESULT.ERROR_GACHA_NOT_FOUND:
+        case PACKETRESULT.DUPLICATE_ROOM_GUID:
           ProtoWriter.WriteInt32(-1700, protoWriter);
           break;
-        case PACKETRESULT.ERROR_GACHA_NOT_ENOUGH_REQUIRED_MONEY:
+        case PACKETRESULT.ROOM_GUID_NOT_FOUNDED:
           ProtoWriter.WriteInt32(-1701, protoWriter);
           break;
-        case PACKETRESULT.ERROR_GACHA_POSSIBLE_LIMIT_COUNT_EXCEED:
+        case PACKETRESULT.PLAYER_ENTER_INFO_NOT_FOUNDED:
           ProtoWriter.WriteInt32(-1702, protoWriter);
           break;
-        case PACKETRESULT.ERROR_INVALID_COMPOSITION_TYPE:
+        case PACKETRESULT.ALREADY_MAX_EXTENDED_INVEN:
           ProtoWriter.WriteInt32(-1800, protoWriter);
           break;
-        case PACKETRESULT.ERROR_CAN_NOT_USE_SAME_RENTAL_TARGET_ITEM_AGAIN:
+        case PACKETRESULT.NOT_ENOUGH_RESEARCH_TIME:
           ProtoWriter.WriteInt32(-1900, protoWriter);
           break;
-        case PACKETRESULT.ERROR_NOT_IN_PROGRESS_ITEM_RENTAL:
+        case PACKETRESULT.NOT_REGISTER_BEFORE_RESEARCH:
           ProtoWriter.WriteInt32(-1901, protoWriter);
           break;
-        case PACKETRESULT.ERROR_INVALID_ITEM_RENTAL_TYPE:
+        case PACKETRESULT.ALREADY_REGISTERED_RESEARCH:
           ProtoWriter.WriteInt32(-1902, protoWriter);
           break;
-        case PACKETRESULT.ERROR_DUPLICATE_ACTION:
+        case PACKETRESULT.ALREADY_APPLIED_RESEARCH:
           ProtoWriter.WriteInt32(-2000, protoWriter);
           break;
-        case PACKETRESULT.ERROR_GUILD_TRUST_RELATION_NOT_FOUND:
+        case PACKETRESULT.NOT_REGISTERED_RESEARCH:
           ProtoWriter.WriteInt32(-2001, protoWriter);
           break;
-        case PACKETRESULT.ERROR_CANCEL_APPLY_GUILD_BATTLE_BID:
+        case PACKETRESULT.SKIP_BEFORE_RESEARCH:
           ProtoWriter.WriteInt32(-2100, protoWriter);
           break;
-        case PACKETRESULT.ERROR_GUILD_COLLECT_CLOSED:
+        case PACKETRESULT.IS_NOT_MOSTLATE_RESEARCH:
           ProtoWriter.WriteInt32(-2200, protoWriter);
           break;
-        case PACKETRESULT.ERROR_FAIL_GUILD_BATTLE_RESERVATION:
+        case PACKETRESULT.NOT_EQUIP_ITEM:
           ProtoWriter.WriteInt32(-2300, protoWriter);
           break;
-        case PACKETRESULT.ERROR_ALREADY_BUY_GUILD_DAILY_ITEM:
+        case PACKETRESULT.ATTENDANCE_NOT_TIME:
           ProtoWriter.WriteInt32(-2400, protoWriter);
           break;
-        case PACKETRESULT.ERROR_CANNOT_RESET:
+        case PACKETRESULT.ONE_AREA_IS_NOT_ABLE_TO_TRANSFER:
           ProtoWriter.WriteInt32(-2500, protoWriter);
           break;
-        case PACKETRESULT.ERROR_HAS_NO_LIFT:
+        case PACKETRESULT.IS_NO_DIFFERENCE_OF_ONEAREA:
           ProtoWriter.WriteInt32(-2501, protoWriter);
           break;
-        case PACKETRESULT.ERROR_ALREADY_USED_LIFT:
+        case PACKETRESULT.DIFFERENT_ITEMTYPE:
           ProtoWriter.WriteInt32(-2502, protoWriter);
           break;
-        case PACKETRESULT.ERROR_ALREADY_RESET:
+        case PACKETRESULT.ITEM_IS_NOT_TRANSFER_MATERIAL:
           ProtoWriter.WriteInt32(-2503, protoWriter);
           break;
-        case PACKETRESULT.ERROR_MINE_COIN_REMAIN:
+        case PACKETRESULT.ITEM_IS_NOT_TOP_GRADE:
           ProtoWriter.WriteInt32(-2504, protoWriter);
           break;
-        case PACKETRESULT.ERROR_CANNOT_GAIN_REWARD:
+        case PACKETRESULT.MATERIAL_ITEM_IS_D_GRADE:
           ProtoWriter.WriteInt32(-2505, protoWriter);
           break;
-        case PACKETRESULT.ERROR_INVALID_MENO_POLISE_DATA:
+        case PACKETRESULT.MATERIAL_IS_NOT_MACHED:
           ProtoWriter.WriteInt32(-2506, protoWriter);
           break;
-        case PACKETRESULT.ERROR_GUILD_MISSION_COMPLETED:
+        case PACKETRESULT.RESEND_GIFT:
           ProtoWriter.WriteInt32(-2600, protoWriter);
           break;
-        case PACKETRESULT.ERROR_COLOSSEUM_MATCH_PROGRESS:
+        case PACKETRESULT.RESPONSE_STATUS_ERROR:
           ProtoWriter.WriteInt32(-2700, protoWriter);
           break;
-        case PACKETRESULT.ERROR_COLOSSEUM_SCORE_LIMIT_REACHED:
+        case PACKETRESULT.RESPONSE_RESULT_IS_NONE:
           ProtoWriter.WriteInt32(-2701, protoWriter);
           break;
-        case PACKETRESULT.ERROR_STYLISH_REDUCED_MENDRATE:
+        case PACKETRESULT.RESPONSE_EXCEPTION:
           // These three values fall between the -2000 and -2700 blocks rather than after -2701.
           // They are sent as listed, regardless of where the case sits in the switch.
           ProtoWriter.WriteInt32(-2072, protoWriter);
           break;
-        case PACKETRESULT.ERROR_STYLISH_NOT_ENOUGH_MENDRATE:
+        case PACKETRESULT.RESPONSE_RESULT_ERROR:
           ProtoWriter.WriteInt32(-2073, protoWriter);
           break;
-        case PACKETRESULT.ERROR_STYLISH_INVALID_ITEM_IN_GROUP:
+        case PACKETRESULT.REQUEST_DATA_IS_NONE:
           ProtoWriter.WriteInt32(-2074, protoWriter);
           break;
-        case PACKETRESULT.ERROR_VUPGRADE_ALREADY_MAX_LEVEL:
+        case PACKETRESULT.IS_NOT_SAFETY_STAGE:
           ProtoWriter.WriteInt32(-2800, protoWriter);
           break;
-        case PACKETRESULT.ERROR_VUPGRADE_REQUIREITEM_NOT_ENOUGH:
+        case PACKETRESULT.SYNAPSE_INVENTORY_IS_MAX:
           ProtoWriter.WriteInt32(-2900, protoWriter);
           break;
-        case PACKETRESULT.ERROR_VUPGRADE_MENOPOLIZE_UNDEFINE:
+        case PACKETRESULT.CASH_IS_MAX:
           ProtoWriter.WriteInt32(-2901, protoWriter);
           break;
-        case PACKETRESULT.ERROR_VUPGRADE_PUSH_FAILED:
+        case PACKETRESULT.GOLD_IS_MAX:
           ProtoWriter.WriteInt32(-2902, protoWriter);
           break;
-        case PACKETRESULT.ERROR_VUPGRADE_ITEM_CANNOT_USE:
+        case PACKETRESULT.SOCIALPOINT_IS_MAX:
           ProtoWriter.WriteInt32(-2903, protoWriter);
           break;
-        case PACKETRESULT.ERROR_VUPGRADE_INVALID_CHARACTER:
+        case PACKETRESULT.TICKE_IS_MAX:
           ProtoWriter.WriteInt32(-2904, protoWriter);
           break;
-        case PACKETRESULT.ERROR_VUPGRADE_INVALID_ITEM_DATA:
+        case PACKETRESULT.MEDAL_IS_MAX:
           ProtoWriter.WriteInt32(-2905, protoWriter);
           break;
-        case PACKETRESULT.ERROR_VUPGRADE_UNDEFINE_PROTOTYPE:
+        case PACKETRESULT.COUPON_IS_MAX:
           ProtoWriter.WriteInt32(-2906, protoWriter);
           break;
-        case PACKETRESULT.ERROR_VUPGRADE_BOARD_ALREADY_EXPIRE:
+        case PACKETRESULT.WALLET_IS_MAX:
           ProtoWriter.WriteInt32(-2907, protoWriter);
           break;
-        case PACKETRESULT.ERROR_VUPGRADE_BOARD_EXPIRATION_DATE_EXCEED:
+        case PACKETRESULT.TICKET_IS_MAXIMUM_VALUE:
           ProtoWriter.WriteInt32(-2908, protoWriter);
           break;
-        case PACKETRESULT.ERROR_VUPGRADE_FIGURE_IS_NOT_WAT:
+        case PACKETRESULT.ALREADY_BUY:
           ProtoWriter.WriteInt32(-2909, protoWriter);
           break;
-        case PACKETRESULT.ERROR_VUPGRADE_BOARD_EXPERIENCE_EXCEED:
+        case PACKETRESULT.IS_REWARD_PERIOD_REMAINS:
           ProtoWriter.WriteInt32(-2910, protoWriter);
           break;
-        case PACKETRESULT.ERROR_VUPGRADE_BOARD_IS_NOT_WAT:
+        case PACKETRESULT.IS_OVER_BUY_LEVEL:
           ProtoWriter.WriteInt32(-2911, protoWriter);
           break;
-        case PACKETRESULT.ERROR_VUPGRADE_BOARD_IS_MESHULEUM:
+        case PACKETRESULT.IS_OVER_FREE_BUY_COUNT:
           ProtoWriter.WriteInt32(-2912, protoWriter);
           break;
-        case PACKETRESULT.ERROR_VUPGRADE_DATA_DETECTED:
+        case PACKETRESULT.UNKNOW_ORDERID:
           ProtoWriter.WriteInt32(-2913, protoWriter);
           break;
-        case PACKETRESULT.ERROR_VUPGRADE_OPTIONALITY_APPLYING_FAILURE:
+        case PACKETRESULT.UNKNOW_RECEIPT:
           ProtoWriter.WriteInt32(-2914, protoWriter);
           break;
-        case PACKETRESULT.ERROR_VUPGRADE_NOT_ENOUGH_VU_COIN:
+        case PACKETRESULT.ALREADY_COMPLETED_STATUS:
           ProtoWriter.WriteInt32(-2915, protoWriter);
           break;
-        case PACKETRESULT.ERROR_POLICE_BOARD_EXPERIENCE_EXCEED:
+        case PACKETRESULT.REQUEST_PARAMETER_IS_NOT_NORMAL:
           ProtoWriter.WriteInt32(-3000, protoWriter);
           break;
-        case PACKETRESULT.NOT_FOUND_POLICE_BOARD_ID:
+        case PACKETRESULT.CAN_NOT_REVENGE:
           ProtoWriter.WriteInt32(-3001, protoWriter);
           break;
-        case PACKETRESULT.ERROR_INVALID_BARTER_ITEM:
+        case PACKETRESULT.DUEL_ENTER_INFO_IS_NONE:
           ProtoWriter.WriteInt32(-3002, protoWriter);
           break;
-        case PACKETRESULT.ERROR_INVALID_BARTER_ITEM_LEVEL:
+        case PACKETRESULT.DUEL_RESULT_IS_NOT_MATCH_ON_SERVER:
           ProtoWriter.WriteInt32(-3003, protoWriter);
           break;
-        case PACKETRESULT.POLICE_BOARD_IS_NOT_WAT:
+        case PACKETRESULT.DUEL_STATUS_IS_NOT_MATCHED:
           ProtoWriter.WriteInt32(-3004, protoWriter);
           break;
-        case PACKETRESULT.POLICE_BOARD_IS_MESHULEUM:
+        case PACKETRESULT.DUEL_STATUS_IS_NOT_PREPARE:
           ProtoWriter.WriteInt32(-3005, protoWriter);
           break;
-        case PACKETRESULT.FAILED_PLUGGING_POLICE_BOARD:
+        case PACKETRESULT.AI_MATCHING_FAIL:
           ProtoWriter.WriteInt32(-3006, protoWriter);
           break;
-        case PACKETRESULT.USED_UP_CAN_BARTER_TO_POLICE_BOARD:
+        case PACKETRESULT.REJECTED_DUEL_REVENGE:
           ProtoWriter.WriteInt32(-3007, protoWriter);
           break;
-        case PACKETRESULT.ERROR_CAN_NOT_BARTER_CLASS_TYPE:
+        case PACKETRESULT.MATCH_USERINFO_IS_NONE:
           ProtoWriter.WriteInt32(-3008, protoWriter);
           break;
-        case PACKETRESULT.ERROR_NOT_ENOUGH_CAN_BARTER_ITEM:
+        case PACKETRESULT.MATCH_USER_ENTER_INFO_IS_NONE:
           ProtoWriter.WriteInt32(-3009, protoWriter);
           break;
-        case PACKETRESULT.ERROR_NOT_ENOUGH_BINGO_POINT:
+        case PACKETRESULT.UNKOWN_REGTYPE:
           ProtoWriter.WriteInt32(-3100, protoWriter);
           break;
-        case PACKETRESULT.ERROR_TALK_NOT_EXIST_DRAGON_COIN:
+        case PACKETRESULT.ALREADY_INSERTED_REGID:
           ProtoWriter.WriteInt32(-3101, protoWriter);
           break;
-        case PACKETRESULT.ERROR_TALK_ALREADY_COMPLETE_OPERATION:
+        case PACKETRESULT.NOT_REGISTERED_ID:
           ProtoWriter.WriteInt32(-3102, protoWriter);
           break;
-        case PACKETRESULT.ERROR_UNDEFINED:
+        case PACKETRESULT.ALREADY_COMPLETE_TUTORIAL:
           // The generic undefined result still has to be listed explicitly, because there is no
           // implicit fallback value. The default branch throws instead of writing one.
           ProtoWriter.WriteInt32(-3200, protoWriter);
@@ -534,4 +532,3 @@ namespace ProtoBuf
     }
 
   }
-}

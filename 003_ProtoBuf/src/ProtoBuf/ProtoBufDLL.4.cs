@@ -1,4 +1,3 @@
-namespace ProtoBuf {
 	public sealed partial class ProtoBufDLL : ProtoBuf.Meta.TypeModel {
 		/// <summary>
 		/// Reads one RQuestList message field by field until the stream reports no more headers.
@@ -230,4 +229,3 @@ namespace ProtoBuf {
 			return obj;
 		}
 	}
-}

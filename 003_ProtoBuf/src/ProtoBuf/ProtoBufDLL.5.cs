@@ -7,8 +7,6 @@ using dystopia.protocol.rank;
 using dystopia.protocol.reward;
 
 #pragma warning disable 1591, 0612, 0162, 0169, 0219, 0414, 0168
-namespace ProtoBuf
-{
     public sealed partial class ProtoBufDLL : TypeModel
     {
         /// <summary>
@@ -166,5 +164,4 @@ namespace ProtoBuf
         }
     }
 
-}
 #pragma warning restore 1591, 0612, 0162, 0169, 0219, 0414, 0168

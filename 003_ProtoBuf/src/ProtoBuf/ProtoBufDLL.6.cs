@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using ProtoBuf;
 using ProtoBuf.Meta;
 
-namespace ProtoBuf {
   public sealed partial class ProtoBufDLL : TypeModel {
     /// <summary>
     /// Reads one RDuelRank message from the current position until ReadFieldHeader returns 0, which
@@ -36,481 +35,481 @@ namespace ProtoBuf {
           fieldNumber = source.ReadInt32();
           switch (fieldNumber) {
             case 0:
-              result = dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_NONE;
+              result = dystopia.protocol.packetresult.PACKETRESULT.RESULT_OK;
               break;
             case -1:
-              result = dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_SUCCESS;
+              result = dystopia.protocol.packetresult.PACKETRESULT.UNKNOWN_ERROR;
               break;
             case -2:
-              result = dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_CONGESTION;
+              result = dystopia.protocol.packetresult.PACKETRESULT.VERSION_IS_LOWER;
               break;
             case -3:
-              result = dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_DB_ERROR;
+              result = dystopia.protocol.packetresult.PACKETRESULT.GAMEDATA_VERSION_IS_NOT_MATCHED;
               break;
             case -10:
-              result = dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_INVALID_PACKET;
+              result = dystopia.protocol.packetresult.PACKETRESULT.PACKET_ERROR;
               break;
             case -11:
-              result = dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_UNLOGINED;
+              result = dystopia.protocol.packetresult.PACKETRESULT.INVALIDE_PLATFORM_ERROR;
               break;
             case -12:
-              result = dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_NOT_FOUND_CHARACTER;
+              result = dystopia.protocol.packetresult.PACKETRESULT.DB_SELECTION_FAILED;
               break;
             case -13:
-              result = dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_NOT_MATCH_PASSWORD;
+              result = dystopia.protocol.packetresult.PACKETRESULT.COST_NOT_ENOUGH;
               break;
             case -14:
-              result = dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_NOT_MATCH_UID;
+              result = dystopia.protocol.packetresult.PACKETRESULT.COST_LIMIT_OVER;
               break;
             case -15:
-              result = dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_NOT_MATCH_TOKEN;
+              result = dystopia.protocol.packetresult.PACKETRESULT.COST_NOT_MATCHED;
               break;
             case -16:
-              result = dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_EXPIRED_TOKEN;
+              result = dystopia.protocol.packetresult.PACKETRESULT.COST_TYPE_NOT_MATCHED;
               break;
             case -17:
-              result = dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_LOCKED_CLIENT_VERSION;
+              result = dystopia.protocol.packetresult.PACKETRESULT.NOT_END_TIME;
               break;
             case -18:
-              result = dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_DUPLICATED_LOGIN;
+              result = dystopia.protocol.packetresult.PACKETRESULT.CHARACTER_STATUS_IS_NOT_NORMAL;
               break;
             case -19:
-              result = dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_TRANSFER_WORLD;
+              result = dystopia.protocol.packetresult.PACKETRESULT.STATUS_NOT_ENTER;
               break;
             case -20:
-              result = dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_EXPIRED_TRANSFER_TICKET;
+              result = dystopia.protocol.packetresult.PACKETRESULT.ABNORMAL_VALUES;
               break;
             case -21:
-              result = dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_INVALID_TRANSFER_TICKET;
+              result = dystopia.protocol.packetresult.PACKETRESULT.REQUESTDATA_NOT_MATCHED;
               break;
             case -22:
-              result = dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_WRONG_TOKEN_REQUEST;
+              result = dystopia.protocol.packetresult.PACKETRESULT.DATA_SELECTION_FAILED;
               break;
             case -23:
-              result = dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_WRONG_TOKEN_KIND;
+              result = dystopia.protocol.packetresult.PACKETRESULT.UNKNOWN_REWARD_TYPE;
               break;
             case -24:
-              result = dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_NOT_MATCH_TOKEN_PUID;
+              result = dystopia.protocol.packetresult.PACKETRESULT.CHARACTER_NOT_MATCHED;
               break;
             case -25:
-              result = dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_ETC_GAME_EVENT;
+              result = dystopia.protocol.packetresult.PACKETRESULT.ITEM_NOT_MATCHED;
               break;
             case -26:
-              result = dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_NOT_EXCLUDED_ROUTER;
+              result = dystopia.protocol.packetresult.PACKETRESULT.EXPIRE_TIME_OUT;
               break;
             case -27:
-              result = dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_TOO_MANY_REQUEST_WEB_SERVER;
+              result = dystopia.protocol.packetresult.PACKETRESULT.EXCEEDING_USE_COUNT;
               break;
             case -28:
-              result = dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_DEVICE_CLOCK_ERROR;
+              result = dystopia.protocol.packetresult.PACKETRESULT.ITEM_IS_LOCKED;
               break;
             case -29:
-              result = dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_DB_PROCEDURE_ERROR;
+              result = dystopia.protocol.packetresult.PACKETRESULT.ITEM_STATUS_IS_EQUIP;
               break;
             case -30:
-              result = dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_INVALID_NICKNAME;
+              result = dystopia.protocol.packetresult.PACKETRESULT.USE_COUNT_REMAINS;
               break;
             case -31:
-              result = dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_DISABLED_CHANGE_NICKNAME;
+              result = dystopia.protocol.packetresult.PACKETRESULT.CHARACTER_LEVEL_IS_NOT_UNLOCKED;
               break;
             case -32:
-              result = dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_VIOLATION_WORD;
+              result = dystopia.protocol.packetresult.PACKETRESULT.SYNAPSE_NOT_MATCHED;
               break;
             case -33:
-              result = dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_ALREADY_USED_NICKNAME;
+              result = dystopia.protocol.packetresult.PACKETRESULT.MATERIAL_IS_NOT_MATERIALTYPE;
               break;
             case -34:
-              result = dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_NOT_ALLOW_NICK_WORD;
+              result = dystopia.protocol.packetresult.PACKETRESULT.MATERIAL_ITEM_NOT_ENOUGH;
               break;
             case -35:
-              result = dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_INVALID_PASSWORD_CHAR;
+              result = dystopia.protocol.packetresult.PACKETRESULT.MATERIAL_ITEM_COUNT_DIFFERENT;
               break;
             case -36:
-              result = dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_INVALID_PASSWORD_ARGV;
+              result = dystopia.protocol.packetresult.PACKETRESULT.INVENTORY_IS_FULL;
               break;
             case -37:
-              result = dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_NOT_MATCH_PASSWORD2;
+              result = dystopia.protocol.packetresult.PACKETRESULT.UNKNOWN_USER;
               break;
             case -38:
-              result = dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_NOT_MATCH_OLD_PASSWORD;
+              result = dystopia.protocol.packetresult.PACKETRESULT.ITEM_DOES_NOT_EXIST;
               break;
             case -100:
-              result = dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_ALREADY_EXISTS_FRIEND;
+              result = dystopia.protocol.packetresult.PACKETRESULT.ACCOUNT_INFO_IS_NONE;
               break;
             case -101:
-              result = dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_EXPIRED_REQUEST_TIME;
+              result = dystopia.protocol.packetresult.PACKETRESULT.PASSWORD_NOT_MATCHED;
               break;
             case -200:
-              result = dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_NOT_EXIST_ROOM;
+              result = dystopia.protocol.packetresult.PACKETRESULT.ALEADY_GENERATED_ACCOUNT_ID;
               break;
             case -201:
-              result = dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_FULL_ROOM_USER;
+              result = dystopia.protocol.packetresult.PACKETRESULT.DUPLICATED_NICKNAME;
               break;
             case -300:
-              result = dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_NOT_EXIST_ITEM;
+              result = dystopia.protocol.packetresult.PACKETRESULT.CAN_TAKES_GOLD_OVER;
               break;
             case -301:
-              result = dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_ALREADY_EQUIP_ITEM;
+              result = dystopia.protocol.packetresult.PACKETRESULT.STAGE_STATUS_IS_NOT_NORMAL;
               break;
             case -302:
-              result = dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_NOT_EQUIP_ITEM;
+              result = dystopia.protocol.packetresult.PACKETRESULT.CAN_TAKES_EXP_OVER;
               break;
             case -303:
-              result = dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_INVALID_EQUIP_LOCATION;
+              result = dystopia.protocol.packetresult.PACKETRESULT.UNKNOWN_ENEMY_DROP_ITEM;
               break;
             case -304:
-              result = dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_EXCEEDED_CURRENCY;
+              result = dystopia.protocol.packetresult.PACKETRESULT.BEFORE_STAGE_NOT_CLEARED;
               break;
             case -305:
-              result = dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_EXCEEDED_ITEM_QUANTITY;
+              result = dystopia.protocol.packetresult.PACKETRESULT.ENEMY_DROP_ITEM_LIMIT_OVER;
               break;
             case -400:
-              result = dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_NOT_EXIST_GRID;
+              result = dystopia.protocol.packetresult.PACKETRESULT.ALREADY_ENTER_TRAINING;
               break;
             case -401:
-              result = dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_ALREADY_USED_GRID;
+              result = dystopia.protocol.packetresult.PACKETRESULT.TRAINING_STATUS_IS_NOT_TRAINING;
               break;
             case -402:
-              result = dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_BAD_MISSION_REQUEST;
+              result = dystopia.protocol.packetresult.PACKETRESULT.IMPOSSIBLE_TRAINING_CHARACTER_LEVEL;
               break;
             case 500:
-              result = dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_DUPLICATED_RSVP;
+              result = dystopia.protocol.packetresult.PACKETRESULT.SKILLPOINT_NOT_ENOUGH;
               break;
             case -501:
-              result = dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_DISABLED_RSVP;
+              result = dystopia.protocol.packetresult.PACKETRESULT.ALREADY_LEARNED_SKILL;
               break;
             case -502:
-              result = dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_DISABLED_RSVP_BEFORE;
+              result = dystopia.protocol.packetresult.PACKETRESULT.ACTIVE_LEVEL_IS_OVER;
               break;
             case -503:
-              result = dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_DISABLED_RSVP_AFTER;
+              result = dystopia.protocol.packetresult.PACKETRESULT.DUPLICATED_LEADING_SKILL;
               break;
             case -504:
-              result = dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_FULL_RSVP;
+              result = dystopia.protocol.packetresult.PACKETRESULT.NOT_LEARN_LEADINGSKILL;
               break;
             case -505:
-              result = dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_REQUIRED_FINISH_TUTORIAL;
+              result = dystopia.protocol.packetresult.PACKETRESULT.SKILL_POINT_NOT_MATCHED;
               break;
             case -506:
-              result = dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_INVALID_RESERVATION_SERIAL;
+              result = dystopia.protocol.packetresult.PACKETRESULT.SKILL_CATEGORY_NOT_MATCHED;
               break;
             case -507:
-              result = dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_PROGRESS_RESERVATION;
+              result = dystopia.protocol.packetresult.PACKETRESULT.SKILL_CHARACTERID_NOT_MATCHED;
               break;
             case -600:
-              result = dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_DB_LOCKED;
+              result = dystopia.protocol.packetresult.PACKETRESULT.QUEST_STATUS_IS_NOT_STANBY;
               break;
             case -700:
-              result = dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_NOT_IN_TIME_BTN_CS;
+              result = dystopia.protocol.packetresult.PACKETRESULT.ITEM_SELL_COUNT_NOT_ENOUGH;
               break;
             case -800:
-              result = dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_NOT_AVAILABLE_CS_BTN;
+              result = dystopia.protocol.packetresult.PACKETRESULT.IMPOSSIBLE_REINFORCE_ITEM;
               break;
             case -801:
-              result = dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_INVALID_CS_CLIENT_KEY;
+              result = dystopia.protocol.packetresult.PACKETRESULT.IMPOSSIBLE_MATERIAL_ITEM;
               break;
             case -802:
-              result = dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_NOT_EXISTS_CS_INQUIRY;
+              result = dystopia.protocol.packetresult.PACKETRESULT.REINFORCE_ITEM_ISLOCK;
               break;
             case -803:
-              result = dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_BUTTON_CLICKED;
+              result = dystopia.protocol.packetresult.PACKETRESULT.REINFORCE_ITEM_MAXIMUN_REINFORCENUM;
               break;
             case -804:
-              result = dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_TEMPFILE_DELETED;
+              result = dystopia.protocol.packetresult.PACKETRESULT.DIFFERENT_ITEMCOLUMNTYPE;
               break;
             case -900:
-              result = dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_NOT_READY_UPLOD;
+              result = dystopia.protocol.packetresult.PACKETRESULT.ENTERED_PRESET_IS_NOT_MATCHED;
               break;
             case -901:
-              result = dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_DELETED_REPLAY;
+              result = dystopia.protocol.packetresult.PACKETRESULT.TAKEGOLD_IS_UNDER_THAN_KILLINFO;
               break;
             case -902:
-              result = dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_NOT_MATCH_MD5;
+              result = dystopia.protocol.packetresult.PACKETRESULT.TAKEGOLD_IS_OVER_THAN_KILLINFO;
               break;
             case -903:
-              result = dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_TOO_LARGE_UPLOD_SIZE;
+              result = dystopia.protocol.packetresult.PACKETRESULT.DIFFERENT_TAKESEXPSUM_AND_TAKEEXP;
               break;
             case -1000:
-              result = dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_NOT_EXISTS_DATA;
+              result = dystopia.protocol.packetresult.PACKETRESULT.LASTE_CLEARDED_STAGE_IS_NOT_UNLOCKED;
               break;
             case -1010:
-              result = dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_DISABLED_SCENARIO;
+              result = dystopia.protocol.packetresult.PACKETRESULT.CLEAR_REWARD_INFO_IS_NONE;
               break;
             case -1011:
-              result = dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_NOT_MATCH_SCENARIO_TYPE;
+              result = dystopia.protocol.packetresult.PACKETRESULT.ALREADY_TAKED_CLEAR_REWARD;
               break;
             case -1110:
-              result = dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_EXCEEDED_LEVEL;
+              result = dystopia.protocol.packetresult.PACKETRESULT.SLOT_IS_NOT_EMPTY;
               break;
             case -1111:
-              result = dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_EXCEEDED_BEYOND;
+              result = dystopia.protocol.packetresult.PACKETRESULT.HAVE_SLOT_IS_EMPTY;
               break;
             case -1112:
-              result = dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_EXCEEDED_ENCHANT;
+              result = dystopia.protocol.packetresult.PACKETRESULT.HAVE_SLOT_OVER;
               break;
             case -1113:
-              result = dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_EXCEEDED_SKILL_POINT;
+              result = dystopia.protocol.packetresult.PACKETRESULT.IS_FIRST_CHARCTER_SLOT;
               break;
             case -1120:
-              result = dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_ADVENT_CARD_LOCKED;
+              result = dystopia.protocol.packetresult.PACKETRESULT.SLOT_IS_MAX;
               break;
             case -1130:
-              result = dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_IS_NOT_DECK_CARD;
+              result = dystopia.protocol.packetresult.PACKETRESULT.SLOT_IS_EMPTY;
               break;
             case -1140:
-              result = dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_EXCEEDED_MEDAL;
+              result = dystopia.protocol.packetresult.PACKETRESULT.SELECTED_CHARACTER_CAN_NOT_DELETE;
               break;
             case -1141:
-              result = dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_NOT_EXIST_MEDAL;
+              result = dystopia.protocol.packetresult.PACKETRESULT.CHARACTER_MUST_HAVE_ONE_MORE;
               break;
             case -1150:
-              result = dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_FIRSTSTRIKE_INVALID_TIME;
+              result = dystopia.protocol.packetresult.PACKETRESULT.IMPOSSIBLE_REEVALUATE_ITEM;
               break;
             case -1160:
-              result = dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_DUEL_INVALID_LEVEL;
+              result = dystopia.protocol.packetresult.PACKETRESULT.EVOLUTION_ITEM_GRADE_IS_S;
               break;
             case -1161:
-              result = dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_DUEL_INVALID_TIME;
+              result = dystopia.protocol.packetresult.PACKETRESULT.REINFORCE_IS_NOT_FIVE;
               break;
             case -1162:
-              result = dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_DUEL_INVALID_MATCHING;
+              result = dystopia.protocol.packetresult.PACKETRESULT.EVOLUTION_ID_DOSE_NOT_EXISTS;
               break;
             case -1170:
-              result = dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_SHOWDOWN_INVALID_TIME;
+              result = dystopia.protocol.packetresult.PACKETRESULT.IS_NOT_AVAILABLE_LEVEL;
               break;
             case -1171:
-              result = dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_SHOWDOWN_NONE_CANDIDATES;
+              result = dystopia.protocol.packetresult.PACKETRESULT.ALREADY_SYNAPSE_EQUIPPED;
               break;
             case -1172:
-              result = dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_SHOWDOWN_INVALID_RANK;
+              result = dystopia.protocol.packetresult.PACKETRESULT.ALREADY_SYNAPSE_CLEAR;
               break;
             case -1173:
-              result = dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_SHOWDOWN_INVALID_CELL;
+              result = dystopia.protocol.packetresult.PACKETRESULT.ALREADY_ANOTHER_SYNAPSE_EQUIPPED;
               break;
             case -1174:
-              result = dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_SHOWDOWN_INVALID_STATE;
+              result = dystopia.protocol.packetresult.PACKETRESULT.NOT_OPEN_SYNAPSE_SLOT;
               break;
             case -1175:
-              result = dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_SHOWDOWN_ALREADY_READY_REQUEST;
+              result = dystopia.protocol.packetresult.PACKETRESULT.NOT_MATCHED_CATEGORY;
               break;
             case -1176:
-              result = dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_SHOWDOWN_ALREADY_SELECTED_GRADE;
+              result = dystopia.protocol.packetresult.PACKETRESULT.NOT_SLOT_OPEN_LEVEL;
               break;
             case -1180:
-              result = dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_DERBY_INVALID_TIME;
+              result = dystopia.protocol.packetresult.PACKETRESULT.SYNAPSE_COUNT_NOT_ENOUGH;
               break;
             case -1181:
-              result = dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_DERBY_NOT_CHANGEABLE;
+              result = dystopia.protocol.packetresult.PACKETRESULT.SYNAPSE_ALREADY_MAX_LEVEL;
               break;
             case -1190:
-              result = dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_PATROL_INVALID_TIME;
+              result = dystopia.protocol.packetresult.PACKETRESULT.SYNAPSE_EVOLUTION_LEVEL_IS_MAX;
               break;
             case -1191:
-              result = dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_PATROL_INVALID_WORLD;
+              result = dystopia.protocol.packetresult.PACKETRESULT.UNKNOW_SYNAPSE_MATERIAL;
               break;
             case -1200:
-              result = dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_ADVENT_INVALID_TIME;
+              result = dystopia.protocol.packetresult.PACKETRESULT.SYNAOSESLOT_PERIOD_LEFT;
               break;
             case -1201:
-              result = dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_ADVENT_NOT_FOUND_CARD;
+              result = dystopia.protocol.packetresult.PACKETRESULT.NOT_SALE_SLOT_ID;
               break;
             case -1300:
-              result = dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_INVALID_POINT;
+              result = dystopia.protocol.packetresult.PACKETRESULT.ALREADY_FRIEND;
               break;
             case -1301:
-              result = dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_NOT_EXISTS_PLAYING;
+              result = dystopia.protocol.packetresult.PACKETRESULT.FRIEND_REQUESTLIST_MAX;
               break;
             case -1302:
-              result = dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_ALREADY_USED_PLAYING;
+              result = dystopia.protocol.packetresult.PACKETRESULT.ALREADY_FRIEND_REQUEST;
               break;
             case -1303:
-              result = dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_NEED_TRANFER_PLAYING;
+              result = dystopia.protocol.packetresult.PACKETRESULT.RECIVE_FRIEND_RECEIVELIST_MAX;
               break;
             case -1400:
-              result = dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_DB_ERR_ADD_FRIEND;
+              result = dystopia.protocol.packetresult.PACKETRESULT.FRIEND_NOT_HAVE_RECIVELIST;
               break;
             case -1401:
-              result = dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_DB_ERR_DEL_FRIEND;
+              result = dystopia.protocol.packetresult.PACKETRESULT.FRIEND_LIST_MAX;
               break;
             case -1402:
-              result = dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_DB_ERR_DEL_FRIEND_RQST;
+              result = dystopia.protocol.packetresult.PACKETRESULT.ACCEPT_FRIEND_FRIENDLIST_MAX;
               break;
             case -1500:
-              result = dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_DB_ERR_ADD_ITEM;
+              result = dystopia.protocol.packetresult.PACKETRESULT.NOT_FRIENDS;
               break;
             case -1600:
-              result = dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_DB_ERR_ADD_ROOM_INVT;
+              result = dystopia.protocol.packetresult.PACKETRESULT.FRIEND_NOT_HAVE_REQUSETLIST;
               break;
             case -1700:
-              result = dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_DB_ERR_MET_MISSION_COND;
+              result = dystopia.protocol.packetresult.PACKETRESULT.DUPLICATE_ROOM_GUID;
               break;
             case -1701:
-              result = dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_UNSATISFY_MISSION_COND;
+              result = dystopia.protocol.packetresult.PACKETRESULT.ROOM_GUID_NOT_FOUNDED;
               break;
             case -1702:
-              result = dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_DB_ERR_CANCEL_MISSION;
+              result = dystopia.protocol.packetresult.PACKETRESULT.PLAYER_ENTER_INFO_NOT_FOUNDED;
               break;
             case -1800:
-              result = dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_DB_ERR_FINISH_REF;
+              result = dystopia.protocol.packetresult.PACKETRESULT.ALREADY_MAX_EXTENDED_INVEN;
               break;
             case -1900:
-              result = dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_ERROR_PENALTY;
+              result = dystopia.protocol.packetresult.PACKETRESULT.NOT_ENOUGH_RESEARCH_TIME;
               break;
             case -1901:
-              result = dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_DB_ERR_REWARD;
+              result = dystopia.protocol.packetresult.PACKETRESULT.NOT_REGISTER_BEFORE_RESEARCH;
               break;
             case -1902:
-              result = dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_NOT_EXISTS_REWARD;
+              result = dystopia.protocol.packetresult.PACKETRESULT.ALREADY_REGISTERED_RESEARCH;
               break;
             case -2000:
-              result = dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_COUPON_NOT_FOUND_CODE;
+              result = dystopia.protocol.packetresult.PACKETRESULT.ALREADY_APPLIED_RESEARCH;
               break;
             case -2001:
-              result = dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_COUPON_NOT_ALLOWED_CODE;
+              result = dystopia.protocol.packetresult.PACKETRESULT.NOT_REGISTERED_RESEARCH;
               break;
             case -2100:
-              result = dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_TUTORIAL_IS_ALREADY_SKIPPED;
+              result = dystopia.protocol.packetresult.PACKETRESULT.SKIP_BEFORE_RESEARCH;
               break;
             case -2200:
-              result = dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_DB_ERR_SET_MASTERABILITY;
+              result = dystopia.protocol.packetresult.PACKETRESULT.IS_NOT_MOSTLATE_RESEARCH;
               break;
             case -2300:
-              result = dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_ERROR_BITCOIN_ITEMLIST;
+              result = dystopia.protocol.packetresult.PACKETRESULT.NOT_EQUIP_ITEM;
               break;
             case -2400:
-              result = dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_NOT_FOUND_MARBLE_CELL_CHANCE;
+              result = dystopia.protocol.packetresult.PACKETRESULT.ATTENDANCE_NOT_TIME;
               break;
             case -2500:
-              result = dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_CONSIGN_SALE_TAX;
+              result = dystopia.protocol.packetresult.PACKETRESULT.ONE_AREA_IS_NOT_ABLE_TO_TRANSFER;
               break;
             case -2501:
-              result = dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_CONSIGN_SALE_NOT_EXPIRED;
+              result = dystopia.protocol.packetresult.PACKETRESULT.IS_NO_DIFFERENCE_OF_ONEAREA;
               break;
             case -2502:
-              result = dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_CONSIGN_SALE_INVALID_STATE;
+              result = dystopia.protocol.packetresult.PACKETRESULT.DIFFERENT_ITEMTYPE;
               break;
             case -2503:
-              result = dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_CONSIGN_SALE_EXCEEDED_AMOUNT;
+              result = dystopia.protocol.packetresult.PACKETRESULT.ITEM_IS_NOT_TRANSFER_MATERIAL;
               break;
             case -2504:
-              result = dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_CONSIGN_SALE_EXCEEDED_PURCHASED;
+              result = dystopia.protocol.packetresult.PACKETRESULT.ITEM_IS_NOT_TOP_GRADE;
               break;
             case -2505:
-              result = dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_CONSIGN_SALE_REJECTED_PURCHASED;
+              result = dystopia.protocol.packetresult.PACKETRESULT.MATERIAL_ITEM_IS_D_GRADE;
               break;
             case -2506:
-              result = dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_CONSIGN_SALE_DB_PROCEDURE;
+              result = dystopia.protocol.packetresult.PACKETRESULT.MATERIAL_IS_NOT_MACHED;
               break;
             case -2600:
-              result = dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_TIME_RIGHT_CS_TO_DRAIN_TUTO;
+              result = dystopia.protocol.packetresult.PACKETRESULT.RESEND_GIFT;
               break;
             case -2700:
-              result = dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_EXCL_BLOCK;
+              result = dystopia.protocol.packetresult.PACKETRESULT.RESPONSE_STATUS_ERROR;
               break;
             case -2701:
-              result = dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_CHECK_ILLUSION_SHOP_BLOCK;
+              result = dystopia.protocol.packetresult.PACKETRESULT.RESPONSE_RESULT_IS_NONE;
               break;
             case -2072:
-              result = dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_DB_PRODUCT_PARAM_ERR;
+              result = dystopia.protocol.packetresult.PACKETRESULT.RESPONSE_EXCEPTION;
               break;
             case -2073:
-              result = dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_DB_PRODUCT_INSERT_ERR;
+              result = dystopia.protocol.packetresult.PACKETRESULT.RESPONSE_RESULT_ERROR;
               break;
             case -2074:
-              result = dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_DB_PRODUCT_BUY_ERR;
+              result = dystopia.protocol.packetresult.PACKETRESULT.REQUEST_DATA_IS_NONE;
               break;
             case -2800:
-              result = dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_ILLEGAL_MARKER;
+              result = dystopia.protocol.packetresult.PACKETRESULT.IS_NOT_SAFETY_STAGE;
               break;
             case -2900:
-              result = dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_ILLEGAL_CARD_GET_SKILL;
+              result = dystopia.protocol.packetresult.PACKETRESULT.SYNAPSE_INVENTORY_IS_MAX;
               break;
             case -2901:
-              result = dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_ILLEGAL_CARD_LOADOUT_SLOT;
+              result = dystopia.protocol.packetresult.PACKETRESULT.CASH_IS_MAX;
               break;
             case -2902:
-              result = dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_ILLEGAL_CARD_SKILL_POINT;
+              result = dystopia.protocol.packetresult.PACKETRESULT.GOLD_IS_MAX;
               break;
             case -2903:
-              result = dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_ILLEGAL_CARD_LEVEL;
+              result = dystopia.protocol.packetresult.PACKETRESULT.SOCIALPOINT_IS_MAX;
               break;
             case -2904:
-              result = dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_ILLEGAL_CARD_KIND;
+              result = dystopia.protocol.packetresult.PACKETRESULT.TICKE_IS_MAX;
               break;
             case -2905:
-              result = dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_ILLEGAL_CARD_TOTAL_POINT;
+              result = dystopia.protocol.packetresult.PACKETRESULT.MEDAL_IS_MAX;
               break;
             case -2906:
-              result = dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_ILLEGAL_CARD_SKILL_DUPLICATED;
+              result = dystopia.protocol.packetresult.PACKETRESULT.COUPON_IS_MAX;
               break;
             case -2907:
-              result = dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_ILLEGAL_MAIN_DECK_NOT_ALLOW_SKILL;
+              result = dystopia.protocol.packetresult.PACKETRESULT.WALLET_IS_MAX;
               break;
             case -2908:
-              result = dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_ILLEGAL_SUB_DECK_NOT_ALLOW_SKILL;
+              result = dystopia.protocol.packetresult.PACKETRESULT.TICKET_IS_MAXIMUM_VALUE;
               break;
             case -2909:
-              result = dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_ILLEGAL_SUB_DECK_CARD_KIND_NOT_POSSIBLE;
+              result = dystopia.protocol.packetresult.PACKETRESULT.ALREADY_BUY;
               break;
             case -2910:
-              result = dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_ILLEGAL_DECK_CARD_SKILL_POINT_OVER_RANK;
+              result = dystopia.protocol.packetresult.PACKETRESULT.IS_REWARD_PERIOD_REMAINS;
               break;
             case -2911:
-              result = dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_ILLEGAL_SUB_CARD_MSM_DUPLICATED;
+              result = dystopia.protocol.packetresult.PACKETRESULT.IS_OVER_BUY_LEVEL;
               break;
             case -2912:
-              result = dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_ILLEGAL_DECK_SET_POSSIBLE_LEVEL;
+              result = dystopia.protocol.packetresult.PACKETRESULT.IS_OVER_FREE_BUY_COUNT;
               break;
             case -2913:
-              result = dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_ILLEGAL_DECK_SET_OVER_ACTIVE_CARD_LEVEL;
+              result = dystopia.protocol.packetresult.PACKETRESULT.UNKNOW_ORDERID;
               break;
             case -2914:
-              result = dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_NOT_FOUND_JOKER_CARDMASTER;
+              result = dystopia.protocol.packetresult.PACKETRESULT.UNKNOW_RECEIPT;
               break;
             case -2915:
-              result = dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_MULTI_SELECTED_JOKER_CARD;
+              result = dystopia.protocol.packetresult.PACKETRESULT.ALREADY_COMPLETED_STATUS;
               break;
             case -3000:
-              result = dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_SET_ALIVE_PROC_ALREADY_USED;
+              result = dystopia.protocol.packetresult.PACKETRESULT.REQUEST_PARAMETER_IS_NOT_NORMAL;
               break;
             case -3001:
-              result = dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_ALIVE_ALREADY_USED;
+              result = dystopia.protocol.packetresult.PACKETRESULT.CAN_NOT_REVENGE;
               break;
             case -3002:
-              result = dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_EXIT_ALIVE_NOT_EXIST;
+              result = dystopia.protocol.packetresult.PACKETRESULT.DUEL_ENTER_INFO_IS_NONE;
               break;
             case -3003:
-              result = dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_EXIRED_GAME_SESSION;
+              result = dystopia.protocol.packetresult.PACKETRESULT.DUEL_RESULT_IS_NOT_MATCH_ON_SERVER;
               break;
             case -3004:
-              result = dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_INVALID_GAMEVER;
+              result = dystopia.protocol.packetresult.PACKETRESULT.DUEL_STATUS_IS_NOT_MATCHED;
               break;
             case -3005:
-              result = dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_DB_ERR;
+              result = dystopia.protocol.packetresult.PACKETRESULT.DUEL_STATUS_IS_NOT_PREPARE;
               break;
             case -3006:
-              result = dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_INVALID_EXIT_ALIVE_USED_PARTY_GUID;
+              result = dystopia.protocol.packetresult.PACKETRESULT.AI_MATCHING_FAIL;
               break;
             case -3007:
-              result = dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_DUP_CDKEY;
+              result = dystopia.protocol.packetresult.PACKETRESULT.REJECTED_DUEL_REVENGE;
               break;
             case -3008:
-              result = dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_DB_ERR_ID_MISMATCH_CDKEY;
+              result = dystopia.protocol.packetresult.PACKETRESULT.MATCH_USERINFO_IS_NONE;
               break;
             case -3009:
-              result = dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_INVALID_GOLD;
+              result = dystopia.protocol.packetresult.PACKETRESULT.MATCH_USER_ENTER_INFO_IS_NONE;
               break;
             case -3100:
-              result = dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_DB_EXC_RSVP_NOT_OPEN;
+              result = dystopia.protocol.packetresult.PACKETRESULT.UNKOWN_REGTYPE;
               break;
             case -3101:
-              result = dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_DB_EXC_RSVP_CLOSED;
+              result = dystopia.protocol.packetresult.PACKETRESULT.ALREADY_INSERTED_REGID;
               break;
             case -3102:
-              result = dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_DB_EXC_INVALID_RESERVATION_SERIAL;
+              result = dystopia.protocol.packetresult.PACKETRESULT.NOT_REGISTERED_ID;
               break;
             case -3200:
-              result = dystopia.protocol.packetresult.PACKETRESULT.PACKETRESULT_DB_EXC_E_PROC_NOT_SUPPORT_COUPONCODE;
+              result = dystopia.protocol.packetresult.PACKETRESULT.ALREADY_COMPLETE_TUTORIAL;
               break;
             // Any int32 without a case throws. instance.result is then never assigned for that
             // message.
@@ -666,4 +665,3 @@ namespace ProtoBuf {
       return instance;
     }
   }
-}

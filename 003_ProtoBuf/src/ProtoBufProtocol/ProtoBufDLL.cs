@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using dystopia.protocol.packethead;
 using dystopia.protocol.packetresult;
 using dystopia.protocol.user;
 using dystopia.protocol.stage;
@@ -7,8 +6,6 @@ using dystopia.protocol.training;
 using ProtoBuf;
 using ProtoBuf.Meta;
 
-namespace ProtoBufProtocol
-{
     public sealed partial class ProtoBufDLL : TypeModel
     {
         /// <summary>
@@ -105,7 +102,7 @@ namespace ProtoBufProtocol
                                 // the nested read so Training cannot consume bytes that belong to
                                 // the next field.
                                 ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
-                                Training item = ProtoBufProtocol.ProtoBufDLL.Read((Training)null, source);
+                                Training item = ProtoBufDLL.Read((Training)null, source);
                                 ProtoBuf.ProtoReader.EndSubItem(token, source);
                                 list2.Add(item);
                             } while(source.TryReadFieldHeader(fieldNumber));
@@ -193,4 +190,3 @@ namespace ProtoBufProtocol
             ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
         }
     }
-}

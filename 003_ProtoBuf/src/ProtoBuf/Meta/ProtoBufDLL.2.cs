@@ -1,5 +1,6 @@
 #pragma warning disable CS1591, CS0612, CS3021, IDE1006
-namespace ProtoBuf.Meta {
+using ProtoBuf;
+using ProtoBuf.Meta;
 
     public sealed partial class ProtoBufDLL : TypeModel {
 
@@ -562,6 +563,5 @@ break;
 
     }
 
-}
 
 #pragma warning restore CS1591, CS0612, CS3021, IDE1006

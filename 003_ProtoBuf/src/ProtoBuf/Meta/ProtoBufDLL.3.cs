@@ -1,6 +1,7 @@
 #pragma warning disable 1591
+using ProtoBuf;
+using ProtoBuf.Meta;
 
-namespace ProtoBuf.Meta {
     using dystopia.protocol.constant;
     using dystopia.protocol.packetresult;
     using dystopia.protocol.reward;
@@ -34,482 +35,482 @@ namespace ProtoBuf.Meta {
             PACKETRESULT i = val;
             // Each branch writes the enum's own integer value. The order of the branches only
             // affects how fast a match is found, not what goes on the wire.
-            if ((i == PACKETRESULT.NONE)) {
-                ProtoWriter.WriteInt32(((int)(PACKETRESULT.NONE)), ctx);
+            if ((i == PACKETRESULT.RESULT_OK)) {
+                ProtoWriter.WriteInt32(((int)(PACKETRESULT.RESULT_OK)), ctx);
             }
-            else if ((i == PACKETRESULT.WARP_ERROR_INVALID_STATE)) {
-                ProtoWriter.WriteInt32(((int)(PACKETRESULT.WARP_ERROR_INVALID_STATE)), ctx);
+            else if ((i == PACKETRESULT.UNKNOWN_ERROR)) {
+                ProtoWriter.WriteInt32(((int)(PACKETRESULT.UNKNOWN_ERROR)), ctx);
             }
-            else if ((i == PACKETRESULT.WARP_ERROR_STAGE_COST_COMPLETE)) {
-                ProtoWriter.WriteInt32(((int)(PACKETRESULT.WARP_ERROR_STAGE_COST_COMPLETE)), ctx);
+            else if ((i == PACKETRESULT.VERSION_IS_LOWER)) {
+                ProtoWriter.WriteInt32(((int)(PACKETRESULT.VERSION_IS_LOWER)), ctx);
             }
-            else if ((i == PACKETRESULT.WARP_ERROR_ALREADY_JOIN_PARTY)) {
-                ProtoWriter.WriteInt32(((int)(PACKETRESULT.WARP_ERROR_ALREADY_JOIN_PARTY)), ctx);
+            else if ((i == PACKETRESULT.GAMEDATA_VERSION_IS_NOT_MATCHED)) {
+                ProtoWriter.WriteInt32(((int)(PACKETRESULT.GAMEDATA_VERSION_IS_NOT_MATCHED)), ctx);
             }
-            else if ((i == PACKETRESULT.BATTLE_FAIL_EFFECT_NOT_FOUND_SERVER)) {
-                ProtoWriter.WriteInt32(((int)(PACKETRESULT.BATTLE_FAIL_EFFECT_NOT_FOUND_SERVER)), ctx);
+            else if ((i == PACKETRESULT.PACKET_ERROR)) {
+                ProtoWriter.WriteInt32(((int)(PACKETRESULT.PACKET_ERROR)), ctx);
             }
-            else if ((i == PACKETRESULT.BATTLE_FAIL_EFFECT_NOT_FOUND_CLIENT)) {
-                ProtoWriter.WriteInt32(((int)(PACKETRESULT.BATTLE_FAIL_EFFECT_NOT_FOUND_CLIENT)), ctx);
+            else if ((i == PACKETRESULT.INVALIDE_PLATFORM_ERROR)) {
+                ProtoWriter.WriteInt32(((int)(PACKETRESULT.INVALIDE_PLATFORM_ERROR)), ctx);
             }
-            else if ((i == PACKETRESULT.BATTLE_FAIL_EFFECT_CREATE_FAIL)) {
-                ProtoWriter.WriteInt32(((int)(PACKETRESULT.BATTLE_FAIL_EFFECT_CREATE_FAIL)), ctx);
+            else if ((i == PACKETRESULT.DB_SELECTION_FAILED)) {
+                ProtoWriter.WriteInt32(((int)(PACKETRESULT.DB_SELECTION_FAILED)), ctx);
             }
-            else if ((i == PACKETRESULT.BATTLE_FAIL_BUFF_CREATE_FAIL)) {
-                ProtoWriter.WriteInt32(((int)(PACKETRESULT.BATTLE_FAIL_BUFF_CREATE_FAIL)), ctx);
+            else if ((i == PACKETRESULT.COST_NOT_ENOUGH)) {
+                ProtoWriter.WriteInt32(((int)(PACKETRESULT.COST_NOT_ENOUGH)), ctx);
             }
-            else if ((i == PACKETRESULT.BATTLE_FAIL_BUFF_NOT_FOUND_IN_EFFECT)) {
-                ProtoWriter.WriteInt32(((int)(PACKETRESULT.BATTLE_FAIL_BUFF_NOT_FOUND_IN_EFFECT)), ctx);
+            else if ((i == PACKETRESULT.COST_LIMIT_OVER)) {
+                ProtoWriter.WriteInt32(((int)(PACKETRESULT.COST_LIMIT_OVER)), ctx);
             }
-            else if ((i == PACKETRESULT.BATTLE_FAIL_BONUS_COUNT_NOT_FOUND)) {
-                ProtoWriter.WriteInt32(((int)(PACKETRESULT.BATTLE_FAIL_BONUS_COUNT_NOT_FOUND)), ctx);
+            else if ((i == PACKETRESULT.COST_NOT_MATCHED)) {
+                ProtoWriter.WriteInt32(((int)(PACKETRESULT.COST_NOT_MATCHED)), ctx);
             }
-            else if ((i == PACKETRESULT.BATTLE_FAIL_SKILL_FEE_NOT_ENOUGH)) {
-                ProtoWriter.WriteInt32(((int)(PACKETRESULT.BATTLE_FAIL_SKILL_FEE_NOT_ENOUGH)), ctx);
+            else if ((i == PACKETRESULT.COST_TYPE_NOT_MATCHED)) {
+                ProtoWriter.WriteInt32(((int)(PACKETRESULT.COST_TYPE_NOT_MATCHED)), ctx);
             }
-            else if ((i == PACKETRESULT.BATTLE_FAIL_TARGET_NOT_FOUND)) {
-                ProtoWriter.WriteInt32(((int)(PACKETRESULT.BATTLE_FAIL_TARGET_NOT_FOUND)), ctx);
+            else if ((i == PACKETRESULT.NOT_END_TIME)) {
+                ProtoWriter.WriteInt32(((int)(PACKETRESULT.NOT_END_TIME)), ctx);
             }
-            else if ((i == PACKETRESULT.BATTLE_FAIL_SELF_TARGET_NOT_FOUND)) {
-                ProtoWriter.WriteInt32(((int)(PACKETRESULT.BATTLE_FAIL_SELF_TARGET_NOT_FOUND)), ctx);
+            else if ((i == PACKETRESULT.CHARACTER_STATUS_IS_NOT_NORMAL)) {
+                ProtoWriter.WriteInt32(((int)(PACKETRESULT.CHARACTER_STATUS_IS_NOT_NORMAL)), ctx);
             }
-            else if ((i == PACKETRESULT.BATTLE_FAIL_PASSIVE_SKILL_NOT_FOUND)) {
-                ProtoWriter.WriteInt32(((int)(PACKETRESULT.BATTLE_FAIL_PASSIVE_SKILL_NOT_FOUND)), ctx);
+            else if ((i == PACKETRESULT.STATUS_NOT_ENTER)) {
+                ProtoWriter.WriteInt32(((int)(PACKETRESULT.STATUS_NOT_ENTER)), ctx);
             }
-            else if ((i == PACKETRESULT.BATTLE_FAIL_ACTIVE_SKILL_NOT_FOUND)) {
-                ProtoWriter.WriteInt32(((int)(PACKETRESULT.BATTLE_FAIL_ACTIVE_SKILL_NOT_FOUND)), ctx);
+            else if ((i == PACKETRESULT.ABNORMAL_VALUES)) {
+                ProtoWriter.WriteInt32(((int)(PACKETRESULT.ABNORMAL_VALUES)), ctx);
             }
-            else if ((i == PACKETRESULT.BATTLE_FAIL_ACTIVE_SKILL_STACK_NOT_ENOUGH)) {
-                ProtoWriter.WriteInt32(((int)(PACKETRESULT.BATTLE_FAIL_ACTIVE_SKILL_STACK_NOT_ENOUGH)), ctx);
+            else if ((i == PACKETRESULT.REQUESTDATA_NOT_MATCHED)) {
+                ProtoWriter.WriteInt32(((int)(PACKETRESULT.REQUESTDATA_NOT_MATCHED)), ctx);
             }
-            else if ((i == PACKETRESULT.BATTLE_FAIL_BUFFWAVE_INVALID_STEP)) {
-                ProtoWriter.WriteInt32(((int)(PACKETRESULT.BATTLE_FAIL_BUFFWAVE_INVALID_STEP)), ctx);
+            else if ((i == PACKETRESULT.DATA_SELECTION_FAILED)) {
+                ProtoWriter.WriteInt32(((int)(PACKETRESULT.DATA_SELECTION_FAILED)), ctx);
             }
-            else if ((i == PACKETRESULT.BATTLE_FAIL_TOO_MANY_BUFF_WAVE)) {
-                ProtoWriter.WriteInt32(((int)(PACKETRESULT.BATTLE_FAIL_TOO_MANY_BUFF_WAVE)), ctx);
+            else if ((i == PACKETRESULT.UNKNOWN_REWARD_TYPE)) {
+                ProtoWriter.WriteInt32(((int)(PACKETRESULT.UNKNOWN_REWARD_TYPE)), ctx);
             }
-            else if ((i == PACKETRESULT.BATTLE_FAIL_TOO_MANY_NEXT_TILE_FALL)) {
-                ProtoWriter.WriteInt32(((int)(PACKETRESULT.BATTLE_FAIL_TOO_MANY_NEXT_TILE_FALL)), ctx);
+            else if ((i == PACKETRESULT.CHARACTER_NOT_MATCHED)) {
+                ProtoWriter.WriteInt32(((int)(PACKETRESULT.CHARACTER_NOT_MATCHED)), ctx);
             }
-            else if ((i == PACKETRESULT.BATTLE_FAIL_TOO_MANY_TIRE_RING)) {
-                ProtoWriter.WriteInt32(((int)(PACKETRESULT.BATTLE_FAIL_TOO_MANY_TIRE_RING)), ctx);
+            else if ((i == PACKETRESULT.ITEM_NOT_MATCHED)) {
+                ProtoWriter.WriteInt32(((int)(PACKETRESULT.ITEM_NOT_MATCHED)), ctx);
             }
-            else if ((i == PACKETRESULT.BATTLE_FAIL_INVALID_THORN_TILE)) {
-                ProtoWriter.WriteInt32(((int)(PACKETRESULT.BATTLE_FAIL_INVALID_THORN_TILE)), ctx);
+            else if ((i == PACKETRESULT.EXPIRE_TIME_OUT)) {
+                ProtoWriter.WriteInt32(((int)(PACKETRESULT.EXPIRE_TIME_OUT)), ctx);
             }
-            else if ((i == PACKETRESULT.BATTLE_FAIL_INVALID_BRIDGE_TILE)) {
-                ProtoWriter.WriteInt32(((int)(PACKETRESULT.BATTLE_FAIL_INVALID_BRIDGE_TILE)), ctx);
+            else if ((i == PACKETRESULT.EXCEEDING_USE_COUNT)) {
+                ProtoWriter.WriteInt32(((int)(PACKETRESULT.EXCEEDING_USE_COUNT)), ctx);
             }
-            else if ((i == PACKETRESULT.BATTLE_FAIL_EFFECT_NOT_FOUND_IN_EFFECT)) {
-                ProtoWriter.WriteInt32(((int)(PACKETRESULT.BATTLE_FAIL_EFFECT_NOT_FOUND_IN_EFFECT)), ctx);
+            else if ((i == PACKETRESULT.ITEM_IS_LOCKED)) {
+                ProtoWriter.WriteInt32(((int)(PACKETRESULT.ITEM_IS_LOCKED)), ctx);
             }
-            else if ((i == PACKETRESULT.BATTLE_FAIL_CAN_NOT_REMOVE)) {
-                ProtoWriter.WriteInt32(((int)(PACKETRESULT.BATTLE_FAIL_CAN_NOT_REMOVE)), ctx);
+            else if ((i == PACKETRESULT.ITEM_STATUS_IS_EQUIP)) {
+                ProtoWriter.WriteInt32(((int)(PACKETRESULT.ITEM_STATUS_IS_EQUIP)), ctx);
             }
-            else if ((i == PACKETRESULT.BATTLE_FAIL_ADD_EFFECT_ON_TILE_NOT_FOUND)) {
-                ProtoWriter.WriteInt32(((int)(PACKETRESULT.BATTLE_FAIL_ADD_EFFECT_ON_TILE_NOT_FOUND)), ctx);
+            else if ((i == PACKETRESULT.USE_COUNT_REMAINS)) {
+                ProtoWriter.WriteInt32(((int)(PACKETRESULT.USE_COUNT_REMAINS)), ctx);
             }
-            else if ((i == PACKETRESULT.BATTLE_FAIL_ADD_EFFECT_ON_TILE_INDEX)) {
-                ProtoWriter.WriteInt32(((int)(PACKETRESULT.BATTLE_FAIL_ADD_EFFECT_ON_TILE_INDEX)), ctx);
+            else if ((i == PACKETRESULT.CHARACTER_LEVEL_IS_NOT_UNLOCKED)) {
+                ProtoWriter.WriteInt32(((int)(PACKETRESULT.CHARACTER_LEVEL_IS_NOT_UNLOCKED)), ctx);
             }
-            else if ((i == PACKETRESULT.BATTLE_FAIL_ADD_EFFECT_ON_TILE)) {
-                ProtoWriter.WriteInt32(((int)(PACKETRESULT.BATTLE_FAIL_ADD_EFFECT_ON_TILE)), ctx);
+            else if ((i == PACKETRESULT.SYNAPSE_NOT_MATCHED)) {
+                ProtoWriter.WriteInt32(((int)(PACKETRESULT.SYNAPSE_NOT_MATCHED)), ctx);
             }
-            else if ((i == PACKETRESULT.BATTLE_FAIL_REMOVE_EFFECT_ON_TILE)) {
-                ProtoWriter.WriteInt32(((int)(PACKETRESULT.BATTLE_FAIL_REMOVE_EFFECT_ON_TILE)), ctx);
+            else if ((i == PACKETRESULT.MATERIAL_IS_NOT_MATERIALTYPE)) {
+                ProtoWriter.WriteInt32(((int)(PACKETRESULT.MATERIAL_IS_NOT_MATERIALTYPE)), ctx);
             }
-            else if ((i == PACKETRESULT.BATTLE_ERROR_UNIT_NOT_FOUND)) {
-                ProtoWriter.WriteInt32(((int)(PACKETRESULT.BATTLE_ERROR_UNIT_NOT_FOUND)), ctx);
+            else if ((i == PACKETRESULT.MATERIAL_ITEM_NOT_ENOUGH)) {
+                ProtoWriter.WriteInt32(((int)(PACKETRESULT.MATERIAL_ITEM_NOT_ENOUGH)), ctx);
             }
-            else if ((i == PACKETRESULT.BATTLE_ERROR_TILEVIEW_NULL)) {
-                ProtoWriter.WriteInt32(((int)(PACKETRESULT.BATTLE_ERROR_TILEVIEW_NULL)), ctx);
+            else if ((i == PACKETRESULT.MATERIAL_ITEM_COUNT_DIFFERENT)) {
+                ProtoWriter.WriteInt32(((int)(PACKETRESULT.MATERIAL_ITEM_COUNT_DIFFERENT)), ctx);
             }
-            else if ((i == PACKETRESULT.BATTLE_ERROR_AGGRO_MAX)) {
-                ProtoWriter.WriteInt32(((int)(PACKETRESULT.BATTLE_ERROR_AGGRO_MAX)), ctx);
+            else if ((i == PACKETRESULT.INVENTORY_IS_FULL)) {
+                ProtoWriter.WriteInt32(((int)(PACKETRESULT.INVENTORY_IS_FULL)), ctx);
             }
-            else if ((i == PACKETRESULT.BATTLE_ERROR_DUNGEON_PROGRESS_NULL)) {
-                ProtoWriter.WriteInt32(((int)(PACKETRESULT.BATTLE_ERROR_DUNGEON_PROGRESS_NULL)), ctx);
+            else if ((i == PACKETRESULT.UNKNOWN_USER)) {
+                ProtoWriter.WriteInt32(((int)(PACKETRESULT.UNKNOWN_USER)), ctx);
             }
-            else if ((i == PACKETRESULT.BATTLE_ERROR_UNIT_DATA_NULL)) {
-                ProtoWriter.WriteInt32(((int)(PACKETRESULT.BATTLE_ERROR_UNIT_DATA_NULL)), ctx);
+            else if ((i == PACKETRESULT.ITEM_DOES_NOT_EXIST)) {
+                ProtoWriter.WriteInt32(((int)(PACKETRESULT.ITEM_DOES_NOT_EXIST)), ctx);
             }
-            else if ((i == PACKETRESULT.BATTLE_ERROR_UNIT_BATTLE_NULL)) {
-                ProtoWriter.WriteInt32(((int)(PACKETRESULT.BATTLE_ERROR_UNIT_BATTLE_NULL)), ctx);
+            else if ((i == PACKETRESULT.ACCOUNT_INFO_IS_NONE)) {
+                ProtoWriter.WriteInt32(((int)(PACKETRESULT.ACCOUNT_INFO_IS_NONE)), ctx);
             }
-            else if ((i == PACKETRESULT.BATTLE_ERROR_TUTORIAL_NULL)) {
-                ProtoWriter.WriteInt32(((int)(PACKETRESULT.BATTLE_ERROR_TUTORIAL_NULL)), ctx);
+            else if ((i == PACKETRESULT.PASSWORD_NOT_MATCHED)) {
+                ProtoWriter.WriteInt32(((int)(PACKETRESULT.PASSWORD_NOT_MATCHED)), ctx);
             }
-            else if ((i == PACKETRESULT.BATTLE_ERROR_HUNTINGZONE_NULL)) {
-                ProtoWriter.WriteInt32(((int)(PACKETRESULT.BATTLE_ERROR_HUNTINGZONE_NULL)), ctx);
+            else if ((i == PACKETRESULT.ALEADY_GENERATED_ACCOUNT_ID)) {
+                ProtoWriter.WriteInt32(((int)(PACKETRESULT.ALEADY_GENERATED_ACCOUNT_ID)), ctx);
             }
-            else if ((i == PACKETRESULT.BATTLE_ERROR_DUNGEON_INFO_NULL)) {
-                ProtoWriter.WriteInt32(((int)(PACKETRESULT.BATTLE_ERROR_DUNGEON_INFO_NULL)), ctx);
+            else if ((i == PACKETRESULT.DUPLICATED_NICKNAME)) {
+                ProtoWriter.WriteInt32(((int)(PACKETRESULT.DUPLICATED_NICKNAME)), ctx);
             }
-            else if ((i == PACKETRESULT.BATTLE_ERROR_BUFF_NOT_FOUND)) {
-                ProtoWriter.WriteInt32(((int)(PACKETRESULT.BATTLE_ERROR_BUFF_NOT_FOUND)), ctx);
+            else if ((i == PACKETRESULT.CAN_TAKES_GOLD_OVER)) {
+                ProtoWriter.WriteInt32(((int)(PACKETRESULT.CAN_TAKES_GOLD_OVER)), ctx);
             }
-            else if ((i == PACKETRESULT.BATTLE_ERROR_SKILL_DATA_NOT_FOUND)) {
-                ProtoWriter.WriteInt32(((int)(PACKETRESULT.BATTLE_ERROR_SKILL_DATA_NOT_FOUND)), ctx);
+            else if ((i == PACKETRESULT.STAGE_STATUS_IS_NOT_NORMAL)) {
+                ProtoWriter.WriteInt32(((int)(PACKETRESULT.STAGE_STATUS_IS_NOT_NORMAL)), ctx);
             }
-            else if ((i == PACKETRESULT.BATTLE_ERROR_RITUAL_DATA_NOT_FOUND)) {
-                ProtoWriter.WriteInt32(((int)(PACKETRESULT.BATTLE_ERROR_RITUAL_DATA_NOT_FOUND)), ctx);
+            else if ((i == PACKETRESULT.CAN_TAKES_EXP_OVER)) {
+                ProtoWriter.WriteInt32(((int)(PACKETRESULT.CAN_TAKES_EXP_OVER)), ctx);
             }
-            else if ((i == PACKETRESULT.BATTLE_ERROR_TILEVIEW_NOT_FOUND__SERVER)) {
-                ProtoWriter.WriteInt32(((int)(PACKETRESULT.BATTLE_ERROR_TILEVIEW_NOT_FOUND__SERVER)), ctx);
+            else if ((i == PACKETRESULT.UNKNOWN_ENEMY_DROP_ITEM)) {
+                ProtoWriter.WriteInt32(((int)(PACKETRESULT.UNKNOWN_ENEMY_DROP_ITEM)), ctx);
             }
-            else if ((i == PACKETRESULT.BATTLE_ERROR_TILEVIEW_NOT_FOUND_CLIENT)) {
-                ProtoWriter.WriteInt32(((int)(PACKETRESULT.BATTLE_ERROR_TILEVIEW_NOT_FOUND_CLIENT)), ctx);
+            else if ((i == PACKETRESULT.BEFORE_STAGE_NOT_CLEARED)) {
+                ProtoWriter.WriteInt32(((int)(PACKETRESULT.BEFORE_STAGE_NOT_CLEARED)), ctx);
             }
-            else if ((i == PACKETRESULT.BATTLE_ERROR_WAVE_DATA_NOT_FOUND)) {
-                ProtoWriter.WriteInt32(((int)(PACKETRESULT.BATTLE_ERROR_WAVE_DATA_NOT_FOUND)), ctx);
+            else if ((i == PACKETRESULT.ENEMY_DROP_ITEM_LIMIT_OVER)) {
+                ProtoWriter.WriteInt32(((int)(PACKETRESULT.ENEMY_DROP_ITEM_LIMIT_OVER)), ctx);
             }
-            else if ((i == PACKETRESULT.BATTLE_ERROR_BATTLE_DATA_NOT_FOUND)) {
-                ProtoWriter.WriteInt32(((int)(PACKETRESULT.BATTLE_ERROR_BATTLE_DATA_NOT_FOUND)), ctx);
+            else if ((i == PACKETRESULT.ALREADY_ENTER_TRAINING)) {
+                ProtoWriter.WriteInt32(((int)(PACKETRESULT.ALREADY_ENTER_TRAINING)), ctx);
             }
-            else if ((i == PACKETRESULT.BATTLE_ERROR_UNIT_DATA_NOT_FOUND)) {
-                ProtoWriter.WriteInt32(((int)(PACKETRESULT.BATTLE_ERROR_UNIT_DATA_NOT_FOUND)), ctx);
+            else if ((i == PACKETRESULT.TRAINING_STATUS_IS_NOT_TRAINING)) {
+                ProtoWriter.WriteInt32(((int)(PACKETRESULT.TRAINING_STATUS_IS_NOT_TRAINING)), ctx);
             }
-            else if ((i == PACKETRESULT.BATTLE_ERROR_HUNTINGZONE_DATA_NOT_FOUND)) {
-                ProtoWriter.WriteInt32(((int)(PACKETRESULT.BATTLE_ERROR_HUNTINGZONE_DATA_NOT_FOUND)), ctx);
+            else if ((i == PACKETRESULT.IMPOSSIBLE_TRAINING_CHARACTER_LEVEL)) {
+                ProtoWriter.WriteInt32(((int)(PACKETRESULT.IMPOSSIBLE_TRAINING_CHARACTER_LEVEL)), ctx);
             }
-            else if ((i == PACKETRESULT.BATTLE_ERROR_EPIC_DUNGEON_DATA_NOT_FOUND)) {
-                ProtoWriter.WriteInt32(((int)(PACKETRESULT.BATTLE_ERROR_EPIC_DUNGEON_DATA_NOT_FOUND)), ctx);
+            else if ((i == PACKETRESULT.SKILLPOINT_NOT_ENOUGH)) {
+                ProtoWriter.WriteInt32(((int)(PACKETRESULT.SKILLPOINT_NOT_ENOUGH)), ctx);
             }
-            else if ((i == PACKETRESULT.BATTLE_ERROR_DUNGEON_PROGRESS_DATA_NOT_FOUND)) {
-                ProtoWriter.WriteInt32(((int)(PACKETRESULT.BATTLE_ERROR_DUNGEON_PROGRESS_DATA_NOT_FOUND)), ctx);
+            else if ((i == PACKETRESULT.ALREADY_LEARNED_SKILL)) {
+                ProtoWriter.WriteInt32(((int)(PACKETRESULT.ALREADY_LEARNED_SKILL)), ctx);
             }
-            else if ((i == PACKETRESULT.BATTLE_ERROR_UNIT_DATA_DUEL_NOT_FOUND)) {
-                ProtoWriter.WriteInt32(((int)(PACKETRESULT.BATTLE_ERROR_UNIT_DATA_DUEL_NOT_FOUND)), ctx);
+            else if ((i == PACKETRESULT.ACTIVE_LEVEL_IS_OVER)) {
+                ProtoWriter.WriteInt32(((int)(PACKETRESULT.ACTIVE_LEVEL_IS_OVER)), ctx);
             }
-            else if ((i == PACKETRESULT.BATTLE_ERROR_TUTORIAL_DATA_NOT_FOUND)) {
-                ProtoWriter.WriteInt32(((int)(PACKETRESULT.BATTLE_ERROR_TUTORIAL_DATA_NOT_FOUND)), ctx);
+            else if ((i == PACKETRESULT.DUPLICATED_LEADING_SKILL)) {
+                ProtoWriter.WriteInt32(((int)(PACKETRESULT.DUPLICATED_LEADING_SKILL)), ctx);
             }
-            else if ((i == PACKETRESULT.BATTLE_ERROR_DUEL_DATA_NOT_FOUND)) {
-                ProtoWriter.WriteInt32(((int)(PACKETRESULT.BATTLE_ERROR_DUEL_DATA_NOT_FOUND)), ctx);
+            else if ((i == PACKETRESULT.NOT_LEARN_LEADINGSKILL)) {
+                ProtoWriter.WriteInt32(((int)(PACKETRESULT.NOT_LEARN_LEADINGSKILL)), ctx);
             }
-            else if ((i == PACKETRESULT.BATTLE_FAIL_DUNGEON_QUEST_NULL)) {
-                ProtoWriter.WriteInt32(((int)(PACKETRESULT.BATTLE_FAIL_DUNGEON_QUEST_NULL)), ctx);
+            else if ((i == PACKETRESULT.SKILL_POINT_NOT_MATCHED)) {
+                ProtoWriter.WriteInt32(((int)(PACKETRESULT.SKILL_POINT_NOT_MATCHED)), ctx);
             }
-            else if ((i == PACKETRESULT.BATTLE_FAIL_DUNGEON_INFO_NULL)) {
-                ProtoWriter.WriteInt32(((int)(PACKETRESULT.BATTLE_FAIL_DUNGEON_INFO_NULL)), ctx);
+            else if ((i == PACKETRESULT.SKILL_CATEGORY_NOT_MATCHED)) {
+                ProtoWriter.WriteInt32(((int)(PACKETRESULT.SKILL_CATEGORY_NOT_MATCHED)), ctx);
             }
-            else if ((i == PACKETRESULT.BATTLE_FAIL_DUNGEON_INFO_NOT_FOUND)) {
-                ProtoWriter.WriteInt32(((int)(PACKETRESULT.BATTLE_FAIL_DUNGEON_INFO_NOT_FOUND)), ctx);
+            else if ((i == PACKETRESULT.SKILL_CHARACTERID_NOT_MATCHED)) {
+                ProtoWriter.WriteInt32(((int)(PACKETRESULT.SKILL_CHARACTERID_NOT_MATCHED)), ctx);
             }
-            else if ((i == PACKETRESULT.BATTLE_FAIL_INVALID_DUNGEON_INFO)) {
-                ProtoWriter.WriteInt32(((int)(PACKETRESULT.BATTLE_FAIL_INVALID_DUNGEON_INFO)), ctx);
+            else if ((i == PACKETRESULT.QUEST_STATUS_IS_NOT_STANBY)) {
+                ProtoWriter.WriteInt32(((int)(PACKETRESULT.QUEST_STATUS_IS_NOT_STANBY)), ctx);
             }
-            else if ((i == PACKETRESULT.BATTLE_FAIL_WAVE_THREAD_CREATE)) {
-                ProtoWriter.WriteInt32(((int)(PACKETRESULT.BATTLE_FAIL_WAVE_THREAD_CREATE)), ctx);
+            else if ((i == PACKETRESULT.ITEM_SELL_COUNT_NOT_ENOUGH)) {
+                ProtoWriter.WriteInt32(((int)(PACKETRESULT.ITEM_SELL_COUNT_NOT_ENOUGH)), ctx);
             }
-            else if ((i == PACKETRESULT.BATTLE_FAIL_WAVE_THREAD_IS_NULL)) {
-                ProtoWriter.WriteInt32(((int)(PACKETRESULT.BATTLE_FAIL_WAVE_THREAD_IS_NULL)), ctx);
+            else if ((i == PACKETRESULT.IMPOSSIBLE_REINFORCE_ITEM)) {
+                ProtoWriter.WriteInt32(((int)(PACKETRESULT.IMPOSSIBLE_REINFORCE_ITEM)), ctx);
             }
-            else if ((i == PACKETRESULT.BATTLE_FAIL_WAVE_NOT_FOUND)) {
-                ProtoWriter.WriteInt32(((int)(PACKETRESULT.BATTLE_FAIL_WAVE_NOT_FOUND)), ctx);
+            else if ((i == PACKETRESULT.IMPOSSIBLE_MATERIAL_ITEM)) {
+                ProtoWriter.WriteInt32(((int)(PACKETRESULT.IMPOSSIBLE_MATERIAL_ITEM)), ctx);
             }
-            else if ((i == PACKETRESULT.BATTLE_FAIL_WAVE_SUCCESS)) {
-                ProtoWriter.WriteInt32(((int)(PACKETRESULT.BATTLE_FAIL_WAVE_SUCCESS)), ctx);
+            else if ((i == PACKETRESULT.REINFORCE_ITEM_ISLOCK)) {
+                ProtoWriter.WriteInt32(((int)(PACKETRESULT.REINFORCE_ITEM_ISLOCK)), ctx);
             }
-            else if ((i == PACKETRESULT.BATTLE_FAIL_WAVE_COUNT_INDEX)) {
-                ProtoWriter.WriteInt32(((int)(PACKETRESULT.BATTLE_FAIL_WAVE_COUNT_INDEX)), ctx);
+            else if ((i == PACKETRESULT.REINFORCE_ITEM_MAXIMUN_REINFORCENUM)) {
+                ProtoWriter.WriteInt32(((int)(PACKETRESULT.REINFORCE_ITEM_MAXIMUN_REINFORCENUM)), ctx);
             }
-            else if ((i == PACKETRESULT.BATTLE_FAIL_NOT_PARTY_BATTLE)) {
-                ProtoWriter.WriteInt32(((int)(PACKETRESULT.BATTLE_FAIL_NOT_PARTY_BATTLE)), ctx);
+            else if ((i == PACKETRESULT.DIFFERENT_ITEMCOLUMNTYPE)) {
+                ProtoWriter.WriteInt32(((int)(PACKETRESULT.DIFFERENT_ITEMCOLUMNTYPE)), ctx);
             }
-            else if ((i == PACKETRESULT.BATTLE_FAIL_CAN_NOT_MOVE)) {
-                ProtoWriter.WriteInt32(((int)(PACKETRESULT.BATTLE_FAIL_CAN_NOT_MOVE)), ctx);
+            else if ((i == PACKETRESULT.ENTERED_PRESET_IS_NOT_MATCHED)) {
+                ProtoWriter.WriteInt32(((int)(PACKETRESULT.ENTERED_PRESET_IS_NOT_MATCHED)), ctx);
             }
-            else if ((i == PACKETRESULT.BATTLE_FAIL_PARTY_BATTLE_READY_NOT_FOUND)) {
-                ProtoWriter.WriteInt32(((int)(PACKETRESULT.BATTLE_FAIL_PARTY_BATTLE_READY_NOT_FOUND)), ctx);
+            else if ((i == PACKETRESULT.TAKEGOLD_IS_UNDER_THAN_KILLINFO)) {
+                ProtoWriter.WriteInt32(((int)(PACKETRESULT.TAKEGOLD_IS_UNDER_THAN_KILLINFO)), ctx);
             }
-            else if ((i == PACKETRESULT.BATTLE_FAIL_PARTY_BATTLE_START_NOT_FOUND)) {
-                ProtoWriter.WriteInt32(((int)(PACKETRESULT.BATTLE_FAIL_PARTY_BATTLE_START_NOT_FOUND)), ctx);
+            else if ((i == PACKETRESULT.TAKEGOLD_IS_OVER_THAN_KILLINFO)) {
+                ProtoWriter.WriteInt32(((int)(PACKETRESULT.TAKEGOLD_IS_OVER_THAN_KILLINFO)), ctx);
             }
-            else if ((i == PACKETRESULT.BATTLE_FAIL_PARTY_BATTLE_ACT_NOT_FOUND)) {
-                ProtoWriter.WriteInt32(((int)(PACKETRESULT.BATTLE_FAIL_PARTY_BATTLE_ACT_NOT_FOUND)), ctx);
+            else if ((i == PACKETRESULT.DIFFERENT_TAKESEXPSUM_AND_TAKEEXP)) {
+                ProtoWriter.WriteInt32(((int)(PACKETRESULT.DIFFERENT_TAKESEXPSUM_AND_TAKEEXP)), ctx);
             }
-            else if ((i == PACKETRESULT.BATTLE_FAIL_TURN_STATE_IS_NULL)) {
-                ProtoWriter.WriteInt32(((int)(PACKETRESULT.BATTLE_FAIL_TURN_STATE_IS_NULL)), ctx);
+            else if ((i == PACKETRESULT.LASTE_CLEARDED_STAGE_IS_NOT_UNLOCKED)) {
+                ProtoWriter.WriteInt32(((int)(PACKETRESULT.LASTE_CLEARDED_STAGE_IS_NOT_UNLOCKED)), ctx);
             }
-            else if ((i == PACKETRESULT.BATTLE_FAIL_TURN_QUEUE_NOT_OPEN)) {
-                ProtoWriter.WriteInt32(((int)(PACKETRESULT.BATTLE_FAIL_TURN_QUEUE_NOT_OPEN)), ctx);
+            else if ((i == PACKETRESULT.CLEAR_REWARD_INFO_IS_NONE)) {
+                ProtoWriter.WriteInt32(((int)(PACKETRESULT.CLEAR_REWARD_INFO_IS_NONE)), ctx);
             }
-            else if ((i == PACKETRESULT.BATTLE_FAIL_AUTO_BATTLE_NOT_FOUND)) {
-                ProtoWriter.WriteInt32(((int)(PACKETRESULT.BATTLE_FAIL_AUTO_BATTLE_NOT_FOUND)), ctx);
+            else if ((i == PACKETRESULT.ALREADY_TAKED_CLEAR_REWARD)) {
+                ProtoWriter.WriteInt32(((int)(PACKETRESULT.ALREADY_TAKED_CLEAR_REWARD)), ctx);
             }
-            else if ((i == PACKETRESULT.BATTLE_FAIL_TITLE_DATA_NOT_FOUND)) {
-                ProtoWriter.WriteInt32(((int)(PACKETRESULT.BATTLE_FAIL_TITLE_DATA_NOT_FOUND)), ctx);
+            else if ((i == PACKETRESULT.SLOT_IS_NOT_EMPTY)) {
+                ProtoWriter.WriteInt32(((int)(PACKETRESULT.SLOT_IS_NOT_EMPTY)), ctx);
             }
-            else if ((i == PACKETRESULT.BATTLE_FAIL_CREATOR_DATA_NOT_FOUND)) {
-                ProtoWriter.WriteInt32(((int)(PACKETRESULT.BATTLE_FAIL_CREATOR_DATA_NOT_FOUND)), ctx);
+            else if ((i == PACKETRESULT.HAVE_SLOT_IS_EMPTY)) {
+                ProtoWriter.WriteInt32(((int)(PACKETRESULT.HAVE_SLOT_IS_EMPTY)), ctx);
             }
-            else if ((i == PACKETRESULT.BATTLE_ERROR_PARTY_BATTLE_READY_IN_LOOP)) {
-                ProtoWriter.WriteInt32(((int)(PACKETRESULT.BATTLE_ERROR_PARTY_BATTLE_READY_IN_LOOP)), ctx);
+            else if ((i == PACKETRESULT.HAVE_SLOT_OVER)) {
+                ProtoWriter.WriteInt32(((int)(PACKETRESULT.HAVE_SLOT_OVER)), ctx);
             }
-            else if ((i == PACKETRESULT.BATTLE_ERROR_PARTY_EFFECT_LIST)) {
-                ProtoWriter.WriteInt32(((int)(PACKETRESULT.BATTLE_ERROR_PARTY_EFFECT_LIST)), ctx);
+            else if ((i == PACKETRESULT.IS_FIRST_CHARCTER_SLOT)) {
+                ProtoWriter.WriteInt32(((int)(PACKETRESULT.IS_FIRST_CHARCTER_SLOT)), ctx);
             }
-            else if ((i == PACKETRESULT.BATTLE_ERROR_STAGE_CHECK_API_NOT_FOUND)) {
-                ProtoWriter.WriteInt32(((int)(PACKETRESULT.BATTLE_ERROR_STAGE_CHECK_API_NOT_FOUND)), ctx);
+            else if ((i == PACKETRESULT.SLOT_IS_MAX)) {
+                ProtoWriter.WriteInt32(((int)(PACKETRESULT.SLOT_IS_MAX)), ctx);
             }
-            else if ((i == PACKETRESULT.BATTLE_ERROR_STAGE_BATTLE_RESULT_NOT_FOUND)) {
-                ProtoWriter.WriteInt32(((int)(PACKETRESULT.BATTLE_ERROR_STAGE_BATTLE_RESULT_NOT_FOUND)), ctx);
+            else if ((i == PACKETRESULT.SLOT_IS_EMPTY)) {
+                ProtoWriter.WriteInt32(((int)(PACKETRESULT.SLOT_IS_EMPTY)), ctx);
             }
-            else if ((i == PACKETRESULT.BATTLE_ERROR_STAGE_CLEAR_REWARD_GET_FAIL)) {
-                ProtoWriter.WriteInt32(((int)(PACKETRESULT.BATTLE_ERROR_STAGE_CLEAR_REWARD_GET_FAIL)), ctx);
+            else if ((i == PACKETRESULT.SELECTED_CHARACTER_CAN_NOT_DELETE)) {
+                ProtoWriter.WriteInt32(((int)(PACKETRESULT.SELECTED_CHARACTER_CAN_NOT_DELETE)), ctx);
             }
-            else if ((i == PACKETRESULT.BATTLE_ERROR_NOT_FOUND_DUNGEON_BOSS_MISSION)) {
-                ProtoWriter.WriteInt32(((int)(PACKETRESULT.BATTLE_ERROR_NOT_FOUND_DUNGEON_BOSS_MISSION)), ctx);
+            else if ((i == PACKETRESULT.CHARACTER_MUST_HAVE_ONE_MORE)) {
+                ProtoWriter.WriteInt32(((int)(PACKETRESULT.CHARACTER_MUST_HAVE_ONE_MORE)), ctx);
             }
-            else if ((i == PACKETRESULT.BATTLE_ERROR_SKILL_QUICKSLOT_NOT_FOUND)) {
-                ProtoWriter.WriteInt32(((int)(PACKETRESULT.BATTLE_ERROR_SKILL_QUICKSLOT_NOT_FOUND)), ctx);
+            else if ((i == PACKETRESULT.IMPOSSIBLE_REEVALUATE_ITEM)) {
+                ProtoWriter.WriteInt32(((int)(PACKETRESULT.IMPOSSIBLE_REEVALUATE_ITEM)), ctx);
             }
-            else if ((i == PACKETRESULT.BATTLE_ERROR_QUICKSLOT_WAIT_TURN_NOT_FOUND)) {
-                ProtoWriter.WriteInt32(((int)(PACKETRESULT.BATTLE_ERROR_QUICKSLOT_WAIT_TURN_NOT_FOUND)), ctx);
+            else if ((i == PACKETRESULT.EVOLUTION_ITEM_GRADE_IS_S)) {
+                ProtoWriter.WriteInt32(((int)(PACKETRESULT.EVOLUTION_ITEM_GRADE_IS_S)), ctx);
             }
-            else if ((i == PACKETRESULT.INVALID_DUNGEON_INFO)) {
-                ProtoWriter.WriteInt32(((int)(PACKETRESULT.INVALID_DUNGEON_INFO)), ctx);
+            else if ((i == PACKETRESULT.REINFORCE_IS_NOT_FIVE)) {
+                ProtoWriter.WriteInt32(((int)(PACKETRESULT.REINFORCE_IS_NOT_FIVE)), ctx);
             }
-            else if ((i == PACKETRESULT.EPIC_DUNGEON_USE_COUNT_OVER)) {
-                ProtoWriter.WriteInt32(((int)(PACKETRESULT.EPIC_DUNGEON_USE_COUNT_OVER)), ctx);
+            else if ((i == PACKETRESULT.EVOLUTION_ID_DOSE_NOT_EXISTS)) {
+                ProtoWriter.WriteInt32(((int)(PACKETRESULT.EVOLUTION_ID_DOSE_NOT_EXISTS)), ctx);
             }
-            else if ((i == PACKETRESULT.BATTLE_FAIL_PARTY_BATTLE_NOT_FOUND)) {
-                ProtoWriter.WriteInt32(((int)(PACKETRESULT.BATTLE_FAIL_PARTY_BATTLE_NOT_FOUND)), ctx);
+            else if ((i == PACKETRESULT.IS_NOT_AVAILABLE_LEVEL)) {
+                ProtoWriter.WriteInt32(((int)(PACKETRESULT.IS_NOT_AVAILABLE_LEVEL)), ctx);
             }
-            else if ((i == PACKETRESULT.BATTLE_FAIL_CAN_NOT_MOVE_1)) {
-                ProtoWriter.WriteInt32(((int)(PACKETRESULT.BATTLE_FAIL_CAN_NOT_MOVE_1)), ctx);
+            else if ((i == PACKETRESULT.ALREADY_SYNAPSE_EQUIPPED)) {
+                ProtoWriter.WriteInt32(((int)(PACKETRESULT.ALREADY_SYNAPSE_EQUIPPED)), ctx);
             }
-            else if ((i == PACKETRESULT.BATTLE_FAIL_CAN_NOT_MOVE_2)) {
-                ProtoWriter.WriteInt32(((int)(PACKETRESULT.BATTLE_FAIL_CAN_NOT_MOVE_2)), ctx);
+            else if ((i == PACKETRESULT.ALREADY_SYNAPSE_CLEAR)) {
+                ProtoWriter.WriteInt32(((int)(PACKETRESULT.ALREADY_SYNAPSE_CLEAR)), ctx);
             }
-            else if ((i == PACKETRESULT.BATTLE_FAIL_CAN_NOT_MOVE_3)) {
-                ProtoWriter.WriteInt32(((int)(PACKETRESULT.BATTLE_FAIL_CAN_NOT_MOVE_3)), ctx);
+            else if ((i == PACKETRESULT.ALREADY_ANOTHER_SYNAPSE_EQUIPPED)) {
+                ProtoWriter.WriteInt32(((int)(PACKETRESULT.ALREADY_ANOTHER_SYNAPSE_EQUIPPED)), ctx);
             }
-            else if ((i == PACKETRESULT.BATTLE_FAIL_TILEVIEW_COUNT_NOTHING)) {
-                ProtoWriter.WriteInt32(((int)(PACKETRESULT.BATTLE_FAIL_TILEVIEW_COUNT_NOTHING)), ctx);
+            else if ((i == PACKETRESULT.NOT_OPEN_SYNAPSE_SLOT)) {
+                ProtoWriter.WriteInt32(((int)(PACKETRESULT.NOT_OPEN_SYNAPSE_SLOT)), ctx);
             }
-            else if ((i == PACKETRESULT.DB_ERROR_BATTLE_SYNC_COMPLETE)) {
-                ProtoWriter.WriteInt32(((int)(PACKETRESULT.DB_ERROR_BATTLE_SYNC_COMPLETE)), ctx);
+            else if ((i == PACKETRESULT.NOT_MATCHED_CATEGORY)) {
+                ProtoWriter.WriteInt32(((int)(PACKETRESULT.NOT_MATCHED_CATEGORY)), ctx);
             }
-            else if ((i == PACKETRESULT.DB_ERROR_BATTLE_SYNC_FAIL)) {
-                ProtoWriter.WriteInt32(((int)(PACKETRESULT.DB_ERROR_BATTLE_SYNC_FAIL)), ctx);
+            else if ((i == PACKETRESULT.NOT_SLOT_OPEN_LEVEL)) {
+                ProtoWriter.WriteInt32(((int)(PACKETRESULT.NOT_SLOT_OPEN_LEVEL)), ctx);
             }
-            else if ((i == PACKETRESULT.BATTLE_FAIL_STAGE_NOT_FOUND)) {
-                ProtoWriter.WriteInt32(((int)(PACKETRESULT.BATTLE_FAIL_STAGE_NOT_FOUND)), ctx);
+            else if ((i == PACKETRESULT.SYNAPSE_COUNT_NOT_ENOUGH)) {
+                ProtoWriter.WriteInt32(((int)(PACKETRESULT.SYNAPSE_COUNT_NOT_ENOUGH)), ctx);
             }
-            else if ((i == PACKETRESULT.BATTLE_ERROR_WAVE_NOT_EQUAL)) {
-                ProtoWriter.WriteInt32(((int)(PACKETRESULT.BATTLE_ERROR_WAVE_NOT_EQUAL)), ctx);
+            else if ((i == PACKETRESULT.SYNAPSE_ALREADY_MAX_LEVEL)) {
+                ProtoWriter.WriteInt32(((int)(PACKETRESULT.SYNAPSE_ALREADY_MAX_LEVEL)), ctx);
             }
-            else if ((i == PACKETRESULT.BATTLE_FAIL_STAGE_DATA_NOT_FOUND)) {
-                ProtoWriter.WriteInt32(((int)(PACKETRESULT.BATTLE_FAIL_STAGE_DATA_NOT_FOUND)), ctx);
+            else if ((i == PACKETRESULT.SYNAPSE_EVOLUTION_LEVEL_IS_MAX)) {
+                ProtoWriter.WriteInt32(((int)(PACKETRESULT.SYNAPSE_EVOLUTION_LEVEL_IS_MAX)), ctx);
             }
-            else if ((i == PACKETRESULT.INVALID_PARAMETERS)) {
-                ProtoWriter.WriteInt32(((int)(PACKETRESULT.INVALID_PARAMETERS)), ctx);
+            else if ((i == PACKETRESULT.UNKNOW_SYNAPSE_MATERIAL)) {
+                ProtoWriter.WriteInt32(((int)(PACKETRESULT.UNKNOW_SYNAPSE_MATERIAL)), ctx);
             }
-            else if ((i == PACKETRESULT.VALIDATION_FAIL_STAGE_COST_FULL)) {
-                ProtoWriter.WriteInt32(((int)(PACKETRESULT.VALIDATION_FAIL_STAGE_COST_FULL)), ctx);
+            else if ((i == PACKETRESULT.SYNAOSESLOT_PERIOD_LEFT)) {
+                ProtoWriter.WriteInt32(((int)(PACKETRESULT.SYNAOSESLOT_PERIOD_LEFT)), ctx);
             }
-            else if ((i == PACKETRESULT.VALIDATION_FAIL_ALREADY_PARTY_JOIN)) {
-                ProtoWriter.WriteInt32(((int)(PACKETRESULT.VALIDATION_FAIL_ALREADY_PARTY_JOIN)), ctx);
+            else if ((i == PACKETRESULT.NOT_SALE_SLOT_ID)) {
+                ProtoWriter.WriteInt32(((int)(PACKETRESULT.NOT_SALE_SLOT_ID)), ctx);
             }
-            else if ((i == PACKETRESULT.VALIDATION_FAIL_INVALID_PARTY_LEAVE)) {
-                ProtoWriter.WriteInt32(((int)(PACKETRESULT.VALIDATION_FAIL_INVALID_PARTY_LEAVE)), ctx);
+            else if ((i == PACKETRESULT.ALREADY_FRIEND)) {
+                ProtoWriter.WriteInt32(((int)(PACKETRESULT.ALREADY_FRIEND)), ctx);
             }
-            else if ((i == PACKETRESULT.VALIDATION_FAIL_WARP_GEM_CHECK)) {
-                ProtoWriter.WriteInt32(((int)(PACKETRESULT.VALIDATION_FAIL_WARP_GEM_CHECK)), ctx);
+            else if ((i == PACKETRESULT.FRIEND_REQUESTLIST_MAX)) {
+                ProtoWriter.WriteInt32(((int)(PACKETRESULT.FRIEND_REQUESTLIST_MAX)), ctx);
             }
-            else if ((i == PACKETRESULT.VALIDATION_FAIL_PARTY_OWNER_ERROR)) {
-                ProtoWriter.WriteInt32(((int)(PACKETRESULT.VALIDATION_FAIL_PARTY_OWNER_ERROR)), ctx);
+            else if ((i == PACKETRESULT.ALREADY_FRIEND_REQUEST)) {
+                ProtoWriter.WriteInt32(((int)(PACKETRESULT.ALREADY_FRIEND_REQUEST)), ctx);
             }
-            else if ((i == PACKETRESULT.VALIDATION_FAIL_PARTY_MEMBER_ERROR)) {
-                ProtoWriter.WriteInt32(((int)(PACKETRESULT.VALIDATION_FAIL_PARTY_MEMBER_ERROR)), ctx);
+            else if ((i == PACKETRESULT.RECIVE_FRIEND_RECEIVELIST_MAX)) {
+                ProtoWriter.WriteInt32(((int)(PACKETRESULT.RECIVE_FRIEND_RECEIVELIST_MAX)), ctx);
             }
-            else if ((i == PACKETRESULT.VALIDATION_FAIL_MY_TIME_DIFF)) {
-                ProtoWriter.WriteInt32(((int)(PACKETRESULT.VALIDATION_FAIL_MY_TIME_DIFF)), ctx);
+            else if ((i == PACKETRESULT.FRIEND_NOT_HAVE_RECIVELIST)) {
+                ProtoWriter.WriteInt32(((int)(PACKETRESULT.FRIEND_NOT_HAVE_RECIVELIST)), ctx);
             }
-            else if ((i == PACKETRESULT.VALIDATION_FAIL_SETUP_STIGMA_ERROR)) {
-                ProtoWriter.WriteInt32(((int)(PACKETRESULT.VALIDATION_FAIL_SETUP_STIGMA_ERROR)), ctx);
+            else if ((i == PACKETRESULT.FRIEND_LIST_MAX)) {
+                ProtoWriter.WriteInt32(((int)(PACKETRESULT.FRIEND_LIST_MAX)), ctx);
             }
-            else if ((i == PACKETRESULT.VALIDATION_FAIL_ENEMY_TIME_DIFF)) {
-                ProtoWriter.WriteInt32(((int)(PACKETRESULT.VALIDATION_FAIL_ENEMY_TIME_DIFF)), ctx);
+            else if ((i == PACKETRESULT.ACCEPT_FRIEND_FRIENDLIST_MAX)) {
+                ProtoWriter.WriteInt32(((int)(PACKETRESULT.ACCEPT_FRIEND_FRIENDLIST_MAX)), ctx);
             }
-            else if ((i == PACKETRESULT.VALIDATION_FAIL_CASTING_TIME_ERROR)) {
-                ProtoWriter.WriteInt32(((int)(PACKETRESULT.VALIDATION_FAIL_CASTING_TIME_ERROR)), ctx);
+            else if ((i == PACKETRESULT.NOT_FRIENDS)) {
+                ProtoWriter.WriteInt32(((int)(PACKETRESULT.NOT_FRIENDS)), ctx);
             }
-            else if ((i == PACKETRESULT.VALIDATION_FAIL_TELEPORT_DIFF)) {
-                ProtoWriter.WriteInt32(((int)(PACKETRESULT.VALIDATION_FAIL_TELEPORT_DIFF)), ctx);
+            else if ((i == PACKETRESULT.FRIEND_NOT_HAVE_REQUSETLIST)) {
+                ProtoWriter.WriteInt32(((int)(PACKETRESULT.FRIEND_NOT_HAVE_REQUSETLIST)), ctx);
             }
-            else if ((i == PACKETRESULT.VALIDATION_FAIL_TURN_STATE_OVER_STEP)) {
-                ProtoWriter.WriteInt32(((int)(PACKETRESULT.VALIDATION_FAIL_TURN_STATE_OVER_STEP)), ctx);
+            else if ((i == PACKETRESULT.DUPLICATE_ROOM_GUID)) {
+                ProtoWriter.WriteInt32(((int)(PACKETRESULT.DUPLICATE_ROOM_GUID)), ctx);
             }
-            else if ((i == PACKETRESULT.VALIDATION_FAIL_MOVE_POINT_OVER)) {
-                ProtoWriter.WriteInt32(((int)(PACKETRESULT.VALIDATION_FAIL_MOVE_POINT_OVER)), ctx);
+            else if ((i == PACKETRESULT.ROOM_GUID_NOT_FOUNDED)) {
+                ProtoWriter.WriteInt32(((int)(PACKETRESULT.ROOM_GUID_NOT_FOUNDED)), ctx);
             }
-            else if ((i == PACKETRESULT.VALIDATION_FAIL_MOVE_BATTLE_END)) {
-                ProtoWriter.WriteInt32(((int)(PACKETRESULT.VALIDATION_FAIL_MOVE_BATTLE_END)), ctx);
+            else if ((i == PACKETRESULT.PLAYER_ENTER_INFO_NOT_FOUNDED)) {
+                ProtoWriter.WriteInt32(((int)(PACKETRESULT.PLAYER_ENTER_INFO_NOT_FOUNDED)), ctx);
             }
-            else if ((i == PACKETRESULT.VALIDATION_FAIL_MONSTER_BATTLE_NEXT_STAGE_DISABLE)) {
-                ProtoWriter.WriteInt32(((int)(PACKETRESULT.VALIDATION_FAIL_MONSTER_BATTLE_NEXT_STAGE_DISABLE)), ctx);
+            else if ((i == PACKETRESULT.ALREADY_MAX_EXTENDED_INVEN)) {
+                ProtoWriter.WriteInt32(((int)(PACKETRESULT.ALREADY_MAX_EXTENDED_INVEN)), ctx);
             }
-            else if ((i == PACKETRESULT.VALIDATION_FAIL_ENEMY_DROP_GOLD)) {
-                ProtoWriter.WriteInt32(((int)(PACKETRESULT.VALIDATION_FAIL_ENEMY_DROP_GOLD)), ctx);
+            else if ((i == PACKETRESULT.NOT_ENOUGH_RESEARCH_TIME)) {
+                ProtoWriter.WriteInt32(((int)(PACKETRESULT.NOT_ENOUGH_RESEARCH_TIME)), ctx);
             }
-            else if ((i == PACKETRESULT.VALIDATION_FAIL_ENEMY_DROP_BOMB)) {
-                ProtoWriter.WriteInt32(((int)(PACKETRESULT.VALIDATION_FAIL_ENEMY_DROP_BOMB)), ctx);
+            else if ((i == PACKETRESULT.NOT_REGISTER_BEFORE_RESEARCH)) {
+                ProtoWriter.WriteInt32(((int)(PACKETRESULT.NOT_REGISTER_BEFORE_RESEARCH)), ctx);
             }
-            else if ((i == PACKETRESULT.VALIDATION_FAIL_ENEMY_DROP_ITEM)) {
-                ProtoWriter.WriteInt32(((int)(PACKETRESULT.VALIDATION_FAIL_ENEMY_DROP_ITEM)), ctx);
+            else if ((i == PACKETRESULT.ALREADY_REGISTERED_RESEARCH)) {
+                ProtoWriter.WriteInt32(((int)(PACKETRESULT.ALREADY_REGISTERED_RESEARCH)), ctx);
             }
-            else if ((i == PACKETRESULT.VALIDATION_FAIL_USER_CASH_USE_ITEM)) {
-                ProtoWriter.WriteInt32(((int)(PACKETRESULT.VALIDATION_FAIL_USER_CASH_USE_ITEM)), ctx);
+            else if ((i == PACKETRESULT.ALREADY_APPLIED_RESEARCH)) {
+                ProtoWriter.WriteInt32(((int)(PACKETRESULT.ALREADY_APPLIED_RESEARCH)), ctx);
             }
-            else if ((i == PACKETRESULT.VALIDATION_FAIL_ITEMCARDBENEFIT_VALID)) {
-                ProtoWriter.WriteInt32(((int)(PACKETRESULT.VALIDATION_FAIL_ITEMCARDBENEFIT_VALID)), ctx);
+            else if ((i == PACKETRESULT.NOT_REGISTERED_RESEARCH)) {
+                ProtoWriter.WriteInt32(((int)(PACKETRESULT.NOT_REGISTERED_RESEARCH)), ctx);
             }
-            else if ((i == PACKETRESULT.VALIDATION_FAIL_GOLD_INSTANCEDUNGEON_STARTTIME)) {
-                ProtoWriter.WriteInt32(((int)(PACKETRESULT.VALIDATION_FAIL_GOLD_INSTANCEDUNGEON_STARTTIME)), ctx);
+            else if ((i == PACKETRESULT.SKIP_BEFORE_RESEARCH)) {
+                ProtoWriter.WriteInt32(((int)(PACKETRESULT.SKIP_BEFORE_RESEARCH)), ctx);
             }
-            else if ((i == PACKETRESULT.VALIDATION_FAIL_GOLD_INSTANCEDUNGEON)) {
-                ProtoWriter.WriteInt32(((int)(PACKETRESULT.VALIDATION_FAIL_GOLD_INSTANCEDUNGEON)), ctx);
+            else if ((i == PACKETRESULT.IS_NOT_MOSTLATE_RESEARCH)) {
+                ProtoWriter.WriteInt32(((int)(PACKETRESULT.IS_NOT_MOSTLATE_RESEARCH)), ctx);
             }
-            else if ((i == PACKETRESULT.VALIDATION_FAIL_ENEMY_DEAD_FAIL)) {
-                ProtoWriter.WriteInt32(((int)(PACKETRESULT.VALIDATION_FAIL_ENEMY_DEAD_FAIL)), ctx);
+            else if ((i == PACKETRESULT.NOT_EQUIP_ITEM)) {
+                ProtoWriter.WriteInt32(((int)(PACKETRESULT.NOT_EQUIP_ITEM)), ctx);
             }
-            else if ((i == PACKETRESULT.VALIDATION_FAIL_TIRERING_MAX)) {
-                ProtoWriter.WriteInt32(((int)(PACKETRESULT.VALIDATION_FAIL_TIRERING_MAX)), ctx);
+            else if ((i == PACKETRESULT.ATTENDANCE_NOT_TIME)) {
+                ProtoWriter.WriteInt32(((int)(PACKETRESULT.ATTENDANCE_NOT_TIME)), ctx);
             }
-            else if ((i == PACKETRESULT.VALIDATION_FAIL_FALLSTONE_MAX)) {
-                ProtoWriter.WriteInt32(((int)(PACKETRESULT.VALIDATION_FAIL_FALLSTONE_MAX)), ctx);
+            else if ((i == PACKETRESULT.ONE_AREA_IS_NOT_ABLE_TO_TRANSFER)) {
+                ProtoWriter.WriteInt32(((int)(PACKETRESULT.ONE_AREA_IS_NOT_ABLE_TO_TRANSFER)), ctx);
             }
-            else if ((i == PACKETRESULT.VALIDATION_FAIL_DUNGEON_BOSSMISSION_COMPLETED)) {
-                ProtoWriter.WriteInt32(((int)(PACKETRESULT.VALIDATION_FAIL_DUNGEON_BOSSMISSION_COMPLETED)), ctx);
+            else if ((i == PACKETRESULT.IS_NO_DIFFERENCE_OF_ONEAREA)) {
+                ProtoWriter.WriteInt32(((int)(PACKETRESULT.IS_NO_DIFFERENCE_OF_ONEAREA)), ctx);
             }
-            else if ((i == PACKETRESULT.VALIDATION_FAIL_DUNGEON_BOSSMISSION_NOSTAR)) {
-                ProtoWriter.WriteInt32(((int)(PACKETRESULT.VALIDATION_FAIL_DUNGEON_BOSSMISSION_NOSTAR)), ctx);
+            else if ((i == PACKETRESULT.DIFFERENT_ITEMTYPE)) {
+                ProtoWriter.WriteInt32(((int)(PACKETRESULT.DIFFERENT_ITEMTYPE)), ctx);
             }
-            else if ((i == PACKETRESULT.VALIDATION_FAIL_DUNGEON_BOSSMISSION_LIMITTIME)) {
-                ProtoWriter.WriteInt32(((int)(PACKETRESULT.VALIDATION_FAIL_DUNGEON_BOSSMISSION_LIMITTIME)), ctx);
+            else if ((i == PACKETRESULT.ITEM_IS_NOT_TRANSFER_MATERIAL)) {
+                ProtoWriter.WriteInt32(((int)(PACKETRESULT.ITEM_IS_NOT_TRANSFER_MATERIAL)), ctx);
             }
-            else if ((i == PACKETRESULT.VALIDATION_FAIL_PK_DELAY)) {
-                ProtoWriter.WriteInt32(((int)(PACKETRESULT.VALIDATION_FAIL_PK_DELAY)), ctx);
+            else if ((i == PACKETRESULT.ITEM_IS_NOT_TOP_GRADE)) {
+                ProtoWriter.WriteInt32(((int)(PACKETRESULT.ITEM_IS_NOT_TOP_GRADE)), ctx);
             }
-            else if ((i == PACKETRESULT.VALIDATION_FAIL_PK_TARGET_NAME)) {
-                ProtoWriter.WriteInt32(((int)(PACKETRESULT.VALIDATION_FAIL_PK_TARGET_NAME)), ctx);
+            else if ((i == PACKETRESULT.MATERIAL_ITEM_IS_D_GRADE)) {
+                ProtoWriter.WriteInt32(((int)(PACKETRESULT.MATERIAL_ITEM_IS_D_GRADE)), ctx);
             }
-            else if ((i == PACKETRESULT.VALIDATION_FAIL_PK_WIN_RANK)) {
-                ProtoWriter.WriteInt32(((int)(PACKETRESULT.VALIDATION_FAIL_PK_WIN_RANK)), ctx);
+            else if ((i == PACKETRESULT.MATERIAL_IS_NOT_MACHED)) {
+                ProtoWriter.WriteInt32(((int)(PACKETRESULT.MATERIAL_IS_NOT_MACHED)), ctx);
             }
-            else if ((i == PACKETRESULT.VALIDATION_FAIL_PK_NEW_LEVEL)) {
-                ProtoWriter.WriteInt32(((int)(PACKETRESULT.VALIDATION_FAIL_PK_NEW_LEVEL)), ctx);
+            else if ((i == PACKETRESULT.RESEND_GIFT)) {
+                ProtoWriter.WriteInt32(((int)(PACKETRESULT.RESEND_GIFT)), ctx);
             }
-            else if ((i == PACKETRESULT.VALIDATION_FAIL_PK_RANK_COUNT)) {
-                ProtoWriter.WriteInt32(((int)(PACKETRESULT.VALIDATION_FAIL_PK_RANK_COUNT)), ctx);
+            else if ((i == PACKETRESULT.RESPONSE_STATUS_ERROR)) {
+                ProtoWriter.WriteInt32(((int)(PACKETRESULT.RESPONSE_STATUS_ERROR)), ctx);
             }
-            else if ((i == PACKETRESULT.VALIDATION_FAIL_PK_WIN_COUNT)) {
-                ProtoWriter.WriteInt32(((int)(PACKETRESULT.VALIDATION_FAIL_PK_WIN_COUNT)), ctx);
+            else if ((i == PACKETRESULT.RESPONSE_RESULT_IS_NONE)) {
+                ProtoWriter.WriteInt32(((int)(PACKETRESULT.RESPONSE_RESULT_IS_NONE)), ctx);
             }
-            else if ((i == PACKETRESULT.VALIDATION_FAIL_PURCHASE_SIGN_INVALID_DATA_COUNT)) {
-                ProtoWriter.WriteInt32(((int)(PACKETRESULT.VALIDATION_FAIL_PURCHASE_SIGN_INVALID_DATA_COUNT)), ctx);
+            else if ((i == PACKETRESULT.RESPONSE_EXCEPTION)) {
+                ProtoWriter.WriteInt32(((int)(PACKETRESULT.RESPONSE_EXCEPTION)), ctx);
             }
-            else if ((i == PACKETRESULT.VALIDATION_FAIL_PURCHASE_SIGN_INVALID_ADDDIA_CHECK)) {
-                ProtoWriter.WriteInt32(((int)(PACKETRESULT.VALIDATION_FAIL_PURCHASE_SIGN_INVALID_ADDDIA_CHECK)), ctx);
+            else if ((i == PACKETRESULT.RESPONSE_RESULT_ERROR)) {
+                ProtoWriter.WriteInt32(((int)(PACKETRESULT.RESPONSE_RESULT_ERROR)), ctx);
             }
-            else if ((i == PACKETRESULT.VALIDATION_FAIL_PASS_ATTENDANCE_CHECK)) {
-                ProtoWriter.WriteInt32(((int)(PACKETRESULT.VALIDATION_FAIL_PASS_ATTENDANCE_CHECK)), ctx);
+            else if ((i == PACKETRESULT.REQUEST_DATA_IS_NONE)) {
+                ProtoWriter.WriteInt32(((int)(PACKETRESULT.REQUEST_DATA_IS_NONE)), ctx);
             }
-            else if ((i == PACKETRESULT.VALIDATION_FAIL_PENDING_QUEST_NOT_FOUND)) {
-                ProtoWriter.WriteInt32(((int)(PACKETRESULT.VALIDATION_FAIL_PENDING_QUEST_NOT_FOUND)), ctx);
+            else if ((i == PACKETRESULT.IS_NOT_SAFETY_STAGE)) {
+                ProtoWriter.WriteInt32(((int)(PACKETRESULT.IS_NOT_SAFETY_STAGE)), ctx);
             }
-            else if ((i == PACKETRESULT.VALIDATION_FAIL_QUEST_NOT_FOUND)) {
-                ProtoWriter.WriteInt32(((int)(PACKETRESULT.VALIDATION_FAIL_QUEST_NOT_FOUND)), ctx);
+            else if ((i == PACKETRESULT.SYNAPSE_INVENTORY_IS_MAX)) {
+                ProtoWriter.WriteInt32(((int)(PACKETRESULT.SYNAPSE_INVENTORY_IS_MAX)), ctx);
             }
-            else if ((i == PACKETRESULT.VALIDATION_FAIL_QUEST_NOT_STARTED)) {
-                ProtoWriter.WriteInt32(((int)(PACKETRESULT.VALIDATION_FAIL_QUEST_NOT_STARTED)), ctx);
+            else if ((i == PACKETRESULT.CASH_IS_MAX)) {
+                ProtoWriter.WriteInt32(((int)(PACKETRESULT.CASH_IS_MAX)), ctx);
             }
-            else if ((i == PACKETRESULT.VALIDATION_FAIL_QUEST_ALREADY_COMPLETED)) {
-                ProtoWriter.WriteInt32(((int)(PACKETRESULT.VALIDATION_FAIL_QUEST_ALREADY_COMPLETED)), ctx);
+            else if ((i == PACKETRESULT.GOLD_IS_MAX)) {
+                ProtoWriter.WriteInt32(((int)(PACKETRESULT.GOLD_IS_MAX)), ctx);
             }
-            else if ((i == PACKETRESULT.VALIDATION_FAIL_DUNGEON_QUEST_COMPLETION_CHECK)) {
-                ProtoWriter.WriteInt32(((int)(PACKETRESULT.VALIDATION_FAIL_DUNGEON_QUEST_COMPLETION_CHECK)), ctx);
+            else if ((i == PACKETRESULT.SOCIALPOINT_IS_MAX)) {
+                ProtoWriter.WriteInt32(((int)(PACKETRESULT.SOCIALPOINT_IS_MAX)), ctx);
             }
-            else if ((i == PACKETRESULT.VALIDATION_FAIL_DUNGEON_QUEST_RANK_CHECK)) {
-                ProtoWriter.WriteInt32(((int)(PACKETRESULT.VALIDATION_FAIL_DUNGEON_QUEST_RANK_CHECK)), ctx);
+            else if ((i == PACKETRESULT.TICKE_IS_MAX)) {
+                ProtoWriter.WriteInt32(((int)(PACKETRESULT.TICKE_IS_MAX)), ctx);
             }
-            else if ((i == PACKETRESULT.VALIDATION_FAIL_DUNGEON_QUEST_CLEARTURN_CHECK)) {
-                ProtoWriter.WriteInt32(((int)(PACKETRESULT.VALIDATION_FAIL_DUNGEON_QUEST_CLEARTURN_CHECK)), ctx);
+            else if ((i == PACKETRESULT.MEDAL_IS_MAX)) {
+                ProtoWriter.WriteInt32(((int)(PACKETRESULT.MEDAL_IS_MAX)), ctx);
             }
-            else if ((i == PACKETRESULT.VALIDATION_FAIL_DUNGEON_QUEST_CHARACTERKILL_CHECK)) {
-                ProtoWriter.WriteInt32(((int)(PACKETRESULT.VALIDATION_FAIL_DUNGEON_QUEST_CHARACTERKILL_CHECK)), ctx);
+            else if ((i == PACKETRESULT.COUPON_IS_MAX)) {
+                ProtoWriter.WriteInt32(((int)(PACKETRESULT.COUPON_IS_MAX)), ctx);
             }
-            else if ((i == PACKETRESULT.VALIDATION_FAIL_DUNGEON_QUEST_SKILLKILL_CHECK)) {
-                ProtoWriter.WriteInt32(((int)(PACKETRESULT.VALIDATION_FAIL_DUNGEON_QUEST_SKILLKILL_CHECK)), ctx);
+            else if ((i == PACKETRESULT.WALLET_IS_MAX)) {
+                ProtoWriter.WriteInt32(((int)(PACKETRESULT.WALLET_IS_MAX)), ctx);
             }
-            else if ((i == PACKETRESULT.VALIDATION_FAIL_DUNGEON_QUEST_PLAYERHEALLESS)) {
-                ProtoWriter.WriteInt32(((int)(PACKETRESULT.VALIDATION_FAIL_DUNGEON_QUEST_PLAYERHEALLESS)), ctx);
+            else if ((i == PACKETRESULT.TICKET_IS_MAXIMUM_VALUE)) {
+                ProtoWriter.WriteInt32(((int)(PACKETRESULT.TICKET_IS_MAXIMUM_VALUE)), ctx);
             }
-            else if ((i == PACKETRESULT.VALIDATION_FAIL_WALLET_INSUFFICIENT)) {
-                ProtoWriter.WriteInt32(((int)(PACKETRESULT.VALIDATION_FAIL_WALLET_INSUFFICIENT)), ctx);
+            else if ((i == PACKETRESULT.ALREADY_BUY)) {
+                ProtoWriter.WriteInt32(((int)(PACKETRESULT.ALREADY_BUY)), ctx);
             }
-            else if ((i == PACKETRESULT.VALIDATION_FAIL_WALLET_CA)) {
-                ProtoWriter.WriteInt32(((int)(PACKETRESULT.VALIDATION_FAIL_WALLET_CA)), ctx);
+            else if ((i == PACKETRESULT.IS_REWARD_PERIOD_REMAINS)) {
+                ProtoWriter.WriteInt32(((int)(PACKETRESULT.IS_REWARD_PERIOD_REMAINS)), ctx);
             }
-            else if ((i == PACKETRESULT.VALIDATION_FAIL_NOT_ENOUGH_MONEY)) {
-                ProtoWriter.WriteInt32(((int)(PACKETRESULT.VALIDATION_FAIL_NOT_ENOUGH_MONEY)), ctx);
+            else if ((i == PACKETRESULT.IS_OVER_BUY_LEVEL)) {
+                ProtoWriter.WriteInt32(((int)(PACKETRESULT.IS_OVER_BUY_LEVEL)), ctx);
             }
-            else if ((i == PACKETRESULT.VALIDATION_FAIL_EXCEED_MONEY)) {
-                ProtoWriter.WriteInt32(((int)(PACKETRESULT.VALIDATION_FAIL_EXCEED_MONEY)), ctx);
+            else if ((i == PACKETRESULT.IS_OVER_FREE_BUY_COUNT)) {
+                ProtoWriter.WriteInt32(((int)(PACKETRESULT.IS_OVER_FREE_BUY_COUNT)), ctx);
             }
-            else if ((i == PACKETRESULT.VALIDATION_FAIL_CASH_USE_ITEM_SIGN_NOT_MATCH)) {
-                ProtoWriter.WriteInt32(((int)(PACKETRESULT.VALIDATION_FAIL_CASH_USE_ITEM_SIGN_NOT_MATCH)), ctx);
+            else if ((i == PACKETRESULT.UNKNOW_ORDERID)) {
+                ProtoWriter.WriteInt32(((int)(PACKETRESULT.UNKNOW_ORDERID)), ctx);
             }
-            else if ((i == PACKETRESULT.VALIDATION_FAIL_PURCHASE_INVALID_DIA)) {
-                ProtoWriter.WriteInt32(((int)(PACKETRESULT.VALIDATION_FAIL_PURCHASE_INVALID_DIA)), ctx);
+            else if ((i == PACKETRESULT.UNKNOW_RECEIPT)) {
+                ProtoWriter.WriteInt32(((int)(PACKETRESULT.UNKNOW_RECEIPT)), ctx);
             }
-            else if ((i == PACKETRESULT.VALIDATION_FAIL_PURCHASE_INVALID_POINT)) {
-                ProtoWriter.WriteInt32(((int)(PACKETRESULT.VALIDATION_FAIL_PURCHASE_INVALID_POINT)), ctx);
+            else if ((i == PACKETRESULT.ALREADY_COMPLETED_STATUS)) {
+                ProtoWriter.WriteInt32(((int)(PACKETRESULT.ALREADY_COMPLETED_STATUS)), ctx);
             }
-            else if ((i == PACKETRESULT.VALIDATION_FAIL_MONSTER_DATA_NOT_FOUND)) {
-                ProtoWriter.WriteInt32(((int)(PACKETRESULT.VALIDATION_FAIL_MONSTER_DATA_NOT_FOUND)), ctx);
+            else if ((i == PACKETRESULT.REQUEST_PARAMETER_IS_NOT_NORMAL)) {
+                ProtoWriter.WriteInt32(((int)(PACKETRESULT.REQUEST_PARAMETER_IS_NOT_NORMAL)), ctx);
             }
-            else if ((i == PACKETRESULT.VALIDATION_FAIL_WANTED_NOT_COMPLETED)) {
-                ProtoWriter.WriteInt32(((int)(PACKETRESULT.VALIDATION_FAIL_WANTED_NOT_COMPLETED)), ctx);
+            else if ((i == PACKETRESULT.CAN_NOT_REVENGE)) {
+                ProtoWriter.WriteInt32(((int)(PACKETRESULT.CAN_NOT_REVENGE)), ctx);
             }
-            else if ((i == PACKETRESULT.VALIDATION_FAIL_WANTED_NOT_FOUND)) {
-                ProtoWriter.WriteInt32(((int)(PACKETRESULT.VALIDATION_FAIL_WANTED_NOT_FOUND)), ctx);
+            else if ((i == PACKETRESULT.DUEL_ENTER_INFO_IS_NONE)) {
+                ProtoWriter.WriteInt32(((int)(PACKETRESULT.DUEL_ENTER_INFO_IS_NONE)), ctx);
             }
-            else if ((i == PACKETRESULT.VALIDATION_FAIL_SEAL_INVALID_USETIME)) {
-                ProtoWriter.WriteInt32(((int)(PACKETRESULT.VALIDATION_FAIL_SEAL_INVALID_USETIME)), ctx);
+            else if ((i == PACKETRESULT.DUEL_RESULT_IS_NOT_MATCH_ON_SERVER)) {
+                ProtoWriter.WriteInt32(((int)(PACKETRESULT.DUEL_RESULT_IS_NOT_MATCH_ON_SERVER)), ctx);
             }
-            else if ((i == PACKETRESULT.VALIDATION_FAIL_SEAL_NO_PLAY_TIME)) {
-                ProtoWriter.WriteInt32(((int)(PACKETRESULT.VALIDATION_FAIL_SEAL_NO_PLAY_TIME)), ctx);
+            else if ((i == PACKETRESULT.DUEL_STATUS_IS_NOT_MATCHED)) {
+                ProtoWriter.WriteInt32(((int)(PACKETRESULT.DUEL_STATUS_IS_NOT_MATCHED)), ctx);
             }
-            else if ((i == PACKETRESULT.VALIDATION_FAIL_SEAL_OTHER_USING_EXIST)) {
-                ProtoWriter.WriteInt32(((int)(PACKETRESULT.VALIDATION_FAIL_SEAL_OTHER_USING_EXIST)), ctx);
+            else if ((i == PACKETRESULT.DUEL_STATUS_IS_NOT_PREPARE)) {
+                ProtoWriter.WriteInt32(((int)(PACKETRESULT.DUEL_STATUS_IS_NOT_PREPARE)), ctx);
             }
-            else if ((i == PACKETRESULT.VALIDATION_FAIL_NOT_EMPTY_POTION_QUICKSLOT_INDEX)) {
-                ProtoWriter.WriteInt32(((int)(PACKETRESULT.VALIDATION_FAIL_NOT_EMPTY_POTION_QUICKSLOT_INDEX)), ctx);
+            else if ((i == PACKETRESULT.AI_MATCHING_FAIL)) {
+                ProtoWriter.WriteInt32(((int)(PACKETRESULT.AI_MATCHING_FAIL)), ctx);
             }
-            else if ((i == PACKETRESULT.VALIDATION_FAIL_INVALID_EQUIPITEM)) {
-                ProtoWriter.WriteInt32(((int)(PACKETRESULT.VALIDATION_FAIL_INVALID_EQUIPITEM)), ctx);
+            else if ((i == PACKETRESULT.REJECTED_DUEL_REVENGE)) {
+                ProtoWriter.WriteInt32(((int)(PACKETRESULT.REJECTED_DUEL_REVENGE)), ctx);
             }
-            else if ((i == PACKETRESULT.VALIDATION_FAIL_INVALID_SERVERTIME)) {
-                ProtoWriter.WriteInt32(((int)(PACKETRESULT.VALIDATION_FAIL_INVALID_SERVERTIME)), ctx);
+            else if ((i == PACKETRESULT.MATCH_USERINFO_IS_NONE)) {
+                ProtoWriter.WriteInt32(((int)(PACKETRESULT.MATCH_USERINFO_IS_NONE)), ctx);
             }
-            else if ((i == PACKETRESULT.VALIDATION_FAIL_INVALID_ROOMPROGRESS_STATE)) {
-                ProtoWriter.WriteInt32(((int)(PACKETRESULT.VALIDATION_FAIL_INVALID_ROOMPROGRESS_STATE)), ctx);
+            else if ((i == PACKETRESULT.MATCH_USER_ENTER_INFO_IS_NONE)) {
+                ProtoWriter.WriteInt32(((int)(PACKETRESULT.MATCH_USER_ENTER_INFO_IS_NONE)), ctx);
             }
-            else if ((i == PACKETRESULT.VALIDATION_FAIL_INVALID_STATIC_ROOMPROGRESS_STATE)) {
-                ProtoWriter.WriteInt32(((int)(PACKETRESULT.VALIDATION_FAIL_INVALID_STATIC_ROOMPROGRESS_STATE)), ctx);
+            else if ((i == PACKETRESULT.UNKOWN_REGTYPE)) {
+                ProtoWriter.WriteInt32(((int)(PACKETRESULT.UNKOWN_REGTYPE)), ctx);
             }
-            else if ((i == PACKETRESULT.VALIDATION_FAIL_REMOVE_GROUND_NOT_FOUND)) {
-                ProtoWriter.WriteInt32(((int)(PACKETRESULT.VALIDATION_FAIL_REMOVE_GROUND_NOT_FOUND)), ctx);
+            else if ((i == PACKETRESULT.ALREADY_INSERTED_REGID)) {
+                ProtoWriter.WriteInt32(((int)(PACKETRESULT.ALREADY_INSERTED_REGID)), ctx);
             }
-            else if ((i == PACKETRESULT.VALIDATION_FAIL_ADD_BUFF_TILEVIEW)) {
-                ProtoWriter.WriteInt32(((int)(PACKETRESULT.VALIDATION_FAIL_ADD_BUFF_TILEVIEW)), ctx);
+            else if ((i == PACKETRESULT.NOT_REGISTERED_ID)) {
+                ProtoWriter.WriteInt32(((int)(PACKETRESULT.NOT_REGISTERED_ID)), ctx);
             }
-            else if ((i == PACKETRESULT.VALIDATION_FAIL_INVILED_BUFFSET_INDEX)) {
-                ProtoWriter.WriteInt32(((int)(PACKETRESULT.VALIDATION_FAIL_INVILED_BUFFSET_INDEX)), ctx);
+            else if ((i == PACKETRESULT.ALREADY_COMPLETE_TUTORIAL)) {
+                ProtoWriter.WriteInt32(((int)(PACKETRESULT.ALREADY_COMPLETE_TUTORIAL)), ctx);
             }
             else {
                 // Any PACKETRESULT value without a branch above throws here instead of being
@@ -616,5 +617,4 @@ namespace ProtoBuf.Meta {
             ProtoWriter.AppendExtensionData(obj, ctx);
         }
     }
-}
 #pragma warning restore 1591

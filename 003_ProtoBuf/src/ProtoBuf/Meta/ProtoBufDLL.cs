@@ -1,6 +1,6 @@
 #pragma warning disable CS1591, CS0612, CS3021, IDE1006
-namespace ProtoBuf.Meta
-{
+using ProtoBuf;
+using ProtoBuf.Meta;
     public sealed partial class ProtoBufDLL : TypeModel
     {
         /// <summary>
@@ -105,5 +105,4 @@ namespace ProtoBuf.Meta
             ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
         }
     }
-}
 #pragma warning restore CS1591, CS0612, CS3021, IDE1006

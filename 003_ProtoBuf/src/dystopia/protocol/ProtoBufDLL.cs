@@ -1,8 +1,6 @@
 using System.Collections.Generic;
 using ProtoBuf;
 using ProtoBuf.Meta;
-namespace dystopia.protocol
-{
   public sealed partial class ProtoBufDLL : TypeModel {
     
     /// <summary>
@@ -45,481 +43,481 @@ namespace dystopia.protocol
                     // of the cases has no effect; only the number-to-name pairs matter.
                     switch (rawValue) {
                         case 0:
-                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.NONE;
+                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.RESULT_OK;
                             break;
                         case -1:
-                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.SERVER_FILE_NOT_EXIST;
+                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.UNKNOWN_ERROR;
                             break;
                         case -2:
-                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.REDIS_NOT_CONNECTED;
+                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.VERSION_IS_LOWER;
                             break;
                         case -3:
-                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.MYSQL_NOT_CONNECTED;
+                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.GAMEDATA_VERSION_IS_NOT_MATCHED;
                             break;
                         case -10:
-                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.DUPLICATED_LOGIN;
+                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.PACKET_ERROR;
                             break;
                         case -11:
-                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.LOGIN_FAIL;
+                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.INVALIDE_PLATFORM_ERROR;
                             break;
                         case -12:
-                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.NOT_LOGINED;
+                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.DB_SELECTION_FAILED;
                             break;
                         case -13:
-                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.INVALID_ID;
+                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.COST_NOT_ENOUGH;
                             break;
                         case -14:
-                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.INVALID_PW;
+                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.COST_LIMIT_OVER;
                             break;
                         case -15:
-                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.TOKEN_ERROR;
+                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.COST_NOT_MATCHED;
                             break;
                         case -16:
-                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.DUPLICATED_ACCOUNT_NAME;
+                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.COST_TYPE_NOT_MATCHED;
                             break;
                         case -17:
-                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.TOKEN_EXPIRED;
+                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.NOT_END_TIME;
                             break;
                         case -18:
-                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.ID_EXIST;
+                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.CHARACTER_STATUS_IS_NOT_NORMAL;
                             break;
                         case -19:
-                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.FB_TOKEN_ERROR;
+                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.STATUS_NOT_ENTER;
                             break;
                         case -20:
-                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.ALREADY_BANNED;
+                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.ABNORMAL_VALUES;
                             break;
                         case -21:
-                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.BAN;
+                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.REQUESTDATA_NOT_MATCHED;
                             break;
                         case -22:
-                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.TOKEN_VALIDATION_FAILURE;
+                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.DATA_SELECTION_FAILED;
                             break;
                         case -23:
-                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.GAMECENTER_LOGIN_FAIL;
+                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.UNKNOWN_REWARD_TYPE;
                             break;
                         case -24:
-                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.GOOGLE_LOGIN_FAIL;
+                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.CHARACTER_NOT_MATCHED;
                             break;
                         case -25:
-                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.TWITTER_LOGIN_FAIL;
+                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.ITEM_NOT_MATCHED;
                             break;
                         case -26:
-                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.INVALID_VERSION;
+                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.EXPIRE_TIME_OUT;
                             break;
                         case -27:
-                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.OUTDATED_VERSION;
+                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.EXCEEDING_USE_COUNT;
                             break;
                         case -28:
-                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.STRANGER;
+                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.ITEM_IS_LOCKED;
                             break;
                         case -29:
-                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.USER_AGENT_MISSING;
+                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.ITEM_STATUS_IS_EQUIP;
                             break;
                         case -30:
-                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.PLATFORM_MISSING;
+                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.USE_COUNT_REMAINS;
                             break;
                         case -31:
-                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.PLATFORM_INVALID_VALUE;
+                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.CHARACTER_LEVEL_IS_NOT_UNLOCKED;
                             break;
                         case -32:
-                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.BAD_DEVICE_INFO;
+                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.SYNAPSE_NOT_MATCHED;
                             break;
                         case -33:
-                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.WRONG_USER_AGENT;
+                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.MATERIAL_IS_NOT_MATERIALTYPE;
                             break;
                         case -34:
-                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.OUTDATED_PATCH;
+                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.MATERIAL_ITEM_NOT_ENOUGH;
                             break;
                         case -35:
-                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.ACCESS_TO_IP_DENIED;
+                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.MATERIAL_ITEM_COUNT_DIFFERENT;
                             break;
                         case -36:
-                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.UNKOWN_PARSE_ERROR;
+                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.INVENTORY_IS_FULL;
                             break;
                         case -37:
-                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.OUTDATED_BINARY;
+                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.UNKNOWN_USER;
                             break;
                         case -38:
-                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.INVALID_VALUE;
+                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.ITEM_DOES_NOT_EXIST;
                             break;
                         case -100:
-                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.CLIENT_JSON_NOT_EXIST;
+                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.ACCOUNT_INFO_IS_NONE;
                             break;
                         case -101:
-                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.SERVER_PACKET_MALFORMED;
+                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.PASSWORD_NOT_MATCHED;
                             break;
                         case -200:
-                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.ALREADY_ENOUGH_MONEY;
+                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.ALEADY_GENERATED_ACCOUNT_ID;
                             break;
                         case -201:
-                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.NOT_ENOUGH_MONEY;
+                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.DUPLICATED_NICKNAME;
                             break;
                         case -300:
-                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.CHARACTER_FULLLY_REWARDED;
+                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.CAN_TAKES_GOLD_OVER;
                             break;
                         case -301:
-                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.CHARACTER_EXCEED_MAX_STAR;
+                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.STAGE_STATUS_IS_NOT_NORMAL;
                             break;
                         case -302:
-                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.CHARACTER_EXCEED_MAX_LEVEL;
+                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.CAN_TAKES_EXP_OVER;
                             break;
                         case -303:
-                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.CHARACTER_EXCEED_MAX_ACHIEVEMENT_LEVEL;
+                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.UNKNOWN_ENEMY_DROP_ITEM;
                             break;
                         case -304:
-                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.EXCEED_MAX_CHARACTER_COUNT;
+                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.BEFORE_STAGE_NOT_CLEARED;
                             break;
                         case -305:
-                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.CHARACTER_ALREADY_SHOWCASED;
+                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.ENEMY_DROP_ITEM_LIMIT_OVER;
                             break;
                         case -400:
-                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.ALREADY_REWARDED;
+                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.ALREADY_ENTER_TRAINING;
                             break;
                         case -401:
-                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.REWARD_INVALID_TYPE;
+                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.TRAINING_STATUS_IS_NOT_TRAINING;
                             break;
                         case -402:
-                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.QUEST_REWARD_INVALID_TYPE;
+                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.IMPOSSIBLE_TRAINING_CHARACTER_LEVEL;
                             break;
                         case 500:
-                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.GAME_MAINTENANCE;
+                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.SKILLPOINT_NOT_ENOUGH;
                             break;
                         case -501:
-                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.FRIEND_ALREADY_EXIST;
+                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.ALREADY_LEARNED_SKILL;
                             break;
                         case -502:
-                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.YOURSELF;
+                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.ACTIVE_LEVEL_IS_OVER;
                             break;
                         case -503:
-                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.MAX_SIZE;
+                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.DUPLICATED_LEADING_SKILL;
                             break;
                         case -504:
-                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.NO_SEND_SIZE;
+                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.NOT_LEARN_LEADINGSKILL;
                             break;
                         case -505:
-                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.ALREADY_SEND_SIZE;
+                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.SKILL_POINT_NOT_MATCHED;
                             break;
                         case -506:
-                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.ALREADY_FRIENDSHIP_MAX_LEVEL;
+                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.SKILL_CATEGORY_NOT_MATCHED;
                             break;
                         case -507:
-                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.EXCEED_MAX_FRIEND_POINT;
+                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.SKILL_CHARACTERID_NOT_MATCHED;
                             break;
                         case -600:
-                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.CHATTING_INVALID_ROOM_TYPE;
+                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.QUEST_STATUS_IS_NOT_STANBY;
                             break;
                         case -700:
-                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.GUILD_ALREADY_EXIST;
+                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.ITEM_SELL_COUNT_NOT_ENOUGH;
                             break;
                         case -800:
-                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.ALREADY_BID;
+                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.IMPOSSIBLE_REINFORCE_ITEM;
                             break;
                         case -801:
-                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.TOO_LATE_TO_BID;
+                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.IMPOSSIBLE_MATERIAL_ITEM;
                             break;
                         case -802:
-                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.MARKET_NON_PREPARE;
+                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.REINFORCE_ITEM_ISLOCK;
                             break;
                         case -803:
-                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.TOO_LATE_TO_REGISTER;
+                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.REINFORCE_ITEM_MAXIMUN_REINFORCENUM;
                             break;
                         case -804:
-                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.NOT_EXIST_ITEM_MARKET;
+                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.DIFFERENT_ITEMCOLUMNTYPE;
                             break;
                         case -900:
-                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.CARNIVAL_NOT_ENOUGH_KEY;
+                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.ENTERED_PRESET_IS_NOT_MATCHED;
                             break;
                         case -901:
-                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.CARNIVAL_REACH_REWARD_LIMIT;
+                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.TAKEGOLD_IS_UNDER_THAN_KILLINFO;
                             break;
                         case -902:
-                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.CARNIVAL_NOT_EXIST_REWARD_INDEX;
+                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.TAKEGOLD_IS_OVER_THAN_KILLINFO;
                             break;
                         case -903:
-                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.CARNIVAL_ALREADY_RECEIVE;
+                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.DIFFERENT_TAKESEXPSUM_AND_TAKEEXP;
                             break;
                         case -1000:
-                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.TOTT_NOT_ENOUGH_KEY;
+                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.LASTE_CLEARDED_STAGE_IS_NOT_UNLOCKED;
                             break;
                         case -1010:
-                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.SHOP_ALREADY_ENOUGH_GOLD;
+                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.CLEAR_REWARD_INFO_IS_NONE;
                             break;
                         case -1011:
-                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.SHOP_NOT_ENOUGH_GOLD;
+                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.ALREADY_TAKED_CLEAR_REWARD;
                             break;
                         case -1110:
-                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.CONSUMED_GEM;
+                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.SLOT_IS_NOT_EMPTY;
                             break;
                         case -1111:
-                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.ALREADY_ENOUGH_GEM;
+                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.HAVE_SLOT_IS_EMPTY;
                             break;
                         case -1112:
-                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.NOT_ENOUGH_GEM;
+                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.HAVE_SLOT_OVER;
                             break;
                         case -1113:
-                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.EXCEED_GEM_LIMIT;
+                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.IS_FIRST_CHARCTER_SLOT;
                             break;
                         case -1120:
-                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.INVALID_STONE_AMOUNT;
+                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.SLOT_IS_MAX;
                             break;
                         case -1130:
-                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.INCREASE_CHALLENGE_LIMIT;
+                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.SLOT_IS_EMPTY;
                             break;
                         case -1140:
-                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.EXPIRED_PASS;
+                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.SELECTED_CHARACTER_CAN_NOT_DELETE;
                             break;
                         case -1141:
-                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.INCREASE_DAY_PASS;
+                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.CHARACTER_MUST_HAVE_ONE_MORE;
                             break;
                         case -1150:
-                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.NOT_ENOUGH_KEY;
+                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.IMPOSSIBLE_REEVALUATE_ITEM;
                             break;
                         case -1160:
-                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.ADVERTISEMENT_ALREADY_REWARDED;
+                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.EVOLUTION_ITEM_GRADE_IS_S;
                             break;
                         case -1161:
-                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.ADVERTISEMENT_NOT_SUPPORT;
+                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.REINFORCE_IS_NOT_FIVE;
                             break;
                         case -1162:
-                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.INVALID_LABEL;
+                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.EVOLUTION_ID_DOSE_NOT_EXISTS;
                             break;
                         case -1170:
-                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.GUILD_COOLTIME_NOT_SATISFIED;
+                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.IS_NOT_AVAILABLE_LEVEL;
                             break;
                         case -1171:
-                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.GUILD_DEFALUT_NAME;
+                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.ALREADY_SYNAPSE_EQUIPPED;
                             break;
                         case -1172:
-                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.NOT_GUILD_LEADER;
+                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.ALREADY_SYNAPSE_CLEAR;
                             break;
                         case -1173:
-                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.ALREADY_BUY_GUILD_SUPPLY;
+                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.ALREADY_ANOTHER_SYNAPSE_EQUIPPED;
                             break;
                         case -1174:
-                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.GUILD_DONATION_CAN_NOT_RECEIVE;
+                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.NOT_OPEN_SYNAPSE_SLOT;
                             break;
                         case -1175:
-                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.GUILD_REQUEST_DONATION;
+                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.NOT_MATCHED_CATEGORY;
                             break;
                         case -1176:
-                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.GUILD_REQUEST_INVITED;
+                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.NOT_SLOT_OPEN_LEVEL;
                             break;
                         case -1180:
-                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.ALREADY_APPLY_GUILD;
+                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.SYNAPSE_COUNT_NOT_ENOUGH;
                             break;
                         case -1181:
-                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.ALREADY_GUILD_EXIST;
+                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.SYNAPSE_ALREADY_MAX_LEVEL;
                             break;
                         case -1190:
-                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.GUILD_EXCEED_TAG_COUNT;
+                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.SYNAPSE_EVOLUTION_LEVEL_IS_MAX;
                             break;
                         case -1191:
-                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.GUILD_NOTICE_NO_LINE;
+                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.UNKNOW_SYNAPSE_MATERIAL;
                             break;
                         case -1200:
-                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.NOT_ENOUGH_RELIC;
+                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.SYNAOSESLOT_PERIOD_LEFT;
                             break;
                         case -1201:
-                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.LAST_RELIC_STAGE;
+                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.NOT_SALE_SLOT_ID;
                             break;
                         case -1300:
-                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.NOT_ENOUGH_ITEM_COUNT;
+                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.ALREADY_FRIEND;
                             break;
                         case -1301:
-                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.SELL_EXCEED_ITEM_COUNT;
+                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.FRIEND_REQUESTLIST_MAX;
                             break;
                         case -1302:
-                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.NOT_SELL_ITEM_TYPE;
+                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.ALREADY_FRIEND_REQUEST;
                             break;
                         case -1303:
-                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.DUPLICATED_ITEM;
+                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.RECIVE_FRIEND_RECEIVELIST_MAX;
                             break;
                         case -1400:
-                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.FAIant_BUY_ROULETTE;
+                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.FRIEND_NOT_HAVE_RECIVELIST;
                             break;
                         case -1401:
-                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.ALREADY_FINISHED_ROULETTE;
+                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.FRIEND_LIST_MAX;
                             break;
                         case -1402:
-                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.NOT_EMPTY_ARRAY;
+                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.ACCEPT_FRIEND_FRIENDLIST_MAX;
                             break;
                         case -1500:
-                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.EXCEED_MAX_EQUIP_SLOT_COUNT;
+                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.NOT_FRIENDS;
                             break;
                         case -1600:
-                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.ARENA_NOT_RANKER;
+                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.FRIEND_NOT_HAVE_REQUSETLIST;
                             break;
                         case -1700:
-                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.PVP_INVALID_RULESET;
+                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.DUPLICATE_ROOM_GUID;
                             break;
                         case -1701:
-                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.PVP_INVALID_TOKEN;
+                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.ROOM_GUID_NOT_FOUNDED;
                             break;
                         case -1702:
-                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.PVP_SEASON_END_REWARD_PENDING;
+                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.PLAYER_ENTER_INFO_NOT_FOUNDED;
                             break;
                         case -1800:
-                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.FAIT_RESOURCE_DOWNLOAD;
+                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.ALREADY_MAX_EXTENDED_INVEN;
                             break;
                         case -1900:
-                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.INVALID_CONTROL_CODE;
+                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.NOT_ENOUGH_RESEARCH_TIME;
                             break;
                         case -1901:
-                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.INVALID_RESTORE_CODE;
+                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.NOT_REGISTER_BEFORE_RESEARCH;
                             break;
                         case -1902:
-                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.INVALID_ACCOUNT_INFO;
+                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.ALREADY_REGISTERED_RESEARCH;
                             break;
                         case -2000:
-                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.DUNGEON_NOT_EXIST;
+                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.ALREADY_APPLIED_RESEARCH;
                             break;
                         case -2001:
-                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.DUNGEON_INVALID_STAGE;
+                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.NOT_REGISTERED_RESEARCH;
                             break;
                         case -2100:
-                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.EXCEED_MAX_BATTLE_TIME_GEM;
+                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.SKIP_BEFORE_RESEARCH;
                             break;
                         case -2200:
-                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.BLACK_MARKET_DUPLICATED_REQUEST;
+                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.IS_NOT_MOSTLATE_RESEARCH;
                             break;
                         case -2300:
-                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.INVALID_HELP_REQUEST;
+                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.NOT_EQUIP_ITEM;
                             break;
                         case -2400:
-                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.ALREADY_CONNECTED;
+                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.ATTENDANCE_NOT_TIME;
                             break;
                         case -2500:
-                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.RANKER_REWARD_ALREADY_RECEIVE;
+                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.ONE_AREA_IS_NOT_ABLE_TO_TRANSFER;
                             break;
                         case -2501:
-                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.RANKER_REWARD_NOT_ENOUGH_POINT;
+                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.IS_NO_DIFFERENCE_OF_ONEAREA;
                             break;
                         case -2502:
-                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.RANKER_REWARD_NOT_EXIST_INDEX;
+                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.DIFFERENT_ITEMTYPE;
                             break;
                         case -2503:
-                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.RANKER_REWARD_ALREADY_RESET;
+                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.ITEM_IS_NOT_TRANSFER_MATERIAL;
                             break;
                         case -2504:
-                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.RANKER_REWARD_EXCEED_REWARD_LIMIT;
+                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.ITEM_IS_NOT_TOP_GRADE;
                             break;
                         case -2505:
-                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.RANKER_REWARD_NOT_EXIST_RANKER;
+                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.MATERIAL_ITEM_IS_D_GRADE;
                             break;
                         case -2506:
-                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.RANKER_REWARD_DUPLICATED_REQUEST;
+                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.MATERIAL_IS_NOT_MACHED;
                             break;
                         case -2600:
-                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.INVALID_FAKE_TIME_PURCHASE;
+                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.RESEND_GIFT;
                             break;
                         case -2700:
-                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.INVALID_COLLECT;
+                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.RESPONSE_STATUS_ERROR;
                             break;
                         case -2701:
-                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.NOT_EXIST_SKILL;
+                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.RESPONSE_RESULT_IS_NONE;
                             break;
                         case -2072:
-                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.INVALID_EQUIP_STAT_UPGRADE;
+                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.RESPONSE_EXCEPTION;
                             break;
                         case -2073:
-                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.INVALID_EQUIP_STAT_CONVERT;
+                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.RESPONSE_RESULT_ERROR;
                             break;
                         case -2074:
-                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.INVALID_EQUIP_STAT_TYPE;
+                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.REQUEST_DATA_IS_NONE;
                             break;
                         case -2800:
-                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.ACHIEVEMENT_INVALID_COMPLETE;
+                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.IS_NOT_SAFETY_STAGE;
                             break;
                         case -2900:
-                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.CHALLENGE_INVALID;
+                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.SYNAPSE_INVENTORY_IS_MAX;
                             break;
                         case -2901:
-                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.CHALLENGE_TIME;
+                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.CASH_IS_MAX;
                             break;
                         case -2902:
-                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.CHALLENGE_WAIT_TIME;
+                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.GOLD_IS_MAX;
                             break;
                         case -2903:
-                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.CHALLENGE_COOL_TIME;
+                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.SOCIALPOINT_IS_MAX;
                             break;
                         case -2904:
-                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.CHALLENGE_NOT_CHARACTER;
+                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.TICKE_IS_MAX;
                             break;
                         case -2905:
-                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.CHALLENGE_NONE;
+                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.MEDAL_IS_MAX;
                             break;
                         case -2906:
-                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.CHALLENGE_LOCKED;
+                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.COUPON_IS_MAX;
                             break;
                         case -2907:
-                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.CHALLENGE_COMPLETE;
+                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.WALLET_IS_MAX;
                             break;
                         case -2908:
-                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.CHALLENGE_NOT_LOST;
+                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.TICKET_IS_MAXIMUM_VALUE;
                             break;
                         case -2909:
-                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.CHALLENGE_NOT_ALL_WON;
+                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.ALREADY_BUY;
                             break;
                         case -2910:
-                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.CHALLENGE_NOT_WON;
+                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.IS_REWARD_PERIOD_REMAINS;
                             break;
                         case -2911:
-                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.CHALLENGE_TIMESTAMP;
+                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.IS_OVER_BUY_LEVEL;
                             break;
                         case -2912:
-                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.CHALLENGE_INCOMPLETE;
+                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.IS_OVER_FREE_BUY_COUNT;
                             break;
                         case -2913:
-                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.CHALLENGE_SCORE_EXIST;
+                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.UNKNOW_ORDERID;
                             break;
                         case -2914:
-                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.CHALLENGE_PIN_EXIST;
+                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.UNKNOW_RECEIPT;
                             break;
                         case -2915:
-                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.CHALLENGE_INVALID_TIME;
+                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.ALREADY_COMPLETED_STATUS;
                             break;
                         case -3000:
-                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.QUEST_INVALID_TYPE;
+                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.REQUEST_PARAMETER_IS_NOT_NORMAL;
                             break;
                         case -3001:
-                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.QUEST_INVALID_TOKEN;
+                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.CAN_NOT_REVENGE;
                             break;
                         case -3002:
-                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.QUEST_INVALID_COMPLETE;
+                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.DUEL_ENTER_INFO_IS_NONE;
                             break;
                         case -3003:
-                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.QUEST_INVALID_LEGEND;
+                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.DUEL_RESULT_IS_NOT_MATCH_ON_SERVER;
                             break;
                         case -3004:
-                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.QUEST_INVALID_REWARD;
+                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.DUEL_STATUS_IS_NOT_MATCHED;
                             break;
                         case -3005:
-                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.QUEST_ALREADY_COMPLETED;
+                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.DUEL_STATUS_IS_NOT_PREPARE;
                             break;
                         case -3006:
-                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.QUEST_ALREADY_REWARDED;
+                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.AI_MATCHING_FAIL;
                             break;
                         case -3007:
-                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.QUEST_REQUIRED_SERIES_LEGEND;
+                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.REJECTED_DUEL_REVENGE;
                             break;
                         case -3008:
-                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.QUEST_REQUIRED_LEGEND;
+                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.MATCH_USERINFO_IS_NONE;
                             break;
                         case -3009:
-                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.QUEST_NOT_EXIST_REWARD_BOX;
+                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.MATCH_USER_ENTER_INFO_IS_NONE;
                             break;
                         case -3100:
-                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.COSTUME_DUPLICATED_COSTUMES;
+                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.UNKOWN_REGTYPE;
                             break;
                         case -3101:
-                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.COSTUME_INVALID_COSTUME_CATEGORY;
+                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.ALREADY_INSERTED_REGID;
                             break;
                         case -3102:
-                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.COSTUME_NOT_ENOUGH_COSTUME;
+                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.NOT_REGISTERED_ID;
                             break;
                         case -3200:
-                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.MISSION_NOT_COMPLETE;
+                            resultValue = global::dystopia.protocol.packetresult.PACKETRESULT.ALREADY_COMPLETE_TUTORIAL;
                             break;
                         default:
                             // A wire value with no case here throws instead of being stored, so
@@ -758,4 +756,3 @@ namespace dystopia.protocol
       return instance;
     }
   }
-}

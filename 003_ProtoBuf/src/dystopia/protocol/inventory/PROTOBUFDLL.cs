@@ -1,7 +1,6 @@
 #pragma warning disable CS1591
 #pragma warning disable CS0612
 #pragma warning disable 612, 618
-namespace dystopia.protocol.inventory {
     public sealed partial class ProtoBufDLL : global::ProtoBuf.Meta.TypeModel {
 
         /// <summary>
@@ -41,165 +40,165 @@ namespace dystopia.protocol.inventory {
                         switch (__value) {
                             // Zero is the success outcome. Every other listed value is a distinct
                             // failure reason that callers can branch on.
-                            case 0: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.RESULT_SUCCESS; break;
-                            case -1: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_DB_CALL_AFTER_FETCH_FAILED; break;
-                            case -2: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_DB_CALL_AFTER_MODIFY_FAILED; break;
-                            case -3: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_DB_CALL_AFTER_MODIFY_FAILED_SO_RECOVER; break;
-                            case -10: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_DB_USER_INVENTORY_LACK_OF_SIZE; break;
-                            case -11: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_DB_FRIEND_FEED_TOO_SHORT; break;
-                            case -12: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_DB_NONE_QUERY_RESULT; break;
-                            case -13: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_DB_PRE_PROCEDURE; break;
-                            case -14: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_DB_QUERY_RESULT; break;
-                            case -15: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_DB_POST_PROCEDURE; break;
-                            case -16: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_DB_NOT_AFFECTED; break;
-                            case -17: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_DB_AFFECTED_TOO_MANY_ROW; break;
-                            case -18: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_DB_GACHA_FAILED; break;
-                            case -19: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_DB_FLUSH_FAILED; break;
-                            case -20: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_DB_GATCHA_NONE_TO_DELETE; break;
-                            case -21: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_DB_SENDER_NONE_TO_DELETE; break;
-                            case -22: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_DB_GATCHA_WRONG_SIZE; break;
-                            case -23: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_DB_SENDER_WRONG_SIZE; break;
-                            case -24: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_DB_GATCHA_NONE_TO_REMOVE; break;
-                            case -25: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_DB_SENDER_NONE_TO_REMOVE; break;
-                            case -26: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_DB_GATCHA_WRONG_GET_NORMAL; break;
-                            case -27: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_DB_GATCHA_WRONG_GET_PREMIUM; break;
-                            case -28: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_DB_PREMIUM_NONE_TO_DELETE; break;
-                            case -29: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_DB_USER_NONE_TO_DELETE; break;
-                            case -30: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_DB_DATABASE_ALREADY_INITIALIZED; break;
-                            case -31: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_DB_DATABASE_ALREADY_FINALIZED; break;
-                            case -32: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_DB_DATABASE_NONE_TO_DELETE; break;
-                            case -33: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_DB_WRITABLE_NONE_TO_DELETE; break;
-                            case -34: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_DB_WRONG_PROCEDURE_TYPE; break;
-                            case -35: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_DB_DOUBLE_INSERT; break;
-                            case -36: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_DB_WRONG_GET_STAGE; break;
-                            case -37: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_DB_WRONG_GETKILLER_STAGE; break;
-                            case -38: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_DB_ASSIST_KILLERS_WRONG_SIZE; break;
-                            case -100: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_XPACKET_SEND_ERROR; break;
-                            case -101: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_XPACKET_NOT_SENT_GID_SET; break;
-                            case -200: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_XPACKET_ONLY_GREATER_SENDER_CAN_EXIST; break;
-                            case -201: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_XPACKET_ONLY_LESSER_SENDER_CAN_EXIST; break;
-                            case -300: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_INVALID_SESSION_ID; break;
-                            case -301: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_ALREADY_AUTHORIZED_SESSION; break;
-                            case -302: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_EXPIRED_SESSION; break;
-                            case -303: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_INVALID_RECEIPT; break;
-                            case -304: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_PREMIUM_PENDING; break;
-                            case -305: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_ALREADY_CONSUMED; break;
-                            case -400: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_WRONG_IAP_TYPE; break;
-                            case -401: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_WRONG_IAP_ID; break;
-                            case -402: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_IAP_RECEIPT_REJECTED; break;
-                            case 500: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.PACKET_NOT_ARRIVED; break;
-                            case -501: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_WRONG_SECUREMSG; break;
-                            case -502: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_BROADCAST_SESSION_STOP; break;
-                            case -503: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_KVOK_KEY; break;
-                            case -504: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_CONTENTS_VERSION; break;
-                            case -505: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_CONTENTS_SESSION; break;
-                            case -506: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_RELEASE_VERSION; break;
-                            case -507: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_NON_EXISTING_SESSION; break;
-                            case -600: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_USER_LACK_OF_GOLD; break;
-                            case -700: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_WRONG_INVENTORY_SIZE; break;
-                            case -800: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_WRONG_TITLE_ID; break;
-                            case -801: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_TITLE_INSERTION_FAILED; break;
-                            case -802: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_TITLE_ALREADY_EXISTS; break;
-                            case -803: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_TITLE_NONE_TO_DELETE; break;
-                            case -804: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_TITLE_EQUIPMENT_FAILED; break;
-                            case -900: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_NONE_TO_HARVEST; break;
-                            case -901: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_INFINITE_ALTERNATING_CREATION; break;
-                            case -902: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_WRONG_GATCH_STATE; break;
-                            case -903: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_WEAPON_LEVEL_SCALED; break;
-                            case -1000: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_MAINCHAR_NOT_EXISTS; break;
-                            case -1010: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_NETWORK_NONE_TO_DELETE; break;
-                            case -1011: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_NETWORK_ALREADY_EXISTS; break;
-                            case -1110: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_ZERO_BALANCE; break;
-                            case -1111: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_UILD_GROUP_ALREADY_EXIST; break;
-                            case -1112: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_UILD_GROUP_NONE_TO_DELETE; break;
-                            case -1113: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_ATTEMPT_TO_CANCEL_DISABLED_SHARE_OPTION; break;
-                            case -1120: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_NET_DEFENSE_NOT_ENOUGH_GOLD; break;
-                            case -1130: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_ATTEMPT_TO_ACCEPT_WHILE_TAKEN; break;
-                            case -1140: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_ATTEMPT_TO_CANCEL_WHILE_TAKEN; break;
-                            case -1141: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_ALREADY_IN_CACHE; break;
-                            case -1150: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_ATTEMPT_TO_REJECT_WHILE_TAKEN; break;
-                            case -1160: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_INVALID_MISSION_SLOT_INDEX; break;
-                            case -1161: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_INVALID_MISSION_MAP_INDEX; break;
-                            case -1162: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_ATTEMPT_TO_RESET_UNFINISHED_MISSION; break;
-                            case -1170: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_MISSION_NOT_IN_PROGRESS; break;
-                            case -1171: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_ATTEMPTED_TO_MISMATCHED_SLOT; break;
-                            case -1172: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_DB_MISSION_RESET_FAILED; break;
-                            case -1173: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_DB_MISSION_SELECT_FAILED; break;
-                            case -1174: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_DB_MISSION_SELECT_EXCEEDED; break;
-                            case -1175: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_DB_MISSION_UPDATE_FAILED; break;
-                            case -1176: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_DB_MISSION_INSERT_FAILED; break;
-                            case -1180: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_DB_MISSION_COLUMN_FAILED; break;
-                            case -1181: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_DB_MISSION_COLUMN_EXCEEDED; break;
-                            case -1190: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_DB_MISSION_INSERT_COLUMN_FAILED; break;
-                            case -1191: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_DB_MISSION_INSERT_COLUMN_EXCEEDED; break;
-                            case -1200: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_DB_CHARACTER_INSTANCE_SELECT_FAILED; break;
-                            case -1201: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_DB_CHARACTER_INSTANCE_SELECT_EXCEEDED; break;
-                            case -1300: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_DB_CANT_FIND_MAP; break;
-                            case -1301: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_DB_FIND_MAP_EXCEEDED; break;
-                            case -1302: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_DB_STAGE_INFO_INSERT_FAILED; break;
-                            case -1303: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_DB_STAGE_INFO_INSERT_EXCEEDED; break;
-                            case -1400: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_DB_STAGE_BOSS_INSERT_FAILED; break;
-                            case -1401: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_DB_STAGE_BOSS_INSERT_EXCEEDED; break;
-                            case -1402: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_DB_STAGE_POINT_UPDATE_FAILED; break;
-                            case -1500: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_DB_STAGE_DIED_QUERY_FAILED; break;
-                            case -1600: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_DB_MAP_CLEAR_QUERY_FAILED; break;
-                            case -1700: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_DB_STAGE_NONE_TO_END; break;
-                            case -1701: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_DB_STAGE_NONE_TO_GO_ON; break;
-                            case -1702: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_DB_START_INFO_NONE_TO_DELETE; break;
-                            case -1800: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_DB_BOSS_OUT_OF_RANGE; break;
-                            case -1900: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_DB_STAGE_UPDATE_FAILED; break;
-                            case -1901: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_DB_STAGE_UPDATE_EXCEEDED; break;
-                            case -1902: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_NOT_STARTED_STAGE; break;
-                            case -2000: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_DB_RANKING_INSERT_FAILED; break;
-                            case -2001: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_DB_RANKING_INSERT_EXCEEDED; break;
-                            case -2100: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_DB_USER_LEVEL_UP_INFO_INSERT_FAILED; break;
-                            case -2200: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_ATTEMPTED_ADD_MIL_TO_INVENTORY; break;
-                            case -2300: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_INVALID_MERCENARY_INDEX; break;
-                            case -2400: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_ALREAD_FILL_ALL_SLOT; break;
-                            case -2500: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_DB_MERCENARY_OUT_OF_RANGE; break;
-                            case -2501: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_DB_MERCENARY_INSERT_FAILED; break;
-                            case -2502: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_DB_MERCENARY_INSERT_EXCEEDED; break;
-                            case -2503: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_DB_MERCENARY_DELETE_FAILED; break;
-                            case -2504: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_DB_MERCENARY_DELETE_EXCEEDED; break;
-                            case -2505: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_DB_MERCENARY_UPDATE_FAILED; break;
-                            case -2506: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_DB_MERCENARY_UPDATE_EXCEEDED; break;
-                            case -2600: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_INVALID_MERCENARY; break;
-                            case -2700: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_WRONG_MAIN_WEAPON_GROUP; break;
-                            case -2701: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_ALREADY_HAVE_MERCENARY; break;
-                            case -2072: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_DB_MERCENARY_COLUMN_FAILED; break;
-                            case -2073: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_DB_MERCENARY_COLUMN_EXCEEDED; break;
-                            case -2074: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_DB_MERCENARY_INSERT_COLUMN_FAILED; break;
-                            case -2800: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_ILLEGAL_REQUEST; break;
-                            case -2900: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_DB_CANT_FIND_EVENTSTATE; break;
-                            case -2901: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_DB_CANT_SELECT_ATTENDANCE_REWARD; break;
-                            case -2902: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_DB_CANT_UPDATE_ATTENDANCE_REWARD; break;
-                            case -2903: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_DB_CANT_FIND_ATTENDANCE_REWARD_HISTORY; break;
-                            case -2904: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_DB_CANT_INSERT_BLOCKED_LIST; break;
-                            case -2905: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_DB_CANT_CHECK_BLOCKED_LIST; break;
-                            case -2906: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_DB_CANT_DELETE_BLOCKED_LIST; break;
-                            case -2907: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_DB_CANT_FIND_TEAM_MISSION; break;
-                            case -2908: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_DB_CANT_INSERT_TEAM_MISSION; break;
-                            case -2909: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_DB_CANT_SYNC_TEAM_MISSION; break;
-                            case -2910: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_DB_CANT_FIND_CONTENT_UNLOCKED_CODE; break;
-                            case -2911: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_DB_INSERT_FAIL_CONTENT_UNLOCKED; break;
-                            case -2912: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_RECEIVE_FAIL_CONTENT_UNLOCKED; break;
-                            case -2913: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_DB_CANT_FIND_DAILY_EVENT_TIMECOUNT; break;
-                            case -2914: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_DB_CANT_FIND_DAILY_EVENT_REWARDCOUNT; break;
-                            case -2915: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_DB_CANT_SYNC_DAILY_EVENT; break;
-                            case -3000: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_INVALID_PROPERTY_ID; break;
-                            case -3001: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_ALREADY_USED_PROPERTY_SLOT; break;
-                            case -3002: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_PROPERTY_IS_NOT_EQUIPPED; break;
-                            case -3003: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_WRONG_COST_FOR_REEVALUATION; break;
-                            case -3004: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_DB_PROPERTY_DELETE_FAILED; break;
-                            case -3005: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_DB_PROPERTY_DELETE_EXCEEDED; break;
-                            case -3006: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_DB_PROPERTY_INSERT_FAILED; break;
-                            case -3007: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_DB_PROPERTY_INSERT_EXCEEDED; break;
-                            case -3008: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_DB_PROPERTY_UPDATE_FAILED; break;
-                            case -3009: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_DB_PROPERTY_UPDATE_EXCEEDED; break;
-                            case -3100: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_ILLEGAL_OPEN_PROPERTY_SLOT; break;
-                            case -3101: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_ALREADY_USED_ITEM_TYPE; break;
-                            case -3102: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_DB_PROPERTY_INSERT_COLUMN_FAILED; break;
-                            case -3200: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.RESULT_ERROR_UNSET; break;
+                            case 0: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.RESULT_OK; break;
+                            case -1: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.UNKNOWN_ERROR; break;
+                            case -2: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.VERSION_IS_LOWER; break;
+                            case -3: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.GAMEDATA_VERSION_IS_NOT_MATCHED; break;
+                            case -10: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.PACKET_ERROR; break;
+                            case -11: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.INVALIDE_PLATFORM_ERROR; break;
+                            case -12: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.DB_SELECTION_FAILED; break;
+                            case -13: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.COST_NOT_ENOUGH; break;
+                            case -14: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.COST_LIMIT_OVER; break;
+                            case -15: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.COST_NOT_MATCHED; break;
+                            case -16: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.COST_TYPE_NOT_MATCHED; break;
+                            case -17: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.NOT_END_TIME; break;
+                            case -18: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.CHARACTER_STATUS_IS_NOT_NORMAL; break;
+                            case -19: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.STATUS_NOT_ENTER; break;
+                            case -20: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.ABNORMAL_VALUES; break;
+                            case -21: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.REQUESTDATA_NOT_MATCHED; break;
+                            case -22: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.DATA_SELECTION_FAILED; break;
+                            case -23: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.UNKNOWN_REWARD_TYPE; break;
+                            case -24: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.CHARACTER_NOT_MATCHED; break;
+                            case -25: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.ITEM_NOT_MATCHED; break;
+                            case -26: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.EXPIRE_TIME_OUT; break;
+                            case -27: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.EXCEEDING_USE_COUNT; break;
+                            case -28: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.ITEM_IS_LOCKED; break;
+                            case -29: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.ITEM_STATUS_IS_EQUIP; break;
+                            case -30: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.USE_COUNT_REMAINS; break;
+                            case -31: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.CHARACTER_LEVEL_IS_NOT_UNLOCKED; break;
+                            case -32: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.SYNAPSE_NOT_MATCHED; break;
+                            case -33: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.MATERIAL_IS_NOT_MATERIALTYPE; break;
+                            case -34: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.MATERIAL_ITEM_NOT_ENOUGH; break;
+                            case -35: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.MATERIAL_ITEM_COUNT_DIFFERENT; break;
+                            case -36: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.INVENTORY_IS_FULL; break;
+                            case -37: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.UNKNOWN_USER; break;
+                            case -38: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.ITEM_DOES_NOT_EXIST; break;
+                            case -100: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.ACCOUNT_INFO_IS_NONE; break;
+                            case -101: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.PASSWORD_NOT_MATCHED; break;
+                            case -200: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.ALEADY_GENERATED_ACCOUNT_ID; break;
+                            case -201: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.DUPLICATED_NICKNAME; break;
+                            case -300: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.CAN_TAKES_GOLD_OVER; break;
+                            case -301: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.STAGE_STATUS_IS_NOT_NORMAL; break;
+                            case -302: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.CAN_TAKES_EXP_OVER; break;
+                            case -303: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.UNKNOWN_ENEMY_DROP_ITEM; break;
+                            case -304: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.BEFORE_STAGE_NOT_CLEARED; break;
+                            case -305: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.ENEMY_DROP_ITEM_LIMIT_OVER; break;
+                            case -400: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.ALREADY_ENTER_TRAINING; break;
+                            case -401: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.TRAINING_STATUS_IS_NOT_TRAINING; break;
+                            case -402: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.IMPOSSIBLE_TRAINING_CHARACTER_LEVEL; break;
+                            case 500: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.SKILLPOINT_NOT_ENOUGH; break;
+                            case -501: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.ALREADY_LEARNED_SKILL; break;
+                            case -502: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.ACTIVE_LEVEL_IS_OVER; break;
+                            case -503: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.DUPLICATED_LEADING_SKILL; break;
+                            case -504: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.NOT_LEARN_LEADINGSKILL; break;
+                            case -505: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.SKILL_POINT_NOT_MATCHED; break;
+                            case -506: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.SKILL_CATEGORY_NOT_MATCHED; break;
+                            case -507: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.SKILL_CHARACTERID_NOT_MATCHED; break;
+                            case -600: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.QUEST_STATUS_IS_NOT_STANBY; break;
+                            case -700: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.ITEM_SELL_COUNT_NOT_ENOUGH; break;
+                            case -800: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.IMPOSSIBLE_REINFORCE_ITEM; break;
+                            case -801: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.IMPOSSIBLE_MATERIAL_ITEM; break;
+                            case -802: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.REINFORCE_ITEM_ISLOCK; break;
+                            case -803: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.REINFORCE_ITEM_MAXIMUN_REINFORCENUM; break;
+                            case -804: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.DIFFERENT_ITEMCOLUMNTYPE; break;
+                            case -900: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.ENTERED_PRESET_IS_NOT_MATCHED; break;
+                            case -901: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.TAKEGOLD_IS_UNDER_THAN_KILLINFO; break;
+                            case -902: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.TAKEGOLD_IS_OVER_THAN_KILLINFO; break;
+                            case -903: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.DIFFERENT_TAKESEXPSUM_AND_TAKEEXP; break;
+                            case -1000: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.LASTE_CLEARDED_STAGE_IS_NOT_UNLOCKED; break;
+                            case -1010: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.CLEAR_REWARD_INFO_IS_NONE; break;
+                            case -1011: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.ALREADY_TAKED_CLEAR_REWARD; break;
+                            case -1110: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.SLOT_IS_NOT_EMPTY; break;
+                            case -1111: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.HAVE_SLOT_IS_EMPTY; break;
+                            case -1112: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.HAVE_SLOT_OVER; break;
+                            case -1113: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.IS_FIRST_CHARCTER_SLOT; break;
+                            case -1120: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.SLOT_IS_MAX; break;
+                            case -1130: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.SLOT_IS_EMPTY; break;
+                            case -1140: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.SELECTED_CHARACTER_CAN_NOT_DELETE; break;
+                            case -1141: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.CHARACTER_MUST_HAVE_ONE_MORE; break;
+                            case -1150: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.IMPOSSIBLE_REEVALUATE_ITEM; break;
+                            case -1160: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.EVOLUTION_ITEM_GRADE_IS_S; break;
+                            case -1161: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.REINFORCE_IS_NOT_FIVE; break;
+                            case -1162: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.EVOLUTION_ID_DOSE_NOT_EXISTS; break;
+                            case -1170: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.IS_NOT_AVAILABLE_LEVEL; break;
+                            case -1171: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.ALREADY_SYNAPSE_EQUIPPED; break;
+                            case -1172: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.ALREADY_SYNAPSE_CLEAR; break;
+                            case -1173: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.ALREADY_ANOTHER_SYNAPSE_EQUIPPED; break;
+                            case -1174: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.NOT_OPEN_SYNAPSE_SLOT; break;
+                            case -1175: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.NOT_MATCHED_CATEGORY; break;
+                            case -1176: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.NOT_SLOT_OPEN_LEVEL; break;
+                            case -1180: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.SYNAPSE_COUNT_NOT_ENOUGH; break;
+                            case -1181: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.SYNAPSE_ALREADY_MAX_LEVEL; break;
+                            case -1190: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.SYNAPSE_EVOLUTION_LEVEL_IS_MAX; break;
+                            case -1191: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.UNKNOW_SYNAPSE_MATERIAL; break;
+                            case -1200: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.SYNAOSESLOT_PERIOD_LEFT; break;
+                            case -1201: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.NOT_SALE_SLOT_ID; break;
+                            case -1300: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.ALREADY_FRIEND; break;
+                            case -1301: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.FRIEND_REQUESTLIST_MAX; break;
+                            case -1302: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.ALREADY_FRIEND_REQUEST; break;
+                            case -1303: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.RECIVE_FRIEND_RECEIVELIST_MAX; break;
+                            case -1400: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.FRIEND_NOT_HAVE_RECIVELIST; break;
+                            case -1401: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.FRIEND_LIST_MAX; break;
+                            case -1402: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.ACCEPT_FRIEND_FRIENDLIST_MAX; break;
+                            case -1500: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.NOT_FRIENDS; break;
+                            case -1600: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.FRIEND_NOT_HAVE_REQUSETLIST; break;
+                            case -1700: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.DUPLICATE_ROOM_GUID; break;
+                            case -1701: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.ROOM_GUID_NOT_FOUNDED; break;
+                            case -1702: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.PLAYER_ENTER_INFO_NOT_FOUNDED; break;
+                            case -1800: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.ALREADY_MAX_EXTENDED_INVEN; break;
+                            case -1900: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.NOT_ENOUGH_RESEARCH_TIME; break;
+                            case -1901: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.NOT_REGISTER_BEFORE_RESEARCH; break;
+                            case -1902: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.ALREADY_REGISTERED_RESEARCH; break;
+                            case -2000: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.ALREADY_APPLIED_RESEARCH; break;
+                            case -2001: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.NOT_REGISTERED_RESEARCH; break;
+                            case -2100: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.SKIP_BEFORE_RESEARCH; break;
+                            case -2200: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.IS_NOT_MOSTLATE_RESEARCH; break;
+                            case -2300: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.NOT_EQUIP_ITEM; break;
+                            case -2400: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.ATTENDANCE_NOT_TIME; break;
+                            case -2500: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.ONE_AREA_IS_NOT_ABLE_TO_TRANSFER; break;
+                            case -2501: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.IS_NO_DIFFERENCE_OF_ONEAREA; break;
+                            case -2502: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.DIFFERENT_ITEMTYPE; break;
+                            case -2503: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.ITEM_IS_NOT_TRANSFER_MATERIAL; break;
+                            case -2504: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.ITEM_IS_NOT_TOP_GRADE; break;
+                            case -2505: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.MATERIAL_ITEM_IS_D_GRADE; break;
+                            case -2506: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.MATERIAL_IS_NOT_MACHED; break;
+                            case -2600: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.RESEND_GIFT; break;
+                            case -2700: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.RESPONSE_STATUS_ERROR; break;
+                            case -2701: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.RESPONSE_RESULT_IS_NONE; break;
+                            case -2072: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.RESPONSE_EXCEPTION; break;
+                            case -2073: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.RESPONSE_RESULT_ERROR; break;
+                            case -2074: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.REQUEST_DATA_IS_NONE; break;
+                            case -2800: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.IS_NOT_SAFETY_STAGE; break;
+                            case -2900: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.SYNAPSE_INVENTORY_IS_MAX; break;
+                            case -2901: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.CASH_IS_MAX; break;
+                            case -2902: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.GOLD_IS_MAX; break;
+                            case -2903: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.SOCIALPOINT_IS_MAX; break;
+                            case -2904: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.TICKE_IS_MAX; break;
+                            case -2905: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.MEDAL_IS_MAX; break;
+                            case -2906: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.COUPON_IS_MAX; break;
+                            case -2907: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.WALLET_IS_MAX; break;
+                            case -2908: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.TICKET_IS_MAXIMUM_VALUE; break;
+                            case -2909: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.ALREADY_BUY; break;
+                            case -2910: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.IS_REWARD_PERIOD_REMAINS; break;
+                            case -2911: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.IS_OVER_BUY_LEVEL; break;
+                            case -2912: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.IS_OVER_FREE_BUY_COUNT; break;
+                            case -2913: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.UNKNOW_ORDERID; break;
+                            case -2914: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.UNKNOW_RECEIPT; break;
+                            case -2915: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.ALREADY_COMPLETED_STATUS; break;
+                            case -3000: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.REQUEST_PARAMETER_IS_NOT_NORMAL; break;
+                            case -3001: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.CAN_NOT_REVENGE; break;
+                            case -3002: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.DUEL_ENTER_INFO_IS_NONE; break;
+                            case -3003: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.DUEL_RESULT_IS_NOT_MATCH_ON_SERVER; break;
+                            case -3004: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.DUEL_STATUS_IS_NOT_MATCHED; break;
+                            case -3005: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.DUEL_STATUS_IS_NOT_PREPARE; break;
+                            case -3006: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.AI_MATCHING_FAIL; break;
+                            case -3007: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.REJECTED_DUEL_REVENGE; break;
+                            case -3008: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.MATCH_USERINFO_IS_NONE; break;
+                            case -3009: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.MATCH_USER_ENTER_INFO_IS_NONE; break;
+                            case -3100: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.UNKOWN_REGTYPE; break;
+                            case -3101: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.ALREADY_INSERTED_REGID; break;
+                            case -3102: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.NOT_REGISTERED_ID; break;
+                            case -3200: subValue1 = global::dystopia.protocol.packetresult.PACKETRESULT.ALREADY_COMPLETE_TUTORIAL; break;
                             // Any number not listed is rejected. An unrecognised code is never
                             // stored as a raw integer in result, so callers only ever see a named
                             // PACKETRESULT value.
@@ -278,10 +277,10 @@ namespace dystopia.protocol.inventory {
             {
                 // NORMAL is 0 on the wire. In proto3-style readers this is also the value assumed
                 // when the field is absent.
-                case dystopia.protocol.inventory.ReevaluateType.NORMAL: global::ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
+                case dystopia.protocol.inventory.ReevaluateType.REEVALUATE: global::ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
                 // PREMIUM is 1 on the wire. The Read overload below must keep the same pairing, or
                 // a value written as PREMIUM would come back as something else.
-                case dystopia.protocol.inventory.ReevaluateType.PREMIUM: global::ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
+                case dystopia.protocol.inventory.ReevaluateType.REINFORCE_STAT: global::ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
                 // Values outside the two defined members, for example a cast integer, are refused
                 // instead of being written as a number the reader would then reject.
                 default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, value); break;
@@ -304,8 +303,8 @@ namespace dystopia.protocol.inventory {
             {
                 // 0 and 1 pair with NORMAL and PREMIUM exactly as in Write, so writing a value and
                 // then reading it back returns the same member.
-                case 0: result = dystopia.protocol.inventory.ReevaluateType.NORMAL; break;
-                case 1: result = dystopia.protocol.inventory.ReevaluateType.PREMIUM; break;
+                case 0: result = dystopia.protocol.inventory.ReevaluateType.REEVALUATE; break;
+                case 1: result = dystopia.protocol.inventory.ReevaluateType.REINFORCE_STAT; break;
                 // An unknown number raises an enum exception instead of producing an undefined
                 // ReevaluateType. A reevaluation kind this side cannot name therefore fails the
                 // whole parse.
@@ -315,7 +314,6 @@ namespace dystopia.protocol.inventory {
         }
     }
 
-}
 
 
 #pragma warning restore CS1591

@@ -63,11 +63,11 @@ namespace dystopia.protocol.reward
         
         /// <summary>
         /// Because the default matches DefaultValue, protobuf-net skips writing wtype when it
-        /// equals OLD_NONE and restores OLD_NONE when the field is absent.
+        /// equals Cash and restores Cash when the field is absent.
         /// </summary>
-        private dystopia.protocol.constant.WalletType _wtype = dystopia.protocol.constant.WalletType.OLD_NONE;
+        private dystopia.protocol.constant.WalletType _wtype = dystopia.protocol.constant.WalletType.Cash;
         [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"wtype", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-        [global::System.ComponentModel.DefaultValue(dystopia.protocol.constant.WalletType.OLD_NONE)]
+        [global::System.ComponentModel.DefaultValue(dystopia.protocol.constant.WalletType.Cash)]
         public dystopia.protocol.constant.WalletType wtype
         {
             get { return _wtype; }

@@ -1,5 +1,3 @@
-namespace dystopia.protocol.synapseinventory.extra
-{
     public sealed partial class ProtoBufDLL : ProtoBuf.Meta.TypeModel
     {
         /// <summary>
@@ -166,4 +164,3 @@ namespace dystopia.protocol.synapseinventory.extra
             return message;
         }
     }
-}
