@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using UnityEngine;
-using UnityEngineEx;
 
 [System.Serializable]
 public class AIExpression : MonoBehaviour

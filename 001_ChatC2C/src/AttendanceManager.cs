@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using dystopia.protocol.galaxy;
 using dystopia.protocol.constant;
 using UnityEngine;
 

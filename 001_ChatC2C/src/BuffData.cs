@@ -20,6 +20,17 @@ public class BuffData
 
     public string iconName;
 
+    public BuffData(int buffId, int type, int amount, Dictionary<string, object> playCost, Dictionary<string, object> playCoupon, int locale_nameId, int locale_descId, string iconName)
+    {
+        this.buffId = buffId;
+        b_Type = (BuffType)type;
+        this.amount = amount;
+        this.playCost = WalletCostParser.Parse(playCost);
+        this.playCoupon = WalletCostParser.Parse(playCoupon);
+        this.locale_nameId = locale_nameId;
+        this.locale_descId = locale_descId;
+        this.iconName = iconName;
+    }
     public override string ToString()
     {
         // Only the id, type and amount are printed.

@@ -115,7 +115,7 @@ public partial class CharacterObject : MonoBehaviour
             {
                 switch (item.Value.skillCategory)
                 {
-                    case SkillCategory.BasicAttack:
+                    case SkillCategory.Common:
                         //기본평타
                         if (item.Value.AlreadyLearn == true)
                         {
@@ -148,7 +148,7 @@ public partial class CharacterObject : MonoBehaviour
                         }
 
                         break;
-                    case SkillCategory.SubStitue:
+                    case SkillCategory.Guard:
                         //SubstituteAttack
                         if (item.Value.AlreadyLearn == true)
                         {
@@ -181,7 +181,7 @@ public partial class CharacterObject : MonoBehaviour
                             }
                         }
                         break;
-                    case SkillCategory.QuickSkill_1:
+                    case SkillCategory.Skill1:
                         //QuickSkill_1
                         if (item.Value.AlreadyLearn == true)
                         {
@@ -207,7 +207,7 @@ public partial class CharacterObject : MonoBehaviour
                             }
                         }
                         break;
-                    case SkillCategory.QuickSkill_2:
+                    case SkillCategory.Skill2:
                         //QuickSkill_2
 
                         if (item.Value.AlreadyLearn == true)
@@ -1371,19 +1371,19 @@ public partial class CharacterObject : MonoBehaviour
 
                     switch (JSonDataManager.instance.GetBuffData(JSonDataManager.instance.GetStageData(key).buffList[i]).b_Type)
                     {
-                        case BuffType.AttackUp:
+                        case BuffType.BuffAP:
                             attackPower += attackPower * (JSonDataManager.instance.GetBuffData(JSonDataManager.instance.GetStageData(key).buffList[i]).amount / 100f);
                             break;
 
-                        case BuffType.DefenceUp:
+                        case BuffType.BuffDP:
                             defencePower += defencePower * (JSonDataManager.instance.GetBuffData(JSonDataManager.instance.GetStageData(key).buffList[i]).amount / 100f);
                             break;
 
-                        case BuffType.HpBarCount:
+                        case BuffType.BuffHP:
                             maxShield += (int)(maxShield * (JSonDataManager.instance.GetBuffData(JSonDataManager.instance.GetStageData(key).buffList[i]).amount / 100f));
                             break;
 
-                        case BuffType.GuardianSet:
+                        case BuffType.BuffAuto:
                             m_IsAutoSkill = true;
                             break;
                     }
@@ -1394,19 +1394,19 @@ public partial class CharacterObject : MonoBehaviour
 
                     switch (JSonDataManager.instance.GetBuffData(JSonDataManager.instance.GetInfiltrateStageData(key).buffList[i]).b_Type)
                     {
-                        case BuffType.AttackUp:
+                        case BuffType.BuffAP:
                             attackPower += attackPower * (JSonDataManager.instance.GetBuffData(JSonDataManager.instance.GetInfiltrateStageData(key).buffList[i]).amount / 100f);
                             break;
 
-                        case BuffType.DefenceUp:
+                        case BuffType.BuffDP:
                             defencePower += defencePower * (JSonDataManager.instance.GetBuffData(JSonDataManager.instance.GetInfiltrateStageData(key).buffList[i]).amount / 100f);
                             break;
 
-                        case BuffType.HpBarCount:
+                        case BuffType.BuffHP:
                             maxShield += (int)(maxShield * (JSonDataManager.instance.GetBuffData(JSonDataManager.instance.GetInfiltrateStageData(key).buffList[i]).amount / 100f));
                             break;
 
-                        case BuffType.GuardianSet:
+                        case BuffType.BuffAuto:
                             m_IsAutoSkill = true;
                             break;
                     }
@@ -1415,19 +1415,19 @@ public partial class CharacterObject : MonoBehaviour
                 {
                     switch (JSonDataManager.instance.GetBuffData(JSonDataManager.instance.GetGoldenData().buffList[i]).b_Type)
                     {
-                        case BuffType.AttackUp:
+                        case BuffType.BuffAP:
                             attackPower += attackPower * (JSonDataManager.instance.GetBuffData(JSonDataManager.instance.GetGoldenData().buffList[i]).amount / 100f);
                             break;
 
-                        case BuffType.DefenceUp:
+                        case BuffType.BuffDP:
                             defencePower += defencePower * (JSonDataManager.instance.GetBuffData(JSonDataManager.instance.GetGoldenData().buffList[i]).amount / 100f);
                             break;
 
-                        case BuffType.HpBarCount:
+                        case BuffType.BuffHP:
                             maxShield += (int)(maxShield * (JSonDataManager.instance.GetBuffData(JSonDataManager.instance.GetGoldenData().buffList[i]).amount / 100f));
                             break;
 
-                        case BuffType.GuardianSet:
+                        case BuffType.BuffAuto:
                             m_IsAutoSkill = true;
                             break;
                     }
@@ -1436,19 +1436,19 @@ public partial class CharacterObject : MonoBehaviour
                 {
                     switch (JSonDataManager.instance.GetBuffData(JSonDataManager.instance.GetChallengeData().buffList[i]).b_Type)
                     {
-                        case BuffType.AttackUp:
+                        case BuffType.BuffAP:
                             attackPower += attackPower * (JSonDataManager.instance.GetBuffData(JSonDataManager.instance.GetChallengeData().buffList[i]).amount / 100f);
                             break;
 
-                        case BuffType.DefenceUp:
+                        case BuffType.BuffDP:
                             defencePower += defencePower * (JSonDataManager.instance.GetBuffData(JSonDataManager.instance.GetChallengeData().buffList[i]).amount / 100f);
                             break;
 
-                        case BuffType.HpBarCount:
+                        case BuffType.BuffHP:
                             maxShield += (int)(maxShield * (JSonDataManager.instance.GetBuffData(JSonDataManager.instance.GetChallengeData().buffList[i]).amount / 100f));
                             break;
 
-                        case BuffType.GuardianSet:
+                        case BuffType.BuffAuto:
                             m_IsAutoSkill = true;
                             break;
                     }
@@ -1457,19 +1457,19 @@ public partial class CharacterObject : MonoBehaviour
                 {
                     switch (JSonDataManager.instance.GetBuffData(JSonDataManager.instance.GetNonStopData().buffList[i]).b_Type)
                     {
-                        case BuffType.AttackUp:
+                        case BuffType.BuffAP:
                             attackPower += attackPower * (JSonDataManager.instance.GetBuffData(JSonDataManager.instance.GetNonStopData().buffList[i]).amount / 100f);
                             break;
 
-                        case BuffType.DefenceUp:
+                        case BuffType.BuffDP:
                             defencePower += defencePower * (JSonDataManager.instance.GetBuffData(JSonDataManager.instance.GetNonStopData().buffList[i]).amount / 100f);
                             break;
 
-                        case BuffType.HpBarCount:
+                        case BuffType.BuffHP:
                             maxShield += (int)(maxShield * (JSonDataManager.instance.GetBuffData(JSonDataManager.instance.GetNonStopData().buffList[i]).amount / 100f));
                             break;
 
-                        case BuffType.GuardianSet:
+                        case BuffType.BuffAuto:
                             m_IsAutoSkill = true;
                             break;
                     }
@@ -2652,7 +2652,7 @@ public partial class CharacterObject : MonoBehaviour
                 //보스 처치 체크
                 if (GameGlobal.instance.curSelectPlayMode != GamePlayMode.Tutorial && m_NpcData != null)
                 {
-                    if (m_NpcData.bossType == BossType.Boss)
+                    if (m_NpcData.bossType == BossType.BossNPC)
                     {
                         StageManager.instance.playerInfo.actionCtrl.Set_StageClearAction();
                     }
@@ -2919,7 +2919,7 @@ public partial class CharacterObject : MonoBehaviour
     public void TempDropItemSetting(int index)
     {
         EnemyDropReward temp_ItemInfo = new EnemyDropReward();
-        temp_ItemInfo.reward_type = RewardType.DropItemWeapon;
+        temp_ItemInfo.reward_type = RewardType.RewardItem;
         temp_ItemInfo.item_key = "Weapon_Rogue_Area5_A_1";
         temp_dropItemInfo.Add(new InGameItemInfo(index, temp_ItemInfo, DropItemPosition.DP_NONE));
     }

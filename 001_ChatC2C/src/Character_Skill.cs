@@ -1086,7 +1086,7 @@ public class Character_Skill : MonoBehaviour
 			{
 				switch(tE.effectType)
 				{
-					case SKillEffectType.Abnormal:
+					case SKillEffectType.I_Abnormal:
 						// Abnormal names are matched exactly. An unknown name leaves the previous
 						// state unchanged.
 						if(tE.effect.I_Abnormal == "Stun")
@@ -1110,18 +1110,18 @@ public class Character_Skill : MonoBehaviour
 							EnemyDoNextEffectActionTime = tE.effect.I_AbnormalTime;
 						}
 						break;
-					case SKillEffectType.Invincible_Defence:
+					case SKillEffectType.I_Invincible_Defence:
 						i_invincible_defance = tE.effect.I_Invincible_Defence;
 						break;
-					case SKillEffectType.Invincible_Dodge:
+					case SKillEffectType.I_Invincible_Dodge:
 						i_invincible_dodge = tE.effect.I_Invincible_Dodge;
 						break;
-					case SKillEffectType.KnockBack:
+					case SKillEffectType.I_KnockBack:
 						// KnockBack data holds time, then length.
 						knockBackData.time = tE.effect.I_KnockBack[0];
 						knockBackData.knockbackLength = tE.effect.I_KnockBack[1];
 						break;
-					case SKillEffectType.Pulling:
+					case SKillEffectType.I_Pulling:
 						// Pulling data holds six values in a fixed order: time, front offset, stun
 						// time, check angle, check front offset, and check range.
 						pullingData.time = tE.effect.I_Pulling[0];
@@ -1165,7 +1165,7 @@ public class Character_Skill : MonoBehaviour
 			{
 				switch(tE.effectType)
 				{
-					case SKillEffectType.Abnormal:
+					case SKillEffectType.I_Abnormal:
 						if(tE.effect.I_Abnormal == "Stun")
 						{
 							EnemyDoNextEffectAction = _EnemyDoNextEffectAction.Stun;
@@ -1187,17 +1187,17 @@ public class Character_Skill : MonoBehaviour
 							EnemyDoNextEffectActionTime = tE.effect.I_AbnormalTime;
 						}
 						break;
-					case SKillEffectType.Invincible_Defence:
+					case SKillEffectType.I_Invincible_Defence:
 						i_invincible_defance = tE.effect.I_Invincible_Defence;
 						break;
-					case SKillEffectType.Invincible_Dodge:
+					case SKillEffectType.I_Invincible_Dodge:
 						i_invincible_dodge = tE.effect.I_Invincible_Dodge;
 						break;
-					case SKillEffectType.KnockBack:
+					case SKillEffectType.I_KnockBack:
 						knockBackData.time = tE.effect.I_KnockBack[0];
 						knockBackData.knockbackLength = tE.effect.I_KnockBack[1];
 						break;
-					case SKillEffectType.Pulling:
+					case SKillEffectType.I_Pulling:
 						pullingData.time = tE.effect.I_Pulling[0];
 						pullingData.pullingOffsetFront = tE.effect.I_Pulling[1];
 						pullingData.stunTime = tE.effect.I_Pulling[2];
@@ -1537,7 +1537,7 @@ public class Character_Skill : MonoBehaviour
 			
 			switch(tE.effectType)
 			{
-				case SKillEffectType.Abnormal:
+				case SKillEffectType.I_Abnormal:
 					if(tE.effect.I_Abnormal == "Stun")
 					{
 						EnemyDoNextEffectAction = _EnemyDoNextEffectAction.Stun;
@@ -1559,17 +1559,17 @@ public class Character_Skill : MonoBehaviour
 						EnemyDoNextEffectActionTime = tE.effect.I_AbnormalTime;
 					}
 					break;
-				case SKillEffectType.Invincible_Defence:
+				case SKillEffectType.I_Invincible_Defence:
 					i_invincible_defance = tE.effect.I_Invincible_Defence;
 					break;
-				case SKillEffectType.Invincible_Dodge:
+				case SKillEffectType.I_Invincible_Dodge:
 					i_invincible_dodge = tE.effect.I_Invincible_Dodge;
 					break;
-				case SKillEffectType.KnockBack:
+				case SKillEffectType.I_KnockBack:
 					knockBackData.time = tE.effect.I_KnockBack[0];
 					knockBackData.knockbackLength = tE.effect.I_KnockBack[1];
 					break;
-				case SKillEffectType.Pulling:
+				case SKillEffectType.I_Pulling:
 					pullingData.time = tE.effect.I_Pulling[0];
 					pullingData.pullingOffsetFront = tE.effect.I_Pulling[1];
 					pullingData.stunTime = tE.effect.I_Pulling[2];

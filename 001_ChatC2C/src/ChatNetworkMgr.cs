@@ -1,4 +1,5 @@
 using UnityEngine;
+using Vector3 = UnityEngine.Vector3;
 using System.Collections;
 using System.Collections.Generic;
 using System;
@@ -372,7 +373,7 @@ public class ChatNetworkMgr : MonoBehaviour {
 
 		// The stage cost is looked up under the IT wallet type and compared with the player's IT
 		// balance.
-		if(GameGlobal.instance.userWallet.IT <  data.playCost[dystopia.protocol.constant.WalletType.IT])
+		if(GameGlobal.instance.userWallet.IT <  data.playCost[dystopia.protocol.constant.WalletType.InfiltrateTicket])
 		{
 			return PartyInviteRejectType.NotEnoughTicket;
 		}

@@ -20,29 +20,29 @@ public class EffectData {
 
         switch (effectType)
         {
-            case SKillEffectType.Invincible_Dodge:
+            case SKillEffectType.I_Invincible_Dodge:
                 // Row index 2 must be a double array of the size each case reads: 1 for
                 // invincible, 2 for knock back, 6 for pull.
                 double[] value = (double[])(effectData[2]);
                 effect.I_Invincible_Dodge = (float)value[0];
                 break;
-            case SKillEffectType.Invincible_Defence:
+            case SKillEffectType.I_Invincible_Defence:
                 value = (double[])(effectData[2]);
                 effect.I_Invincible_Defence = (float)value[0];
                 break;
-            case SKillEffectType.KnockBack:
+            case SKillEffectType.I_KnockBack:
                 effect.I_KnockBack = new float[2];
                 value = (double[])(effectData[2]);
                 effect.I_KnockBack[0] = (float)value[0];
                 effect.I_KnockBack[1] = (float)value[1];
                 break;
-            case SKillEffectType.Abnormal:
+            case SKillEffectType.I_Abnormal:
                 // Abnormal rows hold an object array: a name string, then a duration as a double.
                 object[] abnormal = (object[])(effectData[2]);
                 effect.I_Abnormal = (string)abnormal[0];
                 effect.I_AbnormalTime = (float)(double)abnormal[1];
                 break;
-            case SKillEffectType.Pull:
+            case SKillEffectType.I_Pulling:
                 effect.I_Pulling = new float[6];
                 value = (double[])(effectData[2]);
                 effect.I_Pulling[0] = (float)value[0];
@@ -53,7 +53,7 @@ public class EffectData {
                 effect.I_Pulling[5] = (float)value[5];
                 break;
             // Hit rows carry no values; only the flag is set.
-            case SKillEffectType.Hit:
+            case SKillEffectType.I_Hit:
                 effect.I_Hit = true;
                 break;
         }

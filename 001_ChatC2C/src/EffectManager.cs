@@ -4,8 +4,6 @@ using System.Linq;
 using UnityEngine;
 using dystopia.protocol;
 using JsonFx.Json;
-using ProudNetSrc;
-using ProudNetSrc.Serialize.v1;
 
 /// <summary>
 /// Singleton that owns the effect pool: prefabs cached by name in the reserve list, inactive clones

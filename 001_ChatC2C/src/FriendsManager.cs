@@ -203,7 +203,7 @@ public class FriendsManager : MonoBehaviour
     //리스트 타입에 따른 전체 리스트 가져오기
     public List<GameFriends> GetFriendList(FriendsCategory category, FriendsFShipBtnName fshipBtnName)
     {
-        if (category == FriendsCategory.Friends)
+        if (category == FriendsCategory.management)
         {
             return ownFriendList;
         }

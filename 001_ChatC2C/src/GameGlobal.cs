@@ -4,10 +4,8 @@ using System.Collections.Generic;
 using dystopia.protocol.constant;
 using dystopia.protocol.login;
 using dystopia.protocol.quest;
-using dystopia.protocol.research.type;
 using dystopia.protocol.reward;
 using dystopia.protocol.stage;
-using dystopia.protocol.energy;
 using dystopia.protocol.training;
 using UnityEngine;
 using ResearchProto = dystopia.protocol.research.Research;
@@ -185,7 +183,7 @@ public class GameGlobal : MonoBehaviour {
 		// stored value, so applying a lower setting repeatedly does not keep shrinking the screen.
 		ScreenResolutionWidth = Screen.currentResolution.width;
 		ScreenResolutionHeight = Screen.currentResolution.height;
-		m_regType = RegistType.Undefined;
+		m_regType = RegistType.IMEI;
 	}
 
 	void Update() {
@@ -308,13 +306,13 @@ public class GameGlobal : MonoBehaviour {
 				// they are.
 				switch (userCharacter.id)
 				{
-					case CharacterId.Rena:
+					case CharacterId.Rogue:
 						path = "1";
 						break;
-					case CharacterId.Bellion:
+					case CharacterId.Blade:
 						path = "2";
 						break;
-					case CharacterId.Marco:
+					case CharacterId.Tank:
 						path = "3";
 						break;
 				}

@@ -1,7 +1,7 @@
 using UnityEngine;
+using Vector3 = UnityEngine.Vector3;
 using System.Collections.Generic;
 using Nettention.Proud;
-using Network;
 using dystopia.protocol.constant;
 
 /// <summary>

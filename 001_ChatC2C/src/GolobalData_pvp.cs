@@ -1,6 +1,5 @@
 using UnityEngine;
 using Nettention.Proud;
-using Network;
 using dystopia.protocol.constant;
 
 

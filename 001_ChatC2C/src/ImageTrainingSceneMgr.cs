@@ -1,7 +1,6 @@
 using UnityEngine;
 using dystopia.protocol.stage;
 using dystopia.protocol.constant;
-using dystopia.protocol.entity;
 
 public class ImageTrainingSceneMgr : SceneRootEx
 {
@@ -44,7 +43,7 @@ public class ImageTrainingSceneMgr : SceneRootEx
 	private float GetCameraAdjustY()
 	{
 		//블레이드 버프는 캐릭터를 조금 위로 올려서 나타낸다.
-		if (GameGlobal.instance.userCharacter.id == CharacterId.BLADE)
+		if (GameGlobal.instance.userCharacter.id == CharacterId.Blade)
 		{
 			return BLADE_Y_ADD;
 		}

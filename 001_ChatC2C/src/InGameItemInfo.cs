@@ -37,7 +37,7 @@ public class InGameItemInfo
     {
         // Any wallet type other than gold returns early and leaves every field at its default,
         // including null dropRewardInfo and empty prefab names.
-        if (gold != WalletType.WT_GOLD)
+        if (gold != WalletType.Gold)
         {
             return;
         }
@@ -47,8 +47,8 @@ public class InGameItemInfo
         {
             dropRewardInfo = new EnemyDropReward();
         }
-        dropRewardInfo.reward_type = RewardType.RT_LEDGER_SINGLE;
-        dropRewardInfo.wallet_type = WalletType.WT_GOLD;
+        dropRewardInfo.reward_type = RewardType.RewardWallet;
+        dropRewardInfo.wallet_type = WalletType.Gold;
 
         SetItemInfo();
         // SetBoardPrefabName is not called here, so gold keeps the board name "Drop_Board_None"
@@ -96,14 +96,14 @@ public class InGameItemInfo
         }
         // Synapse and ledger rewards skip the item table lookup; any other non-item reward type
         // leaves dropCategory and grade unchanged.
-        if (dropRewardInfo.reward_type != RewardType.RT_ITEM_SINGLE)
+        if (dropRewardInfo.reward_type != RewardType.RewardItem)
         {
             switch (dropRewardInfo.reward_type)
             {
-                case RewardType.RT_SYNAPSE_SINGLE:
+                case RewardType.RewardSynapse:
                     dropCategory = DropItemCategory.Synapse;
                     break;
-                case RewardType.RT_LEDGER_SINGLE:
+                case RewardType.RewardWallet:
                     dropCategory = DropItemCategory.Coin;
                     break;
             }
@@ -111,19 +111,19 @@ public class InGameItemInfo
         }
         ItemData item = JSonDataManager.instance.GetItemDataWithKey(dropRewardInfo.item_key);
 
-        grade = item.rarity;
+        grade = (DropItemGrade)item.rarity;
         switch (item.type)
         {
-            case ItemType.ItemMainWeapon:
+            case ItemType.Weapon:
                 dropCategory = DropItemCategory.Weapon;
                 break;
-            case ItemType.ItemMaterial:
+            case ItemType.Material:
                 dropCategory = DropItemCategory.Material;
                 break;
-            case ItemType.ItemSuit:
+            case ItemType.Suit:
                 dropCategory = DropItemCategory.Suit;
                 break;
-            case ItemType.ItemHead:
+            case ItemType.Head:
                 dropCategory = DropItemCategory.Head;
                 break;
             default:

@@ -1,5 +1,4 @@
 using UnityEngine;
-using dystopia.protocol.game;
 
 public class InfiltrateLobbySceneMgr : SceneRootEx 
 {

@@ -1,6 +1,5 @@
 using UnityEngine;
 using System.Collections;
-using jsonDatas;
 
 /// <summary>
 /// Dropped item that slides in a random direction within its quadrant during the drop animation,

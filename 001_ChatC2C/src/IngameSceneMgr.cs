@@ -1,6 +1,5 @@
 using UnityEngine;
 using System.Collections.Generic;
-using jsonDatas;
 
 /// <summary>
 /// Battle scene root: registers itself as the shared instance, loads the UI, then sets up stages

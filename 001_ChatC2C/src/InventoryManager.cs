@@ -198,13 +198,13 @@ public class InventoryManager
                 {
                     // The same stack coming in again overwrites its count instead of adding to it.
                     ownItemList[i].count = item.count;
-                    ownItemList[i].status = ItemOpenType.NEW;
+                    ownItemList[i].status = ItemOpenType.STANDBY;
                     return;
                 }
             }
 
             //아이템 상태 변경.
-            item.status = ItemOpenType.NEW;
+            item.status = ItemOpenType.STANDBY;
 
             //아이템이 MaterialMax 개가 안차있는 스택이 있는지확인
             int LessIdx = -1;
@@ -655,7 +655,7 @@ public class InventoryManager
         for (int j = 0; j < ownItemList.Count; j++)
         {
             if (ownItemList[j].category != ItemCategory.Material
-                && ownItemList[j].islock == ItemLockType.None)
+                && ownItemList[j].islock == ItemLockType.UNLOCKED)
             {
 
                 if (!dic_ItemGradeCount.ContainsKey(ownItemList[j].category))
@@ -717,7 +717,7 @@ public class InventoryManager
 
         for (int j = 0; j < ownItemList.Count; j++)
         {
-            if (ownItemList[j].category == category && ownItemList[j].status == ItemOpenType.NEW)
+            if (ownItemList[j].category == category && ownItemList[j].status == ItemOpenType.STANDBY)
                 return true;
         }
         return false;
@@ -732,7 +732,7 @@ public class InventoryManager
 
         for (int i = 0; i < ownItemList.Count; i++)
         {
-            if (ownItemList[i].status == ItemOpenType.NEW)
+            if (ownItemList[i].status == ItemOpenType.STANDBY)
             {
                 return true;
             }

@@ -215,16 +215,16 @@ public class Item
 		// Column types not listed leave category unchanged, which defaults to MainEquipment.
 		switch(data.columnType)
 		{
-		case ItemColumnType.EMAIL_COLUMN_COSTUME:
+		case ItemColumnType.CostumeColumn:
 			category = ItemCategory.Costume;
 			break;
-		case ItemColumnType.EMAIL_COLUMN_MAIN:
+		case ItemColumnType.MainEquipmentColumn:
 			category = ItemCategory.MainEquipment;
 			break;
-		case ItemColumnType.EMAIL_COLUMN_SUB:
+		case ItemColumnType.SubEquipmentColumn:
 			category = ItemCategory.SubEquipment;
 			break;
-		case ItemColumnType.EMAIL_COLUMN_MATERIAL:
+		case ItemColumnType.MaterialColumn:
 			category = ItemCategory.Material;
 			break;
 		}
@@ -315,17 +315,17 @@ public class Item
 		switch(type)
 		{
 			// 무기
-			case ItemType.ATK:		itemType = 0; 	break; // 공격력
+			case ItemType.Weapon:		itemType = 0; 	break; // 공격력
 			case ItemType.ATK_PER: itemType = 1;	break; // 공격력퍼센트
 			case ItemType.DIE_ATK: itemType = 2; 	break;	// 치명타 평타
 
 			// 투구
-			case ItemType.HP: 			itemType = 3; 	break;	// Hp
+			case ItemType.Head: 			itemType = 3; 	break;	// Hp
 			case ItemType.HP_PER: 		itemType = 4;	break;	// Hp%
 			case ItemType.COUNTER_ATK:	itemType = 5; 	break;	// 반격 데미지
 
 			// 갑옷
-			case ItemType.DEF:		itemType = 6;	break;	// Def
+			case ItemType.Suit:		itemType = 6;	break;	// Def
 			case ItemType.DEF_PER:	itemType = 7;	break;	// Def%
 			case ItemType.REGEN:	itemType = 8;	break;	// 초당회복데미지
 
@@ -509,15 +509,15 @@ public class Item
 	{
 		switch(this.rarity)
 		{
-		case ItemGrade.IG_EOS_IV:
+		case ItemGrade.S:
 			return 4;
-		case ItemGrade.IG_EOS_III:
+		case ItemGrade.A:
 			return 3;
-		case ItemGrade.IG_EOS_II:
+		case ItemGrade.B:
 			return 2;
-		case ItemGrade.IG_EOS_I:
+		case ItemGrade.C:
 			return 1;
-		case ItemGrade.IG_NORM:
+		case ItemGrade.D:
 			return 0;
 		}
 		

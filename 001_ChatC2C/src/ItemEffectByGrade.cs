@@ -33,15 +33,15 @@ public class ItemEffectByGrade : MonoBehaviour {
 		// untouched.
 		switch (m_Type)
 		{
-			case ItemType.ATK:
+			case ItemType.Weapon:
 				SetWeaponParticleEffectColor();
 				break;
 
-			case ItemType.HP:
+			case ItemType.Head:
 				SetHeadEffectColor();
 				break;
 
-			case ItemType.DEF:
+			case ItemType.Suit:
 				SetSuitParticleEffectColor();
 				break;
 		}
@@ -54,16 +54,16 @@ public class ItemEffectByGrade : MonoBehaviour {
 	{
 		bool isEos = false;
 		
-		if(grade == ItemGrade.IG_EOS_III || grade == ItemGrade.IG_EOS_II)
+		if(grade == ItemGrade.S || grade == ItemGrade.R)
 			isEos = true;
 	
 		if(isEos)
 		{
 			switch (grade)
 			{
-				case ItemGrade.IG_EOS_II:
+				case ItemGrade.R:
 					return new Color(1.0f, 0.0f, 0.0f);
-				case ItemGrade.IG_EOS_III:
+				case ItemGrade.S:
 					return new Color(1.0f, 0.27450982f, 0.0f);
 				default:
 					return new Color(1.0f, 1.0f, 1.0f);
@@ -84,7 +84,7 @@ public class ItemEffectByGrade : MonoBehaviour {
 			return;
 
 		// Grades without a tint hide the effect object instead of recoloring it.
-		if(m_Grade == ItemGrade.IG_EOS_III || m_Grade == ItemGrade.IG_EOS_II)
+		if(m_Grade == ItemGrade.S || m_Grade == ItemGrade.R)
 		{
 			m_color = GetColorByGrade(m_Grade);
 			for (int i = 0; i < m_Particle.Length; i++)
@@ -114,7 +114,7 @@ public class ItemEffectByGrade : MonoBehaviour {
 		if(_Mes == null)
 			return;
 
-		if(m_Grade == ItemGrade.IG_EOS_III || m_Grade == ItemGrade.IG_EOS_II)
+		if(m_Grade == ItemGrade.S || m_Grade == ItemGrade.R)
 		{
 			m_color = GetColorByGrade(m_Grade);
 			// Only sets the color when the material's shader exposes _Color01.
@@ -138,7 +138,7 @@ public class ItemEffectByGrade : MonoBehaviour {
 		if (m_Particle == null)
 			return;
 
-		if(m_Grade == ItemGrade.IG_EOS_III || m_Grade == ItemGrade.IG_EOS_II)
+		if(m_Grade == ItemGrade.S || m_Grade == ItemGrade.R)
 		{
 			m_color = GetColorByGrade(m_Grade);
 			for (int i = 0; i < m_Particle.Length; i++)

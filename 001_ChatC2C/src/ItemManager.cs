@@ -138,7 +138,7 @@ public class ItemManager : MonoBehaviour
 
     public void SpawnGold(EnemyInfo enemyInfo, Vector3 spawnPos)
     {
-        InGameItemInfo goldInfo = new InGameItemInfo(enemyInfo.enemyIndex, WalletType.WT_GOLD);
+        InGameItemInfo goldInfo = new InGameItemInfo(enemyInfo.enemyIndex, WalletType.Gold);
 
         // Gold is placed 0.3 units below the spawn point along this manager's up axis.
         SpawnDropItem(goldInfo, spawnPos + transform.up * -0.3f);

@@ -37,7 +37,7 @@ public class Item_QuestAchievements : Item_Quest
 		{
 			string needCountName = "Count";
 			// Stage quests compare progress against the target stage id instead of a count.
-			if (data.QuestName == dystopia.protocol.constant.QuestName.CLEAR_STAGE || data.QuestName == dystopia.protocol.constant.QuestName.KILL_MONSTER_BY_STAGE)
+			if (data.QuestName == dystopia.protocol.constant.QuestName.StageClear || data.QuestName == dystopia.protocol.constant.QuestName.MonsterHunter)
 				needCountName = "StageId";
 			
 			// Example: 3 done of a Count of 10 fills 0.3 of the gauge; a zero condition would

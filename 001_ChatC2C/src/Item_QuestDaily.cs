@@ -20,7 +20,7 @@ public class Item_QuestDaily : Item_Quest
 		if (data.QuestStatus.Equals(QuestStatus.Progress))
 		{
 			string needCountName = "Count";
-			if (data.QuestName == dystopia.protocol.constant.QuestName.CLEAR_STAGE || data.QuestName == dystopia.protocol.constant.QuestName.KILL_MONSTER_BY_STAGE)
+			if (data.QuestName == dystopia.protocol.constant.QuestName.StageClear || data.QuestName == dystopia.protocol.constant.QuestName.MonsterHunter)
 				needCountName = "StageId";
 			
 			SetSliderValue(string.Format(defaultPath, "pb_dailyquestgaugeback"), (float)data.CompleteCount / (int)data.Condition[needCountName]);

@@ -174,8 +174,8 @@ public class Item_Shopmenu : UIRootEx
 		case ShopType.CARTELWALLET:
 			OnOffset(string.Format(defaultPath, "btn_detailinfoview"), true, false);
 			break;
-		case ShopType.GEM:
-		case ShopType.COIN:
+		case ShopType.CashShop:
+		case ShopType.GoldShop:
 		case ShopType.CARGOTOKEN:
 		case ShopType.METACARD:
 		case ShopType.RESET:
@@ -302,13 +302,13 @@ public class Item_Shopmenu : UIRootEx
 		OnOffset(string.Format(defaultPath, "btn_buy/spr_nonstop"), false, false);
 		OnOffset(string.Format(defaultPath, "btn_buy/spr_pvp"), false, false);
 		
-		if (data.buy_type == WalletType.cargoToken){
+		if (data.buy_type == WalletType.Gold){
 			OnOffset(string.Format(defaultPath, "btn_buy/spr_coin"), true, false);
-		} else if (data.buy_type == WalletType.metaCard){
+		} else if (data.buy_type == WalletType.Cash){
 			OnOffset(string.Format(defaultPath, "btn_buy/spr_gem"), true, false);
-		} else if (data.buy_type == WalletType.nonstopMedal){
+		} else if (data.buy_type == WalletType.NonstopMedal){
 			OnOffset(string.Format(defaultPath, "btn_buy/spr_nonstop"), true, false);
-		} else if (data.buy_type == WalletType.OTTMedal){
+		} else if (data.buy_type == WalletType.DuelMedal){
 			OnOffset(string.Format(defaultPath, "btn_buy/spr_pvp"), true, false);
 		}
 	}

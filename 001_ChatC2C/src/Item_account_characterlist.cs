@@ -145,20 +145,20 @@ public class Item_account_characterlist : UIRootEx
 
         string temp = string.Empty;
 
-        if (cha_info.GetItem(ItemType.HEAD_COSTUME) != null)
+        if (cha_info.GetItem(ItemType.HeadCostume) != null)
         {
-            temp = cha_info.GetItem(ItemType.HEAD_COSTUME).prefabName;
+            temp = cha_info.GetItem(ItemType.HeadCostume).prefabName;
             temp = temp.Replace("HeadCostume", "Portrait");
         }
         else
         {
-            if (cha_info.GetItem(ItemType.HEAD) == null)
+            if (cha_info.GetItem(ItemType.Head) == null)
             {
                 temp = string.Format("{0}_Head_W0A0_1", cha_info.Name);
             }
             else
             {
-                temp = cha_info.GetItem(ItemType.HEAD).prefabName;
+                temp = cha_info.GetItem(ItemType.Head).prefabName;
             }
 
             temp = temp.Replace("Head", "Portrait");
@@ -643,6 +643,6 @@ public class Item_account_characterlist : UIRootEx
 
     public void MoveToShop()
     {
-        ShopManager.instance.ShowPopupShop(ShopType.NORMAL, WalletType.FREE_CASH);
+        ShopManager.instance.ShowPopupShop(ShopType.CashShop, WalletType.Cash);
     }
 }

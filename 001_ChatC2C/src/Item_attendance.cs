@@ -1,14 +1,6 @@
 using dystopia.protocol;
-using dystopia.protocol.battle;
 using dystopia.protocol.constant;
-using dystopia.protocol.galaxy;
-using dystopia.protocol.galaxy.bookmark;
-using dystopia.protocol.galaxy.reward;
-using dystopia.protocol.galaxy.shop;
-using dystopia.protocol.galaxy.task;
 using dystopia.protocol.login;
-using dystopia.protocol.login.serverlist;
-using dystopia.protocol.vehicle;
 using System;
 using System.Collections;
 using System.Collections.Generic;

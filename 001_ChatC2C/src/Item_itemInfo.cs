@@ -53,7 +53,7 @@ public class Item_itemInfo : UIRootEx
         m_index = index;
         SetItemInfo(data);
         // The disabled overlay appears only when disabling is requested and the item is locked.
-        OnOffset(string.Format(defaultPath, "spr_disabled"), isDisable && data.islock == ItemLockType.Lock);
+        OnOffset(string.Format(defaultPath, "spr_disabled"), isDisable && data.islock == ItemLockType.LOCKED);
     }
 
 
@@ -62,7 +62,7 @@ public class Item_itemInfo : UIRootEx
         m_index = index;
         SetItemInfo(data.ItemInfo);
         OnOffset(string.Format(defaultPath, "grp_select"), isDisable && data.IsSelect);
-        OnOffset(string.Format(defaultPath, "spr_disabled"), isDisable && data.ItemInfo.islock == ItemLockType.Lock);
+        OnOffset(string.Format(defaultPath, "spr_disabled"), isDisable && data.ItemInfo.islock == ItemLockType.LOCKED);
     }
 
     public void SetItemInfo(Item info)
@@ -79,9 +79,9 @@ public class Item_itemInfo : UIRootEx
         // treated as having nothing equipped.
         switch (info.type)
         {
-            case ItemType.HEAD_COSTUME:
-            case ItemType.BODY_COSTUME:
-            case ItemType.PET_COSTUME:
+            case ItemType.HeadCostume:
+            case ItemType.SuitCostume:
+            case ItemType.SamCostume:
             case ItemType.MOUNT_COSTUME:
             case ItemType.MOUNT:
                 myInfo = null;
@@ -92,7 +92,7 @@ public class Item_itemInfo : UIRootEx
         // bottom-blue marks, the same marks as "better on both stats".
         if (myInfo == null)
         {
-            if (info.category == ItemCategory.Character || info.category == ItemCategory.SubEquipment)
+            if (info.category == ItemCategory.MainEquipment || info.category == ItemCategory.SubEquipment)
             {
                 OnOffset(string.Format(defaultPath, "grp_compare"), true);
                 OnOffset(string.Format(defaultPath, "grp_compare/spr_compare_top_y"), true);
@@ -139,7 +139,7 @@ public class Item_itemInfo : UIRootEx
         }
 
         OnOffset(string.Format(defaultPath, "grp_select"), false);
-        OnOffset(string.Format(defaultPath, "spr_newicon"), info.status == ItemOpenType.NEW);
+        OnOffset(string.Format(defaultPath, "spr_newicon"), info.status == ItemOpenType.STANDBY);
         // itemData is used without a null check, so every item_id must exist in the item table.
         OnOffset(string.Format(defaultPath, "grp_stage"), itemData.isAreaMark);
         
@@ -157,7 +157,7 @@ public class Item_itemInfo : UIRootEx
         OnOffset(string.Format(defaultPath, "spr_class"), true);
         SetSprite(string.Format(defaultPath, "spr_class"), string.Format("ui_type_{0}", info.rarity.ToString().ToLower()));
 
-        OnOffset(string.Format(defaultPath, "spr_lock"), info.islock == ItemLockType.Lock);
+        OnOffset(string.Format(defaultPath, "spr_lock"), info.islock == ItemLockType.LOCKED);
     }
 
     public int DetailCompareCurStat(Item origin, Item compare)

@@ -132,7 +132,7 @@ public class Item_optionstory : UIRootEx {
 	{
 		// cutSceneContinue(true) and cutSceneContinue(false) bracket this second LoadScenario
 		// call, which has a 1.2 second wait before the closing call.
-		TutorialManger.instance.LoadScenario(storyId);
+		TutorialManger.instance.LoadScenario(storyId, false, null);
 		yield return new WaitForSecond(1.2f);
 		TutorialManger.instance.cutSceneContinue(false);
 	}
@@ -140,7 +140,7 @@ public class Item_optionstory : UIRootEx {
 	public void OnButton_btn_cinema(GameObject obj)
 	{
 		if(storyId != -1) {
-			TutorialManger.instance.LoadScenario(storyId, true);
+			TutorialManger.instance.LoadScenario(storyId, true, null);
 		}
 	}
 }

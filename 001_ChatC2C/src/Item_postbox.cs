@@ -57,23 +57,23 @@ public class Item_postbox : UIRootEx
         {
             switch (data[index].PostCategory)
             {
-                case GiftboxCategory.GIFTBOX_NONE:
-                case GiftboxCategory.GIFTBOX_BATTLELEAGUE:
-                case GiftboxCategory.GIFTBOX_COUPONBOX:
+                case GiftboxCategory.WalletBox:
+                case GiftboxCategory.TicketBox:
+                case GiftboxCategory.CouponBox:
                     SetText(string.Format("{0}/txt_msg", defaultPath), String.Format(LocaleDataManager.instance.GetMailText(11), postmsg, LocaleDataManager.instance.GetRewardItemNameLocale((int)data[index].PostInfo.wtype), data[index].PostInfo.count));
                     break;
 
-                case GiftboxCategory.GIFTBOX_ITEM:
+                case GiftboxCategory.ItemBox:
                     itemkey = JSonDataManager.instance.GetItemDataWithKey(data[index].PostInfo.item_key).localeID;
                     SetText(string.Format("{0}/txt_msg", defaultPath), String.Format(LocaleDataManager.instance.GetMailText(11), postmsg, LocaleDataManager.instance.GetItemNameLocale(itemkey), data[index].PostInfo.count));
                     break;
 
-                case GiftboxCategory.GIFTBOX_SYNAPSE:
+                case GiftboxCategory.SynapseBox:
                     int synapseLocalid = JSonDataManager.instance.GetSynapseData(data[index].PostInfo.synapse_id).id;
                     SetText(string.Format("{0}/txt_msg", defaultPath), String.Format(LocaleDataManager.instance.GetMailText(11), postmsg, LocaleDataManager.instance.GetSynapseName(synapseLocalid), data[index].PostInfo.count));
                     break;
 
-                case GiftboxCategory.GIFTBOX_GACHAPON:
+                case GiftboxCategory.GachaBox:
                     // Gachapon mail shows the randombox id in the name slot and always a count of
                     // "1".
                     SetText(string.Format("{0}/txt_msg", defaultPath), String.Format(LocaleDataManager.instance.GetMailText(11), postmsg, data[index].PostInfo.randombox_id, "1"));

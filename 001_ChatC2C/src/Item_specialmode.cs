@@ -1,7 +1,6 @@
 using UnityEngine;
 using System;
 using dystopia.protocol;
-using dystopia.protocol.credential;
 using dystopia.protocol.constant;
 
 /// <summary>

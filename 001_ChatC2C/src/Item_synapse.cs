@@ -1,4 +1,3 @@
-using mytools;
 using UnityEngine;
 public class Item_synapse : UIRootEx
 {
@@ -77,12 +76,12 @@ public class Item_synapse : UIRootEx
             }
         }
         this.SetTexture(string.Format(this.defaultPath, "grp_synapse_thumbnail/img_thumbnail"), synapse.GetIconName, 1f);
-        this.OnOffset(string.Format(this.defaultPath, "grp_equip/grp_element"), synapse.GetSynapseCategory() == dystopia.protocol.constant.SynapseCategory.Element, false);
-        this.OnOffset(string.Format(this.defaultPath, "grp_equip/grp_bonus"), synapse.GetSynapseCategory() != dystopia.protocol.constant.SynapseCategory.Element, false);
+        this.OnOffset(string.Format(this.defaultPath, "grp_equip/grp_element"), synapse.GetSynapseCategory() == dystopia.protocol.constant.SynapseCategory.AttributeSynapse, false);
+        this.OnOffset(string.Format(this.defaultPath, "grp_equip/grp_bonus"), synapse.GetSynapseCategory() != dystopia.protocol.constant.SynapseCategory.AttributeSynapse, false);
         // Element modules light the element group, every other category lights the bonus group,
         // matching the two toggles above.
-        string categoryName = (synapse.GetSynapseCategory() != dystopia.protocol.constant.SynapseCategory.Element) ? "grp_bonus" : "grp_element";
-        this.SetEquip(synapse.ActiveSlotPosition != dystopia.protocol.constant.SynapseSlot.NONE, categoryName);
+        string categoryName = (synapse.GetSynapseCategory() != dystopia.protocol.constant.SynapseCategory.AttributeSynapse) ? "grp_bonus" : "grp_element";
+        this.SetEquip(synapse.ActiveSlotPosition != dystopia.protocol.constant.SynapseSlot.DisableSynapse, categoryName);
     }
 
     public void SetEquip(bool isEquip, string categoryName = "")

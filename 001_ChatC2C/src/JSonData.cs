@@ -54,6 +54,32 @@ public class ResearchData
         ResearchEndTime = -1;
     }
 
+    /// <summary>
+    /// A research row; cost is a cell of one wallet name and its amount.
+    /// </summary>
+    public ResearchData(ResearchGroup researchType, int researchId, int openLevel, int beforeResearch, string iconName, int researchTitleId, int researchContentId, List<int> addStatIds, int researchTime, Dictionary<string, object> cost, Dictionary<int, ResearchInfoByStat> detailInfoByResearchStat, int grade)
+        : this()
+    {
+        ResearchType = researchType;
+        ResearchId = researchId;
+        OpenLevel = openLevel;
+        BeforeResearch = beforeResearch;
+        IconName = iconName;
+        ResearchTitleId = researchTitleId;
+        ResearchContentId = researchContentId;
+        AddStatIds = addStatIds;
+        ResearchTime = researchTime;
+        if (cost != null)
+        {
+            foreach (KeyValuePair<string, object> kp in cost)
+            {
+                ResearchCostType = kp.Key;
+                ResearchCost = (int)kp.Value;
+            }
+        }
+        DetailInfoByResearchStat = detailInfoByResearchStat;
+        Grade = grade;
+    }
     public override string ToString()
     {
         return string.Format("[ResearchData]\n" +

@@ -1360,9 +1360,9 @@ public class JSonDataManager
 
             Dictionary<int, ResearchInfoByStat> effectstat = new Dictionary<int, ResearchInfoByStat>();
 
-            StatName stattype = StatName.EndDummy;
+            StatName stattype = StatName.NotItemStat;
             float addstat = 0.0f;
-            ResearchAddType addtype = ResearchAddType.Value;
+            ResearchAddType addtype = ResearchAddType.Absolute;
 
             // For each effect id, the last ResearchAddStat row whose column 0 matches supplies the
             // stat. If none matches, the values from the previous effect id carry over, since the
@@ -2284,7 +2284,7 @@ public class JSonDataManager
         {
             if (m_ReevaluateData[i].isMatch(world, area, grade))
             {
-                if (type.Equals(ReevaluateType.Change))
+                if (type.Equals(ReevaluateType.REEVALUATE))
                 {
                     return m_ReevaluateData[i].GetReEvaluateChangeCost();
                 }
@@ -2314,7 +2314,7 @@ public class JSonDataManager
         {
             if (m_ReevaluateData[i].isMatch(world, area, grade))
             {
-                if (type.Equals(ReevaluateType.Change))
+                if (type.Equals(ReevaluateType.REEVALUATE))
                 {
                     return m_ReevaluateData[i].GetChangeInitCost();
                 }

@@ -133,13 +133,13 @@ public class LocaleDataManager
     {
         switch (res)
         {
-            case PACKETRESULT.LOGIN_ALEADY_LOGIN:               return "사용 한도 초과.";
-            case PACKETRESULT.LOGIN_NO_ACCOUNT:                 return "없는 계정.";
-            case PACKETRESULT.LOGIN_LOGIN_REQUIRED:             return "비밀번호가 틀렸습니다.";
-            case PACKETRESULT.PACKET_NO_RESPONSE:               return "패킷 전송 에러.";
-            case PACKETRESULT.PLAY_INVENTORY_TICKET_LACK:       return "티켓 수량이 부족.";
-            case PACKETRESULT.PACKET_NO_PLATFORM_RESPONSE:      return "플랫폼 에러.";
-            case PACKETRESULT.FAIL:                             return "알수없는 에러.";
+            case PACKETRESULT.EXCEEDING_USE_COUNT:               return "사용 한도 초과.";
+            case PACKETRESULT.ACCOUNT_INFO_IS_NONE:                 return "없는 계정.";
+            case PACKETRESULT.PASSWORD_NOT_MATCHED:             return "비밀번호가 틀렸습니다.";
+            case PACKETRESULT.PACKET_ERROR:               return "패킷 전송 에러.";
+            case PACKETRESULT.COST_NOT_ENOUGH:       return "티켓 수량이 부족.";
+            case PACKETRESULT.INVALIDE_PLATFORM_ERROR:      return "플랫폼 에러.";
+            case PACKETRESULT.UNKNOWN_ERROR:                             return "알수없는 에러.";
             default:                                            return res.ToString();
         }
     }
@@ -894,12 +894,12 @@ public class LocaleDataManager
                     m_ScenarioDescritption_Rogue = new Dictionary<int, QuestScenarioDescriptionData>();
                 curDic = m_ScenarioDescritption_Rogue;
                 break;
-            case CharacterId.Blader :
+            case CharacterId.Blade :
                 if (m_ScenarioDescritption_Blade == null)
                     m_ScenarioDescritption_Blade = new Dictionary<int, QuestScenarioDescriptionData>();
                 curDic = m_ScenarioDescritption_Blade;
                 break;
-            case CharacterId.Tanker :
+            case CharacterId.Tank :
                 if (m_ScenarioDescritption_Tank == null)
                     m_ScenarioDescritption_Tank = new Dictionary<int, QuestScenarioDescriptionData>();
                 curDic = m_ScenarioDescritption_Tank;
@@ -965,12 +965,12 @@ public class LocaleDataManager
                     m_TutorialDescritption_Rogue = new Dictionary<int, QuestScenarioDescriptionData>();
                 curDic = m_TutorialDescritption_Rogue;
                 break;
-            case CharacterId.Blader:
+            case CharacterId.Blade:
                 if (m_TutorialDescritption_Blade == null)
                     m_TutorialDescritption_Blade = new Dictionary<int, QuestScenarioDescriptionData>();
                 curDic = m_TutorialDescritption_Blade;
                 break;
-            case CharacterId.Tanker:
+            case CharacterId.Tank:
                 if (m_TutorialDescritption_Tank == null)
                     m_TutorialDescritption_Tank = new Dictionary<int, QuestScenarioDescriptionData>();
                 curDic = m_TutorialDescritption_Tank;
@@ -1657,10 +1657,10 @@ public class LocaleDataManager
                 case CharacterId.Rogue :   
                     curDic = m_ScenarioDescritption_Rogue;
                     break;
-                case CharacterId.Blader:
+                case CharacterId.Blade:
                     curDic = m_ScenarioDescritption_Blade;
                     break;
-                case CharacterId.Tanker:
+                case CharacterId.Tank:
                  curDic = m_ScenarioDescritption_Tank;
                  break;
             }
@@ -1685,10 +1685,10 @@ public class LocaleDataManager
                 case CharacterId.Rogue:
                     curDic = m_ScenarioDescritption_Rogue;
                     break;
-                case CharacterId.Blader:
+                case CharacterId.Blade:
                     curDic = m_ScenarioDescritption_Blade;
                     break;
-                case CharacterId.Tanker:
+                case CharacterId.Tank:
                     curDic = m_ScenarioDescritption_Tank;
                     break;
             }
@@ -1735,10 +1735,10 @@ public class LocaleDataManager
                 case CharacterId.Rogue:
                     curDic = m_TutorialDescritption_Rogue;
                     break;
-                case CharacterId.Blader:
+                case CharacterId.Blade:
                     curDic = m_TutorialDescritption_Blade;
                     break;
-                case CharacterId.Tanker:
+                case CharacterId.Tank:
                     curDic = m_TutorialDescritption_Tank;
                     break;
             }
@@ -1763,10 +1763,10 @@ public class LocaleDataManager
                 case CharacterId.Rogue:
                     curDic = m_TutorialDescritption_Rogue;
                     break;
-                case CharacterId.Blader:
+                case CharacterId.Blade:
                     curDic = m_TutorialDescritption_Blade;
                     break;
-                case CharacterId.Tanker:
+                case CharacterId.Tank:
                     curDic = m_TutorialDescritption_Tank;
                     break;
             }

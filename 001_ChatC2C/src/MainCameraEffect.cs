@@ -9,7 +9,7 @@ using UnityEngine.UI;
 /// <summary>
 ///	게임  씬 내부에서  Camera Effect 를 구현하기 위한  용도 
 /// </summary>
-public class MainCameraEffect : MonoBehaviour
+public partial class MainCameraEffect : MonoBehaviour
 {
 	#region Join Transform to Camera ON/OFF Feature..
 	

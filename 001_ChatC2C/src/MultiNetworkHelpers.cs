@@ -1,6 +1,7 @@
 using UnityEngine;
 
 using System;
+using Guid = System.Guid;
 using System.Collections.Generic;
 
 using Nettention.Proud;

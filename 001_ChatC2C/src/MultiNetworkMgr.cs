@@ -1,4 +1,5 @@
 using UnityEngine;
+using Vector3 = UnityEngine.Vector3;
 using Nettention.Proud;
 using System;
 using System.Collections;

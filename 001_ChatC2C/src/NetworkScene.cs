@@ -3,7 +3,6 @@ using UnityEngine;
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using UI;
 
 /// <summary>
 /// Debug screen that joins a test room, starts a match and then shows pings; _instance is set in

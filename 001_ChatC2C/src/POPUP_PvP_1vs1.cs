@@ -3,9 +3,6 @@ using WellFired;
 using System;
 using dystopia.protocol.constant;
 using dystopia.protocol;
-using dystopia.protocol.message;
-using dystopia.collection.ingame_data;
-using Assets.Scripts.UI.Popup;
 
 /// <summary>
 /// Popup for the 1vs1 PvP screens; only the group matching the popup type is shown, and only the

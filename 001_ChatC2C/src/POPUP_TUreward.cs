@@ -24,10 +24,10 @@ public class POPUP_TUreward : UIRootEx
 		// wins, and an empty list leaves them as they were.
 		for(int i=0; i<rewardData.Count; i++)
 		{
-			if(rewardData[i].rewardType == RewardType.WALLET)
+			if(rewardData[i].rewardType == RewardType.RewardWallet)
 			{
-				OnOffset("POPUP_TUreward/grp_TUreward/grp_info/grp_icon/spr_gold", rewardData[i].walletType == WalletType.GOLD, false);
-				OnOffset("POPUP_TUreward/grp_TUreward/grp_info/grp_icon/spr_gem", rewardData[i].walletType == WalletType.GEM, false);
+				OnOffset("POPUP_TUreward/grp_TUreward/grp_info/grp_icon/spr_gold", rewardData[i].walletType == WalletType.Gold, false);
+				OnOffset("POPUP_TUreward/grp_TUreward/grp_info/grp_icon/spr_gem", rewardData[i].walletType == WalletType.Cash, false);
 				SetText("POPUP_TUreward/grp_TUreward/grp_info/grp_icon/txt_count", rewardData[i].count.ToString());
 			}
 		}

@@ -1,7 +1,6 @@
 using UnityEngine;
 using dystopia.protocol.constant;
 using dystopia.protocol;
-using dystopia.protocol.message;
 
 /// <summary>
 /// Confirmation before deleting an account: the player must type the expected text exactly.

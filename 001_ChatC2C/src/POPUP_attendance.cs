@@ -2,7 +2,6 @@ using UnityEngine;
 using System.Collections;
 using dystopia.protocol.constant;
 using dystopia.protocol;
-using dystopia.protocol.message;
 using System.Collections.Generic;
 using System;
 using System.Linq;

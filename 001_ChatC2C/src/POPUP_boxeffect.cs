@@ -2,7 +2,6 @@ using UnityEngine;
 using System.Collections;
 using dystopia.protocol.constant;
 using dystopia.protocol;
-using dystopia.protocol.message;
 
 /// <summary>
 /// Reward box opening animation; when done it closes and opens the mail or shop reward popup.

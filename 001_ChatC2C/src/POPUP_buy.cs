@@ -1,7 +1,6 @@
 using UnityEngine;
 using dystopia.protocol.constant;
 using dystopia.protocol;
-using dystopia.protocol.message;
 
 /// <summary>
 /// Purchase confirmation; the price turns red and the OK button looks disabled when the wallet is
@@ -19,7 +18,7 @@ public class POPUP_buy : UIRootEx
 
         m_PopupInfo = info;
 
-        if (info.buy_data.w_type == WalletType.CASH)
+        if (info.buy_data.w_type == WalletType.Cash)
         {
             OnOffset("POPUP_buy/grp_buy/grp_info/grp_icon/spr_gem", true, false);
             OnOffset("POPUP_buy/grp_buy/grp_info/grp_icon/spr_gold", false, false);
@@ -36,7 +35,7 @@ public class POPUP_buy : UIRootEx
                 costColor = Color.red;
             }
         }
-        else if (info.buy_data.w_type == WalletType.GOLD)
+        else if (info.buy_data.w_type == WalletType.Gold)
         {
             OnOffset("POPUP_buy/grp_buy/grp_info/grp_icon/spr_gem", false, false);
             OnOffset("POPUP_buy/grp_buy/grp_info/grp_icon/spr_gold", true, false);

@@ -3,6 +3,7 @@ using System.Collections;
 using System.Collections.Generic;
 using dystopia.protocol.constant;
 using ProtocolReeval = dystopia.protocol.inventory;
+using ChooseOption = dystopia.protocol.inventory.QChooseReevaluateItem.ChooseStat;
 
 public class POPUP_enchant : UIRootEx 
 {
@@ -21,8 +22,8 @@ public class POPUP_enchant : UIRootEx
 	//Reevaluate
 	private class ReevaluateSelectStat
 	{
-		public StatName statOriginType = StatName.STAT_NAME_UNKNOWN;
-		public StatName statChangeType = StatName.STAT_NAME_UNKNOWN;
+		public StatName statOriginType = StatName.NotItemStat;
+		public StatName statChangeType = StatName.NotItemStat;
 
 		public float statOriginValue = 0.0f;
 		public float statChangeValue = 0.0f;
@@ -67,7 +68,7 @@ public class POPUP_enchant : UIRootEx
 
 		public ProtocolReeval.ReevaluateType GetReevaluateType()
 		{
-			return selectType;
+			return (ProtocolReeval.ReevaluateType)selectType;
 		}
 
 		public ItemSubData GetOriginSubstatData(ItemData itemData)
@@ -316,7 +317,7 @@ public class POPUP_enchant : UIRootEx
 		                     !m_ItemInfo.rarity.Equals(JSonDataManager.instance.GetItemMaxGradeByArea(m_ItemData.area_id, m_ItemData.type)), true);
 
 		SetButtonSpriteState(string.Format("POPUP_enchant/grp_base/grp_category/btn_{0}_tab", EnchantType.ReEvaluate.ToString().ToLower()),
-		                     !m_ItemInfo.rarity.Equals(ItemGrade.ITEM_GRADE_GODLIKE), true);
+		                     !m_ItemInfo.rarity.Equals(ItemGrade.D), true);
 
 		SetButtonSpriteState(string.Format("POPUP_enchant/grp_base/grp_category/btn_{0}_tab", EnchantType.Transfer.ToString().ToLower()),
 		                     !(m_ItemData.area_id == 1), true);
@@ -346,7 +347,7 @@ public class POPUP_enchant : UIRootEx
 		//classtype
 		SetSprite(string.Format(defaultPath, "spr_class"), string.Format("ui_type_{0}", itemInfo.rarity.ToString().ToLower()), true);
 		//lock
-		OnOffset(string.Format(defaultPath, "spr_lock"), itemInfo.islock == ItemLockType.Lock);
+		OnOffset(string.Format(defaultPath, "spr_lock"), itemInfo.islock == ItemLockType.LOCKED);
 		//강화
 		SetText(string.Format(defaultPath, "grp_reinforce/txt_reinforce"), itemInfo.reinforce_num == 0 ? string.Empty : string.Format("+ {0}", itemInfo.reinforce_num));		
 		OnOffset(string.Format(defaultPath, "grp_reinforce/spr_bg"), itemInfo.reinforce_num == 0 ? false : true);
@@ -379,7 +380,7 @@ public class POPUP_enchant : UIRootEx
 			break;
 		}
 				
-		if(m_ItemInfo.GetSubstatType(statIdx) == StatName.STAT_NAME_UNKNOWN || m_ItemInfo.GetSubstatId(statIdx) == 0)
+		if(m_ItemInfo.GetSubstatType(statIdx) == StatName.NotItemStat || m_ItemInfo.GetSubstatId(statIdx) == 0)
 		{
 			SetText(string.Format(defaultPath, string.Format("txt_substatnumber_{0}", subIdx_str)),string.Empty);
 			SetText(string.Format(defaultPath, string.Format("txt_substat_{0}", subIdx_str)), string.Empty);	
@@ -417,8 +418,8 @@ public class POPUP_enchant : UIRootEx
 
 	private bool isEquipmentItem(Item item)
 	{
-		return JSonDataManager.instance.GetItemData(item.item_id).columnType.Equals(ItemColumnType.EquipmentWeapon) ||
-			JSonDataManager.instance.GetItemData(item.item_id).columnType.Equals(ItemColumnType.EquipmentArmor);
+		return JSonDataManager.instance.GetItemData(item.item_id).columnType.Equals(ItemColumnType.MainEquipmentColumn) ||
+			JSonDataManager.instance.GetItemData(item.item_id).columnType.Equals(ItemColumnType.SubEquipmentColumn);
 	}
 
 	private void MaterialListSort()
@@ -467,7 +468,7 @@ public class POPUP_enchant : UIRootEx
 	}
 	public void GotoShopOkCallback()
 	{
-		ShopManager.instance.ShowPopupShop(ShopType.ST_MARKET, WalletType.EnchantCoupon);
+		ShopManager.instance.ShowPopupShop(ShopType.CouponShop, WalletType.EnchantCoupon);
 	}
 	public void GotoShopCancelCallback()
 	{
@@ -1078,7 +1079,7 @@ public class POPUP_enchant : UIRootEx
 	{		
 		// Grades up to legend need no evolution material here, so its data is only looked up above
 		// that grade, and only once.
-		if((int)m_ItemData.rarity <= (int)ItemGrade.ITEM_GRADE_LEGEND)
+		if((int)m_ItemData.rarity <= (int)ItemGrade.S)
 			return;
 		
 		if(m_EvolutionMaterialData == null)
@@ -1220,7 +1221,7 @@ public class POPUP_enchant : UIRootEx
 					SetText(string.Format("POPUP_enchant/grp_evolution/grp_stats/grp_subafter/grp_substat_{0}/txt_substat_{0}", string.Format("{0:D2}", (i + 1))) ,Utils.subStatToString(m_ItemInfo.GetSubstatType(i), m_ItemInfo.GetSubstat(i)), Color.white);
 					SetText(string.Format("POPUP_enchant/grp_evolution/grp_stats/grp_subafter/grp_substat_{0}/txt_substatnumber_{0}", string.Format("{0:D2}", (i + 1))), LocaleDataManager.instance.GetStatName(m_ItemInfo.GetSubstatType(i)), Color.white);
 					
-					if(m_ItemInfo.GetSubstatType(i) == StatName.STAT_NAME_UNKNOWN)
+					if(m_ItemInfo.GetSubstatType(i) == StatName.NotItemStat)
 					{
 						SetText(string.Format("POPUP_enchant/grp_evolution/grp_stats/grp_subafter/grp_substat_{0}/txt_substat_{0}", string.Format("{0:D2}", (i + 1))), "ADD STAT", Color.green);
 						SetText(string.Format("POPUP_enchant/grp_evolution/grp_stats/grp_subafter/grp_substat_{0}/txt_substatnumber_{0}", string.Format("{0:D2}", (i + 1))), string.Empty);
@@ -1503,9 +1504,9 @@ public class POPUP_enchant : UIRootEx
 			// A count reset is only offered once all uses are spent and enough reset coupons are
 			// held.
 			enableReinforceReset = m_ItemInfo.reevaluateReinforceCount == m_ItemData.reevaluateReinforceCount
-				&& GameGlobal.instance.userWallet.SubReinforceInitCoupon.count >= GetReevaluateInitCost(ProtocolReeval.ReevaluateType.RR_reinforce) ? true : false;
+				&& GameGlobal.instance.userWallet.SubReinforceInitCoupon.count >= GetReevaluateInitCost(ProtocolReeval.ReevaluateType.REINFORCE_STAT) ? true : false;
 			enableChangeReset = m_ItemInfo.reevaluateChangeCount == m_ItemData.reevaluateChangeCount 
-				&&  GameGlobal.instance.userWallet.SubChangeInitCoupon.count >= GetReevaluateInitCost(ProtocolReeval.ReevaluateType.RR_change) ? true : false;
+				&&  GameGlobal.instance.userWallet.SubChangeInitCoupon.count >= GetReevaluateInitCost(ProtocolReeval.ReevaluateType.REEVALUATE) ? true : false;
 		}
 
 
@@ -1543,7 +1544,7 @@ public class POPUP_enchant : UIRootEx
 		Color priceColor = Color.white;
 		if(m_ReevaluateType == ReevalSelectType.Change)
 		{
-			cost = GetReevaluateCost(ProtocolReeval.ReevaluateType.RR_change);
+			cost = GetReevaluateCost(ProtocolReeval.ReevaluateType.REEVALUATE);
 
 			if(m_ReevaluateSelectStat == null)
 			{
@@ -1565,7 +1566,7 @@ public class POPUP_enchant : UIRootEx
 		}
 		else if(m_ReevaluateType == ReevalSelectType.Upgrade)
 		{
-			cost = GetReevaluateCost(ProtocolReeval.ReevaluateType.RR_reinforce);
+			cost = GetReevaluateCost(ProtocolReeval.ReevaluateType.REINFORCE_STAT);
 
 			if(m_ReevaluateSelectStat == null)
 			{
@@ -1940,10 +1941,10 @@ public class POPUP_enchant : UIRootEx
 		if(m_ItemInfo.reevaluateChangeCount != m_ItemData.reevaluateChangeCount)
 			return;
 		
-		if(GameGlobal.instance.userWallet.SubChangeInitCoupon.count < GetReevaluateInitCost(ProtocolReeval.ReevaluateType.RR_change))
+		if(GameGlobal.instance.userWallet.SubChangeInitCoupon.count < GetReevaluateInitCost(ProtocolReeval.ReevaluateType.REEVALUATE))
 			return;
 
-		NetworkManager.instance.RequestReevaluateCountInit(ProtocolReeval.ReevaluateType.RR_change, GetReevaluateInitCost(ProtocolReeval.ReevaluateType.RR_change),
+		NetworkManager.instance.RequestReevaluateCountInit(ProtocolReeval.ReevaluateType.REEVALUATE, GetReevaluateInitCost(ProtocolReeval.ReevaluateType.REEVALUATE),
 														   (int)m_ItemInfo.uid, () => ReevaluateCountInitSuccessCallback());
 		
 		DebugFileLogger.Log("Change Reset Button Click");
@@ -1956,10 +1957,10 @@ public class POPUP_enchant : UIRootEx
 			return;
 
 		//zero ticket > no active
-		if(GameGlobal.instance.userWallet.SubReinforceInitCoupon.count < GetReevaluateInitCost(ProtocolReeval.ReevaluateType.RR_reinforce))
+		if(GameGlobal.instance.userWallet.SubReinforceInitCoupon.count < GetReevaluateInitCost(ProtocolReeval.ReevaluateType.REINFORCE_STAT))
 			return;
 
-		NetworkManager.instance.RequestReevaluateCountInit(ProtocolReeval.ReevaluateType.RR_reinforce, GetReevaluateInitCost(ProtocolReeval.ReevaluateType.RR_reinforce),
+		NetworkManager.instance.RequestReevaluateCountInit(ProtocolReeval.ReevaluateType.REINFORCE_STAT, GetReevaluateInitCost(ProtocolReeval.ReevaluateType.REINFORCE_STAT),
 														   (int)m_ItemInfo.uid, () => ReevaluateCountInitSuccessCallback());
 		
 		DebugFileLogger.Log("upgradereset Button Click");
@@ -2008,8 +2009,8 @@ public class POPUP_enchant : UIRootEx
 		m_ReevaluateSelectStat.selectType = ReevalSelectType.Change;
 
 		// The server counts substat slots from 1, while statIndex counts from 0.
-		NetworkManager.instance.RequestReevaluateItem(GetReevaluateCost(ProtocolReeval.ReevaluateType.RR_change), (int)m_ItemInfo.uid,
-			m_ReevaluateSelectStat.statIndex + 1, ProtocolReeval.ReevaluateType.RR_change, () => ReevaluateitemSuccessCallback());
+		NetworkManager.instance.RequestReevaluateItem(GetReevaluateCost(ProtocolReeval.ReevaluateType.REEVALUATE), (int)m_ItemInfo.uid,
+			m_ReevaluateSelectStat.statIndex + 1, ProtocolReeval.ReevaluateType.REEVALUATE, () => ReevaluateitemSuccessCallback());
 
 		DebugFileLogger.Log("Stat Change Option Button Click");
 	}
@@ -2021,8 +2022,8 @@ public class POPUP_enchant : UIRootEx
 		m_ReevaluateSelectStat.selectType = ReevalSelectType.Upgrade;
 
 		// The server counts substat slots from 1, while statIndex counts from 0.
-		NetworkManager.instance.RequestReevaluateItem(GetReevaluateCost(ProtocolReeval.ReevaluateType.RR_reinforce), (int)m_ItemInfo.uid,
-		                                              m_ReevaluateSelectStat.statIndex + 1, ProtocolReeval.ReevaluateType.RR_reinforce, () => ReevaluateitemSuccessCallback());
+		NetworkManager.instance.RequestReevaluateItem(GetReevaluateCost(ProtocolReeval.ReevaluateType.REINFORCE_STAT), (int)m_ItemInfo.uid,
+		                                              m_ReevaluateSelectStat.statIndex + 1, ProtocolReeval.ReevaluateType.REINFORCE_STAT, () => ReevaluateitemSuccessCallback());
 
 	}	
 	#endregion	
@@ -2069,7 +2070,7 @@ public class POPUP_enchant : UIRootEx
 			   (int)itemList[i].islock == 0 &&
 			   m_ItemData.area_id-1 == JSonDataManager.instance.GetItemData(itemList[i].item_id).area_id && 
 			   itemList[i].rarity.Equals(beforeGradeMax) &&
-			   !itemList[i].rarity.Equals(ItemGrade.ITEM_GRADE_GODLIKE)
+			   !itemList[i].rarity.Equals(ItemGrade.D)
 			   )
 			{
 				m_MaterialList.Add(new ItemSelect(itemList[i]));
@@ -2387,7 +2388,7 @@ public class POPUP_enchant : UIRootEx
 
 		// Reset after a transfer. ShowTransferItem recomputes it on the next refresh for any area
 		// but 1.
-		beforeGradeMax = ItemGrade.ITEM_GRADE_GODLIKE;
+		beforeGradeMax = ItemGrade.D;
 
 		m_SuccessionItemInfo = null;
 		m_SuccessionItemData = null;

@@ -241,7 +241,7 @@ public class POPUP_enchant_effect : UIRootEx
         SetSprite(defaultPath + "/" + "spr_class", string.Format("ui_type_{0}", enchantData.rarity.ToString().ToLower()), true);
         SetTexture(defaultPath + "/" + "img_thumbnail", string.Format("GUI/Textures/item/{0}", enchantData.iconName), 1f);
 
-        OnOffset(defaultPath + "/" + "spr_lock", enchantItem.islock == ItemLockType.Lock);
+        OnOffset(defaultPath + "/" + "spr_lock", enchantItem.islock == ItemLockType.LOCKED);
     }
 
     private void setMaterialFrame(string defaultPath, Item materialItem)
@@ -329,7 +329,7 @@ public class POPUP_enchant_effect : UIRootEx
             {
                 // Gold must cover the item's gold re-roll cost. This flag sets the cost text
                 // colour and the once-more button state.
-                costCheck = GameGlobal.instance.userWallet.Gold >= JSonDataManager.instance.GetReevaluateCost(reevalTypeCostItemData, ReevaluateType.GOLD);
+                costCheck = GameGlobal.instance.userWallet.Gold >= JSonDataManager.instance.GetReevaluateCost(reevalTypeCostItemData, ReevaluateType.REEVALUATE);
             }
 
             //재평가 결과효과
@@ -351,7 +351,7 @@ public class POPUP_enchant_effect : UIRootEx
             }
 
             SetText(defaultPath + "/" + "grp_gold/txt_currentamount", wallet);
-            SetText(defaultPath + "/" + "grp_coin/txt_number", JSonDataManager.instance.GetReevaluateCost(reevalTypeCostItemData, ReevaluateType.GOLD).ToString(), costCheck ? Color.white : Color.red);
+            SetText(defaultPath + "/" + "grp_coin/txt_number", JSonDataManager.instance.GetReevaluateCost(reevalTypeCostItemData, ReevaluateType.REEVALUATE).ToString(), costCheck ? Color.white : Color.red);
             // Once more is enabled only while gold is enough and the change count stays below the
             // item's reevaluateChangeCount.
             SetButtonSpriteState(defaultPath + "/" + "btn_oncemore", costCheck && m_popupInfo.enchant_ef_PopupData.enchantItem.reevaluate_change_count < reevalTypeCostItemData.reevaluateChangeCount, true);
@@ -920,7 +920,7 @@ public class POPUP_enchant_effect : UIRootEx
         }
         else
         {
-            NetworkManager.instance.RequestReevaluateCooseItem((int)m_popupInfo.enchant_ef_PopupData.enchantItem.itemuid, QChooseReevaluateItem.ChooseStat.BEFORE, ReevaluateChooseSuccessCallback);
+            NetworkManager.instance.RequestReevaluateCooseItem((int)m_popupInfo.enchant_ef_PopupData.enchantItem.itemuid, QChooseReevaluateItem.ChooseStat.BEFORE_STAT, ReevaluateChooseSuccessCallback);
         }
     }
 
@@ -934,7 +934,7 @@ public class POPUP_enchant_effect : UIRootEx
 		}
 		else
 		{
-			NetworkManager.instance.RequestReevaluateCooseItem((int)m_popupInfo.enchant_ef_PopupData.enchantItem.itemuid, QChooseReevaluateItem.ChooseStat.EVALUATED, ReevaluateChooseSuccessCallback);
+			NetworkManager.instance.RequestReevaluateCooseItem((int)m_popupInfo.enchant_ef_PopupData.enchantItem.itemuid, QChooseReevaluateItem.ChooseStat.AFTER_STAT, ReevaluateChooseSuccessCallback);
 		}
     }
 
@@ -951,10 +951,10 @@ public class POPUP_enchant_effect : UIRootEx
 			ItemData itemData = JSonDataManager.instance.GetItemData(m_popupInfo.enchant_ef_PopupData.enchantItem.item_id);
 
 			NetworkManager.instance.RequestReevaluateItem(
-			JSonDataManager.instance.GetReevaluateCost(itemData, dystopia.protocol.inventory.ReevaluateType.GOLD),
+			JSonDataManager.instance.GetReevaluateCost(itemData, dystopia.protocol.inventory.ReevaluateType.REEVALUATE),
 			(int)m_popupInfo.enchant_ef_PopupData.enchantItem.itemuid,
 			m_popupInfo.enchant_ef_PopupData.reevalSubStatId + 1,
-			dystopia.protocol.inventory.ReevaluateType.GOLD,
+			dystopia.protocol.inventory.ReevaluateType.REEVALUATE,
 			onceMoreCallback);
 		}
     }

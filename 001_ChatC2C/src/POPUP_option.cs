@@ -1,8 +1,5 @@
 using System;
 using UnityEngine;
-using AssetBundles;
-using BlackBoard.Auth;
-using BlackBoard.Serialization;
 using dystopia.protocol.login;
 using System.Collections.Generic;
 using Random = UnityEngine.Random;
@@ -244,7 +241,7 @@ public class POPUP_option : UIRootEx {
     {
         // Only an SNS-registered game shows the linked state and refreshes SocialID from the saved
         // social id. Otherwise the connect button is left as it is.
-        if (GameGlobal.instance.RegType == RegistType.SNS)
+        if (GameGlobal.instance.RegType == RegistType.Facebook)
         {
             trs_btn_facebook_on.gameObject.SetActive(true);
             trs_btn_facebook_off.gameObject.SetActive(false);
@@ -276,9 +273,9 @@ public class POPUP_option : UIRootEx {
 
         // SNS 타입 체크
         if ((int)result[0] == 1)
-            m_CurrentRegType = RegistType.SNS;
+            m_CurrentRegType = RegistType.Facebook;
         else
-            m_CurrentRegType = RegistType.NONE;
+            m_CurrentRegType = RegistType.IMEI;
 
         m_currentSocialID = (string)result[1];	//로그인 결과
     
@@ -447,7 +444,7 @@ public class POPUP_option : UIRootEx {
         if (String.IsNullOrEmpty(GameGlobal.instance.SocialID))
         {
             DebugFileLogger.Log("CancelAccountLoad - 1");
-            GameGlobal.instance.RegType = RegistType.NONE;
+            GameGlobal.instance.RegType = RegistType.IMEI;
 
             if (m_currentSocialType != AccountSocialType.None)
             {
@@ -459,7 +456,7 @@ public class POPUP_option : UIRootEx {
             DebugFileLogger.Log("CancelAccountLoad - 2");
             PlayerPrefsManager.instance.SetSocialAccountPlayerPrefs((int)AccountSocialType.Facebook,
                                                                      GameGlobal.instance.SocialID);
-            GameGlobal.instance.RegType = RegistType.SNS;
+            GameGlobal.instance.RegType = RegistType.Facebook;
         }
     }
     #endregion

@@ -129,7 +129,7 @@ public class POPUP_partyfriendlist : UIRootEx
         for (int i = 0; i < m_selectedFriendsList.Count; i++)
         {
             GameGlobal.instance.InfiltMgr.AddInviteFriendInfo(m_selectedFriendsList[i]);
-            ChatNetworkMgr.instance.RequestInviteInfiltrate(m_selectedFriendsList[i].userId, GameGlobal.instance.selectedWorldID, GameGlobal.instance.selectedAreaID, GameGlobal.instance.selectedStageID, GameGlobal.instance.InfiltMgr.CurrentJoinRoomGuid);
+            ChatNetworkMgr.instance.RequestInviteInfiltrate(m_selectedFriendsList[i].userId, GameGlobal.instance.selectedWorldID, GameGlobal.instance.selectedAreaID, GameGlobal.instance.selectedStageID, GameGlobal.instance.InfiltMgr.CurrentJoinRoomGuid, null, null);
         }
         // The lobby's progress display is updated only when the current UI is the raid lobby.
         var ui = UIManager.instance.GetComponentUI() as UI_infiltratelobby;

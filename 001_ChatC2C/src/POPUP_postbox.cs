@@ -149,15 +149,15 @@ public class POPUP_postbox : UIRootEx
         for (int i = 0; i < PostListAll.Count; i++)
         {
             DebugFileLogger.Log("PostCategory : " + PostListAll[i].PostCategory.ToString());
-            if (PostListAll[i].PostCategory == GiftboxCategory.TICKET)
+            if (PostListAll[i].PostCategory == GiftboxCategory.TicketBox)
             {
                 PostList_ticket.Add(PostListAll[i]);
             } 
-            else if (PostListAll[i].PostCategory == GiftboxCategory.COUPON)
+            else if (PostListAll[i].PostCategory == GiftboxCategory.CouponBox)
             {
                 PostList_coupon.Add(PostListAll[i]);
             }
-            else if (PostListAll[i].PostCategory == GiftboxCategory.GACHA)
+            else if (PostListAll[i].PostCategory == GiftboxCategory.GachaBox)
             {
                 PostList_gacha.Add(PostListAll[i]);
             }
@@ -248,16 +248,16 @@ public class POPUP_postbox : UIRootEx
     {
         switch (PostGetdata.PostInfo.reward_type)
         {
-            case RewardType.REWARD_PROPERTY:
+            case RewardType.RewardCoupon:
                 {
-                    if (PostGetdata.PostInfo.wtype == WalletType.INIT_COUPON)
+                    if (PostGetdata.PostInfo.wtype == WalletType.SubChangeInitCoupon)
                     {
                         if (GameGlobal.instance.userWallet.SubChangeInitCoupon.count + PostGetdata.PostInfo.count >= CouponMax)
                         {
                             return true;
                         }
                     }
-                    else if (PostGetdata.PostInfo.wtype == WalletType._uREINFORCE_INIT_COUPON)
+                    else if (PostGetdata.PostInfo.wtype == WalletType.SubReinforceInitCoupon)
                     {
                         if (GameGlobal.instance.userWallet.SubReinforceInitCoupon.count + PostGetdata.PostInfo.count >= CouponMax)
                         {
@@ -266,30 +266,30 @@ public class POPUP_postbox : UIRootEx
                     }
                 }
                 break;
-            case RewardType.REWARD_TICKET:
+            case RewardType.RewardTicket:
                 {
-                    if (PostGetdata.PostInfo.wtype == WalletType.RECAPTURE_TICKET)
+                    if (PostGetdata.PostInfo.wtype == WalletType.RecaptureTicket)
                     {
                         if (GameGlobal.instance.userWallet.recaptureTicket.value + PostGetdata.PostInfo.count >= TicketMax)
                         {
                             return true;
                         }
                     }
-                    else if (PostGetdata.PostInfo.wtype == WalletType.GOLDEN_TICKET)
+                    else if (PostGetdata.PostInfo.wtype == WalletType.GoldenTicket)
                     {
                         if (GameGlobal.instance.userWallet.GoldenTicket.value + PostGetdata.PostInfo.count >= TicketMax)
                         {
                             return true;
                         }
                     }
-                    else if (PostGetdata.PostInfo.wtype == WalletType.CHALLANGE_TICKET)
+                    else if (PostGetdata.PostInfo.wtype == WalletType.ChallengeTicket)
                     {
                         if (GameGlobal.instance.userWallet.ChallengeTicket.value + PostGetdata.PostInfo.count >= TicketMax)
                         {
                             return true;
                         }
                     }
-                    else if (PostGetdata.PostInfo.wtype == WalletType._uNON_STOP_TCIKET)
+                    else if (PostGetdata.PostInfo.wtype == WalletType.NonStopTicket)
                     {
                         if (GameGlobal.instance.userWallet.NonStopTicket.value + PostGetdata.PostInfo.count >= TicketMax)
                         {
@@ -307,16 +307,16 @@ public class POPUP_postbox : UIRootEx
                     }
                 }
                 break;
-            case RewardType.REWARD_WALLET:
+            case RewardType.RewardWallet:
                 {
-                    if (PostGetdata.PostInfo.wtype == WalletType.GOLD)
+                    if (PostGetdata.PostInfo.wtype == WalletType.Gold)
                     {
                         if (GameGlobal.instance.userWallet.Gold + PostGetdata.PostInfo.count >= MoneyMax)
                         {
                             return true;
                         }
                     }
-                    else if (PostGetdata.PostInfo.wtype == WalletType.CASH)
+                    else if (PostGetdata.PostInfo.wtype == WalletType.Cash)
                     {
                         if (GameGlobal.instance.userWallet.Cash + PostGetdata.PostInfo.count >= CashMax)
                         {
@@ -325,10 +325,10 @@ public class POPUP_postbox : UIRootEx
                     }
                 }
                 break;
-            case RewardType.REWARD_ITEM:
+            case RewardType.RewardItem:
                 {
                     ItemData data = JSonDataManager.instance.GetItemDataWithKey(PostGetdata.PostInfo.item_key);
-                    if (data.type == ItemType.MATERIAL)
+                    if (data.type == ItemType.Material)
                     {
                         // A material the player does not own yet needs a new inventory slot. With
                         // 98 items and a cap of 99, 98 + 1 >= 99, so the claim is refused.
@@ -385,7 +385,7 @@ public class POPUP_postbox : UIRootEx
                     }
                 }
                 break;
-            case RewardType.REWARD_SYNAPSE:
+            case RewardType.RewardSynapse:
                 {
                     if (PostGetdata.PostInfo.count >= SynapseMax)
                     {
@@ -393,7 +393,7 @@ public class POPUP_postbox : UIRootEx
                     }
                 }
                 break;
-            case RewardType.REWARD_GACHA_TICKET:
+            case RewardType.RewardGacha:
                 {
                     if (PostGetdata.PostInfo.count >= GachaMax)
                     {

@@ -37,13 +37,13 @@ public class POPUP_questreward : UIRootEx {
 	{
 		switch (questData.QuestType)
 		{
-		case QuestType.main :
-		case QuestType.achieve :
+		case QuestType.ScenarioQuest :
+		case QuestType.AchievementQuest :
 			// Leaves a "{0}" at the end so later calls can format in the child path.
 			defaultPath = string.Format("POPUP_questreward/grp_{0}questreward/{1}", achievements, "{0}");
 			break;
-		case QuestType.weekly :
-		case QuestType.day :
+		case QuestType.WeeklyQuest :
+		case QuestType.DailyQuest :
 		case QuestType.always :
 		case QuestType.inviteFriend :
 			defaultPath = string.Format("POPUP_questreward/grp_{0}questreward/{1}", daily, "{0}");
@@ -60,8 +60,8 @@ public class POPUP_questreward : UIRootEx {
 		
 		switch (questData.QuestType)
 		{
-		case QuestType.main :
-		case QuestType.achieve :
+		case QuestType.ScenarioQuest :
+		case QuestType.AchievementQuest :
 			ShowAchieveQuestGolasInfo();
 			break;
 		}

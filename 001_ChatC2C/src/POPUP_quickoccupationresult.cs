@@ -1,7 +1,6 @@
 using UnityEngine;
 using System.Collections;
 using System.Collections.Generic;
-using dystopia.game.data;
 using dystopia.protocol.constant;
 using dystopia.protocol.reward;
 

@@ -130,7 +130,7 @@ public class POPUP_shopresult : UIRootEx {
 		m_PopupInfo.gatchaDataAry = new PopupInfo.PopupGatchaData[gatchaResultCnt];
 		for(int i=0; i< gatchaResultCnt; i++) {
 			m_PopupInfo.gatchaDataAry[i] =  new PopupInfo.PopupGatchaData("abc", 1, 
-				"GUI/Textures/item/Icon_All_Chest_W1A5_1", ItemGrade.ItemGrade_Advanced);
+				"GUI/Textures/item/Icon_All_Chest_W1A5_1", ItemGrade.C);
 		}		
 	}
 
@@ -159,7 +159,7 @@ public class POPUP_shopresult : UIRootEx {
 	
 	string GetSprName(ShopData shopData) {
 		if (shopData == null) return string.Empty;		
-		return shopData.buy_type == WalletType.WalletType_Gem ? "Icon_gem" : "Icon_medalnonstop";
+		return shopData.buy_type == WalletType.Cash ? "Icon_gem" : "Icon_medalnonstop";
 	}
 
 	void InitGatcha() {
@@ -226,14 +226,14 @@ public class POPUP_shopresult : UIRootEx {
 	/// </summary>
 	string ItemBackSprite(ItemGrade tempGrade) {
 		switch(tempGrade) {
-		case ItemGrade.ItemGrade_Advanced:
-		case ItemGrade.ItemGrade_Elite:
+		case ItemGrade.C:
+		case ItemGrade.A:
 			return "icon_shop_result_o";
-        case ItemGrade.ItemGrade_Rare:
-		case ItemGrade.ItemGrade_Legendary:
-        case ItemGrade.ItemGrade_Emperor:
+        case ItemGrade.B:
+		case ItemGrade.S:
+        case ItemGrade.R:
 			return "icon_shop_result_b";
-        case ItemGrade.ItemGrade_Common:
+        case ItemGrade.D:
 		default:
 			return "icon_shop_result_r";
 		} //switch
@@ -282,11 +282,11 @@ public class POPUP_shopresult : UIRootEx {
 	/// renderers.
 	/// </summary>
 	void SetColor(ItemGrade color, int index) {
-		if (color == ItemGrade.ItemGrade_Advanced) {
+		if (color == ItemGrade.C) {
 			m_ItemBackEffectList[index].GetComponent<ParticleSystem>().startColor = new Color(1f, 0.10980392f, 0.10980392f);			//FF1C1C		//옛날 시스템 따라.. 이거 아님.
 			m_ItemBackEffectList2[index].GetComponent<ParticleSystem>().startColor = new Color(1f, 0.50980395f, 0f);				//FF8200
 		}
-		else if (color == ItemGrade.ItemGrade_Elite) {
+		else if (color == ItemGrade.A) {
 			m_ItemBackEffectList[index].GetComponent<ParticleSystem>().startColor = new Color(0.33333334f, 0.10980392f, 0.72156864f);	//5511B8 보라
 			m_ItemBackEffectList2[index].GetComponent<ParticleSystem>().startColor = new Color(0.7058824f, 0.6862745f, 1f);	//B4AFFF 흰보라		
 		}
@@ -447,7 +447,7 @@ public class POPUP_shopresult : UIRootEx {
             ShopManager.instance.ShowNotEnoughCostPopup(ShopManager.instance.m_LastPurchaseItem, () => {
                 UI_shop uiShop = ShopManager.instance.GetUIShop();
                 if (uiShop != null)
-                    uiShop.Set_Shop_Type(dystopia.protocol.constant.ShopType.ShopType_Hot);
+                    uiShop.Set_Shop_Type(dystopia.protocol.constant.ShopType.HotShop);
             });
 			return;
 		}

@@ -26,7 +26,7 @@ public class POPUP_socialfriends : UIRootEx
 
     void FriendsOpen()
     {
-        FriendsManager.instance.RefreshFriendData(OpenFriendCallback);
+        FriendsManager.instance.RefreshFriendData(OpenFriendCallback, null);
     }
 
     #region 초기화

@@ -78,24 +78,24 @@ public class POPUP_stageinfo : UIRootEx {
 		switch(GameGlobal.instance.curSelectPlayMode)
 		{
 		case GamePlayMode.Nonstop :
-			ShopManager.instance.SelectType = dystopia.protocol.constant.ShopType.Non_Stop;
+			ShopManager.instance.SelectType = dystopia.protocol.constant.ShopType.NonstopShop;
 			titleLocale = 234;
 			textLocale = 101;
 			medalCount = GameGlobal.instance.userWallet.NonstopMedal;
 			OnOffset(string.Format("POPUP_stageinfo/{0}/grp_medal/spr_nonstop",currentGrp), true);
 			OnOffset(string.Format("POPUP_stageinfo/{0}/grp_medal/spr_pvp",currentGrp), false);
 			
-			NetworkManager.instance.RequestSpecialShopList(dystopia.protocol.constant.ShopType.Non_Stop,setScrollview);
+			NetworkManager.instance.RequestSpecialShopList(dystopia.protocol.constant.ShopType.NonstopShop,setScrollview);
 			break;
 		case GamePlayMode.PvP_Duel :
-			ShopManager.instance.SelectType = dystopia.protocol.constant.ShopType.Duel;
+			ShopManager.instance.SelectType = dystopia.protocol.constant.ShopType.DuelShop;
 			titleLocale = 235;
 			textLocale = 102;
 			medalCount = GameGlobal.instance.userWallet.DuelMedal;
 			OnOffset(string.Format("POPUP_stageinfo/{0}/grp_medal/spr_nonstop",currentGrp), false);
 			OnOffset(string.Format("POPUP_stageinfo/{0}/grp_medal/spr_pvp",currentGrp), true);
 			
-			NetworkManager.instance.RequestSpecialShopList(dystopia.protocol.constant.ShopType.Duel,setScrollview);
+			NetworkManager.instance.RequestSpecialShopList(dystopia.protocol.constant.ShopType.DuelShop,setScrollview);
 			break;
 		}
 		SetText(string.Format("POPUP_stageinfo/{0}/grp_title/txt_medalshoptitle",currentGrp),LocaleDataManager.instance.GetUICommonLocale(titleLocale));

@@ -99,9 +99,9 @@ public class POPUP_synapse : UIRootEx
 	public int GetSlotId(int slotIndex){
 		switch(m_PopupInfo.synapseData.slotPostion)
 		{
-		case SynapseSlot.Attack:
+		case dystopia.protocol.constant.SynapseSlot.Attack:
 			return 1 + slotIndex;
-		case SynapseSlot.Defense:
+		case dystopia.protocol.constant.SynapseSlot.Defense:
 			return 4 + slotIndex;
 		default:
 			return -1;

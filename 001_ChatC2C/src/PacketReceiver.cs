@@ -1,4 +1,3 @@
-using dystopianet;
 using dystopia.protocol.packetresult;
 using System;
 using System.Collections.Generic;
@@ -102,7 +101,7 @@ public class PacketReceiver : MonoBehaviour {
                         // Inside the skill upgrade scene, this shortage goes to the scene's own UI
                         // callback instead of a popup. In any other scene it falls back to a popup
                         // that shows the raw enum name.
-                        case PACKETRESULT.RESULT_SKILL_LEARN_POINT_SHORT:
+                        case PACKETRESULT.SKILLPOINT_NOT_ENOUGH:
                             DebugFileLogger.Log("CurrentScene" + SceneLoadingManager.m_CurrentSceneName.ToString());
                             // The scene is matched by its name string, so this branch depends on
                             // SceneLoadingManager.m_CurrentSceneName rendering exactly as
@@ -122,7 +121,7 @@ public class PacketReceiver : MonoBehaviour {
                                 });
                             }
                             break;
-                        case PACKETRESULT.RESULT_EXIST_NICKNAME:
+                        case PACKETRESULT.DUPLICATED_NICKNAME:
                             PopupManager.instance.ShowPopup(new PopupInfo
                             {
                                 popupType = PopupTypes.Normal,
@@ -131,7 +130,7 @@ public class PacketReceiver : MonoBehaviour {
                                 isLock = true,
                             });
                             break;
-                        case PACKETRESULT.RESULT_EVOLUTION_STEP_OUT:
+                        case PACKETRESULT.SYNAPSE_EVOLUTION_LEVEL_IS_MAX:
                             PopupManager.instance.ShowPopup(new PopupInfo
                             {
                                 popupType = PopupTypes.Normal,
@@ -140,24 +139,24 @@ public class PacketReceiver : MonoBehaviour {
                                 isLock = true,
                             });
                             break;
-                        case PACKETRESULT.RESULT_NOT_EXIST_REGISTED_UID:
+                        case PACKETRESULT.NOT_REGISTERED_ID:
                             DebugFileLogger.LogError("NOT_REGISTERED_ID");
                             break;
                         // Receipt failures show no popup from this method. The purchase flow is
                         // told about the outcome in OnBuyShop through IAPContoller.
-                        case PACKETRESULT.RESULT_INVALID_RECEIPT:
-                        case PACKETRESULT.RESULT_ALREADY_USED_RECEIPT:
+                        case PACKETRESULT.UNKNOW_RECEIPT:
+                        case PACKETRESULT.ALREADY_COMPLETED_STATUS:
                             break;
                         // These two results always go to the UI_skillupgrade object, whatever
                         // scene is active. They rely on GameObject.Find locating it.
-                        case PACKETRESULT.RESULT_SKILL_LEARN_LEVEL_SHORT:
-                        case PACKETRESULT.RESULT_SKILL_MAX_LEVEL:
+                        case PACKETRESULT.CHARACTER_LEVEL_IS_NOT_UNLOCKED:
+                        case PACKETRESULT.ACTIVE_LEVEL_IS_OVER:
                             GameObject.Find("UI_skillupgrade").GetComponent<UI_skillupgrade>().Set_CallbackPacketResult(resultType);
                             break;
                         default:
                             // A plain failure is kept silent while the account creation scene is
                             // active, so that scene is not covered by a generic popup.
-                            if (resultType == PACKETRESULT.RESULT_FAIL)
+                            if (resultType == PACKETRESULT.UNKNOWN_ERROR)
                             {
                                 if (GameGlobal.instance.CurrentScene != GameScene.AccountCreate)
                                 {
@@ -170,7 +169,7 @@ public class PacketReceiver : MonoBehaviour {
                                     });
                                 }
                             }
-                            else if (resultType == PACKETRESULT.RESULT_WRONG_GAMEDATA_VERSION)
+                            else if (resultType == PACKETRESULT.GAMEDATA_VERSION_IS_NOT_MATCHED)
                             {
 
                                 PopupManager.instance.ShowPopup(new PopupInfo
@@ -1193,7 +1192,7 @@ public class PacketReceiver : MonoBehaviour {
 					GameGlobal.instance.UpdateUserWallet ();
 
 					// An item reward lights the inventory badge. Currency rewards do not.
-					if (response.gift_rewards[i].rewardType == dystopia.protocol.constant.RewardType.ITEM) {
+					if (response.gift_rewards[i].rewardType == dystopia.protocol.constant.RewardType.RewardItem) {
 						BadgeManager.instance.UpdateCommonUIBadge (BadgeType.InventoryBadge);
 					}
                 }
@@ -1541,12 +1540,12 @@ public class PacketReceiver : MonoBehaviour {
 
                 // Equipment slots the character leaves empty keep the defaults of the new
                 // PvpDuelRank.
-                Item item = InventoryManager.instance.GetEquipItemByType(dystopia.protocol.constant.ItemType.COSTUME_FACE);
+                Item item = InventoryManager.instance.GetEquipItemByType(dystopia.protocol.constant.ItemType.HeadCostume);
                 if (item != null)
                 {
                     GameGlobal.instance.myPvpDuelRank.head_costuem_id = item.item_id;
                 }
-                item = InventoryManager.instance.GetEquipItemByType(dystopia.protocol.constant.ItemType.HEAD);
+                item = InventoryManager.instance.GetEquipItemByType(dystopia.protocol.constant.ItemType.Head);
                 if (item != null)
                 {
                     GameGlobal.instance.myPvpDuelRank.head_id = item.item_id;
@@ -1754,15 +1753,15 @@ public class PacketReceiver : MonoBehaviour {
             ShopManager.instance.OnBuyShopSuccess(response);
             
         }
-        else if (response.result == PACKETRESULT.RESULT_ENOUGH_COST)
+        else if (response.result == PACKETRESULT.COST_NOT_ENOUGH)
         {
             switch (ShopManager.instance.SelectType)
             {
-                case dystopia.protocol.constant.ShopType.NORMAL:
+                case dystopia.protocol.constant.ShopType.CashShop:
                 case dystopia.protocol.constant.ShopType.MATERIAL:
                 case dystopia.protocol.constant.ShopType.ITEM:
-                case dystopia.protocol.constant.ShopType.SYNAPSE:
-                case dystopia.protocol.constant.ShopType.GOLD:
+                case dystopia.protocol.constant.ShopType.SynapseShop:
+                case dystopia.protocol.constant.ShopType.GoldShop:
 				case dystopia.protocol.constant.ShopType.SPECIAL: //특별상점
                     ShopManager.instance.OnBuyShopResultNotEnoughCost();
                     break;
@@ -2191,11 +2190,11 @@ public class PacketReceiver : MonoBehaviour {
             
             if (response.first_clear_reward != null)
             {
-                if (response.first_clear_reward.rewardType == dystopia.protocol.constant.RewardType.ITEM)
+                if (response.first_clear_reward.rewardType == dystopia.protocol.constant.RewardType.RewardItem)
                 {
                     // Only the first item's type is checked, and the whole list is treated as
                     // material when it matches.
-                    if (response.first_clear_reward.item[0].item_type == dystopia.protocol.constant.ItemType.MATERIAL_ITEM1)
+                    if (response.first_clear_reward.item[0].item_type == dystopia.protocol.constant.ItemType.Material)
                     {
                         List<Item> invenlist = InventoryManager.instance.GetItemList(ItemCategory.Material);
                         for (int i = 0; i < response.first_clear_reward.item.Count; i++)
@@ -2421,7 +2420,7 @@ public class PacketReceiver : MonoBehaviour {
         {
             DebugFileLogger.Log("OnEnterTraining : " + response.result);
 
-            GameGlobal.instance.UpdateUserCharacterStatus(dystopia.protocol.constant.CharacterStatus.TRAINING);
+            GameGlobal.instance.UpdateUserCharacterStatus(dystopia.protocol.constant.CharacterStatus.Training);
             if (GameGlobal.instance.curTrainingList == null)
             {
                 GameGlobal.instance.curTrainingList = new List<dystopia.protocol.training.Training>();
@@ -2434,7 +2433,7 @@ public class PacketReceiver : MonoBehaviour {
             dystopia.protocol.training.Training temp = new dystopia.protocol.training.Training();
             temp.start_time = response.start_time;
             temp.end_time = response.end_time;
-            temp.status = dystopia.protocol.constant.CharacterStatus.TRAINING;
+            temp.status = dystopia.protocol.constant.CharacterStatus.Training;
             // The training id comes from client state set before the request, not from the
             // response.
             temp.training_id = GameGlobal.instance.curTraingID;
@@ -2470,7 +2469,7 @@ public class PacketReceiver : MonoBehaviour {
             {
                 GameGlobal.instance.curTrainingList.Add(response.training[i]);
                 // If more than one entry is in training, the last one becomes curTraingID.
-                if (response.training[i].status == dystopia.protocol.constant.CharacterStatus.TRAINING)
+                if (response.training[i].status == dystopia.protocol.constant.CharacterStatus.Training)
                 {
                     GameGlobal.instance.curTraingID = response.training[i].training_id;
                 }
@@ -2489,7 +2488,7 @@ public class PacketReceiver : MonoBehaviour {
             DebugFileLogger.Log("OnResultTraining : " + response.result);
             // Clearing the id and setting the status to idle marks that no training is running.
             GameGlobal.instance.curTraingID = string.Empty;
-            GameGlobal.instance.UpdateUserCharacterStatus(dystopia.protocol.constant.CharacterStatus.IDLE);
+            GameGlobal.instance.UpdateUserCharacterStatus(dystopia.protocol.constant.CharacterStatus.Normal);
             GameGlobal.instance.userWallet.SetWallet(response.wallet);
             GameGlobal.instance.UpdateUserWallet();
 

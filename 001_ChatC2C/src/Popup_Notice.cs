@@ -29,7 +29,7 @@ public class POPUP_notice : UIRootEx
 		SetText("POPUP_notice/grp_frame/txt_terminfo", string.Format("{0} ~ {1}", startTime, endTime));
 		SetText("POPUP_notice/chb_check/@txt_notice", string.Format(LocaleDataManager.instance.GetUICommonLocale(652),TimeManager.GetCurrntGMT()));
 		
-		if(m_PopupInfo.noticeData.Notice.notice_type == NoticeType.Type1)
+		if(m_PopupInfo.noticeData.Notice.notice_type == NoticeType.TextType)
 		{			
 			SetText("POPUP_notice/grp_info/txt_info", m_PopupInfo.noticeData.Notice.content);
 		}

@@ -176,7 +176,7 @@ public class POPUP_invitemsg : UIRootEx
 	public void RejectProccess()
 	{
 		ulong sendUserUID = GameGlobal.instance.InfiltMgr.GetCurrentReceiveInviteInfo().sendUserUID;
-		ChatNetworkMgr.instance.RequestInviteInfiltrateRejection(sendUserUID, PartyInviteRejectType.Reject);
+		ChatNetworkMgr.instance.RequestInviteInfiltrateRejection(sendUserUID, PartyInviteRejectType.Reject, null, null);
 		GameGlobal.instance.InfiltMgr.RemoveReceiveInviteInfo();
 		
 		ShowClosePopup();

@@ -75,20 +75,20 @@ public class PostData
         // Reward types other than the ones listed leave PostIconName null.
         switch (PostInfo.reward_type)
         {
-            case RewardType.RWT_GOODS:
+            case RewardType.RewardWallet:
             case RewardType.RWT_EXP:
-            case RewardType.RWT_TICKET:
+            case RewardType.RewardTicket:
                 PostIconName = Utils.WalletTypeToIconName(PostInfo.wtype);
                 break;
-            case RewardType.RWT_ITEM:
+            case RewardType.RewardItem:
                 ItemData itemData = JSonDataManager.instance.GetItemDataWithKey(PostInfo.item_key);
                 PostIconName = string.Format("GUI/Textures/item/{0}", string.Format("{0}", itemData.iconName));
                 break;
-            case RewardType.RWT_SYNAPSE:
+            case RewardType.RewardSynapse:
                 SynapseData synapseData = JSonDataManager.instance.GetSynapseData(PostInfo.synapse_id);
                 PostIconName = string.Format("GUI/Textures/item/{0}", string.Format("{0}", synapseData.GetIconName(1)));
                 break;
-            case RewardType.RWT_GACHAPON:
+            case RewardType.RewardGacha:
                 // Every gachapon entry uses the same fixed chest icon.
                 PostIconName = string.Format("GUI/Textures/item/{0}", string.Format("{0}", "Icon_All_Chest_W1A1_1"));
                 break;
@@ -240,9 +240,9 @@ public class PostManager
         switch (dataFromServer.rewardType)
         {
             //goods
-            case RewardType.RWT_GOODS:
+            case RewardType.RewardWallet:
             case RewardType.RWT_EXP:
-            case RewardType.RWT_TICKET:
+            case RewardType.RewardTicket:
 
                 Current_Reward_Name = dataFromServer.walletReward.wtype.ToString();
                 Current_Reward_Amount = dataFromServer.walletReward.amount;
@@ -252,13 +252,13 @@ public class PostManager
 
                 break;
             //아이템
-            case RewardType.RWT_ITEM:
+            case RewardType.RewardItem:
                 Item temp = null;
 
                 List<Item> material_itemlist = null;
                 // The first item's type decides whether the owned material list is fetched.
                 // Otherwise the list is empty and every item counts in full.
-                if (dataFromServer.item[0].item_type == ItemType.IT_MATERIAL)
+                if (dataFromServer.item[0].item_type == ItemType.Material)
                 {
                     material_itemlist = InventoryManager.instance.GetItemList(ItemCategory.Material);
                 }
@@ -301,7 +301,7 @@ public class PostManager
                 Current_Reward_Icon = string.Format("GUI/Textures/item/{0}", string.Format("{0}", JSonDataManager.instance.GetItemData(temp.item_id).iconName));
                 break;
             //시냅스
-            case RewardType.RWT_SYNAPSE:
+            case RewardType.RewardSynapse:
                 Current_Reward_Name = dataFromServer.synapse.synapse_id.ToString();
                 Current_Reward_Amount = dataFromServer.synapse.synapse_count;
                 Current_Reward_Icon = string.Format("GUI/Textures/item/{0}", JSonDataManager.instance.GetSynapseData(dataFromServer.synapse.synapse_id).GetIconName(1));
@@ -344,15 +344,15 @@ public class PostManager
 
                 // Battle league mail maps to the ticket tab. Any category not matched here falls
                 // into the normal tab.
-                if (PostList[i].PostCategory == GiftboxCategory.GIFTBOX_BATTLELEAGUE)
+                if (PostList[i].PostCategory == GiftboxCategory.TicketBox)
                 {
                     PostContainCheck(new_category, PostCategory.Ticketmail, prev_PostList, i);
                 }
-                else if (PostList[i].PostCategory == GiftboxCategory.GIFTBOX_COUPONBOX)
+                else if (PostList[i].PostCategory == GiftboxCategory.CouponBox)
                 {
                     PostContainCheck(new_category, PostCategory.Couponmail, prev_PostList, i);
                 }
-                else if (PostList[i].PostCategory == GiftboxCategory.GIFTBOX_GACHAPON)
+                else if (PostList[i].PostCategory == GiftboxCategory.GachaBox)
                 {
                     PostContainCheck(new_category, PostCategory.Gachamail, prev_PostList, i);
                 }

@@ -2,7 +2,6 @@ using UnityEngine;
 using System.Collections;
 using System.Collections.Generic;
 using dystopia.protocol.constant;
-using dystopia.protocol.story;
 using dystopia.protocol.quest;
 using System;
 /// <summary>
@@ -131,7 +130,7 @@ public class QuestData : QuestDataNode
         {
             // For the level-up quest, progress is read live from the current character level and
             // the stored count is ignored.
-            if (QuestName.Equals(QuestName.QUEST_NAME_CHARACTER_LEVEL_UP))
+            if (QuestName.Equals(QuestName.LevelUp))
             {
                 return GameGlobal.instance.GetCurrentCharacterInfo().level;
             }
@@ -204,10 +203,10 @@ public class QuestData : QuestDataNode
         // count is still overwritten.
         switch (questData.status)
         {
-            case dystopia.protocol.constant.QuestStatus.QUEST_STATUS_COMPLETED:
+            case dystopia.protocol.constant.QuestStatus.QuestStanby:
                 this.QuestStatus = QuestStatus.Standby;
                 break;
-            case dystopia.protocol.constant.QuestStatus.QUEST_STATUS_TRYING:
+            case dystopia.protocol.constant.QuestStatus.QuestProgress:
                 this.QuestStatus = QuestStatus.Progress;
                 break;
         }
@@ -312,11 +311,11 @@ public class QuestData : QuestDataNode
         switch(QuestName)
         {
             case QuestName.QUEST_NAME_AREA_COMPLETE:
-            case QuestName.QUEST_NAME_STAGE_COMPLETE:
+            case QuestName.StageClear:
                 return Condition["StageId"].ToString();
-            case QuestName.QUEST_NAME_CHARACTER_LEVEL_UP:
-            case QuestName.QUEST_NAME_CRAFT_EQUIPMENT:
-            case QuestName.QUEST_NAME_ENHANCE_EQUIPMENT:
+            case QuestName.LevelUp:
+            case QuestName.GetItem:
+            case QuestName.ReinforceItem:
             case QuestName.QUEST_NAME_ENHANCE_EQUIPMENT_COUNT:
             case QuestName.QUEST_NAME_SELL_EQUIPMENT:
             case QuestName.QUEST_NAME_USE_CONTINUTE:
@@ -355,13 +354,13 @@ public class QuestListData
         {
             switch (item.Value.QuestType)
             {
-                case QuestType.QUEST_TYPE_SCENARIO:
+                case QuestType.ScenarioQuest:
                     SetQuestInList(fullQuestData, ScenarioList, item);
                     SetQuestScenarioShowDic(item.Value.Condition, item.Key);
                     break;
 
-                case QuestType.QUEST_TYPE_ACHIEVEMENT:
-                case QuestType.QUEST_TYPE_EVENT:
+                case QuestType.AchievementQuest:
+                case QuestType.PeriodQuest:
                     SetQuestInList(fullQuestData, AchievementList, item);
                     break;
 
@@ -849,7 +848,7 @@ public class QuestListData
         // so a quest is found only if its definition type matches.
         switch (data.quest_type)
         {
-            case QuestType.QUEST_TYPE_SCENARIO:
+            case QuestType.ScenarioQuest:
                 {
                     for (int listIndex = 0; listIndex < ScenarioList.Count; listIndex++)
                     {
@@ -866,8 +865,8 @@ public class QuestListData
                     break;
                 }
 
-            case QuestType.QUEST_TYPE_ACHIEVEMENT:
-            case QuestType.QUEST_TYPE_EVENT:
+            case QuestType.AchievementQuest:
+            case QuestType.PeriodQuest:
                 {
                     for (int listIndex = 0; listIndex < AchievementList.Count; listIndex++)
                     {

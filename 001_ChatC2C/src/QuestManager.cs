@@ -3,7 +3,6 @@ using System;
 using System.Collections.Generic;
 using dystopia.protocol.user;
 using dystopia.protocol.quest;
-using dystopia.protocol.lp;
 using dystopia.protocol.item;
 using dystopia.protocol.constant;
 
@@ -92,7 +91,7 @@ public class QuestManager : MonoBehaviour
 		{
 			if(ChangeQuestList(questList[inx]))
 			{
-                if (questList[inx].status.Equals(dystopia.protocol.constant.QuestStatus.COMPLETE))
+                if (questList[inx].status.Equals(dystopia.protocol.constant.QuestStatus.QuestCompleted))
                 {
                 }
 			}

@@ -48,18 +48,18 @@ public class ReevaluateData
 	/// </summary>
 	public int GetReEvaluateChangeCost()
 	{
-		return (int)reEvaluateChangeCost[WalletType.WT_GOLD.ToString()];
+		return (int)reEvaluateChangeCost[WalletType.Gold.ToString()];
 	}	
 	public int GetReEvaluateReinforceCost()
 	{
-		return (int)reEvaluateReinforceCost[WalletType.WT_GOLD.ToString()];
+		return (int)reEvaluateReinforceCost[WalletType.Gold.ToString()];
 	}
 	public int GetChangeInitCost()
 	{
-		return (int)changeInitCost[WalletType.WT_STAT_INIT.ToString()];
+		return (int)changeInitCost[WalletType.SubChangeInitCoupon.ToString()];
 	}	
 	public int GetReinforceInitCost()
 	{
-		return (int)reinforceInitCost[WalletType.WT_REINFORCE_INIT.ToString()];
+		return (int)reinforceInitCost[WalletType.SubReinforceInitCoupon.ToString()];
 	}
 }

@@ -67,25 +67,25 @@ public class ResearchManager : MonoBehaviour
             // Entries of any other group are left out of ResearchDic but stay in ResearchList.
             switch(ResearchList[i].ResearchType)
             {
-                case ResearchGroup.ATTACK:
+                case ResearchGroup.AttackResearch:
                     AttackList.Add(ResearchList[i]);
                     break;
-                case ResearchGroup.LIFE:
+                case ResearchGroup.ShieldResearch:
                     LifeList.Add(ResearchList[i]);
                     break;
-                case ResearchGroup.DEFENCE:
+                case ResearchGroup.DefenceResearch:
                     DefenceList.Add(ResearchList[i]);
                     break;
-                case ResearchGroup.MARCH:
+                case ResearchGroup.GuardResearch:
                     MarchList.Add(ResearchList[i]);
                     break;
             }
         }
 
-        ResearchDic.Add(ResearchGroup.ATTACK, AttackList);
-        ResearchDic.Add(ResearchGroup.LIFE, LifeList);
-        ResearchDic.Add(ResearchGroup.DEFENCE, DefenceList);
-        ResearchDic.Add(ResearchGroup.MARCH, MarchList);
+        ResearchDic.Add(ResearchGroup.AttackResearch, AttackList);
+        ResearchDic.Add(ResearchGroup.ShieldResearch, LifeList);
+        ResearchDic.Add(ResearchGroup.DefenceResearch, DefenceList);
+        ResearchDic.Add(ResearchGroup.GuardResearch, MarchList);
     }
 
     /// <summary>

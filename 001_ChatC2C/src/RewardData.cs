@@ -11,6 +11,14 @@ public class RewardData
 
     public Dictionary<WalletType, int> reward;
 
+    /// <summary>
+    /// A reward cell of the game data: wallet names to amounts.
+    /// </summary>
+    public RewardData(int rewardId, Dictionary<string, object> reward)
+    {
+        this.rewardId = rewardId;
+        this.reward = WalletCostParser.Parse(reward);
+    }
     public override string ToString()
     {
         string Content = "[RewardData]\nRewardId: {0}\nReward: {1}\n";

@@ -236,10 +236,10 @@ public class ShopManager
         m_dicShopListByType.Add(dystopia.protocol.constant.ShopType.support, GetDictionaryShopList(dystopia.protocol.constant.ShopType.support, new List<ShopData>()));
         m_dicShopListByType.Add(dystopia.protocol.constant.ShopType.item, GetDictionaryShopList(dystopia.protocol.constant.ShopType.item, new List<ShopData>()));
         m_dicShopListByType.Add(dystopia.protocol.constant.ShopType.lump, GetDictionaryShopList(dystopia.protocol.constant.ShopType.lump, new List<ShopData>()));
-        m_dicShopListByType.Add(dystopia.protocol.constant.ShopType.payment, GetDictionaryShopList(dystopia.protocol.constant.ShopType.payment, new List<ShopData>()));
+        m_dicShopListByType.Add(dystopia.protocol.constant.ShopType.CashShop, GetDictionaryShopList(dystopia.protocol.constant.ShopType.CashShop, new List<ShopData>()));
         m_dicShopListByType.Add(dystopia.protocol.constant.ShopType.trade, GetDictionaryShopList(dystopia.protocol.constant.ShopType.trade, new List<ShopData>()));
-        m_dicShopListByType.Add(dystopia.protocol.constant.ShopType.ticket, GetDictionaryShopList(dystopia.protocol.constant.ShopType.ticket, new List<ShopData>()));
-        m_dicShopListByType.Add(dystopia.protocol.constant.ShopType.openLottery, GetDictionaryShopList(dystopia.protocol.constant.ShopType.openLottery, new List<ShopData>()));
+        m_dicShopListByType.Add(dystopia.protocol.constant.ShopType.TicketShop, GetDictionaryShopList(dystopia.protocol.constant.ShopType.TicketShop, new List<ShopData>()));
+        m_dicShopListByType.Add(dystopia.protocol.constant.ShopType.GachaShop, GetDictionaryShopList(dystopia.protocol.constant.ShopType.GachaShop, new List<ShopData>()));
 
         if (completeCallback != null)
         {
@@ -306,7 +306,7 @@ public class ShopManager
     /// Outside the Shop scene the store opens as a locked popup. Inside it, the current scene UI is
     /// taken as the UI_shop and marked as not a popup.
     /// </summary>
-    public void ShowPopupShop(dystopia.protocol.constant.ShopType type, dystopia.protocol.constant.WalletType ticketType = dystopia.protocol.constant.WalletType.ticket )
+    public void ShowPopupShop(dystopia.protocol.constant.ShopType type, dystopia.protocol.constant.WalletType ticketType = dystopia.protocol.constant.WalletType.DefaultWalletType )
     {
         m_selectType = type;
 
@@ -397,32 +397,32 @@ public class ShopManager
                     DebugFileLogger.Log("rec_packet.buy_products[i].synapseId  : " + rec_packet.buy_products[i].synapse.synapse_id);
 
                 // 캐쉬개념
-                if (rec_packet.buy_products[i].rewardType == dystopia.protocol.constant.RewardType.coupon)
+                if (rec_packet.buy_products[i].rewardType == dystopia.protocol.constant.RewardType.RewardCoupon)
                 {
                     DebugFileLogger.Log("RewardCoupon");
                 }
                 // 가차는 패킷상 Reward갱신으로 주우면 되서 별도의 처리 없음.
-                else if (rec_packet.buy_products[i].rewardType == dystopia.protocol.constant.RewardType.gatcha)
+                else if (rec_packet.buy_products[i].rewardType == dystopia.protocol.constant.RewardType.RewardGacha)
                 {
                     DebugFileLogger.Log("RewawrdGacha");
                 }
-                else if (rec_packet.buy_products[i].rewardType == dystopia.protocol.constant.RewardType.item)
+                else if (rec_packet.buy_products[i].rewardType == dystopia.protocol.constant.RewardType.RewardItem)
                 {
                     DebugFileLogger.Log("RewardItem");
                 }
-                else if (rec_packet.buy_products[i].rewardType == dystopia.protocol.constant.RewardType.refill)
+                else if (rec_packet.buy_products[i].rewardType == dystopia.protocol.constant.RewardType.RewardRefill)
                 {
                     DebugFileLogger.Log("RewardRefill");
                 }
-                else if (rec_packet.buy_products[i].rewardType == dystopia.protocol.constant.RewardType.synapse)
+                else if (rec_packet.buy_products[i].rewardType == dystopia.protocol.constant.RewardType.RewardSynapse)
                 {
                     DebugFileLogger.Log("RewardSynapse");
                 }
-                else if (rec_packet.buy_products[i].rewardType == dystopia.protocol.constant.RewardType.ticket)
+                else if (rec_packet.buy_products[i].rewardType == dystopia.protocol.constant.RewardType.RewardTicket)
                 {
                     DebugFileLogger.Log("RewardTicket");
                 }
-                else if (rec_packet.buy_products[i].rewardType == dystopia.protocol.constant.RewardType.wallet)
+                else if (rec_packet.buy_products[i].rewardType == dystopia.protocol.constant.RewardType.RewardWallet)
                 {
                     DebugFileLogger.Log("RewardWallet");
                 }
@@ -430,7 +430,7 @@ public class ShopManager
 
             // The box popup is chosen by the first reward's type only. With mixed reward types it
             // opens only when an item reward comes first.
-            if (rec_packet.buy_products.Count > 0 && rec_packet.buy_products[0].rewardType == dystopia.protocol.constant.RewardType.item)
+            if (rec_packet.buy_products.Count > 0 && rec_packet.buy_products[0].rewardType == dystopia.protocol.constant.RewardType.RewardItem)
             {
                 ShopGatchaPackagePopup(rec_packet.buy_products);
             }
@@ -524,22 +524,22 @@ public class ShopManager
         }
         else
         {
-            if (shopData.buy_type == dystopia.protocol.constant.WalletType.cash)
+            if (shopData.buy_type == dystopia.protocol.constant.WalletType.Cash)
             {
                 strMoneyAmount = shopData.buy_amount.ToString();
                 strMoneyType = "Cash";
             }
-            else if (shopData.buy_type == dystopia.protocol.constant.WalletType.gold)
+            else if (shopData.buy_type == dystopia.protocol.constant.WalletType.Gold)
             {
                 strMoneyAmount = shopData.buy_amount.ToString();
                 strMoneyType = "Gold";
             }
-            else if (shopData.buy_type == dystopia.protocol.constant.WalletType.hardDungeonMedal)
+            else if (shopData.buy_type == dystopia.protocol.constant.WalletType.NonstopMedal)
             {
                 strMoneyAmount = shopData.buy_amount.ToString();
                 strMoneyType = "NonstopMedal";
             }
-            else if (shopData.buy_type == dystopia.protocol.constant.WalletType.duelMedal)
+            else if (shopData.buy_type == dystopia.protocol.constant.WalletType.DuelMedal)
             {
                 strMoneyAmount = shopData.buy_amount.ToString();
                 strMoneyType = "DuelMedal";
@@ -581,14 +581,14 @@ public class ShopManager
         string strMoneyType = string.Empty;
         switch (shopData.buy_type)
         {
-            case dystopia.protocol.constant.WalletType.cash:
-            case dystopia.protocol.constant.WalletType.gold:
+            case dystopia.protocol.constant.WalletType.Cash:
+            case dystopia.protocol.constant.WalletType.Gold:
                 {
-                    if (shopData.buy_type == dystopia.protocol.constant.WalletType.cash)
+                    if (shopData.buy_type == dystopia.protocol.constant.WalletType.Cash)
                     {
                         strMoneyType = "Cash";
                     }
-                    else if (shopData.buy_type == dystopia.protocol.constant.WalletType.gold)
+                    else if (shopData.buy_type == dystopia.protocol.constant.WalletType.Gold)
                     {
                         strMoneyType = "Gold";
                     }
@@ -607,8 +607,8 @@ public class ShopManager
                     }
                 }
                 break;
-            case dystopia.protocol.constant.WalletType.hardDungeonMedal:
-            case dystopia.protocol.constant.WalletType.duelMedal:
+            case dystopia.protocol.constant.WalletType.NonstopMedal:
+            case dystopia.protocol.constant.WalletType.DuelMedal:
                 {
                     // Shows the shortfall. For example, a cost of 300 medals with 120 held gives
                     // 180. For other wallet types the helper returns -1, which would inflate the
@@ -640,19 +640,19 @@ public class ShopManager
     /// </summary>
     public int GetUserWalletAmountTypeOf(dystopia.protocol.constant.WalletType type)
     {
-        if (type == dystopia.protocol.constant.WalletType.cash)
+        if (type == dystopia.protocol.constant.WalletType.Cash)
         {
             return GameGlobal.instance.userWallet.Cash;
         }
-        if (type == dystopia.protocol.constant.WalletType.gold)
+        if (type == dystopia.protocol.constant.WalletType.Gold)
         {
             return GameGlobal.instance.userWallet.Gold;
         }
-        else if (type == dystopia.protocol.constant.WalletType.duelMedal)
+        else if (type == dystopia.protocol.constant.WalletType.DuelMedal)
         {
             return GameGlobal.instance.userWallet.DuelMedal;
         }
-        else if (type == dystopia.protocol.constant.WalletType.hardDungeonMedal)
+        else if (type == dystopia.protocol.constant.WalletType.NonstopMedal)
         {
             return GameGlobal.instance.userWallet.NonstopMedal;
         }
@@ -678,7 +678,7 @@ public class ShopManager
         result = true;
         foreach (ShopProductData shopProduct in shopProductList)
         {
-            if (shopProduct.rewardType == dystopia.protocol.constant.RewardType.wallet)
+            if (shopProduct.rewardType == dystopia.protocol.constant.RewardType.RewardWallet)
             {
                 // Totals by type. For example, two rewards of 100 and 50 of the same wallet type
                 // are checked as 150.
@@ -704,7 +704,7 @@ public class ShopManager
         result = true;
         foreach (ShopProductData shopProduct in shopProductList)
         {
-            if (shopProduct.rewardType == dystopia.protocol.constant.RewardType.item)
+            if (shopProduct.rewardType == dystopia.protocol.constant.RewardType.RewardItem)
             {
                 if (!compareWalletDictionary.ContainsKey(indexKey))
                     compareWalletDictionary.Add(indexKey, shopProduct.count);
@@ -727,7 +727,7 @@ public class ShopManager
         result = true;
         foreach (ShopProductData shopProduct in shopProductList)
         {
-            if (shopProduct.rewardType == dystopia.protocol.constant.RewardType.gatcha)
+            if (shopProduct.rewardType == dystopia.protocol.constant.RewardType.RewardGacha)
             {
                 if (!compareWalletDictionary.ContainsKey(indexKey))
                     compareWalletDictionary.Add(indexKey, shopProduct.count);
@@ -749,7 +749,7 @@ public class ShopManager
         result = true;
         foreach (ShopProductData shopProduct in shopProductList)
         {
-            if (shopProduct.rewardType == dystopia.protocol.constant.RewardType.synapse)
+            if (shopProduct.rewardType == dystopia.protocol.constant.RewardType.RewardSynapse)
             {
                 if (!compareWalletDictionary.ContainsKey(shopProduct.synapseId))
                     compareWalletDictionary.Add(shopProduct.synapseId, shopProduct.count);

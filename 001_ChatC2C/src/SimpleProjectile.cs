@@ -1,4 +1,5 @@
 using UnityEngine;
+using Vector3 = UnityEngine.Vector3;
 using System.Collections;
 using System.Collections.Generic;
 using dystopia.protocol;
@@ -151,8 +152,8 @@ public class SimpleProjectile : MonoBehaviour {
 
                 switch (Type)
                 {
-                    case ProjectileType.ARM_STRAIGHT:
-                    case ProjectileType.LEG_PARABOLOID:
+                    case ProjectileType.Target_Direct:
+                    case ProjectileType.Non_Target_Direct:
                         {
                             // Speed is the remaining distance over the remaining time, with total
                             // time = DistanceForDirect / SpeedForDirect. For example, 10 / 5 gives
@@ -173,7 +174,7 @@ public class SimpleProjectile : MonoBehaviour {
                         }
                         break;
 
-                    case ProjectileType.ARM_CHASE:
+                    case ProjectileType.Target_Chase:
                         {
                             // Always moves forward at a fixed speed. With a target, it also turns
                             // toward it by at most RotateSpeedForChase radians per second.
@@ -201,7 +202,7 @@ public class SimpleProjectile : MonoBehaviour {
 
         switch (Type)
         {
-            case ProjectileType.ARM_STRAIGHT:
+            case ProjectileType.Target_Direct:
                 {
                     if (characterObject.MainTarget != null)
                     {
@@ -228,7 +229,7 @@ public class SimpleProjectile : MonoBehaviour {
                 }
                 break;
 
-            case ProjectileType.ARM_CHASE:
+            case ProjectileType.Target_Chase:
                 {
                     if (characterObject.MainTarget != null)
                     {
@@ -245,7 +246,7 @@ public class SimpleProjectile : MonoBehaviour {
                     }
                 }
                 break;
-            case ProjectileType.LEG_PARABOLOID:
+            case ProjectileType.Non_Target_Direct:
                 {
                    
 

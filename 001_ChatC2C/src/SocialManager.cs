@@ -61,12 +61,12 @@ public class SocialManager : MonoBehaviour
     {
         if (IsAbleLoginToFBID() == true)
         {
-            GameGlobal.instance.RegType = dystopia.protocol.login.RegistType.REGIST_SOCIAL;
+            GameGlobal.instance.RegType = dystopia.protocol.login.RegistType.Facebook;
             GameGlobal.instance.SocialID = PlayerPrefsManager.instance.GetSocialUserIDPlayerPrefs();
         }
         else
         {
-            GameGlobal.instance.RegType = dystopia.protocol.login.RegistType.REGIST_GUEST;
+            GameGlobal.instance.RegType = dystopia.protocol.login.RegistType.IMEI;
         }
     }
 
@@ -225,7 +225,7 @@ public class SocialManager : MonoBehaviour
             DebugFileLogger.Log(result.AccessToken.UserId);
             // Persisting type 1 with the user id makes IsAbleLoginToFBID true on later sessions.
             PlayerPrefsManager.instance.SetSocialAccountPlayerPrefs(1, result.AccessToken.UserId);
-            GameGlobal.instance.RegType = dystopia.protocol.login.RegistType.REGIST_SOCIAL;
+            GameGlobal.instance.RegType = dystopia.protocol.login.RegistType.Facebook;
 
             DebugFileLogger.Log("FBLoginCallback - User login success");
             if (OnLoginCallback != null)

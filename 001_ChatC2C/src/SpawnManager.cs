@@ -3,6 +3,7 @@ using System.Collections;
 using System;
 using LitJson;
 using System.Collections.Generic;
+using AppearPositionType = AppearType;
 
 /// <summary>
 /// Keeps a pool of disabled enemy units and spawns enemies from it, falling back to loading the
@@ -105,7 +106,7 @@ public class SpawnManager : MonoBehaviour
 
         if (unit == null)
         {
-            DY.DebugFileLogger.LogError("unit == null : " + npcData.prefabName);
+            DebugFileLogger.LogError("unit == null : " + npcData.prefabName);
             yield return "break";
         }
 
@@ -172,7 +173,7 @@ public class SpawnManager : MonoBehaviour
 
         if (unit == null)
         {
-            DY.DebugFileLogger.LogError("unit == null : " + npcData.prefabName);
+            DebugFileLogger.LogError("unit == null : " + npcData.prefabName);
             return;
         }
 
@@ -191,15 +192,15 @@ public class SpawnManager : MonoBehaviour
         enemy.presetId = enemyInfo.presetId;
 
         if (npcData == null)
-            DY.DebugFileLogger.Log("EnemyData is Null");
+            DebugFileLogger.Log("EnemyData is Null");
         else
         {
             // Only boss types A and B mark the enemy as a boss, and that flag also suppresses the
             // regular health bar below.
             switch (npcData.bossType)
             {
-                case dystopia.protocol.constant.BossType.A:
-                case dystopia.protocol.constant.BossType.B:
+                case dystopia.protocol.constant.BossType.MossNPC:
+                case dystopia.protocol.constant.BossType.BossNPC:
                     enemyInfo.type = EnemyType.Boss;
                     break;
             }
@@ -250,7 +251,7 @@ public class SpawnManager : MonoBehaviour
     {
         if (e == null)
         {
-            DY.DebugFileLogger.LogError("e == null");
+            DebugFileLogger.LogError("e == null");
             return;
         }
 
@@ -258,7 +259,7 @@ public class SpawnManager : MonoBehaviour
 
         if (temp.target == null)
         {
-            DY.DebugFileLogger.LogError("e.target == null");
+            DebugFileLogger.LogError("e.target == null");
             return;
         }
         // The handler is removed first so a reused unit never fires it twice after it is added
@@ -285,7 +286,7 @@ public class SpawnManager : MonoBehaviour
     {
         if(m_RestoreRoot == null)
         {
-            DY.DebugFileLogger.LogError("m_RestoreRoot == null");
+            DebugFileLogger.LogError("m_RestoreRoot == null");
             return;
         }
 
@@ -322,7 +323,7 @@ public class SpawnManager : MonoBehaviour
             return temp;
         }
 
-        DY.DebugFileLogger.LogError("Not Found RestoreEnemy : " + prefabName);
+        DebugFileLogger.LogError("Not Found RestoreEnemy : " + prefabName);
         return null;
     }
 
@@ -335,20 +336,20 @@ public class SpawnManager : MonoBehaviour
         CharacterController enemyController = enemyObj.GetComponent<CharacterController>();
         if (enemyController == null)
         {
-            DY.DebugFileLogger.LogError("Enemy CharacterController is Null");
+            DebugFileLogger.LogError("Enemy CharacterController is Null");
             return;
         }
 
         if (StageManager.instance == null || StageManager.instance.playerObj == null)
         {
-            DY.DebugFileLogger.LogError("StageManager is Nulll or StageManager.playerObj is Null");
+            DebugFileLogger.LogError("StageManager is Nulll or StageManager.playerObj is Null");
             return;
         }
 
         CharacterController playerController = StageManager.instance.playerObj.GetComponent<CharacterController>();
         if (playerController == null)
         {
-            DY.DebugFileLogger.LogError("Player CharacterController Is Null");
+            DebugFileLogger.LogError("Player CharacterController Is Null");
             return;
         }
 

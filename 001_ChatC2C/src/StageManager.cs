@@ -1,4 +1,5 @@
 using UnityEngine;
+using Vector3 = UnityEngine.Vector3;
 using System.Collections.Generic;
 using System.Collections;
 using System.IO;
@@ -2616,7 +2617,7 @@ public class StageManager : MonoBehaviour
 					bossCamEnumNumber += GameGlobal.instance.selectedAreaID;
 				}
 
-				camEffect.AniCamStart(spawnEnemys[i].transform, (CameraApplyCase)bossCamEnumNumber);
+				camEffect.AniCamStart(spawnEnemys[i].transform, (CameraApplyCase)bossCamEnumNumber, null);
 			}
 
 			spawnEnemys[i].actionCtrl.SetSpawnAnim();

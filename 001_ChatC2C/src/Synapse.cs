@@ -208,7 +208,7 @@ public class Synapse {
                 return 0;
             }
             // Throws if the next stage has no gold entry in its cost table.
-            return data.evolutionData[GetNextEvolutionLevel].cost[WalletType.gold];
+            return data.evolutionData[GetNextEvolutionLevel].cost[WalletType.Gold];
         }
     }
     /// <summary>
@@ -291,7 +291,7 @@ public class Synapse {
             if (MaxReinforceLevel <= reinforceNum) {
                 return 0;
             }
-            return data.reinforceData[GetNextReinforceLevel].cost[WalletType.gold];
+            return data.reinforceData[GetNextReinforceLevel].cost[WalletType.Gold];
         }
     }
 

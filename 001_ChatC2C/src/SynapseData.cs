@@ -65,7 +65,7 @@ public class SynapseData {
             if (evolutionData.cost == null) {
                 return 0;
             }
-            return evolutionData.cost[WalletType.gold];
+            return evolutionData.cost[WalletType.Gold];
         }
     }
 

@@ -136,16 +136,16 @@ public class SynapseManager
             // Categories other than Element and Bonus go only into the full inventory.
             switch (synapse.GetSynapseCategory())
             {
-                case dystopia.protocol.constant.SynapseCategory.Element:
+                case dystopia.protocol.constant.SynapseCategory.AttributeSynapse:
                     this.ElementSynapseInventory.Add(synapse);
                     break;
-                case dystopia.protocol.constant.SynapseCategory.Bonus:
+                case dystopia.protocol.constant.SynapseCategory.StatSynapse:
                     this.BonusSynapseInventory.Add(synapse);
                     break;
             }
             // Equipped modules get a separate copy, so the equipped list and the inventory do not
             // share instances.
-            if (list[i].slot != dystopia.protocol.constant.SynapseSlot.NONE)
+            if (list[i].slot != dystopia.protocol.constant.SynapseSlot.DisableSynapse)
             {
                 GameGlobal.instance.userCharacter.equipSynapses.Add(new Synapse(list[i]));
             }
@@ -161,10 +161,10 @@ public class SynapseManager
     {
         this.Slot = new SynapseSlot[]
         {
-            JSonDataManager.instance.GetSynapseSlotEquipCondition(dystopia.protocol.constant.SynapseSlot.SlotA),
-            JSonDataManager.instance.GetSynapseSlotEquipCondition(dystopia.protocol.constant.SynapseSlot.SlotB),
-            JSonDataManager.instance.GetSynapseSlotEquipCondition(dystopia.protocol.constant.SynapseSlot.SlotC),
-            JSonDataManager.instance.GetSynapseSlotEquipCondition(dystopia.protocol.constant.SynapseSlot.SlotD)
+            JSonDataManager.instance.GetSynapseSlotEquipCondition(dystopia.protocol.constant.SynapseSlot.SynapseSlot_1),
+            JSonDataManager.instance.GetSynapseSlotEquipCondition(dystopia.protocol.constant.SynapseSlot.SynapseSlot_2),
+            JSonDataManager.instance.GetSynapseSlotEquipCondition(dystopia.protocol.constant.SynapseSlot.SynapseSlot_3),
+            JSonDataManager.instance.GetSynapseSlotEquipCondition(dystopia.protocol.constant.SynapseSlot.SynapseSlot_4)
         };
     }
 
@@ -282,7 +282,7 @@ public class SynapseManager
                 return this.Slot[i].slotPostion;
             }
         }
-        return dystopia.protocol.constant.SynapseSlot.NONE;
+        return dystopia.protocol.constant.SynapseSlot.DisableSynapse;
     }
 
     public dystopia.protocol.constant.SynapseSlot FindChangeSlot()
@@ -291,7 +291,7 @@ public class SynapseManager
         // Keeps the last slot holding an Element module, so with several the highest index wins.
         for (int i = 0; i < 4; i++)
         {
-            if (this.Slot[i].equipSynapse != null && this.Slot[i].equipSynapse.GetSynapseCategory() == dystopia.protocol.constant.SynapseCategory.Element)
+            if (this.Slot[i].equipSynapse != null && this.Slot[i].equipSynapse.GetSynapseCategory() == dystopia.protocol.constant.SynapseCategory.AttributeSynapse)
             {
                 num = i;
             }

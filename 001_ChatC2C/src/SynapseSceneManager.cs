@@ -21,6 +21,6 @@ public class SynapseSceneManager : SceneRootEx
 
     public void ActiveCommonGUI()
     {
-        UIManager.instance.SetActive_UICommon(true, false, "");
+        UIManager.instance.SetActive_UICommon(true);
     }
 }

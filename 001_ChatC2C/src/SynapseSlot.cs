@@ -40,7 +40,7 @@ public class SynapseSlot {
         }
         openLev = (int)synapseslot_objs[2];
         // FiveArged never opens by level and needs SetSlot, i.e. a purchase.
-        isOpen = GameGlobal.instance.userCharacter.level >= openLev && slotPostion != dystopia.protocol.constant.SynapseSlot.FiveArged;
+        isOpen = GameGlobal.instance.userCharacter.level >= openLev && slotPostion != dystopia.protocol.constant.SynapseSlot.SynapseSlot_3;
     }
     
     public Synapse equipSynapse 

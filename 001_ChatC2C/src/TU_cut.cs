@@ -164,12 +164,12 @@ public class TU_cut : UIRootEx {
 
         // FirstOrDefault is only reached after Any found a match, so prefabName is never read from
         // a null item here.
-        if(userCharacter.equipItems.Any(x => x.type == dystopia.protocol.constant.ItemType.EquipHeadCostume)) {
-            assetname = userCharacter.equipItems.FirstOrDefault(x => x.type == dystopia.protocol.constant.ItemType.EquipHeadCostume).prefabName;
+        if(userCharacter.equipItems.Any(x => x.type == dystopia.protocol.constant.ItemType.HeadCostume)) {
+            assetname = userCharacter.equipItems.FirstOrDefault(x => x.type == dystopia.protocol.constant.ItemType.HeadCostume).prefabName;
             assetname = assetname.Replace("HeadCostume", "Portrait");
         } else {
-            if(userCharacter.equipItems.Any(x => x.type == dystopia.protocol.constant.ItemType.Costume)) {
-                assetname = userCharacter.equipItems.FirstOrDefault(x => x.type == dystopia.protocol.constant.ItemType.Costume).prefabName;
+            if(userCharacter.equipItems.Any(x => x.type == dystopia.protocol.constant.ItemType.Head)) {
+                assetname = userCharacter.equipItems.FirstOrDefault(x => x.type == dystopia.protocol.constant.ItemType.Head).prefabName;
             } else {
                 assetname = string.Format("{0}_Head_W0A0_1", GameGlobal.instance.userCharacter.Name);
             }
@@ -372,7 +372,7 @@ public class TU_cut : UIRootEx {
             TutorialManger.instance.TutorialSkipPanel(
                 TutorialManger.instance.cur_TutorialSequnce,
                 tutorialSkipOkButtonCallback,
-                Resume);
+                Resume, null);
         }
     }
 
@@ -391,7 +391,7 @@ public class TU_cut : UIRootEx {
         } else {
             TutorialManger.instance.TutorialSkipPanel(
             TutorialManger.instance.cur_TutorialSequnce,
-            tutorialSkipOkButtonCallback, null);
+            tutorialSkipOkButtonCallback, null, null);
         }
     }
 

@@ -12,6 +12,15 @@ public class TrainingInfoData
 
 	public Dictionary<int, TrainingInfoByLevel> detailInfoByLevel;
 
+	public TrainingInfoData(string trainingId, int playTime, int localeID, Dictionary<string, object> completeCost, int standardTime, Dictionary<int, TrainingInfoByLevel> detailInfoByLevel)
+	{
+		this.trainingId = trainingId;
+		this.playTime = playTime;
+		this.localeID = localeID;
+		this.completeCost = WalletCostParser.Parse(completeCost);
+		this.standardTime = standardTime;
+		this.detailInfoByLevel = detailInfoByLevel;
+	}
 	public override string ToString()
 	{
 		// standardTime and the per-level details are left out of this dump.

@@ -41,7 +41,7 @@ public class TransferData
 
 	public int GetTrasnferCost()
 	{
-		return (int)TransferCost[WalletType.WT_GOLD.ToString()];
+		return (int)TransferCost[WalletType.Gold.ToString()];
 		
 	}
 

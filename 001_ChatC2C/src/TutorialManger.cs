@@ -3,7 +3,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 
-using DYEnums;
 
 using dystopia.protocol;
 using dystopia.protocol.reward;
@@ -529,7 +528,7 @@ public class TutorialManger : MonoBehaviour {
         {
             if (m_tutorialSequenceData[i].id == (int)sequence)
             {
-                if (m_tutorialSequenceData[i].settingData.condition == SettingData.NextTutorialCondition.ClickButton)
+                if (m_tutorialSequenceData[i].settingData.condition == dystopia.protocol.constant.TutorialCondition.Condition)
                 {
                     return true;
                 }

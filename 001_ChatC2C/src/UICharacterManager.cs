@@ -1,4 +1,5 @@
 using UnityEngine;
+using Vector3 = UnityEngine.Vector3;
 using System.Collections;
 using System.Collections.Generic;
 using dystopia.protocol;
@@ -411,20 +412,20 @@ public class UICharacterManager : MonoBehaviour
 		}
 		switch( equipType )
 		{
-			case ItemType.ITEMTYPE_COSTUME_WEAPON:
-			case ItemType.ITEMTYPE_WEAPON:
+			case ItemType.WeaponCostume:
+			case ItemType.Weapon:
 				SetWeaponItem( charInfo, trans, grade, itemName, isIngame, vector, callback );
 				break;
-			case ItemType.ITEMTYPE_COSTUME_BODY:
-			case ItemType.ITEMTYPE_BODY:
+			case ItemType.SuitCostume:
+			case ItemType.Suit:
 				SetSuitItem( charInfo, trans, grade, itemName, isIngame, vector, callback );
 				break;
-			case ItemType.ITEMTYPE_COSTUME_HELMET:
-			case ItemType.ITEMTYPE_HELMET:
+			case ItemType.HeadCostume:
+			case ItemType.Head:
 				SetHeadItem( charInfo, trans, grade, itemName, isIngame, vector, callback );
 				break;
-			case ItemType.ITEMTYPE_COSTUME_SAM:
-			case ItemType.ITEMTYPE_SAM:
+			case ItemType.SamCostume:
+			case ItemType.Sam:
 				SetSamItem( itemName, trans );
 				break;
 		}
@@ -518,7 +519,7 @@ public class UICharacterManager : MonoBehaviour
 		obj.SetActive( true );
 		
 		// 아이템 등급에 맞는 이펙트 설정.
-		SetEffectByGrade( obj, ild.grade, ItemType.ITEMTYPE_WEAPON );
+		SetEffectByGrade( obj, ild.grade, ItemType.Weapon );
 		
 		// Weapon trails are switched off in these menu scenes.
 		if( GameGlobal.instance.CurrentScene == GameScene.AccountCreate ||
@@ -553,7 +554,7 @@ public class UICharacterManager : MonoBehaviour
 		obj.SetActive( true );
 		
 		// 아이템 등급에 맞는 이펙트 설정.
-		SetEffectByGrade( obj, ild.grade, ItemType.ITEMTYPE_BODY );
+		SetEffectByGrade( obj, ild.grade, ItemType.Suit );
 
 		// The && binds tighter than ||, so this is (not in-game and Account) or AccountCreate or
 		// AccountManagement; in the last two scenes the click handler is added even for in-game
@@ -643,7 +644,7 @@ public class UICharacterManager : MonoBehaviour
 					// object, so it is not applied again to the helmet below.
 					isUpgrade = true;
 					
-					SetEffectByGrade( SE.gameObject, grade, ItemType.ITEMTYPE_HELMET );
+					SetEffectByGrade( SE.gameObject, grade, ItemType.Head );
 				}
 				else
 				{
@@ -694,7 +695,7 @@ public class UICharacterManager : MonoBehaviour
 			if( !isUpgrade )
 			{
 				// 아이템 등급에 맞는 이펙트 설정.
-				SetEffectByGrade( headObj, grade, ItemType.ITEMTYPE_HELMET );
+				SetEffectByGrade( headObj, grade, ItemType.Head );
 			}
 			
 			if( callback != null )
@@ -757,7 +758,7 @@ public class UICharacterManager : MonoBehaviour
 		// Each slot prefers an active costume, then the equipped item, then the character's basic
 		// item. The steps chain suit, helmet, weapon, companion, and each step runs only after the
 		// previous load finishes.
-		Item suit_item = charInfo.GetItem( ItemType.ITEMTYPE_COSTUME_BODY );
+		Item suit_item = charInfo.GetItem( ItemType.SuitCostume );
 		string prefabName_body = string.Empty;
 		if( suit_item != null && suit_item.isCostumeOn )
 		{
@@ -766,7 +767,7 @@ public class UICharacterManager : MonoBehaviour
 		}
 		else
 		{
-			Item costume_suit_item = charInfo.GetItem( ItemType.ITEMTYPE_BODY );
+			Item costume_suit_item = charInfo.GetItem( ItemType.Suit );
 			prefabName_body = string.Empty;
 			if( costume_suit_item != null )
 			{
@@ -779,7 +780,7 @@ public class UICharacterManager : MonoBehaviour
 				#region Defualt Setting.
 				// If the character has no basic body item either, the chain stops here and nothing
 				// later is equipped.
-				ItemData check_defualt_equip_item = GetDefualtEquipItem( charInfo, ItemType.ITEMTYPE_BODY );
+				ItemData check_defualt_equip_item = GetDefualtEquipItem( charInfo, ItemType.Suit );
 				if( check_defualt_equip_item != null )
 				{
 					SetCharacterEquipItem( charInfo, parents, check_defualt_equip_item.type, check_defualt_equip_item.rarity
@@ -792,7 +793,7 @@ public class UICharacterManager : MonoBehaviour
 	
 	public void SetEquipItemHelmet( UserCharacter charInfo, Transform parents, bool isIngame, TwoVector3 vector  )
 	{
-		Item costume_helmet_item = charInfo.GetItem( ItemType.ITEMTYPE_COSTUME_HELMET );
+		Item costume_helmet_item = charInfo.GetItem( ItemType.HeadCostume );
 		if( costume_helmet_item != null && costume_helmet_item.isCostumeOn )
 		{
 			SetCharacterEquipItem( charInfo, parents, costume_helmet_item.type, costume_helmet_item.rarity,
@@ -800,7 +801,7 @@ public class UICharacterManager : MonoBehaviour
 		}
 		else
 		{
-			Item helmet_item = charInfo.GetItem( ItemType.ITEMTYPE_HELMET );
+			Item helmet_item = charInfo.GetItem( ItemType.Head );
 			if( helmet_item != null )
 			{
 				SetCharacterEquipItem( charInfo, parents, helmet_item.type, helmet_item.rarity,
@@ -809,7 +810,7 @@ public class UICharacterManager : MonoBehaviour
 			else
 			{
 				#region Defualt Setting.
-				ItemData check_defualt_equip_item = GetDefualtEquipItem( charInfo, ItemType.ITEMTYPE_HELMET );
+				ItemData check_defualt_equip_item = GetDefualtEquipItem( charInfo, ItemType.Head );
 				if( check_defualt_equip_item != null )
 				{
 					SetCharacterEquipItem( charInfo, parents, check_defualt_equip_item.type, check_defualt_equip_item.rarity
@@ -822,7 +823,7 @@ public class UICharacterManager : MonoBehaviour
 	
 	public void SetEquipItemWeapon( UserCharacter charInfo, Transform parents, bool isIngame, TwoVector3 vector  )
 	{
-		Item costume_weapon_item = charInfo.GetItem( ItemType.ITEMTYPE_COSTUME_WEAPON );
+		Item costume_weapon_item = charInfo.GetItem( ItemType.WeaponCostume );
 		if( costume_weapon_item != null && costume_weapon_item.isCostumeOn )
 		{
 			SetCharacterEquipItem( charInfo, parents, costume_weapon_item.type, costume_weapon_item.rarity,
@@ -830,7 +831,7 @@ public class UICharacterManager : MonoBehaviour
 		}
 		else
 		{
-			Item weapon_item = charInfo.GetItem( ItemType.ITEMTYPE_WEAPON );
+			Item weapon_item = charInfo.GetItem( ItemType.Weapon );
 			if( weapon_item != null )
 			{
 				SetCharacterEquipItem( charInfo, parents, weapon_item.type, weapon_item.rarity,
@@ -839,7 +840,7 @@ public class UICharacterManager : MonoBehaviour
 			else
 			{
 				#region Defualt Setting.
-				ItemData check_defualt_equip_item = GetDefualtEquipItem( charInfo, ItemType.ITEMTYPE_WEAPON );
+				ItemData check_defualt_equip_item = GetDefualtEquipItem( charInfo, ItemType.Weapon );
 				if( check_defualt_equip_item != null )
 				{
 					SetCharacterEquipItem( charInfo, parents, check_defualt_equip_item.type, check_defualt_equip_item.rarity
@@ -852,7 +853,7 @@ public class UICharacterManager : MonoBehaviour
 	
 	public void SetEquipItemSam( UserCharacter charInfo, Transform parents, bool isIngame, TwoVector3 vector  )
 	{
-		Item costume_sam_item = charInfo.GetItem( ItemType.ITEMTYPE_COSTUME_SAM );
+		Item costume_sam_item = charInfo.GetItem( ItemType.SamCostume );
 		if( costume_sam_item != null && costume_sam_item.isCostumeOn )
 		{
 			SetCharacterEquipItem( charInfo, parents, costume_sam_item.type, costume_sam_item.rarity,
@@ -860,7 +861,7 @@ public class UICharacterManager : MonoBehaviour
 		}
 		else
 		{
-			Item sam_item = charInfo.GetItem( ItemType.ITEMTYPE_SAM );
+			Item sam_item = charInfo.GetItem( ItemType.Sam );
 			if( sam_item != null )
 			{
 				SetCharacterEquipItem( charInfo, parents, sam_item.type, sam_item.rarity,
@@ -869,7 +870,7 @@ public class UICharacterManager : MonoBehaviour
 			else
 			{
 				#region Defualt Setting.
-				ItemData check_defualt_equip_item = GetDefualtEquipItem( charInfo, ItemType.ITEMTYPE_SAM );
+				ItemData check_defualt_equip_item = GetDefualtEquipItem( charInfo, ItemType.Sam );
 				if( check_defualt_equip_item != null )
 				{
 					SetCharacterEquipItem( charInfo, parents, check_defualt_equip_item.type, check_defualt_equip_item.rarity
@@ -972,6 +973,12 @@ public class UICharacterManager : MonoBehaviour
 	public void SetCharacterAnimator( UserCharacter charInfo, Transform parents, bool isIngame, TwoVector3 vector )
 	{
 		CoroutineEx.StartCoroutineEx( this, "RunCharacterAnimator", new object[] { charInfo, parents, isIngame, vector } );
+	}
+	
+	/// <summary> In-game spawns: the stage's spawn point places the character, so no position or rotation is given. </summary>
+	public void SetEquipItem( UserCharacter charInfo, Transform parents )
+	{
+		SetEquipItem( charInfo, parents, true, Vector3.zero, Vector3.zero );
 	}
 	
 	/// <summary> 장비아이템 장착하기. (최종결과)</summary>

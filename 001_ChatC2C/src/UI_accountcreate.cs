@@ -250,7 +250,7 @@ public class UI_accountcreate : UIRootEx
 		OnOffset_tween(tempObj, isAppear);
 	}
 
-	public void SetClickCharacterBtn(CharacterId charname = CharacterId.NONE)
+	public void SetClickCharacterBtn(CharacterId charname = CharacterId.System)
 	{
 		if(btn_rogue.activeSelf)
 			SetTweenAnimation_Scale(btn_rogue.gameObject, false);
@@ -259,7 +259,7 @@ public class UI_accountcreate : UIRootEx
 		if(btn_tank.activeSelf)
 			SetTweenAnimation_Scale(btn_tank.gameObject, false);
 
-		if(charname == CharacterId.NONE)
+		if(charname == CharacterId.System)
 			return;
 		
 		switch(charname)
@@ -282,7 +282,7 @@ public class UI_accountcreate : UIRootEx
 		if (GameGlobal.instance.accountStatus == AccountStatus.Management)
 			return;
 
-		if(selectCharacterID != CharacterId.NONE)
+		if(selectCharacterID != CharacterId.System)
 		{
 			return;
 		}
@@ -529,7 +529,7 @@ public class UI_accountcreate : UIRootEx
 			GameGlobal.instance.accountStatus = AccountStatus.Select;
 			SetUIAccountStatus();
 			SetClickCharacterBtn();
-			selectCharacterID = CharacterId.NONE;
+			selectCharacterID = CharacterId.System;
 			OnOffset("UI_accountcreate/Camera/anchor_Right/grp_character_create/grp_btn/grp_comingsoon", false);
 		}
 	}

@@ -5,27 +5,7 @@ using System.Collections.Generic;
 using dystopia.protocol;
 using dystopia.protocol.constant;
 using dystopia.protocol.character;
-using dystopia.protocol.galaxy;
-using dystopia.protocol.galaxy.activity;
-using dystopia.protocol.galaxy.bookmark;
-using dystopia.protocol.galaxy.card;
-using dystopia.protocol.galaxy.dailydungeon;
-using dystopia.protocol.galaxy.friend;
-using dystopia.protocol.galaxy.guild;
-using dystopia.protocol.galaxy.gacha;
-using dystopia.protocol.galaxy.hpapparatus;
-using dystopia.protocol.galaxy.party;
-using dystopia.protocol.galaxy.ranking;
-using dystopia.protocol.galaxy.reward;
-using dystopia.protocol.galaxy.shop;
-using dystopia.protocol.galaxy.sweep;
-using dystopia.protocol.galaxy.task;
-using dystopia.protocol.battle;
-using dystopia.protocol.battle.wave;
-using dystopia.protocol.battle.raid;
 using dystopia.protocol.login;
-using dystopia.protocol.login.serverlist;
-using dystopia.protocol.vehicle;
 
 /// <summary>
 /// Account screen: lists character slots keyed by 1-based slot number, switches the previewed

@@ -1,9 +1,7 @@
 using UnityEngine;
 using System.Collections;
 using System.Collections.Generic;
-using LinqTools;
 using dystopia.protocol.constant;
-using SelectStageInfo = dystopia.protocol.stage.SelectStageInfo;
 using dystopia.protocol.login;
 using dystopia.protocol.notice;
 
@@ -288,7 +286,7 @@ public class UI_common : UIRootEx
 
 	bool CondInTraining()
 	{
-		if(GameGlobal.instance.userCharacter.status == dystopia.protocol.constant.CharacterStatus.ON_TRAINING)
+		if(GameGlobal.instance.userCharacter.status == dystopia.protocol.constant.CharacterStatus.Training)
 			return true;
 
 		return false;
@@ -300,7 +298,7 @@ public class UI_common : UIRootEx
 	/// </summary>
 	bool CondTrainingDone()
 	{
-		if(GameGlobal.instance.userCharacter.status == dystopia.protocol.constant.CharacterStatus.ON_TRAINING)
+		if(GameGlobal.instance.userCharacter.status == dystopia.protocol.constant.CharacterStatus.Training)
 			return false;
 
 		return true;
@@ -420,24 +418,24 @@ public class UI_common : UIRootEx
 		
 		// A head costume takes priority over head equipment for the portrait. The prefab name is
 		// turned into a portrait texture name by replacing "HeadCostume" with "Portrait".
-		if(InventoryManager.instance.GetEquipItemByType(ItemType.PET_COSTUME_HEAD) != null)
+		if(InventoryManager.instance.GetEquipItemByType(ItemType.HeadCostume) != null)
 		{
 			// 코스튬
-			textrueFullName = InventoryManager.instance.GetEquipItemByType(ItemType.PET_COSTUME_HEAD).prefabName;
+			textrueFullName = InventoryManager.instance.GetEquipItemByType(ItemType.HeadCostume).prefabName;
 			textrueFullName = textrueFullName.Replace("HeadCostume", "Portrait");
 		}
 		else
 		{
 			// With no head equipment, a default name is built from the character name. Replacing
 			// "Head" with "Portrait" then maps it to the portrait texture.
-			if(InventoryManager.instance.GetEquipItemByType(ItemType.PET_EQUIPMENT_HEAD) == null)
+			if(InventoryManager.instance.GetEquipItemByType(ItemType.Head) == null)
 			{
 				// 장비
 				textrueFullName = string.Format("{0}_Head_W0A0_1", GameGlobal.instance.userCharacter.Name);
 			}
 			else
 			{
-				textrueFullName = InventoryManager.instance.GetEquipItemByType(ItemType.PET_EQUIPMENT_HEAD).prefabName;
+				textrueFullName = InventoryManager.instance.GetEquipItemByType(ItemType.Head).prefabName;
 			}
 			textrueFullName = textrueFullName.Replace("Head", "Portrait");
 		}
@@ -654,36 +652,36 @@ public class UI_common : UIRootEx
 	{
 		if(GameGlobal.instance.curSelectPlayMode == GamePlayMode.Gold)
 		{
-			return WalletType.TICKET_GOLD;
+			return WalletType.GoldenTicket;
 		}
 		else if(GameGlobal.instance.curSelectPlayMode == GamePlayMode.Nonstop)
 		{
-			return WalletType.TICKET_GEM;
+			return WalletType.NonStopTicket;
 		}
 		else if(GameGlobal.instance.curSelectPlayMode == GamePlayMode.Challenge)
 		{
-			return WalletType.TICKET_RAID;
+			return WalletType.ChallengeTicket;
 		}
 		else if(GameGlobal.instance.curSelectPlayMode == GamePlayMode.PvP_Duel)
 		{
-			return WalletType.TICKET_PVP;
+			return WalletType.DuelTicket;
 		}
 		else
-			return WalletType.TICKET_TRAINING;
+			return WalletType.RecaptureTicket;
 	}
 	
 	public void OnButton_btn_buyeng1(GameObject btnobj)
 	{
 		DebugFileLogger.Log ("OnButton_btn_buyeng1 Method!!");
 		SoundManager.instance.OnUIEvent(SoundManager.UIEvent.Btn_Select1, string.Empty);
-		ShopManager.instance.ShowPopupShop(ShopType.ACCOUNT, GetTicketWalletType());
+		ShopManager.instance.ShowPopupShop(ShopType.TicketShop, GetTicketWalletType());
 	}
 	
 	public void OnButton_btn_buyeng2(GameObject btnobj)
 	{
 		DebugFileLogger.Log ("OnButton_btn_buyeng2 Method!!");
 		SoundManager.instance.OnUIEvent(SoundManager.UIEvent.Btn_Select1, string.Empty);
-		ShopManager.instance.ShowPopupShop(ShopType.ACCOUNT, WalletType.TICKET_DIVE);
+		ShopManager.instance.ShowPopupShop(ShopType.TicketShop, WalletType.InfiltrateTicket);
 	}
 	
 	
@@ -692,7 +690,7 @@ public class UI_common : UIRootEx
 		DebugFileLogger.Log ("OnButton_btn_buygem Method!!");
 		SoundManager.instance.OnUIEvent(SoundManager.UIEvent.Btn_Select1, string.Empty);
 
-		ShopManager.instance.ShowPopupShop(ShopType.GEM, WalletType.TICKET_TRAINING);
+		ShopManager.instance.ShowPopupShop(ShopType.CashShop, WalletType.RecaptureTicket);
 	}
 	
 	public void OnButton_btn_buygold(GameObject btnobj)
@@ -700,7 +698,7 @@ public class UI_common : UIRootEx
 		DebugFileLogger.Log ("OnButton_btn_buygold Method!!");
 		SoundManager.instance.OnUIEvent(SoundManager.UIEvent.Btn_Select1, string.Empty);
 		
-		ShopManager.instance.ShowPopupShop(ShopType.GOLD, WalletType.TICKET_TRAINING);
+		ShopManager.instance.ShowPopupShop(ShopType.GoldShop, WalletType.RecaptureTicket);
 	}
 	
 	public void OnButton_btn_option(GameObject btnobj)
@@ -781,7 +779,7 @@ public class UI_common : UIRootEx
 
 		if(GameGlobal.instance.CurrentScene == GameScene.ImageTraining)
 		{
-			if(GameGlobal.instance.GetUserCharacterStatus() == dystopia.protocol.constant.CharacterStatus.ON_TRAINING)
+			if(GameGlobal.instance.GetUserCharacterStatus() == dystopia.protocol.constant.CharacterStatus.Training)
 			{
 				(UIManager.instance.GetCurrentRoot() as UI_imagetraining).SetActivePlayTrainingInfo(true);
 			}
@@ -804,7 +802,7 @@ public class UI_common : UIRootEx
 
 		// The PvP, simulation and world map buttons all do nothing while the character is
 		// training, which matches the disabled look set by SetUiOnCondition.
-		if(GameGlobal.instance.GetUserCharacterStatus() == CharacterStatus.ON_TRAINING)
+		if(GameGlobal.instance.GetUserCharacterStatus() == CharacterStatus.Training)
 			return;
 
 		lobbyToPopup(false);
@@ -833,7 +831,7 @@ public class UI_common : UIRootEx
 		SoundManager.instance.OnUIEvent(SoundManager.UIEvent.Btn_Select1, string.Empty);
 
 		
-		if(GameGlobal.instance.GetUserCharacterStatus() == CharacterStatus.ON_TRAINING)
+		if(GameGlobal.instance.GetUserCharacterStatus() == CharacterStatus.Training)
 			return;
 
 
@@ -854,7 +852,7 @@ public class UI_common : UIRootEx
 		DebugFileLogger.Log ("OnButton_btn_WorldMap Method!!");
 		SoundManager.instance.OnUIEvent(SoundManager.UIEvent.Btn_Select1, string.Empty);
 		
-		if(GameGlobal.instance.GetUserCharacterStatus() == CharacterStatus.ON_TRAINING)
+		if(GameGlobal.instance.GetUserCharacterStatus() == CharacterStatus.Training)
 			return;
 
 		OnOffBottomButtonAnimator( UICommonBottomBtn.WorldMap );
@@ -883,7 +881,7 @@ public class UI_common : UIRootEx
 		TutorialManger.instance.isActJoinButoon = true;
 
 
-		GameGlobal.instance.curSelectPlayMode = dystopia.protocol.constant.GamePlayMode.Tutorial;
+		GameGlobal.instance.curSelectPlayMode = GamePlayMode.Tutorial;
 		SceneLoadingManager.Loading(GameScene.InGame, true);
 	}
 
@@ -919,7 +917,7 @@ public class UI_common : UIRootEx
 		}
 		else if(GameGlobal.instance.CurrentScene == GameScene.ImageTraining)
 		{
-			if(GameGlobal.instance.GetUserCharacterStatus() == dystopia.protocol.constant.CharacterStatus.ON_TRAINING)
+			if(GameGlobal.instance.GetUserCharacterStatus() == dystopia.protocol.constant.CharacterStatus.Training)
 			{
 				(UIManager.instance.GetCurrentRoot() as UI_imagetraining).SetActivePlayTrainingInfo(status);
 			}
@@ -984,7 +982,7 @@ public class UI_common : UIRootEx
 
 	public bool CheckCharacterStatus()
 	{
-		if(GameGlobal.instance.GetUserCharacterStatus() == CharacterStatus.ON_TRAINING)
+		if(GameGlobal.instance.GetUserCharacterStatus() == CharacterStatus.Training)
 		{
 			PopupManager.instance.ShowPopup(new PopupInfo(){popupType = PopupTypes.Normal, mainMessage = "Player in Training!", okAction = null, isLock = true});
 			return false;
@@ -1439,7 +1437,7 @@ public class UI_common : UIRootEx
 		DebugFileLogger.Log("OnButton_btn_imagetraining Method!!");
 		SoundManager.instance.OnUIEvent(SoundManager.UIEvent.Btn_Select1, string.Empty);
 
-		if(GameGlobal.instance.GetUserCharacterStatus() == CharacterStatus.ON_TRAINING)
+		if(GameGlobal.instance.GetUserCharacterStatus() == CharacterStatus.Training)
 			return;
 
 		// Checks the same rule as UpdateBtnStatus, because the button may still receive clicks
@@ -1496,7 +1494,7 @@ public class UI_common : UIRootEx
 		DebugFileLogger.Log("OnButton_btn_ch_management!!");
 		SoundManager.instance.OnUIEvent(SoundManager.UIEvent.Btn_Select1, string.Empty);
 
-		GameGlobal.instance.accountStatus = dystopia.protocol.constant.AccountStatus.Management;
+		GameGlobal.instance.accountStatus = AccountStatus.Management;
 		MoveToCharacterManager();
 	}
 	
@@ -1532,13 +1530,13 @@ public class UI_common : UIRootEx
 	{
 		if(GameGlobal.instance.CurrentScene == GameScene.ImageTraining)
 		{
-			if(GameGlobal.instance.GetUserCharacterStatus() == dystopia.protocol.constant.CharacterStatus.ON_TRAINING)
+			if(GameGlobal.instance.GetUserCharacterStatus() == dystopia.protocol.constant.CharacterStatus.Training)
 			{
 				(UIManager.instance.GetCurrentRoot() as UI_imagetraining).SetActivePlayTrainingInfo(false);
 			}
 		}
 
-		GameGlobal.instance.accountStatus = dystopia.protocol.constant.AccountStatus.Management;
+		GameGlobal.instance.accountStatus = AccountStatus.Management;
 		// Copies the live level, research, training and stage data into the owned-character entry
 		// for the current slot, so character management shows up-to-date data.
 		for(int i=0;i<GameGlobal.instance.GetOwnCharacterList().Count;++i)

@@ -179,28 +179,28 @@ public class UI_frienddetailinfo : UIRootEx
         {
             switch (friendCharacter.equipItems[i].type)
             {
-                case ItemType.EQUIP_HELMET:
+                case ItemType.Head:
                     EquipSlot(string.Format(path, "btn_helmet/{0}"), friendCharacter.equipItems[i]);
                     break;
-                case ItemType.EQUIP_WEAPON:
+                case ItemType.Weapon:
                     EquipSlot(string.Format(path, "btn_weapon/{0}"), friendCharacter.equipItems[i]);
                     break;
-                case ItemType.EQUIP_SUIT:
+                case ItemType.Suit:
                     EquipSlot(string.Format(path, "btn_suit/{0}"), friendCharacter.equipItems[i]);
                     break;
-                case ItemType.EQUIP_LEG:
+                case ItemType.Leg:
                     EquipSlot(string.Format(path, "btn_leg/{0}"), friendCharacter.equipItems[i]);
                     break;
-                case ItemType.EQUIP_SPINE:
+                case ItemType.Spine:
                     EquipSlot(string.Format(path, "btn_spine/{0}"), friendCharacter.equipItems[i]);
                     break;
-                case ItemType.EQUIP_NECK:
+                case ItemType.Neck:
                     EquipSlot(string.Format(path, "btn_neck/{0}"), friendCharacter.equipItems[i]);
                     break;
-                case ItemType.EQUIP_CHEST:
+                case ItemType.Chest:
                     EquipSlot(string.Format(path, "btn_chest/{0}"), friendCharacter.equipItems[i]);
                     break;
-                case ItemType.EQUIP_ARM:
+                case ItemType.Arm:
                     EquipSlot(string.Format(path, "btn_arm/{0}"), friendCharacter.equipItems[i]);
                     break;
             }
@@ -409,7 +409,7 @@ public class UI_frienddetailinfo : UIRootEx
         OnOffset(string.Format(path, "img_basethumbnail"), false, false);   // 끄기
         OnOffset(string.Format(path, "img_thumbnail"), true, false);    // 켜기
         OnOffset(string.Format(path, "spr_class"), true, false);    // 켜기
-        OnOffset(string.Format(path, "spr_lock"), info.islock == ItemLockType.Lock, false);    // 잠금정보
+        OnOffset(string.Format(path, "spr_lock"), info.islock == ItemLockType.LOCKED, false);    // 잠금정보
         
         // 아이템 정도에 맞는 이미지를 띄워준다.
         SetTexture(string.Format(path, "img_thumbnail"), string.Format("GUI/Textures/item/{0}", _data.iconName), 1.0f);
@@ -473,7 +473,7 @@ public class UI_frienddetailinfo : UIRootEx
 
     public void DetailStats(string path, Item info)
     {
-        if (info.category == ItemCategory.Equipment || info.category == ItemCategory.SubEquipment)
+        if (info.category == ItemCategory.MainEquipment || info.category == ItemCategory.SubEquipment)
         {
             SetText(string.Format(path, "grp_stats/grp_mainstat/txt_mainstat"), LocaleDataManager.instance.GetStatName(info.statType));
             SetText(string.Format(path, "grp_stats/grp_mainstat/txt_mainstatnumber"), info.GetMainStat.ToString());
@@ -520,7 +520,7 @@ public class UI_frienddetailinfo : UIRootEx
     {
         float progress = 0.0f;
 
-        if (info.category != ItemCategory.Equipment && info.category != ItemCategory.SubEquipment)
+        if (info.category != ItemCategory.MainEquipment && info.category != ItemCategory.SubEquipment)
         {
             SetText(string.Format(path, "txt_xp"), string.Format("{0}%", progress * 100.0f));
             SetSliderValue(string.Format(path, "pb_enchantxp"), progress);
@@ -579,7 +579,7 @@ public class UI_frienddetailinfo : UIRootEx
 
     public void OnButton_btn_helmet(GameObject obj)
     {
-        m_EquipItem = friendCharacter.GetItem(ItemType.EQUIP_HELMET);
+        m_EquipItem = friendCharacter.GetItem(ItemType.Head);
         if (m_EquipItem == null)
         {
             return;
@@ -590,7 +590,7 @@ public class UI_frienddetailinfo : UIRootEx
 
     public void OnButton_btn_weapon(GameObject obj)
     {
-        m_EquipItem = friendCharacter.GetItem(ItemType.EQUIP_WEAPON);
+        m_EquipItem = friendCharacter.GetItem(ItemType.Weapon);
         if (m_EquipItem == null)
         {
             return;
@@ -601,7 +601,7 @@ public class UI_frienddetailinfo : UIRootEx
 
     public void OnButton_btn_suit(GameObject obj)
     {
-        m_EquipItem = friendCharacter.GetItem(ItemType.EQUIP_SUIT);
+        m_EquipItem = friendCharacter.GetItem(ItemType.Suit);
         if (m_EquipItem == null)
         {
             return;
@@ -612,7 +612,7 @@ public class UI_frienddetailinfo : UIRootEx
 
     public void OnButton_btn_sam(GameObject obj)
     {
-        m_EquipItem = friendCharacter.GetItem(ItemType.EQUIP_SAMPLE);
+        m_EquipItem = friendCharacter.GetItem(ItemType.Sam);
         if (m_EquipItem == null)
         {
             return;
@@ -623,7 +623,7 @@ public class UI_frienddetailinfo : UIRootEx
 
     public void OnButton_btn_leg(GameObject obj)
     {
-        m_EquipItem = friendCharacter.GetItem(ItemType.EQUIP_LEG);
+        m_EquipItem = friendCharacter.GetItem(ItemType.Leg);
         if (m_EquipItem == null)
         {
             return;
@@ -634,7 +634,7 @@ public class UI_frienddetailinfo : UIRootEx
 
     public void OnButton_btn_spine(GameObject obj)
     {
-        m_EquipItem = friendCharacter.GetItem(ItemType.EQUIP_SPINE);
+        m_EquipItem = friendCharacter.GetItem(ItemType.Spine);
         if (m_EquipItem == null)
         {
             return;
@@ -645,7 +645,7 @@ public class UI_frienddetailinfo : UIRootEx
 
     public void OnButton_btn_neck(GameObject obj)
     {
-        m_EquipItem = friendCharacter.GetItem(ItemType.EQUIP_NECK);
+        m_EquipItem = friendCharacter.GetItem(ItemType.Neck);
         if (m_EquipItem == null)
         {
             return;
@@ -656,7 +656,7 @@ public class UI_frienddetailinfo : UIRootEx
 
     public void OnButton_btn_chest(GameObject obj)
     {
-        m_EquipItem = friendCharacter.GetItem(ItemType.EQUIP_CHEST);
+        m_EquipItem = friendCharacter.GetItem(ItemType.Chest);
         if (m_EquipItem == null)
         {
             return;
@@ -667,7 +667,7 @@ public class UI_frienddetailinfo : UIRootEx
 
     public void OnButton_btn_arm(GameObject obj)
     {
-        m_EquipItem = friendCharacter.GetItem(ItemType.EQUIP_ARM);
+        m_EquipItem = friendCharacter.GetItem(ItemType.Arm);
         if (m_EquipItem == null)
         {
             return;

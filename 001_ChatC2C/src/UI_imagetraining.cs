@@ -1,7 +1,6 @@
 using System.Linq;
 using UnityEngine;
 using System.Collections.Generic;
-using dystopia.protocol.entity;
 using dystopia.protocol.constant;
 using dystopia.protocol.stage;
 using System.Collections;
@@ -95,7 +94,7 @@ public class UI_imagetraining : UIRootEx
 
 			// A character already in training asks the server for the running course instead of
 			// showing the course list.
-			if(GameGlobal.instance.GetUserCharacterStatus() == CharacterStatus.IMAGE_TRAINING)
+			if(GameGlobal.instance.GetUserCharacterStatus() == CharacterStatus.Training)
 			{
 			//훈련전 스탠딩셋을 집중모드로 돌림.
 				UICharacterManager.instance.ChangeImageTrainingMotion(TrainingAniType.Closed);
@@ -202,7 +201,7 @@ public class UI_imagetraining : UIRootEx
 
 		// Cancelling while training asks for confirmation; otherwise the button just returns to
 		// the lobby.
-		if(GameGlobal.instance.GetUserCharacterStatus() == CharacterStatus.IMAGE_TRAINING)
+		if(GameGlobal.instance.GetUserCharacterStatus() == CharacterStatus.Training)
 		{
 			ShowConfirmCompletePopup(ResultType.Cancel);
 		}
@@ -216,7 +215,7 @@ public class UI_imagetraining : UIRootEx
 	{
 		DebugFileLogger.Log("OnButton_btn_instantlycomplete Method!!");
 
-		ShowConfirmCompletePopup(ResultType.ForceEnd);
+		ShowConfirmCompletePopup(ResultType.ForceComplete);
 	}
 
 	public void OnButton_btn_complete(GameObject btnobj)
@@ -226,7 +225,7 @@ public class UI_imagetraining : UIRootEx
 		// The level before the request is kept so CompleteEndTraining can tell whether the reward
 		// caused a level-up.
 		prevCharacterLevel = GameGlobal.instance.userCharacter.level;
-		NetworkManager.instance.RequestResultTraining(ResultType.Success, GameGlobal.instance.GetCurPlayTrainingInfo().training_id, CompleteEndTraining);
+		NetworkManager.instance.RequestResultTraining(ResultType.Complete, GameGlobal.instance.GetCurPlayTrainingInfo().training_id, CompleteEndTraining);
 	}
 
 	public void OnButton_btn_ExitTraining(GameObject btnobj)
@@ -249,17 +248,17 @@ public class UI_imagetraining : UIRootEx
 			endType = EndType.Cancel;
 			message = LocaleDataManager.instance.GetPopupTextLocale(POPUP_LOCALE.N010_CANCEL_IMAGETRAINING);
 			break;
-		case ResultType.ForceEnd:
+		case ResultType.ForceComplete:
 			message = string.Format(LocaleDataManager.instance.GetPopupTextLocale(POPUP_LOCALE.N009_DIRECT_COMPLETE_IMAGETRAINING));
 			endType = EndType.ForceComplete;
 			break;
-		case ResultType.Success:
+		case ResultType.Complete:
 			endType = EndType.Complete;
 			RequestResultTrainig(type);
 			return;
 		}
 
-		if(type == ResultType.ForceEnd)
+		if(type == ResultType.ForceComplete)
 		{
 			PopupManager.instance.ShowPopup(new PopupInfo()
 			{
@@ -387,7 +386,7 @@ public class UI_imagetraining : UIRootEx
 	{
 		if(GameGlobal.instance.GetCurPlayTrainingInfo() == null)
 		{
-			GameGlobal.instance.UpdateUserCharacterStatus(CharacterStatus.WAITING);
+			GameGlobal.instance.UpdateUserCharacterStatus(CharacterStatus.Normal);
 		}
 		else
 		{
@@ -518,9 +517,9 @@ public class UI_imagetraining : UIRootEx
 		remainTime += 59;	// sec to min
 		if(remainTime / data.standardTime > 1)
 		{
-			return (remainTime / data.standardTime) * data.completeCost[WalletType.GOLD];
+			return (remainTime / data.standardTime) * data.completeCost[WalletType.Gold];
 		}
-		return (data.completeCost[WalletType.GOLD]);
+		return (data.completeCost[WalletType.Gold]);
 	}
 
 	private int h = 0;

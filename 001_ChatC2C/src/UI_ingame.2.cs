@@ -1,7 +1,7 @@
-using DataLoad;
 using System;
 using System.Collections;
 using UnityEngine;
+using dystopia.protocol.constant;
 
 public partial class UI_ingame : UIRootEx
 {
@@ -101,7 +101,7 @@ public partial class UI_ingame : UIRootEx
         {
             if(StageManager.instance.spawnEnemys[i].enemyInfo.Enemy.type == EnemyType.Boss)
             {
-                StageManager.instance.playerInfo.Set_MainTargetForceLook(StageManager.instance.spawnEnemys[i]);
+                StageManager.instance.playerInfo.Set_MainTargetForceLook(StageManager.instance.spawnEnemys[i], null);
             }
         }
         // The completion action is Tuto_Step_45, so it runs when a monster is hit.
@@ -219,7 +219,7 @@ public partial class UI_ingame : UIRootEx
 
     void rewardTutorial()
     {
-        TutorialManger.instance.TutorialRewardPanel(TutorialSequence.Act, Tuto_Step_53);
+        TutorialManger.instance.TutorialRewardPanel(TutorialSequence.Act, Tuto_Step_53, null, null);
     }
 
     /// <summary>
@@ -423,11 +423,11 @@ public partial class UI_ingame : UIRootEx
         {
             path = string.Format("UI_ingame/Camera/anchor_BottomRight/grp_dpad/grp_skill/{0}/img_icon", btn_name[i]);
 
-            if (GameGlobal.instance.userCharacter.id == CharacterId.BLADE)
+            if (GameGlobal.instance.userCharacter.id == CharacterId.Blade)
             {
                 SetTexture(path, string.Format("GUI/Textures/skill_icon/{0}", blade_Texture[i]));
             }
-            else if (GameGlobal.instance.userCharacter.id == CharacterId.ROUGE)
+            else if (GameGlobal.instance.userCharacter.id == CharacterId.Rogue)
             {
                 SetTexture(path, string.Format("GUI/Textures/skill_icon/{0}", rogue_Texture[i]));
             }

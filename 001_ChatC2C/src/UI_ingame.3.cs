@@ -3,7 +3,6 @@ using System.Linq;
 using dystopia.protocol.constant;
 using UnityEngine;
 using Nettention.Proud;
-using dy.protocol.message.play;
 
 /// <summary>
 /// Play UI 제어 Class
@@ -612,16 +611,16 @@ public partial class UI_ingame : UIRootEx
 
         // A head costume takes priority over armor for the portrait. Its name maps "HeadCostume"
         // to "Portrait"; the other sources map "Head".
-        if (userCharacter.equipItems.Any(x => x.type == ItemType.HEADCOSTUME))
+        if (userCharacter.equipItems.Any(x => x.type == ItemType.HeadCostume))
         {
-            prefabName = userCharacter.equipItems.FirstOrDefault(x => x.type == ItemType.HEADCOSTUME).prefabName;
+            prefabName = userCharacter.equipItems.FirstOrDefault(x => x.type == ItemType.HeadCostume).prefabName;
             prefabName = prefabName.Replace("HeadCostume", "Portrait");
         }
         else
         {
-            if (userCharacter.equipItems.Any(x => x.type == ItemType.ARMOR))
+            if (userCharacter.equipItems.Any(x => x.type == ItemType.Head))
             {
-                prefabName = userCharacter.equipItems.FirstOrDefault(x => x.type == ItemType.ARMOR).prefabName;
+                prefabName = userCharacter.equipItems.FirstOrDefault(x => x.type == ItemType.Head).prefabName;
             }
             else
             {

@@ -1,14 +1,10 @@
 using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
-using Dystopia;
 using dystopia.protocol.constant;
 using dystopia.protocol.inventory;
-using dystopia.protocol.monster;
 using dystopia.protocol.reward;
-using dystopia.protocol.sector;
 using dystopia.protocol.synapse;
-using DystopiaProtocol;
 using UnityEngine;
 
 #pragma warning disable 0414
@@ -458,15 +454,15 @@ public partial class UI_ingame : UIRootEx
 
         switch (reward.rewardType)
         {
-            case RewardType.RT_ITEM:
+            case RewardType.RewardItem:
                 RewardItem(path, reward, firstClearReward);
                 break;
-            case RewardType.RT_WALLET:
+            case RewardType.RewardWallet:
             case RewardType.RT_WALLET_STATISTICS:
             case RewardType.RT_WALLET_STATISTICS_SYNAPSE:
                 RewardWallet(path, reward.walletReward.wtype, reward.walletReward.amount);
                 break;
-            case RewardType.RT_SYNAPSE:
+            case RewardType.RewardSynapse:
                 RewardSynapse(path, reward.synapse.synapse_id, reward.synapse.synapse_count);
                 break;
             case RewardType.RT_STATISTICS_RANK:
@@ -489,7 +485,7 @@ public partial class UI_ingame : UIRootEx
     {
         ItemData data = null;
 
-        if (reward.rewardType == RewardType.RT_ITEM)
+        if (reward.rewardType == RewardType.RewardItem)
         {
             // The icon and rarity come only from the first reward item.
             data = JSonDataManager.instance.GetItemData(reward.item[0].item_id);

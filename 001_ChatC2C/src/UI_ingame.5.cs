@@ -2,7 +2,6 @@ using UnityEngine;
 using System.Collections;
 using System.Collections.Generic;
 
-using ForceUpdateNetwork;
 
 public partial class UI_ingame : UIRootEx
 {

@@ -749,6 +749,15 @@ public partial class UI_ingame : UIRootEx
         this.ReviveButton();
     }
 
+    /// <summary>
+    /// Infiltration reports its end through its own requests, so leaving it for the world map
+    /// sends no stage end.
+    /// </summary>
+    void WorldButton(bool isRetryStage)
+    {
+        WorldButton(isRetryStage, false);
+    }
+
     void Inf_BlackOutRetryBtn()
     {
         Inf_StopBlackOutCheck();

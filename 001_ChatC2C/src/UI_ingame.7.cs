@@ -476,13 +476,13 @@ public partial class UI_ingame : UIRootEx
 		SoundManager.instance.OnUIEvent(SoundManager.UIEvent.Btn_Select1, string.Empty);
 		// The ALL retry advances to step Three and TEN to step Two; the next round starts only
 		// from the server callback, after the cost is charged.
-		NetworkManager.instance.RequestRetryClearReward(QRetryClearReward.RetryType.ALL, GetClearItemsTwoMoreCallback);
+		NetworkManager.instance.RequestRetryClearReward(QRetryClearReward.RetryType.ALL_TAKE, GetClearItemsTwoMoreCallback);
 	}
 
 	private void OnButton_btn_accept1(GameObject obj)
 	{
 		SoundManager.instance.OnUIEvent(SoundManager.UIEvent.Btn_Select1, string.Empty);
-		NetworkManager.instance.RequestRetryClearReward(QRetryClearReward.RetryType.TEN, GetClearItemsOneMoreCallback);
+		NetworkManager.instance.RequestRetryClearReward(QRetryClearReward.RetryType.ONE_MORE, GetClearItemsOneMoreCallback);
 	}
 	#endregion
 	#endregion
@@ -524,7 +524,7 @@ public partial class UI_ingame : UIRootEx
 		{
 			for (int j = i + 1; j < InventoryManager.instance.dropItemReward.Count; ++j)
 			{
-				if (InventoryManager.instance.dropItemReward[i].rewardType == RewardType.ITEM && InventoryManager.instance.dropItemReward[j].rewardType == RewardType.ITEM) 
+				if (InventoryManager.instance.dropItemReward[i].rewardType == RewardType.RewardItem && InventoryManager.instance.dropItemReward[j].rewardType == RewardType.RewardItem) 
 				{
 					if (InventoryManager.instance.dropItemReward[i].item[0].item_type == ItemType.CASH_ITEM && InventoryManager.instance.dropItemReward[j].item[0].item_type == ItemType.CASH_ITEM)
 					{
@@ -539,7 +539,7 @@ public partial class UI_ingame : UIRootEx
 					{
 						// This branch runs only when both entries are ITEM, so its SYNAPSE test is
 						// always false and no synapse entries are merged here.
-						if (InventoryManager.instance.dropItemReward[i].rewardType == RewardType.SYNAPSE && InventoryManager.instance.dropItemReward[j].rewardType == RewardType.SYNAPSE 
+						if (InventoryManager.instance.dropItemReward[i].rewardType == RewardType.RewardSynapse && InventoryManager.instance.dropItemReward[j].rewardType == RewardType.RewardSynapse 
                             && InventoryManager.instance.dropItemReward[i].synapse.synapse_id == InventoryManager.instance.dropItemReward[j].synapse.synapse_id)
 						{
 							InventoryManager.instance.dropItemReward[i].synapse.synapse_count += InventoryManager.instance.dropItemReward[j].synapse.synapse_count;
@@ -564,7 +564,7 @@ public partial class UI_ingame : UIRootEx
 
 			switch ( enemyDropReward.reward_type )
 			{
-				case dystopia.protocol.constant.RewardType.ITEM:
+				case dystopia.protocol.constant.RewardType.RewardItem:
 					if( JSonDataManager.instance.GetItemDataWithKey( enemyDropReward.item_key ).type != ItemType.CASH_ITEM ) break;
 					for ( int ii = 0; ii < listEnemyDropReward.Count; ++ii )
 					{
@@ -576,7 +576,7 @@ public partial class UI_ingame : UIRootEx
 						}
 					}
 					break;
-				case dystopia.protocol.constant.RewardType.SYNAPSE:
+				case dystopia.protocol.constant.RewardType.RewardSynapse:
 					for (int ii = 0; ii < listEnemyDropReward.Count; ++ii)
 					{
 						if (listEnemyDropReward[ii].synapse_id == enemyDropReward.synapse_id)
@@ -603,7 +603,7 @@ public partial class UI_ingame : UIRootEx
 			{
 				if ( InventoryManager.instance.dropItemReward[i].rewardType == listEnemyDropReward[j].reward_type)
 				{
-					if (listEnemyDropReward[j].reward_type == RewardType.ITEM)
+					if (listEnemyDropReward[j].reward_type == RewardType.RewardItem)
 					{
 						if ( listEnemyDropReward[j].item_key == JSonDataManager.instance.GetItemData(InventoryManager.instance.dropItemReward[i].item[0].item_id).itemKey)
 						{
@@ -663,7 +663,7 @@ public partial class UI_ingame : UIRootEx
             SetButtonSpriteState("UI_ingame/Camera/anchor_Right/grp_ingamepopup/pnl_stageresult/grp_btn_2/btn_nextstage",false);
 
         }else
-            SetButtonSpriteState("UI_ingame/Camera/anchor_Right/grp_ingamepopup/pnl_stageresult/grp_btn_2/btn_nextstage");
+            SetButtonSpriteState("UI_ingame/Camera/anchor_Right/grp_ingamepopup/pnl_stageresult/grp_btn_2/btn_nextstage", true);
 
         handle_ResultContinueBtn = new IngameHandler(Rec_ContinueBtn);
 		handle_ResultNextBtn = new IngameHandler(Rec_NextBtn);

@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using dystopia.protocol;
 using Nettention.Proud;
 using UnityEngine;
+using Vector3 = UnityEngine.Vector3;
 
 public partial class UI_ingame : UIRootEx
 {

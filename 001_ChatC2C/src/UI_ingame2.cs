@@ -1,6 +1,6 @@
-using Dystopia;
 using dystopia.protocol.constant;
 using dystopia.protocol.reward;
+using RewardSelectedStep = UI_ingame.RewardSelectedStep;
 using dystopia.protocol.stage;
 using System;
 using System.Collections;
@@ -1435,11 +1435,11 @@ public class UI_ingame2 : UIRootEx
             dystopia.protocol.reward.Reward retryReward = GameGlobal.instance.rewardList[0];
             switch (retryReward.rewardType)
             {
-                case RewardType.WALLET:
+                case RewardType.RewardWallet:
                     OnOffset("UI_ingame/Camera/anchor_Center/grp_ingamepopup/grp_simulationResult/pnl_NonstopResult/grp_Reward/grp_Acquisition/spr_item/icon_item", false, false);
                     OnOffset("UI_ingame/Camera/anchor_Center/grp_ingamepopup/grp_simulationResult/pnl_NonstopResult/grp_Reward/grp_Acquisition/spr_item/txt_itemcount", false, false);
                     break;
-                case RewardType.ITEM:
+                case RewardType.RewardItem:
                     OnOffset("UI_ingame/Camera/anchor_Center/grp_ingamepopup/grp_simulationResult/pnl_NonstopResult/grp_Reward/grp_Acquisition/spr_item/icon_item", true, false);
                     SetTexture("UI_ingame/Camera/anchor_Center/grp_ingamepopup/grp_simulationResult/pnl_NonstopResult/grp_Reward/grp_Acquisition/spr_item/icon_item", string.Format("GUI/Textures/item/{0}", JSonDataManager.instance.GetItemData(retryReward.item[0].item_id).iconName), 1f);
                     OnOffset("UI_ingame/Camera/anchor_Center/grp_ingamepopup/grp_simulationResult/pnl_NonstopResult/grp_Reward/grp_Acquisition/spr_item/txt_itemcount", false, false);
@@ -1587,7 +1587,7 @@ public class UI_ingame2 : UIRootEx
 
         switch (reward.rewardType)
         {
-            case RewardType.ITEM:
+            case RewardType.RewardItem:
                 ItemData itemData = null;
 
                 itemData = JSonDataManager.instance.GetItemData(reward.item[0].item_id);
@@ -1605,13 +1605,13 @@ public class UI_ingame2 : UIRootEx
                 SetText(path + "/txt_cnt", reward.item[0].item_count > 1 ? reward.item[0].item_count.ToString() : string.Empty);
                 break;
 
-            case RewardType.WALLET:
+            case RewardType.RewardWallet:
                 string walletTexturePath = string.Empty;
-                if (reward.walletReward.wtype == WalletType.CASH)
+                if (reward.walletReward.wtype == WalletType.Cash)
                 {
                     walletTexturePath = "GUI/Textures/item/icon_cashmoney_1";                    
                 }
-                else if (reward.walletReward.wtype == WalletType.GAME)
+                else if (reward.walletReward.wtype == WalletType.Gold)
                 {
                     walletTexturePath = "GUI/Textures/item/icon_gamemoney_1";                    
                 }
@@ -1957,7 +1957,7 @@ public class UI_ingame2 : UIRootEx
         // server confirms.
         if (curRewardSeletedStep < RewardSelectedStep.Three)
         {            
-            NetworkManager.instance.RequestRetryClearReward(QRetryClearReward.RetryType.ReselectSame, () =>
+            NetworkManager.instance.RequestRetryClearReward(QRetryClearReward.RetryType.ONE_MORE, () =>
             {                
                 OnReAcquisitionSuccess();                
             });            
@@ -2035,7 +2035,7 @@ public class UI_ingame2 : UIRootEx
         // The buy buttons are hidden before the request, so they cannot be pressed twice while it
         // is pending.
         OnOffset("UI_ingame/Camera/anchor_Center/grp_ingamepopup/grp_stageclear/pnl_frame/grp_comp_res0/grp_btn_3", false);
-        NetworkManager.instance.RequestRetryClearReward(QRetryClearReward.RetryType.AutoSelect, () => {
+        NetworkManager.instance.RequestRetryClearReward(QRetryClearReward.RetryType.ALL_TAKE, () => {
             OnAllAcquisitionSuccess();
         });
     }

@@ -1,7 +1,6 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using ActionBinding;
 using dystopia.protocol.character;
 using dystopia.protocol.constant;
 using UnityEngine;
@@ -140,12 +139,12 @@ public class UI_inventory : UIRootEx
     void InitMainItemBG () {
         var text = "UI_inventory/Camera/anchor_left/grp_characterInfo/{0}/img_basethumbnail";
         var name = GameGlobal.instance.userCharacter.Name;
-        SetTexture(string.Format(text, "grp_equipitems_normal/btn_helmet"), string.Format(Utils.ItemTypeToBGIconName(ItemType.IT_HELMET), name), 1f);
-        SetTexture(string.Format(text, "grp_equipitems_normal/btn_weapon"), string.Format(Utils.ItemTypeToBGIconName(ItemType.IT_RANGE_WEAPON), name), 1f);
-        SetTexture(string.Format(text, "grp_equipitems_normal/btn_suit"), string.Format(Utils.ItemTypeToBGIconName(ItemType.IT_MAIN_ARMOR), name), 1f);
-        SetTexture(string.Format(text, "grp_equipitems_costume/btn_helmet"), string.Format(Utils.ItemTypeToBGIconName(ItemType.IT_HELMET), name), 1f);
-        SetTexture(string.Format(text, "grp_equipitems_costume/btn_weapon"), string.Format(Utils.ItemTypeToBGIconName(ItemType.IT_RANGE_WEAPON), name), 1f);
-        SetTexture(string.Format(text, "grp_equipitems_costume/btn_suit"), string.Format(Utils.ItemTypeToBGIconName(ItemType.IT_MAIN_ARMOR), name), 1f);
+        SetTexture(string.Format(text, "grp_equipitems_normal/btn_helmet"), string.Format(Utils.ItemTypeToBGIconName(ItemType.Head), name), 1f);
+        SetTexture(string.Format(text, "grp_equipitems_normal/btn_weapon"), string.Format(Utils.ItemTypeToBGIconName(ItemType.Weapon), name), 1f);
+        SetTexture(string.Format(text, "grp_equipitems_normal/btn_suit"), string.Format(Utils.ItemTypeToBGIconName(ItemType.Suit), name), 1f);
+        SetTexture(string.Format(text, "grp_equipitems_costume/btn_helmet"), string.Format(Utils.ItemTypeToBGIconName(ItemType.Head), name), 1f);
+        SetTexture(string.Format(text, "grp_equipitems_costume/btn_weapon"), string.Format(Utils.ItemTypeToBGIconName(ItemType.Weapon), name), 1f);
+        SetTexture(string.Format(text, "grp_equipitems_costume/btn_suit"), string.Format(Utils.ItemTypeToBGIconName(ItemType.Suit), name), 1f);
     }
 
     /// <summary>
@@ -249,7 +248,7 @@ public class UI_inventory : UIRootEx
         var str = "UI_inventory/Camera/anchor_left/grp_characterInfo/pnl_characterinfo/pnl_infolist/grp_info/{0}";
 
         if (charInfo == null)
-            charInfo = new UserCharacter(CharacterId.CI_1000000, CharacterStatus.CS_NORMAL, 1, 1, 5, 0, new Stage(), new Stage(), null, null);
+            charInfo = new UserCharacter(CharacterId.Rogue, CharacterStatus.Normal, 1, 1, 5, 0, new Stage(), new Stage(), null, null);
 
         SetText(string.Format(str, "grp_attack/grp_info1/txt_attack1_cnt"), Utils.StatPointToString("Attack", charInfo.stat_Info.Attack.Attack));
         // The PvP stats are shown as bonuses with a leading "+". The other stats are shown as-is.
@@ -365,14 +364,14 @@ public class UI_inventory : UIRootEx
     /// </summary>
     public void ShowCharacterEquip () {
         var str = "UI_inventory/Camera/anchor_left/grp_characterInfo/grp_equipitems_normal/{0}";
-        EquipSlot(string.Format(str, "btn_helmet/{0}"), InventoryManager.instance.GetEquipItemByType(ItemType.IT_HELMET));
-        EquipSlot(string.Format(str, "btn_weapon/{0}"), InventoryManager.instance.GetEquipItemByType(ItemType.IT_RANGE_WEAPON));
-        EquipSlot(string.Format(str, "btn_suit/{0}"), InventoryManager.instance.GetEquipItemByType(ItemType.IT_MAIN_ARMOR));
-        EquipSlot(string.Format(str, "btn_leg/{0}"), InventoryManager.instance.GetEquipItemByType(ItemType.IT_LOWER_ARMOR));
-        EquipSlot(string.Format(str, "btn_spine/{0}"), InventoryManager.instance.GetEquipItemByType(ItemType.IT_MID_ARMOR));
-        EquipSlot(string.Format(str, "btn_neck/{0}"), InventoryManager.instance.GetEquipItemByType(ItemType.IT_ACC));
-        EquipSlot(string.Format(str, "btn_chest/{0}"), InventoryManager.instance.GetEquipItemByType(ItemType.IT_CHEST_ARMOR));
-        EquipSlot(string.Format(str, "btn_arm/{0}"), InventoryManager.instance.GetEquipItemByType(ItemType.IT_WRIST));
+        EquipSlot(string.Format(str, "btn_helmet/{0}"), InventoryManager.instance.GetEquipItemByType(ItemType.Head));
+        EquipSlot(string.Format(str, "btn_weapon/{0}"), InventoryManager.instance.GetEquipItemByType(ItemType.Weapon));
+        EquipSlot(string.Format(str, "btn_suit/{0}"), InventoryManager.instance.GetEquipItemByType(ItemType.Suit));
+        EquipSlot(string.Format(str, "btn_leg/{0}"), InventoryManager.instance.GetEquipItemByType(ItemType.Leg));
+        EquipSlot(string.Format(str, "btn_spine/{0}"), InventoryManager.instance.GetEquipItemByType(ItemType.Spine));
+        EquipSlot(string.Format(str, "btn_neck/{0}"), InventoryManager.instance.GetEquipItemByType(ItemType.Neck));
+        EquipSlot(string.Format(str, "btn_chest/{0}"), InventoryManager.instance.GetEquipItemByType(ItemType.Chest));
+        EquipSlot(string.Format(str, "btn_arm/{0}"), InventoryManager.instance.GetEquipItemByType(ItemType.Arm));
         SetText("UI_inventory/Camera/anchor_left/grp_characterInfo/grp_gs/txt_attackcount", GameGlobal.instance.userCharacter.GS_Attack.ToString());
         SetText("UI_inventory/Camera/anchor_left/grp_characterInfo/grp_gs/txt_defensecount", GameGlobal.instance.userCharacter.GS_Defence.ToString());
     }
@@ -382,10 +381,10 @@ public class UI_inventory : UIRootEx
     /// </summary>
     public void ShowCharacterCostume () {
         var str = "UI_inventory/Camera/anchor_left/grp_characterInfo/grp_equipitems_costume/{0}";
-        EquipSlot(string.Format(str, "btn_helmet/{0}"), InventoryManager.instance.GetEquipItemByType(ItemType.IT_COSTUME_HELMET), true);
-        EquipSlot(string.Format(str, "btn_weapon/{0}"), InventoryManager.instance.GetEquipItemByType(ItemType.IT_COSTUME_RANGE_WEAPON), true);
-        EquipSlot(string.Format(str, "btn_suit/{0}"), InventoryManager.instance.GetEquipItemByType(ItemType.IT_COSTUME_ARMOR), true);
-        EquipSlot(string.Format(str, "btn_sam/{0}"), InventoryManager.instance.GetEquipItemByType(ItemType.IT_COSTUME_SAM), true);
+        EquipSlot(string.Format(str, "btn_helmet/{0}"), InventoryManager.instance.GetEquipItemByType(ItemType.HeadCostume), true);
+        EquipSlot(string.Format(str, "btn_weapon/{0}"), InventoryManager.instance.GetEquipItemByType(ItemType.WeaponCostume), true);
+        EquipSlot(string.Format(str, "btn_suit/{0}"), InventoryManager.instance.GetEquipItemByType(ItemType.SuitCostume), true);
+        EquipSlot(string.Format(str, "btn_sam/{0}"), InventoryManager.instance.GetEquipItemByType(ItemType.SamCostume), true);
     }
 
     /// <summary>
@@ -412,7 +411,7 @@ public class UI_inventory : UIRootEx
             OnOffset(string.Format(path, "spr_class"));
             // The lock sprite follows the item's current islock. Callers that change the lock
             // locally must call this again (through ShowCharacterEquip) for the change to show.
-            OnOffset(string.Format(path, "spr_lock"), info.islock == ItemLockType.Lock, false);
+            OnOffset(string.Format(path, "spr_lock"), info.islock == ItemLockType.LOCKED, false);
             SetTexture(string.Format(path, "img_thumbnail"), string.Format("GUI/Textures/item/{0}", itemData.iconName), 1f);
             SetSprite(string.Format(path, "spr_class"), string.Format("ui_type_{0}", info.rarity.ToString().ToLower()));
             // Reinforce level 0 shows no text and hides the text's background sprite. Any other
@@ -760,7 +759,7 @@ public class UI_inventory : UIRootEx
     public void DetailCommon (string path, Item info) {
         SetText(string.Format(path, "txt_itemname"), LocaleDataManager.instance.GetItemNameLocale(info.localeID));
         SetText(string.Format(path, "txt_partname"), LocaleDataManager.instance.GetItemTypeNameLocale(info.type));
-        OnOffset(string.Format(path, "grp_button/btn_lock/spr_select"), info.islock == ItemLockType.Lock, false);
+        OnOffset(string.Format(path, "grp_button/btn_lock/spr_select"), info.islock == ItemLockType.LOCKED, false);
     }
 
     /// <summary>
@@ -843,7 +842,7 @@ public class UI_inventory : UIRootEx
         SetText(string.Format(path, "txt_enchantgrade"), string.Format("{0}/{1}", info.reinforce_num, itemData.reinforceMax));
         OnOffset(string.Format(path, "grp_detailitemicon/spr_class"));
         SetSprite(string.Format(path, "grp_detailitemicon/spr_class"), string.Format("ui_type_{0}", info.rarity.ToString().ToLower()));
-        OnOffset(string.Format(path, "grp_detailitemicon/spr_lock"), info.islock == ItemLockType.Lock, false);
+        OnOffset(string.Format(path, "grp_detailitemicon/spr_lock"), info.islock == ItemLockType.LOCKED, false);
     }
 
     /// <summary>
@@ -950,7 +949,7 @@ public class UI_inventory : UIRootEx
         var itemData = JSonDataManager.instance.GetItemData(info.item_id);
         // Enchant is offered only for weapon and armor columns that are below reinforceMax. At
         // max, the button switches to the "max" label.
-        var flag = (itemData.columnType.Equals(ItemColumnType.ICT_WEAPON) || itemData.columnType.Equals(ItemColumnType.ICT_ARMOR)) && info.reinforce_num != itemData.reinforceMax;
+        var flag = (itemData.columnType.Equals(ItemColumnType.MainEquipmentColumn) || itemData.columnType.Equals(ItemColumnType.SubEquipmentColumn)) && info.reinforce_num != itemData.reinforceMax;
         SetButtonSpriteState(string.Format(path, "grp_button/btn_detailenchant"), flag);
         OnOffset(string.Format(path, "grp_button/btn_detailenchant/@txt_enchant"), flag, false);
         OnOffset(string.Format(path, "grp_button/btn_detailenchant/@txt_enchant_max"), !flag, false);
@@ -969,14 +968,14 @@ public class UI_inventory : UIRootEx
     public void DetailReevaluateButton (string path, Item info) {
         var itemData = JSonDataManager.instance.GetItemData(info.item_id);
         // Re-evaluation is offered for weapons and armor of any grade except IG_D.
-        var flag = (itemData.columnType.Equals(ItemColumnType.ICT_WEAPON) || itemData.columnType.Equals(ItemColumnType.ICT_ARMOR)) && !info.rarity.Equals(ItemGrade.IG_D);
+        var flag = (itemData.columnType.Equals(ItemColumnType.MainEquipmentColumn) || itemData.columnType.Equals(ItemColumnType.SubEquipmentColumn)) && !info.rarity.Equals(ItemGrade.D);
         SetButtonSpriteState(string.Format(path, "grp_button/btn_detailchangeoptions"), flag);
     }
 
     public void DetailTransferButton (string path, Item info) {
         var itemData = JSonDataManager.instance.GetItemData(info.item_id);
         // Transfer is offered for weapons and armor outside area 1.
-        var flag = (itemData.columnType.Equals(ItemColumnType.ICT_WEAPON) || itemData.columnType.Equals(ItemColumnType.ICT_ARMOR)) && itemData.area_id != 1;
+        var flag = (itemData.columnType.Equals(ItemColumnType.MainEquipmentColumn) || itemData.columnType.Equals(ItemColumnType.SubEquipmentColumn)) && itemData.area_id != 1;
         SetButtonSpriteState(string.Format(path, "grp_button/btn_detailtransfer"), flag);
         OnOffset(string.Format(path, "grp_button/btn_detailtransfer/@txt_transfer"), flag, false);
         OnOffset(string.Format(path, "grp_button/btn_detailtransfer/@txt_transfer_s"), !flag, false);
@@ -996,7 +995,7 @@ public class UI_inventory : UIRootEx
     /// Locked items cannot be sold, so the sell button follows the lock state.
     /// </summary>
     public void DetailSellButton (string path, Item info) {
-        var flag = info.islock == ItemLockType.Unlock;
+        var flag = info.islock == ItemLockType.UNLOCKED;
         SetButtonSpriteState(string.Format(path, "grp_button/btn_detailsell"), flag);
     }
 
@@ -1215,7 +1214,7 @@ public class UI_inventory : UIRootEx
     public void ItemClickCallback (int index) {
         if (m_isSellMode)
         {
-            if (m_OwnDic[m_CurItemCategory][index].ItemInfo.islock == ItemLockType.Lock)
+            if (m_OwnDic[m_CurItemCategory][index].ItemInfo.islock == ItemLockType.LOCKED)
                 return;
 
             if (m_SellList == null)
@@ -1483,10 +1482,10 @@ public class UI_inventory : UIRootEx
     }
 
     ItemLockType GetLockType (ItemLockType lockType) {
-        if (lockType == ItemLockType.Lock)
-            return ItemLockType.Unlock;
+        if (lockType == ItemLockType.LOCKED)
+            return ItemLockType.UNLOCKED;
 
-        return ItemLockType.Lock;
+        return ItemLockType.LOCKED;
     }
 
     /// <summary>
@@ -1664,7 +1663,7 @@ public class UI_inventory : UIRootEx
                     m_SellList.Clear();
             };
             popupInfo.isLock = true;
-            popupInfo.buy_data = new PopupInfo.PopupBuy(WalletType.WT_COIN, sellPrice, true);
+            popupInfo.buy_data = new PopupInfo.PopupBuy(WalletType.Gold, sellPrice, true);
             popupInfo.popupName = "buy";
             popupManager.ShowPopup(popupInfo);
         break;
@@ -1688,7 +1687,7 @@ public class UI_inventory : UIRootEx
         switch (obj.transform.parent.name)
         {
         case "grp_equipitems_normal":
-            m_EquipItem = InventoryManager.instance.GetEquipItemByType(ItemType.IT_HELMET);
+            m_EquipItem = InventoryManager.instance.GetEquipItemByType(ItemType.Head);
             if (m_EquipItem == null)
             {
                 return;
@@ -1696,7 +1695,7 @@ public class UI_inventory : UIRootEx
             ShowEquipDetailInfo(m_EquipItem);
             break;
         case "grp_equipitems_costume":
-            m_EquipItem = InventoryManager.instance.GetEquipItemByType(ItemType.IT_COSTUME_HELMET);
+            m_EquipItem = InventoryManager.instance.GetEquipItemByType(ItemType.HeadCostume);
             if (m_EquipItem == null)
             {
                 return;
@@ -1710,7 +1709,7 @@ public class UI_inventory : UIRootEx
         switch (obj.transform.parent.name)
         {
         case "grp_equipitems_normal":
-            m_EquipItem = InventoryManager.instance.GetEquipItemByType(ItemType.IT_RANGE_WEAPON);
+            m_EquipItem = InventoryManager.instance.GetEquipItemByType(ItemType.Weapon);
             if (m_EquipItem == null)
             {
                 return;
@@ -1718,7 +1717,7 @@ public class UI_inventory : UIRootEx
             ShowEquipDetailInfo(m_EquipItem);
             break;
         case "grp_equipitems_costume":
-            m_EquipItem = InventoryManager.instance.GetEquipItemByType(ItemType.IT_COSTUME_RANGE_WEAPON);
+            m_EquipItem = InventoryManager.instance.GetEquipItemByType(ItemType.WeaponCostume);
             if (m_EquipItem == null)
             {
                 return;
@@ -1732,7 +1731,7 @@ public class UI_inventory : UIRootEx
         switch (obj.transform.parent.name)
         {
         case "grp_equipitems_normal":
-            m_EquipItem = InventoryManager.instance.GetEquipItemByType(ItemType.IT_MAIN_ARMOR);
+            m_EquipItem = InventoryManager.instance.GetEquipItemByType(ItemType.Suit);
             if (m_EquipItem == null)
             {
                 return;
@@ -1740,7 +1739,7 @@ public class UI_inventory : UIRootEx
             ShowEquipDetailInfo(m_EquipItem);
             break;
         case "grp_equipitems_costume":
-            m_EquipItem = InventoryManager.instance.GetEquipItemByType(ItemType.IT_COSTUME_ARMOR);
+            m_EquipItem = InventoryManager.instance.GetEquipItemByType(ItemType.SuitCostume);
             if (m_EquipItem == null)
             {
                 return;
@@ -1751,7 +1750,7 @@ public class UI_inventory : UIRootEx
     }
 
     public void OnButton_btn_sam (GameObject obj) {
-        m_EquipItem = InventoryManager.instance.GetEquipItemByType(ItemType.IT_COSTUME_SAM);
+        m_EquipItem = InventoryManager.instance.GetEquipItemByType(ItemType.SamCostume);
         if (m_EquipItem == null)
             return;
 
@@ -1759,7 +1758,7 @@ public class UI_inventory : UIRootEx
     }
 
     public void OnButton_btn_leg (GameObject obj) {
-        m_EquipItem = InventoryManager.instance.GetEquipItemByType(ItemType.IT_LOWER_ARMOR);
+        m_EquipItem = InventoryManager.instance.GetEquipItemByType(ItemType.Leg);
         if (m_EquipItem == null)
             return;
 
@@ -1767,7 +1766,7 @@ public class UI_inventory : UIRootEx
     }
 
     public void OnButton_btn_spine (GameObject obj) {
-        m_EquipItem = InventoryManager.instance.GetEquipItemByType(ItemType.IT_MID_ARMOR);
+        m_EquipItem = InventoryManager.instance.GetEquipItemByType(ItemType.Spine);
         if (m_EquipItem == null)
             return;
 
@@ -1775,7 +1774,7 @@ public class UI_inventory : UIRootEx
     }
 
     public void OnButton_btn_neck (GameObject obj) {
-        m_EquipItem = InventoryManager.instance.GetEquipItemByType(ItemType.IT_ACC);
+        m_EquipItem = InventoryManager.instance.GetEquipItemByType(ItemType.Neck);
         if (m_EquipItem == null)
             return;
 
@@ -1783,7 +1782,7 @@ public class UI_inventory : UIRootEx
     }
 
     public void OnButton_btn_chest (GameObject obj) {
-        m_EquipItem = InventoryManager.instance.GetEquipItemByType(ItemType.IT_CHEST_ARMOR);
+        m_EquipItem = InventoryManager.instance.GetEquipItemByType(ItemType.Chest);
         if (m_EquipItem == null)
             return;
 
@@ -1791,7 +1790,7 @@ public class UI_inventory : UIRootEx
     }
 
     public void OnButton_btn_arm (GameObject obj) {
-        m_EquipItem = InventoryManager.instance.GetEquipItemByType(ItemType.IT_WRIST);
+        m_EquipItem = InventoryManager.instance.GetEquipItemByType(ItemType.Arm);
         if (m_EquipItem == null)
             return;
 
@@ -1808,44 +1807,44 @@ public class UI_inventory : UIRootEx
         switch (obj.transform.parent.name)
         {
         case "btn_helmet":
-            item = InventoryManager.instance.GetEquipItemByType(ItemType.IT_COSTUME_HELMET);
+            item = InventoryManager.instance.GetEquipItemByType(ItemType.HeadCostume);
             if (item == null)
             {
                 DebugFileLogger.LogError("CostumeItem == null");
                 return;
             }
             item.isCostumeOn = !item.isCostumeOn;
-            EquipSlot(string.Format(text, "btn_helmet/{0}"), InventoryManager.instance.GetEquipItemByType(ItemType.IT_COSTUME_HELMET), true);
+            EquipSlot(string.Format(text, "btn_helmet/{0}"), InventoryManager.instance.GetEquipItemByType(ItemType.HeadCostume), true);
             break;
         case "btn_weapon":
-            item = InventoryManager.instance.GetEquipItemByType(ItemType.IT_COSTUME_RANGE_WEAPON);
+            item = InventoryManager.instance.GetEquipItemByType(ItemType.WeaponCostume);
             if (item == null)
             {
                 DebugFileLogger.LogError("CostumeItem == null");
                 return;
             }
             item.isCostumeOn = !item.isCostumeOn;
-            EquipSlot(string.Format(text, "btn_weapon/{0}"), InventoryManager.instance.GetEquipItemByType(ItemType.IT_COSTUME_RANGE_WEAPON), true);
+            EquipSlot(string.Format(text, "btn_weapon/{0}"), InventoryManager.instance.GetEquipItemByType(ItemType.WeaponCostume), true);
             break;
         case "btn_suit":
-            item = InventoryManager.instance.GetEquipItemByType(ItemType.IT_COSTUME_ARMOR);
+            item = InventoryManager.instance.GetEquipItemByType(ItemType.SuitCostume);
             if (item == null)
             {
                 DebugFileLogger.LogError("CostumeItem == null");
                 return;
             }
             item.isCostumeOn = !item.isCostumeOn;
-            EquipSlot(string.Format(text, "btn_suit/{0}"), InventoryManager.instance.GetEquipItemByType(ItemType.IT_COSTUME_ARMOR), true);
+            EquipSlot(string.Format(text, "btn_suit/{0}"), InventoryManager.instance.GetEquipItemByType(ItemType.SuitCostume), true);
             break;
         case "btn_sam":
-            item = InventoryManager.instance.GetEquipItemByType(ItemType.IT_COSTUME_SAM);
+            item = InventoryManager.instance.GetEquipItemByType(ItemType.SamCostume);
             if (item == null)
             {
                 DebugFileLogger.LogError("CostumeItem == null");
                 return;
             }
             item.isCostumeOn = !item.isCostumeOn;
-            EquipSlot(string.Format(text, "btn_sam/{0}"), InventoryManager.instance.GetEquipItemByType(ItemType.IT_COSTUME_SAM), true);
+            EquipSlot(string.Format(text, "btn_sam/{0}"), InventoryManager.instance.GetEquipItemByType(ItemType.SamCostume), true);
             break;
         }
         UICharacterManager.instance.LoadCharacter(GameGlobal.instance.userCharacter, Vector3.zero, Vector3.zero, true);
@@ -1922,7 +1921,7 @@ public class UI_inventory : UIRootEx
             NetworkManager.instance.RequestSellItems(m_SellList, SellSuccessCallback, null);
         };
         popupInfo.isLock = true;
-        popupInfo.buy_data = new PopupInfo.PopupBuy(WalletType.WT_COIN, num, true);
+        popupInfo.buy_data = new PopupInfo.PopupBuy(WalletType.Gold, num, true);
         popupInfo.popupName = "buy";
         popupManager.ShowPopup(popupInfo);
     }
@@ -1942,25 +1941,25 @@ public class UI_inventory : UIRootEx
     public void OnToggle_chb_Dcheckbox (GameObject obj) {
         DebugFileLogger.Log("D Toggle");
         if (isInitToggle)
-            SetGradeToggleButton(ItemGrade.IG_D);
+            SetGradeToggleButton(ItemGrade.D);
     }
 
     public void OnToggle_chb_Ccheckbox (GameObject obj) {
         DebugFileLogger.Log("C Toggle");
         if (isInitToggle)
-            SetGradeToggleButton(ItemGrade.IG_C);
+            SetGradeToggleButton(ItemGrade.C);
     }
 
     public void OnToggle_chb_Bcheckbox (GameObject obj) {
         DebugFileLogger.Log("B Toggle");
         if (isInitToggle)
-            SetGradeToggleButton(ItemGrade.IG_B);
+            SetGradeToggleButton(ItemGrade.B);
     }
 
     public void OnToggle_chb_Acheckbox (GameObject obj) {
         DebugFileLogger.Log("A Toggle");
         if (isInitToggle)
-            SetGradeToggleButton(ItemGrade.IG_A);
+            SetGradeToggleButton(ItemGrade.A);
     }
 
     /// <summary>
@@ -1970,7 +1969,7 @@ public class UI_inventory : UIRootEx
     public void OnToggle_chb_Scheckbox (GameObject obj) {
         DebugFileLogger.Log("S Toggle");
         if (isInitToggle)
-            SetGradeToggleButton(ItemGrade.IG_S);
+            SetGradeToggleButton(ItemGrade.S);
 
         if (!isInitToggle)
             isInitToggle = true;

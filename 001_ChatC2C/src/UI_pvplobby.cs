@@ -1,6 +1,7 @@
 using System.Collections;
 using System.Collections.Generic;
 using UnityEngine;
+using Vector3 = UnityEngine.Vector3;
 using Nettention.Proud;
 
 public class UI_pvplobby : UIRootEx {
@@ -33,7 +34,7 @@ public class UI_pvplobby : UIRootEx {
 
             MultiNetworkMgr.instance.MultiHelper.GetMembers.Each(x => {
                 int index = (long)leftUid == (int)x.Key ? 0 : 1;
-                UICharacterManager.instance.LoadPvPCharacter(x.Value, pvpPos[index], pvpRot[index]);
+                UICharacterManager.instance.LoadPvPCharacter(x.Value, pvpPos[index], pvpRot[index], x.Key == MultiNetworkMgr.instance.HostId);
                 // A missing duel record is replaced with an empty one, so the score read below
                 // never dereferences null.
                 if(x.Value.duel_record == null) {

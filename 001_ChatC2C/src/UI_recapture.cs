@@ -72,7 +72,7 @@ public class UI_recapture : UIRootEx {
 	}
 	
 	public IEnumerator OnLoadAllWorldMap(System.Action complete = null){
-		Dictionary<string, AreaData> tblData = JSonDataManager.instance.GetAreaData();
+		Dictionary<string, AreaData> tblData = JSonDataManager.instance.GetAllAreaData();
 		
 		foreach(AreaData tAreaData in tblData.Values){
 			string worldMapName = tAreaData.worldMapPrefabName;
@@ -555,7 +555,7 @@ public class UI_recapture : UIRootEx {
 			if( GameGlobal.instance.AlreadyClearStage(selectStageIndex) ){
 				SetSafetyCoupon(true);
 				
-				gold = gd_stageData.replayCost[WalletType.RT];
+				gold = gd_stageData.replayCost[WalletType.RecaptureTicket];
 				OnOffset(string.Format(path, "1"), false);
 				OnOffset(string.Format(path, "2"), true);
 				
@@ -571,11 +571,11 @@ public class UI_recapture : UIRootEx {
 				OnOffset(string.Format(path, "1"), true);
 				OnOffset(string.Format(path, "2"), false);
 				
-				gold = gd_stageData.playCost[WalletType.RT];
+				gold = gd_stageData.playCost[WalletType.RecaptureTicket];
 				SetText(string.Format(path, "1/btn_enter/txt_cost"), gold.ToString());
 			}
 		} else{
-			gold = gd_infiltrateData.playCost[WalletType.IT];
+			gold = gd_infiltrateData.playCost[WalletType.InfiltrateTicket];
 			SetText("UI_recapture/Camera/anchor_Right/grp_infiltration/grp_button/btn_partyjoin/txt_cost", gold.ToString());
 			SetText("UI_recapture/Camera/anchor_Right/grp_infiltration/grp_button/btn_partycreate/txt_cost", gold.ToString());
 		}
@@ -603,14 +603,14 @@ public class UI_recapture : UIRootEx {
 		
 		string tempName = string.Empty;
 		switch(gd_rewardData.rewardType){
-			case RewardType.Item:
+			case RewardType.RewardItem:
 				tempName = string.Format("GUI/Textures/item/{0}", JSonDataManager.instance.GetItemDataWithKey(gd_rewardData.GetItemKey(GameGlobal.instance.userCharacter.id)).iconName);
 				iconName = tempName.Split('.')[0];
 				break;
-			case RewardType.Wallet:
+			case RewardType.RewardWallet:
 				iconName = Utils.WalletTypeToIconName(gd_rewardData.walletType);
 				break;
-			case RewardType.Synapse:
+			case RewardType.RewardSynapse:
 				tempName = string.Format("GUI/Textures/item/{0}", JSonDataManager.instance.GetSynapseData(gd_rewardData.synapseId).GetIconName(1));
 				iconName = tempName.Split('.')[0];
 				break;
@@ -825,11 +825,11 @@ public class UI_recapture : UIRootEx {
 		string iconPathAndName = string.Empty;
 		
 		switch(rewardData.rewardType){
-		case RewardType.Item :
+		case RewardType.RewardItem :
 				itemData = JSonDataManager.instance.GetItemDataWithKey(rewardData.GetItemKey(GameGlobal.instance.userCharacter.id));
 				SetItemDetailInfo(path, itemData);
 				return;
-			case RewardType.Synapse :
+			case RewardType.RewardSynapse :
 				iconPathAndName = string.Format("GUI/Textures/item/{0}", JSonDataManager.instance.GetSynapseData(rewardData.synapseId).GetIconName(1));
 				break;
 			default :
@@ -841,7 +841,7 @@ public class UI_recapture : UIRootEx {
 		SetItemDetailTexure(path, iconPathAndName);
 		SetItemDetailCount(path, rewardData.amountMax);
 		SetItemDetailReinforce(path, -1);
-		SetItemDetailGrade(path, ItemGrade.RAID);
+		SetItemDetailGrade(path, ItemGrade.R);
 		SetItemDetailComapre(path, null);
 	}
 	
@@ -887,7 +887,7 @@ public class UI_recapture : UIRootEx {
 	}
 	
 	private void SetItemGradeEffect(string path, ItemGrade grade){
-		bool isApply = (grade == ItemGrade.RARE || grade == ItemGrade.EPIC);
+		bool isApply = (grade == ItemGrade.S || grade == ItemGrade.R);
 		OnOffset(string.Format(path, "grp_grade_ef"), isApply);
 		if(isApply){
 			SetSprite(string.Format(path, "grp_grade_ef/spr_1"), string.Format("ui_type_{0}_ef", grade.ToString().ToLower()));
@@ -948,7 +948,7 @@ public class UI_recapture : UIRootEx {
 					OnOffset(string.Format("{0}/grp_buffinfo/btn_buffitem_{1}/grp_coupon{1}", tpath, (i+1)), false);
 					OnOffset(string.Format("{0}/grp_buffinfo/btn_buffitem_{1}/grp_coin", tpath, (i+1)), true);
 					string path04 = string.Format("/grp_buffinfo/btn_buffitem_{0}/grp_coin/txt_coincount", (i+1));
-					SetText(tpath + path04, gd_buffData.playCost[WalletType.GD].ToString());
+					SetText(tpath + path04, gd_buffData.playCost[WalletType.Gold].ToString());
 				}
 			}
 			
@@ -1249,11 +1249,11 @@ public class UI_recapture : UIRootEx {
 	}
 	
 	private void ShowTicketShop() {
-		ShopManager.instance.ShowPopupShop(ShopType.Ticket,WalletType.RT);
+		ShopManager.instance.ShowPopupShop(ShopType.TicketShop,WalletType.RecaptureTicket);
 	}
 	
 	private void ShowGoldShop() {
-		ShopManager.instance.ShowPopupShop(ShopType.Gold,WalletType.RT);
+		ShopManager.instance.ShowPopupShop(ShopType.GoldShop,WalletType.RecaptureTicket);
 	}
 	
 	private void GoToInven() {
@@ -1304,10 +1304,10 @@ public class UI_recapture : UIRootEx {
 			}
 			if(GameGlobal.instance.AlreadyClearStage(GameGlobal.instance.selectedWorldID, GameGlobal.instance.selectedAreaID, GameGlobal.instance.selectedStageID)){
 				popupmsg = LocaleDataManager.instance.GetUICommonLocale(88);
-				cost = GameGlobal.instance.CurrentStageData.replayCost[WalletType.RT];
+				cost = GameGlobal.instance.CurrentStageData.replayCost[WalletType.RecaptureTicket];
 			} else {
 				popupmsg = LocaleDataManager.instance.GetUICommonLocale(87);
-				cost = GameGlobal.instance.CurrentStageData.playCost[WalletType.RT];
+				cost = GameGlobal.instance.CurrentStageData.playCost[WalletType.RecaptureTicket];
 			}
 			
 			if(cost > GameGlobal.instance.userWallet.RT) {
@@ -1384,7 +1384,7 @@ public class UI_recapture : UIRootEx {
 		
 		string tStageID = string.Format("{0}{1}{2}", GameGlobal.instance.selectedWorldID, GameGlobal.instance.selectedAreaID, GameGlobal.instance.selectedStageID);
 		
-		int cost = JSonDataManager.instance.GetInfiltrateStageData(tStageID).playCost[WalletType.IT];
+		int cost = JSonDataManager.instance.GetInfiltrateStageData(tStageID).playCost[WalletType.InfiltrateTicket];
 		
 		if(cost > GameGlobal.instance.userWallet.IT) {
 			string ItemName = LocaleDataManager.instance.GetUICommonLocale(285);
@@ -1419,7 +1419,7 @@ public class UI_recapture : UIRootEx {
 		
 		string tStageID = string.Format("{0}{1}{2}", GameGlobal.instance.selectedWorldID, GameGlobal.instance.selectedAreaID, GameGlobal.instance.selectedStageID);
 		
-		int cost = JSonDataManager.instance.GetInfiltrateStageData(tStageID).playCost[WalletType.IT];
+		int cost = JSonDataManager.instance.GetInfiltrateStageData(tStageID).playCost[WalletType.InfiltrateTicket];
 		
 		if(cost > GameGlobal.instance.userWallet.IT) {
 			string ItemName = LocaleDataManager.instance.GetUICommonLocale(285);

@@ -16,7 +16,7 @@ public class UI_shop : UIRootEx
     /// Wallet type that the coupon tab scrolls to on open; it goes back to Sweepticket after each
     /// use, so a caller must set it again before every open.
     /// </summary>
-    public WalletType m_TicketShopType = WalletType.Sweepticket;
+    public WalletType m_TicketShopType = WalletType.DefaultWalletType;
     private ShopType m_Current_ShopType;
     private List<ShopData> m_ShopItemSelectedList;
     private UIScrollViewEx m_scrollView;
@@ -145,22 +145,22 @@ public class UI_shop : UIRootEx
 
         switch (type)
         {
-            case ShopType.NORMAL_SALE:
+            case ShopType.HotShop:
                 transform.FindChild(categoryBtnPath[2]).gameObject.SetActive(true);
                 break;
-            case ShopType.LUCKY:
+            case ShopType.GachaShop:
                 transform.FindChild(categoryBtnPath[3]).gameObject.SetActive(true);
                 break;
-            case ShopType.COUPON:
+            case ShopType.TicketShop:
                 transform.FindChild(categoryBtnPath[4]).gameObject.SetActive(true);
                 break;
-            case ShopType.GOLD:
+            case ShopType.GoldShop:
                 transform.FindChild(categoryBtnPath[5]).gameObject.SetActive(true);
                 break;
-            case ShopType.DIA:
+            case ShopType.CashShop:
                 transform.FindChild(categoryBtnPath[6]).gameObject.SetActive(true);
                 break;
-            case ShopType.PVP:
+            case ShopType.NonstopShop:
                 transform.FindChild(categoryBtnPath[7]).gameObject.SetActive(true);
                 SetGrpMedalPnl(true);
                 break;
@@ -241,7 +241,7 @@ public class UI_shop : UIRootEx
 
     private void SetPosToTicket()
     {
-        if(m_Current_ShopType != ShopType.COUPON)
+        if(m_Current_ShopType != ShopType.TicketShop)
         {
             return;
         }
@@ -278,7 +278,7 @@ public class UI_shop : UIRootEx
             m_scrollView.MoveRelative(new Vector3(GetRelativeOffset(selectPosIdx), 0f, 0f));
         }
 
-        m_TicketShopType = WalletType.Sweepticket;
+        m_TicketShopType = WalletType.DefaultWalletType;
     }
 
     /// <summary>
@@ -361,7 +361,7 @@ public class UI_shop : UIRootEx
         // When the inventory is full, OK sends the player to the inventory screen.
         if(ShopManager.instance.NotMaximumValue(selectedShopData) != true)
         {
-            if(firstProduct.rewardType == RewardType.Item)
+            if(firstProduct.rewardType == RewardType.RewardItem)
             {
                 PopupManager.instance.ShowPopup(new PopupInfo
                 {
@@ -391,7 +391,7 @@ public class UI_shop : UIRootEx
             
             return true;
         }
-        else if (firstProduct.rewardType == RewardType.TICKET_SAFE)
+        else if (firstProduct.rewardType == RewardType.RewardTicket)
         {
             DebugFileLogger.Log("<color=blue> shopID : " + selectedShopData.shop_id + " / " + firstProduct.walletType + "</color>");
             UserWallet wallet = GameGlobal.instance.userWallet;
@@ -556,7 +556,7 @@ public class UI_shop : UIRootEx
 	public void RefreshShop()
     {
         // The medal count changes after a PVP purchase, so it is redrawn along with the rows.
-        if(m_Current_ShopType == ShopType.PVP)
+        if(m_Current_ShopType == ShopType.NonstopShop)
         {
             SetGrpMedalPnl(true);
         }
@@ -566,49 +566,49 @@ public class UI_shop : UIRootEx
 
     public void MoveCashShop()
     {
-        Set_Shop_Type(ShopType.DIA);
+        Set_Shop_Type(ShopType.CashShop);
     }
 
     public void MoveGoldShop()
     {
         DebugFileLogger.Log("OnButton_btn_Categorybutton2");
-        Set_Shop_Type(ShopType.GOLD);
+        Set_Shop_Type(ShopType.GoldShop);
     }
 
     public void OnButton_btn_hotshop(GameObject btnobj)
     {
         DebugFileLogger.Log("OnButton_btn_hotshop");
-        Set_Shop_Type(ShopType.NORMAL_SALE);
+        Set_Shop_Type(ShopType.HotShop);
     }
 
     public void OnButton_btn_gachashop(GameObject btnobj)
     {
         DebugFileLogger.Log("OnButton_btn_gachashop");
-        Set_Shop_Type(ShopType.LUCKY);
+        Set_Shop_Type(ShopType.GachaShop);
     }
 
     public void OnButton_btn_ticketshop(GameObject btnobj)
     {
         DebugFileLogger.Log("OnButton_btn_ticketshop");
-        Set_Shop_Type(ShopType.COUPON);
+        Set_Shop_Type(ShopType.TicketShop);
     }
 
     public void OnButton_btn_goldshop(GameObject btnobj)
     {
         DebugFileLogger.Log("OnButton_goldshop");
-        Set_Shop_Type(ShopType.GOLD);
+        Set_Shop_Type(ShopType.GoldShop);
     }
 
     public void OnButton_btn_cashshop(GameObject btnobj)
     {
         DebugFileLogger.Log("OnButton_btn_cashshop");
-        Set_Shop_Type(ShopType.DIA);
+        Set_Shop_Type(ShopType.CashShop);
     }
 
     public void OnButton_btn_infinity(GameObject btnobj)
     {
         DebugFileLogger.Log("OnButton_btn_infinity");
-        Set_Shop_Type(ShopType.PVP);
+        Set_Shop_Type(ShopType.NonstopShop);
     }
 
     public void OnButton_btn_costume(GameObject btnobj)

@@ -525,7 +525,7 @@ public class UI_simulation : UIRootEx
 						UICharacterManager.instance.EnterIngame();
 					},
 				                                           null,
-				                                            global::dystopia.protocol.constant.EnterType.ENTERTYPE_CASH
+				                                            global::dystopia.protocol.constant.EnterType.CashEnter
 					);
 				}
 			});
@@ -577,7 +577,7 @@ public class UI_simulation : UIRootEx
 												UICharacterManager.instance.EnterIngame();
 											},
 					                                              null,
-					                                              global::dystopia.protocol.constant.EnterType.ENTERTYPE_CASH);
+					                                              global::dystopia.protocol.constant.EnterType.CashEnter);
 				}
 			});
 		break;
@@ -648,7 +648,7 @@ public class UI_simulation : UIRootEx
 				UICharacterManager.instance.EnterIngame();
 			    },
                      null,
-                    global::dystopia.protocol.constant.EnterType.ENTERTYPE_COIN);
+                    global::dystopia.protocol.constant.EnterType.TicketEnter);
 			break;
 		case GamePlayMode.Gold:
 			if(GameGlobal.instance.CurrentGoldenData == null)
@@ -684,7 +684,7 @@ public class UI_simulation : UIRootEx
 					UICharacterManager.instance.EnterIngame();
 				},
 			                                              null,
-			                                              global::dystopia.protocol.constant.EnterType.ENTERTYPE_COIN);
+			                                              global::dystopia.protocol.constant.EnterType.TicketEnter);
 		break;
 		}
 	}

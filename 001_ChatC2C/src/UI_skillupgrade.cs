@@ -72,7 +72,7 @@ public class UI_skillupgrade : UIRootEx
 		AssetBundleManager.instance.LoadAction("Action/Prefabs/" + characterID + "_Skills" , delegate(GameObject characterAllSkillObj , object values){
 			m_CharacterActiveSkills = characterAllSkillObj.GetComponentsInChildren<Character_Skill>();
 			m_CharacterPassiveSkills = characterAllSkillObj.GetComponentsInChildren<Character_Skill_Passive>();
-			m_CurrentSkillCategory = SkillCategory.SKILL_BATTLE;
+			m_CurrentSkillCategory = SkillCategory.Common;
 			m_CharacterLevel = GameGlobal.instance.GetCurrentCharacterInfo ().level;
 			ResetSkillTreeData ();
 			ResetSkillUIData();
@@ -324,19 +324,19 @@ public class UI_skillupgrade : UIRootEx
 			AllSkillList.Add (temp.Value);
 			switch ( temp.Value.skillCategory )
 			{
-			case SkillCategory.SKILL_BATTLE:
+			case SkillCategory.Common:
 				BaseAttack.Add(temp.Value);
 				break;
 				
-			case SkillCategory.SKILL_DEFENSE:
+			case SkillCategory.Guard:
 				BaseDefence.Add(temp.Value);
 				break;
 				
-			case SkillCategory.SKILL_ACTIVE:
+			case SkillCategory.Skill1:
 				ActiveAttack.Add(temp.Value);
 				break;
 				
-			case SkillCategory.SKILL_PASSIVE:
+			case SkillCategory.Skill2:
 				ActiveDefence.Add(temp.Value);
 				break;
 				
@@ -346,11 +346,11 @@ public class UI_skillupgrade : UIRootEx
 			}
 		}
 		
-		ReturnListByCategory.Add (SkillCategory.SKILL_ALL, AllSkillList);
-		ReturnListByCategory.Add (SkillCategory.SKILL_BATTLE, BaseAttack);
-		ReturnListByCategory.Add (SkillCategory.SKILL_DEFENSE, BaseDefence);
-		ReturnListByCategory.Add (SkillCategory.SKILL_ACTIVE, ActiveAttack);
-		ReturnListByCategory.Add (SkillCategory.SKILL_PASSIVE, ActiveDefence);
+		ReturnListByCategory.Add (SkillCategory.AllSkill, AllSkillList);
+		ReturnListByCategory.Add (SkillCategory.Common, BaseAttack);
+		ReturnListByCategory.Add (SkillCategory.Guard, BaseDefence);
+		ReturnListByCategory.Add (SkillCategory.Skill1, ActiveAttack);
+		ReturnListByCategory.Add (SkillCategory.Skill2, ActiveDefence);
 
 		return ReturnListByCategory;
 	}
@@ -671,16 +671,16 @@ public class UI_skillupgrade : UIRootEx
 		//스킬 타이틀 카테고리 별로 명칭 다름
 		switch (m_CurrentSkillCategory)
 		{
-			case SkillCategory.SKILL_BATTLE:
+			case SkillCategory.Common:
 				title = 600;
 				break;
-			case SkillCategory.SKILL_DEFENSE:
+			case SkillCategory.Guard:
 				title = 603;
 				break;
-			case SkillCategory.SKILL_ACTIVE:
+			case SkillCategory.Skill1:
 				title = 601;
 				break;
-			case SkillCategory.SKILL_PASSIVE:
+			case SkillCategory.Skill2:
 				title = 602;
 				break;
 		}
@@ -712,19 +712,19 @@ public class UI_skillupgrade : UIRootEx
 
 		switch (m_CurrentSkillCategory)
 		{
-		case SkillCategory.SKILL_BATTLE:
+		case SkillCategory.Common:
 			usedIndex.Add(1100); usedIndex.Add(1101); usedIndex.Add(1102);
 			usedIndex_2.Add(1200); usedIndex_2.Add(1200); usedIndex_2.Add(1201); usedIndex_2.Add(1206);
 			break;
-		case SkillCategory.SKILL_ACTIVE:
+		case SkillCategory.Skill1:
 			usedIndex.Add(1103); usedIndex.Add(1104);
 			usedIndex_2.Add(1200); usedIndex_2.Add(1201); usedIndex_2.Add(1203); usedIndex_2.Add(1202);
 			break;
-		case SkillCategory.SKILL_PASSIVE:
+		case SkillCategory.Skill2:
 			usedIndex.Add(1105); usedIndex.Add(1106);
 			usedIndex_2.Add(1200); usedIndex_2.Add(1201); usedIndex_2.Add(1203); usedIndex_2.Add(1202);
 			break;
-		case SkillCategory.SKILL_DEFENSE:
+		case SkillCategory.Guard:
 			usedIndex.Add(1107); usedIndex.Add(1108); usedIndex.Add(1109);
 			usedIndex_2.Add(1204); usedIndex_2.Add(1205); usedIndex_2.Add(1200); usedIndex_2.Add(1201);
 			break;
@@ -734,7 +734,7 @@ public class UI_skillupgrade : UIRootEx
 
 		switch (m_CurrentSkillCategory)
 		{
-		case SkillCategory.SKILL_BATTLE:
+		case SkillCategory.Common:
 			OnOffset (string.Format("UI_skillupgrade/Camera/anchor_Left/pnl_skilllste/grp_skilltree/txt_skilltitle11"), true);
 			OnOffset (string.Format("UI_skillupgrade/Camera/anchor_Left/pnl_skilllste/grp_skilltree/txt_skilltitle21"), true);
 			OnOffset (string.Format("UI_skillupgrade/Camera/anchor_Left/pnl_skilllste/grp_skilltree/txt_skilltitle41"), true);
@@ -742,14 +742,14 @@ public class UI_skillupgrade : UIRootEx
 			SetText (string.Format("UI_skillupgrade/Camera/anchor_Left/pnl_skilllste/grp_skilltree/txt_skilltitle21"), LocaleDataManager.instance.GetSkillTreeCategoryNameLocale(usedIndex[1]));
 			SetText (string.Format("UI_skillupgrade/Camera/anchor_Left/pnl_skilllste/grp_skilltree/txt_skilltitle41"), LocaleDataManager.instance.GetSkillTreeCategoryNameLocale(usedIndex[2]));
 			break;
-		case SkillCategory.SKILL_PASSIVE:
-		case SkillCategory.SKILL_ACTIVE:
+		case SkillCategory.Skill2:
+		case SkillCategory.Skill1:
 			OnOffset (string.Format("UI_skillupgrade/Camera/anchor_Left/pnl_skilllste/grp_skilltree/txt_skilltitle11"), true);
 			OnOffset (string.Format("UI_skillupgrade/Camera/anchor_Left/pnl_skilllste/grp_skilltree/txt_skilltitle31"), true);
 			SetText (string.Format("UI_skillupgrade/Camera/anchor_Left/pnl_skilllste/grp_skilltree/txt_skilltitle11"), LocaleDataManager.instance.GetSkillTreeCategoryNameLocale(usedIndex[0]));
 			SetText (string.Format("UI_skillupgrade/Camera/anchor_Left/pnl_skilllste/grp_skilltree/txt_skilltitle31"), LocaleDataManager.instance.GetSkillTreeCategoryNameLocale(usedIndex[1]));
 			break;
-		case SkillCategory.SKILL_DEFENSE:
+		case SkillCategory.Guard:
 			OnOffset (string.Format("UI_skillupgrade/Camera/anchor_Left/pnl_skilllste/grp_skilltree/txt_skilltitle11"), true);
 			OnOffset (string.Format("UI_skillupgrade/Camera/anchor_Left/pnl_skilllste/grp_skilltree/txt_skilltitle31"), true);
 			OnOffset (string.Format("UI_skillupgrade/Camera/anchor_Left/pnl_skilllste/grp_skilltree/txt_skilltitle51"), true);
@@ -764,10 +764,10 @@ public class UI_skillupgrade : UIRootEx
 		//라인에 스킬명을 적는 부분2
 		switch (m_CurrentSkillCategory)
 		{
-		case SkillCategory.SKILL_BATTLE:
-		case SkillCategory.SKILL_DEFENSE:
-		case SkillCategory.SKILL_PASSIVE:
-		case SkillCategory.SKILL_ACTIVE:
+		case SkillCategory.Common:
+		case SkillCategory.Guard:
+		case SkillCategory.Skill2:
+		case SkillCategory.Skill1:
 			OnOffset (string.Format("UI_skillupgrade/Camera/anchor_Left/pnl_skilllste/grp_skilltree/txt_skilltitle12"), true);
 			OnOffset (string.Format("UI_skillupgrade/Camera/anchor_Left/pnl_skilllste/grp_skilltree/txt_skilltitle22"), true);
 			OnOffset (string.Format("UI_skillupgrade/Camera/anchor_Left/pnl_skilllste/grp_skilltree/txt_skilltitle32"), true);
@@ -1370,10 +1370,10 @@ public class UI_skillupgrade : UIRootEx
 		//메세지 박스 처리
 		switch (m_Callback)
 		{
-			case PACKETRESULT.PACKETRESULT_SKILL_NOT_ENOUGH_POINT:
+			case PACKETRESULT.SKILLPOINT_NOT_ENOUGH:
 				message = LocaleDataManager.instance.GetSkillTreeEtcNameLocale(3013);
 				break;		
-			case PACKETRESULT.PACKETRESULT_SKILL_NOT_ENOUGH_LEADING_SKILL:
+			case PACKETRESULT.NOT_LEARN_LEADINGSKILL:
 				message = LocaleDataManager.instance.GetSkillTreeEtcNameLocale(3011);	//잘못된 스킬입니다.
 				break;	
 			default:
@@ -1442,10 +1442,10 @@ public class UI_skillupgrade : UIRootEx
 	private void SkillCategoryTabClick(SkillCategory tabID)
 	{
 		//버튼 Icon처리
-		OnOffset ("UI_skillupgrade/Camera/anchor_Left/grp_skillcategorytab/btn_baseattack/spr_select", tabID == SkillCategory.SKILL_BATTLE);
-		OnOffset ("UI_skillupgrade/Camera/anchor_Left/grp_skillcategorytab/btn_defense/spr_select", tabID == SkillCategory.SKILL_DEFENSE);
-		OnOffset ("UI_skillupgrade/Camera/anchor_Left/grp_skillcategorytab/btn_skill1/spr_select", tabID == SkillCategory.SKILL_ACTIVE);
-		OnOffset ("UI_skillupgrade/Camera/anchor_Left/grp_skillcategorytab/btn_skill2/spr_select", tabID == SkillCategory.SKILL_PASSIVE);
+		OnOffset ("UI_skillupgrade/Camera/anchor_Left/grp_skillcategorytab/btn_baseattack/spr_select", tabID == SkillCategory.Common);
+		OnOffset ("UI_skillupgrade/Camera/anchor_Left/grp_skillcategorytab/btn_defense/spr_select", tabID == SkillCategory.Guard);
+		OnOffset ("UI_skillupgrade/Camera/anchor_Left/grp_skillcategorytab/btn_skill1/spr_select", tabID == SkillCategory.Skill1);
+		OnOffset ("UI_skillupgrade/Camera/anchor_Left/grp_skillcategorytab/btn_skill2/spr_select", tabID == SkillCategory.Skill2);
 
 
 		for (int j = 0; j < m_CurrentCategorySkillList.Count; j++)
@@ -1541,7 +1541,7 @@ public class UI_skillupgrade : UIRootEx
 	{
         DebugFileLogger.Log("ResetAllTabSkill");
 
-		NetworkManager.instance.RequestSkillInit(SkillCategory.SKILL_ALL , 0 , delegate() {
+		NetworkManager.instance.RequestSkillInit(SkillCategory.AllSkill , 0 , delegate() {
 			AllInitSuccess();
 		} ,
 		                                         null
@@ -1576,26 +1576,26 @@ public class UI_skillupgrade : UIRootEx
 	//catecory tab click
 	public void OnButton_btn_baseattack(GameObject btnobj)
 	{
-		if (m_CurrentSkillCategory == SkillCategory.SKILL_BATTLE) return;
-		SkillCategoryTabClick (SkillCategory.SKILL_BATTLE);
+		if (m_CurrentSkillCategory == SkillCategory.Common) return;
+		SkillCategoryTabClick (SkillCategory.Common);
 	}
 	
 	public void OnButton_btn_skill1(GameObject btnobj)
 	{
-        if (m_CurrentSkillCategory == SkillCategory.SKILL_ACTIVE) return;
-		SkillCategoryTabClick (SkillCategory.SKILL_ACTIVE);
+        if (m_CurrentSkillCategory == SkillCategory.Skill1) return;
+		SkillCategoryTabClick (SkillCategory.Skill1);
 	}
 	
 	public void OnButton_btn_skill2(GameObject btnobj)
 	{
-        if (m_CurrentSkillCategory == SkillCategory.SKILL_PASSIVE) return;
-        SkillCategoryTabClick(SkillCategory.SKILL_PASSIVE);
+        if (m_CurrentSkillCategory == SkillCategory.Skill2) return;
+        SkillCategoryTabClick(SkillCategory.Skill2);
 	}
 	
 	public void OnButton_btn_defense(GameObject btnobj)
 	{
-        if (m_CurrentSkillCategory == SkillCategory.SKILL_DEFENSE) return;
-		SkillCategoryTabClick (SkillCategory.SKILL_DEFENSE);
+        if (m_CurrentSkillCategory == SkillCategory.Guard) return;
+		SkillCategoryTabClick (SkillCategory.Guard);
 	}
 
 	//Action슬롯

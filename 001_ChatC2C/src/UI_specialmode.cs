@@ -1132,17 +1132,17 @@ public class UI_specialmode : UIRootEx
         switch ( GameGlobal.instance.curSelectPlayMode )
         {
             case GamePlayMode.Gold      : targetWallet = WalletType.GoldenTicket;    break;
-            case GamePlayMode.Nonstop   : targetWallet = WalletType.NonstopTicket;   break;
+            case GamePlayMode.Nonstop   : targetWallet = WalletType.NonStopTicket;   break;
             case GamePlayMode.Challenge : targetWallet = WalletType.ChallengeTicket; break;
             case GamePlayMode.PvP_Duel  : targetWallet = WalletType.DuelTicket;      break;
         }
 
-        ShopManager.instance.ShowPopupShop( ShopType.Item, targetWallet );
+        ShopManager.instance.ShowPopupShop( ShopType.TicketShop, targetWallet );
     }
 
     void ShowGoldShop()
     {
-        ShopManager.instance.ShowPopupShop( ShopType.Product, WalletType.Gold );
+        ShopManager.instance.ShowPopupShop( ShopType.GoldShop, WalletType.Gold );
     }
 
     //// PvP AI Mode
@@ -1223,7 +1223,7 @@ public class UI_specialmode : UIRootEx
                                 () =>
                                 {
                                     ChatNetworkMgr.instance.JoinPvpRevengeServer( ChatNetworkMgr.instance.inviteRevengeParams );
-                                });
+                                }, null);
     }
 
     /// <summary>
@@ -1249,7 +1249,7 @@ public class UI_specialmode : UIRootEx
         if( ChatNetworkMgr.instance.isConnected )
         {
             // Only the second callback is set, which shows the matching popup.
-            ChatNetworkMgr.instance.SetInviteGameRoomCallback(null, PvpMatchingPopup);
+            ChatNetworkMgr.instance.SetInviteGameRoomCallback(null, PvpMatchingPopup, null);
         
             // One invite is sent per other player in the multiplayer member list.
             for ( int i = 0; i < MultiNetworkMgr.instance.MultiHelper.OtherPlayerIds.Count; i++ )

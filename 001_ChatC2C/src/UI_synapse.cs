@@ -50,9 +50,9 @@ public class UI_synapse : UIRootEx
         {
             switch (this.m_SynapseCategory)
             {
-                case SynapseCategory.Element:
+                case SynapseCategory.AttributeSynapse:
                     return SynapseManager.instance.ElementSynapseInventory;
-                case SynapseCategory.Bonus:
+                case SynapseCategory.StatSynapse:
                     return SynapseManager.instance.BonusSynapseInventory;
                 default:
                     DebugFileLogger.LogError("This is Data Error!!!!!!!!!!!!!");
@@ -97,7 +97,7 @@ public class UI_synapse : UIRootEx
     {
         Initialize();
         m_SynapseScrollView = transform.FindChild("Camera/anchor_Right/grp_synapselist/pnl_itemlist").GetComponent<UIScrollViewEx>();
-        m_SynapseCategory = SynapseCategory.Element;
+        m_SynapseCategory = SynapseCategory.AttributeSynapse;
 
         // Split the inventory by category here, before Start loads the row prefab.
         InitSynapseList();
@@ -173,10 +173,10 @@ public class UI_synapse : UIRootEx
             // Synapses outside ELEMENT and BONUS are logged and kept out of both lists.
             switch (SynapseManager.instance.SynapseInventory[i].GetSynapseCategory())
             {
-                case dystopia.protocol.constant.SynapseCategory.ELEMENT:
+                case dystopia.protocol.constant.SynapseCategory.AttributeSynapse:
                     ElementSynapseList.Add(SynapseManager.instance.SynapseInventory[i]);
                     break;
-                case dystopia.protocol.constant.SynapseCategory.BONUS:
+                case dystopia.protocol.constant.SynapseCategory.StatSynapse:
                     BonusSynapseList.Add(SynapseManager.instance.SynapseInventory[i]);
                     break;
                 default:
@@ -406,13 +406,13 @@ public class UI_synapse : UIRootEx
         }
 
         string defaultPath = string.Format("UI_synapse/Camera/anchor_{0}/pnl_detailinfo/{1}", LR, "{0}");
-        string path = ((tempSynapse.GetSynapseCategory() == dystopia.protocol.constant.SynapseCategory.ELEMENT) ? "grp_equip/grp_element" : "grp_equip/grp_bonus");
+        string path = ((tempSynapse.GetSynapseCategory() == dystopia.protocol.constant.SynapseCategory.AttributeSynapse) ? "grp_equip/grp_element" : "grp_equip/grp_bonus");
 
         OnOffset(string.Format(defaultPath, "grp_equip"), true, false);
-        OnOffset(string.Format(defaultPath, "grp_equip/grp_element"), tempSynapse.GetSynapseCategory() == dystopia.protocol.constant.SynapseCategory.ELEMENT, false);
-        OnOffset(string.Format(defaultPath, "grp_equip/grp_bonus"), tempSynapse.GetSynapseCategory() != dystopia.protocol.constant.SynapseCategory.ELEMENT, false);
+        OnOffset(string.Format(defaultPath, "grp_equip/grp_element"), tempSynapse.GetSynapseCategory() == dystopia.protocol.constant.SynapseCategory.AttributeSynapse, false);
+        OnOffset(string.Format(defaultPath, "grp_equip/grp_bonus"), tempSynapse.GetSynapseCategory() != dystopia.protocol.constant.SynapseCategory.AttributeSynapse, false);
 
-        OnOffset(string.Format(defaultPath, string.Format("{0}/spr_light_L", path)), tempSynapse.ActiveSlotPosition != dystopia.protocol.constant.SynapseSlot.NONE, false);
+        OnOffset(string.Format(defaultPath, string.Format("{0}/spr_light_L", path)), tempSynapse.ActiveSlotPosition != dystopia.protocol.constant.SynapseSlot.DisableSynapse, false);
 
         SetText(string.Format(defaultPath, "txt_title"), tempSynapse.GetSynapseName);
         // The stats come from reinforceData at the current reinforceNum, so reinforceNum must be a
@@ -659,10 +659,10 @@ public class UI_synapse : UIRootEx
 
         string defaultPath = string.Format("UI_synapse/Camera/anchor_{0}/pnl_detailinfo/{1}", LR, "{0}");
 
-        OnOffset(string.Format(defaultPath, "btn_equipcancel"), tempSynapse.ActiveSlotPosition != dystopia.protocol.constant.SynapseSlot.NONE, false);
-        OnOffset(string.Format(defaultPath, "btn_equip"), tempSynapse.ActiveSlotPosition == dystopia.protocol.constant.SynapseSlot.NONE, false);
+        OnOffset(string.Format(defaultPath, "btn_equipcancel"), tempSynapse.ActiveSlotPosition != dystopia.protocol.constant.SynapseSlot.DisableSynapse, false);
+        OnOffset(string.Format(defaultPath, "btn_equip"), tempSynapse.ActiveSlotPosition == dystopia.protocol.constant.SynapseSlot.DisableSynapse, false);
 
-        if (tempSynapse.GetSynapseCategory() == dystopia.protocol.constant.SynapseCategory.ELEMENT)
+        if (tempSynapse.GetSynapseCategory() == dystopia.protocol.constant.SynapseCategory.AttributeSynapse)
         {
             SetButtonSpriteState(string.Format(defaultPath, "btn_equip"), SynapseManager.instance.Slot[0].IsEmptySlot(), true);
         }
@@ -810,7 +810,7 @@ public class UI_synapse : UIRootEx
         PopupManager.instance.ShowPopup(info);
     }
 
-    public void PopupSynapse(SynapsePopupType type, System.Action ok_Action, System.Action cancel_Action, dystopia.protocol.constant.SynapseSlot slotPostion = dystopia.protocol.constant.SynapseSlot.NONE)
+    public void PopupSynapse(SynapsePopupType type, System.Action ok_Action, System.Action cancel_Action, dystopia.protocol.constant.SynapseSlot slotPostion = dystopia.protocol.constant.SynapseSlot.DisableSynapse)
     {
         PopupInfo info = new PopupInfo();
 
@@ -846,7 +846,7 @@ public class UI_synapse : UIRootEx
 
         RefreshSynapseList();
 
-        if (m_SelectSynapse.ActiveSlotPosition != dystopia.protocol.constant.SynapseSlot.NONE)
+        if (m_SelectSynapse.ActiveSlotPosition != dystopia.protocol.constant.SynapseSlot.DisableSynapse)
         {
             // A slot position minus 1 gives the local slot index. For example, a position with
             // value 2 maps to index 1, the first bonus slot.
@@ -990,57 +990,57 @@ public class UI_synapse : UIRootEx
     void OnButton_btn_element()
     {
         // Clicking the current category again keeps the selection and the list as they are.
-        if (m_SynapseCategory == SynapseCategory.Element)
+        if (m_SynapseCategory == SynapseCategory.AttributeSynapse)
         {
             return;
         }
         SynapseManager.instance.SelectedSynapse = null;
         m_SelectSlotSynapse = null;
 
-        m_SynapseCategory = SynapseCategory.Element;
+        m_SynapseCategory = SynapseCategory.AttributeSynapse;
         SetCategory();
         SetSynapseList();
     }
 
     void OnButton_btn_bonus()
     {
-        if (m_SynapseCategory == SynapseCategory.Bonus)
+        if (m_SynapseCategory == SynapseCategory.StatSynapse)
         {
             return;
         }
         SynapseManager.instance.SelectedSynapse = null;
         m_SelectSlotSynapse = null;
 
-        m_SynapseCategory = SynapseCategory.Bonus;
+        m_SynapseCategory = SynapseCategory.StatSynapse;
         SetCategory();
         SetSynapseList();
     }
 
     void OnButton_btn_elementslot()
     {
-        SlotClickEvents(0, dystopia.protocol.constant.SynapseSlot.ELEMENT);
+        SlotClickEvents(0, dystopia.protocol.constant.SynapseSlot.SynapseSlot_1);
     }
 
     void OnButton_btn_bonusslot_1()
     {
-        SlotClickEvents(1, dystopia.protocol.constant.SynapseSlot.BONUS_1);
+        SlotClickEvents(1, dystopia.protocol.constant.SynapseSlot.SynapseSlot_2);
     }
 
     void OnButton_btn_bonusslot_2()
     {
-        SlotClickEvents(2, dystopia.protocol.constant.SynapseSlot.BONUS_2);
+        SlotClickEvents(2, dystopia.protocol.constant.SynapseSlot.SynapseSlot_3);
     }
 
     void OnButton_btn_bonusslot_3()
     {
-        SlotClickEvents(3, dystopia.protocol.constant.SynapseSlot.BONUS_3);
+        SlotClickEvents(3, dystopia.protocol.constant.SynapseSlot.SynapseSlot_4);
     }
 
     void OnButton_btn_plus(GameObject obj)
     {
         // The slot-plus popup always targets BONUS_2. When it closes, the slots, list and material
         // count are redrawn.
-        PopupSynapse(SynapsePopupType.SlotPlus, null, PoupSyanspeCancelCallback, dystopia.protocol.constant.SynapseSlot.BONUS_2);
+        PopupSynapse(SynapsePopupType.SlotPlus, null, PoupSyanspeCancelCallback, dystopia.protocol.constant.SynapseSlot.SynapseSlot_3);
     }
 
     void OnButton_btn_equip(GameObject obj)
@@ -1058,15 +1058,15 @@ public class UI_synapse : UIRootEx
         m_ResultSynapse = m_SelectSynapse;
         m_ResultAnchor = AnchorPos.Right;
 
-        dystopia.protocol.constant.SynapseSlot slotposition = dystopia.protocol.constant.SynapseSlot.ELEMENT;
+        dystopia.protocol.constant.SynapseSlot slotposition = dystopia.protocol.constant.SynapseSlot.SynapseSlot_1;
         // Element synapses always go to the ELEMENT slot. Others take the first free slot the
         // manager finds.
-        if (m_SelectSynapse.GetSynapseCategory() != dystopia.protocol.constant.SynapseCategory.ELEMENT)
+        if (m_SelectSynapse.GetSynapseCategory() != dystopia.protocol.constant.SynapseCategory.AttributeSynapse)
         {
             slotposition = SynapseManager.instance.FindEmptySlot();
         }
 
-        NetworkManager.instance.RequestSynapseEquip(m_ResultSynapse, slotposition, dystopia.protocol.synapseinventory.QEquipSynapse.SynapseEquipType.EQUIP, SynapseSuccessCallback);
+        NetworkManager.instance.RequestSynapseEquip(m_ResultSynapse, slotposition, dystopia.protocol.synapseinventory.QEquipSynapse.SynapseEquipType.SynapseEquip, SynapseSuccessCallback);
     }
 
     void OnButton_btn_equipcancel(GameObject obj)
@@ -1089,7 +1089,7 @@ public class UI_synapse : UIRootEx
             m_ResultAnchor = AnchorPos.left;
         }
 
-        NetworkManager.instance.RequestSynapseEquip(m_ResultSynapse, m_ResultSynapse.ActiveSlotPosition, dystopia.protocol.synapseinventory.QEquipSynapse.SynapseEquipType.RELEASE, SynapseSuccessCallback);
+        NetworkManager.instance.RequestSynapseEquip(m_ResultSynapse, m_ResultSynapse.ActiveSlotPosition, dystopia.protocol.synapseinventory.QEquipSynapse.SynapseEquipType.SynapseClear, SynapseSuccessCallback);
     }
 
     public void OnToggle_chb_enchant(GameObject btnobj)

@@ -271,116 +271,116 @@ public class UserCharacter
         switch (type)
         {
             // Basic
-            case dystopia.protocol.constant.StatName.sn_shield:
+            case dystopia.protocol.constant.StatName.Shield:
                 this.stat_Info.Basic.Shield += (int)statValue;
                 break;
-            case dystopia.protocol.constant.StatName.sn_pvp_shield:
+            case dystopia.protocol.constant.StatName.PvPShld:
                 this.stat_Info.Basic.PvPShld += (int)statValue;
                 break;
-            case dystopia.protocol.constant.StatName.sn_shield_regen:
+            case dystopia.protocol.constant.StatName.ShldRegen:
                 this.stat_Info.Basic.ShldRegen += (int)statValue;
                 break;
-            case dystopia.protocol.constant.StatName.sn_hp:
+            case dystopia.protocol.constant.StatName.HP:
                 this.stat_Info.Basic.HP += (int)statValue;
                 break;
-            case dystopia.protocol.constant.StatName.sn_ep:
+            case dystopia.protocol.constant.StatName.EP:
                 this.stat_Info.Basic.EP += (int)statValue;
                 break;
-            case dystopia.protocol.constant.StatName.sn_ep_consumption_reduction:
+            case dystopia.protocol.constant.StatName.EPConReduce:
                 this.stat_Info.Basic.EPConReduce += statValue;
                 break;
-            case dystopia.protocol.constant.StatName.sn_ep_regen:
+            case dystopia.protocol.constant.StatName.EPAtkRegen:
                 this.stat_Info.Basic.EPAtkRegen += (int)statValue;
                 break;
-            case dystopia.protocol.constant.StatName.sn_ep_defence_regen:
+            case dystopia.protocol.constant.StatName.EPRegen:
                 this.stat_Info.Basic.EPAtkRegen += (int)statValue;
                 break;
 
             // Attack
-            case dystopia.protocol.constant.StatName.sn_attack:
+            case dystopia.protocol.constant.StatName.Attack:
                 this.stat_Info.Attack.Attack += (int)statValue;
                 break;
-            case dystopia.protocol.constant.StatName.sn_pvp_attack:
+            case dystopia.protocol.constant.StatName.PvPAtk:
                 this.stat_Info.Attack.PvPAtk += (int)statValue;
                 break;
-            case dystopia.protocol.constant.StatName.sn_critical_rate:
+            case dystopia.protocol.constant.StatName.CritProb:
                 this.stat_Info.Attack.CritProb += statValue;
                 break;
-            case dystopia.protocol.constant.StatName.sn_critical_damage:
+            case dystopia.protocol.constant.StatName.CritDmg:
                 this.stat_Info.Attack.CritDmg += statValue;
                 break;
-            case dystopia.protocol.constant.StatName.sn_boss_damage:
+            case dystopia.protocol.constant.StatName.BossDmg:
                 this.stat_Info.Attack.BossDmg += (int)statValue;
                 break;
-            case dystopia.protocol.constant.StatName.sn_common_damage:
+            case dystopia.protocol.constant.StatName.CommonDmg:
                 this.stat_Info.Attack.CommonDmg += (int)statValue;
                 break;
-            case dystopia.protocol.constant.StatName.sn_def_thru:
+            case dystopia.protocol.constant.StatName.DefThru:
                 this.stat_Info.Attack.DefThru += (int)statValue;
                 break;
-            case dystopia.protocol.constant.StatName.sn_fixed_damage:
+            case dystopia.protocol.constant.StatName.FixedDmg:
                 this.stat_Info.Attack.FixedDmg += (int)statValue;
                 break;
 
             // Defence
-            case dystopia.protocol.constant.StatName.sn_defence:
+            case dystopia.protocol.constant.StatName.Defence:
                 this.stat_Info.Defence.Defence += (int)statValue;
                 break;
-            case dystopia.protocol.constant.StatName.sn_pvp_defence:
+            case dystopia.protocol.constant.StatName.PvPDef:
                 this.stat_Info.Defence.PvPDef += (int)statValue;
                 break;
-            case dystopia.protocol.constant.StatName.sn_block:
+            case dystopia.protocol.constant.StatName.Block:
                 this.stat_Info.Defence.Block += (int)statValue;
                 break;
-            case dystopia.protocol.constant.StatName.sn_range_damage_reduction:
+            case dystopia.protocol.constant.StatName.RangeDmg:
                 this.stat_Info.Defence.RangeDmg += (int)statValue;
                 break;
-            case dystopia.protocol.constant.StatName.sn_damage_reduction:
+            case dystopia.protocol.constant.StatName.ReduceDmg:
                 this.stat_Info.Defence.ReduceDmg += (int)statValue;
                 break;
 
             // Element
-            case dystopia.protocol.constant.StatName.sn_alpha_power:
+            case dystopia.protocol.constant.StatName.AlphaPower:
                 this.stat_Info.Element.AlphaPower += (int)statValue;
                 break;
-            case dystopia.protocol.constant.StatName.sn_beta_power:
+            case dystopia.protocol.constant.StatName.BetaPower:
                 this.stat_Info.Element.BetaPower += (int)statValue;
                 break;
-            case dystopia.protocol.constant.StatName.sn_gamma_power:
+            case dystopia.protocol.constant.StatName.GammaPower:
                 this.stat_Info.Element.GammaPower += (int)statValue;
                 break;
-            case dystopia.protocol.constant.StatName.sn_alpha_resist:
+            case dystopia.protocol.constant.StatName.AlphaResist:
                 this.stat_Info.Element.AlphaResist += (int)statValue;
                 break;
-            case dystopia.protocol.constant.StatName.sn_beta_resist:
+            case dystopia.protocol.constant.StatName.BetaResist:
                 this.stat_Info.Element.BetaResist += (int)statValue;
                 break;
-            case dystopia.protocol.constant.StatName.sn_gamma_resist:
+            case dystopia.protocol.constant.StatName.GammaResist:
                 this.stat_Info.Element.GammaResist += (int)statValue;
                 break;
 
             // Special
-            case dystopia.protocol.constant.StatName.sn_speed:
+            case dystopia.protocol.constant.StatName.Speed:
                 this.stat_Info.Special.Speed += statValue;
                 break;
-            case dystopia.protocol.constant.StatName.sn_cooldown:
+            case dystopia.protocol.constant.StatName.Cooldown:
                 this.stat_Info.Special.Cooldown += (int)statValue;
                 break;
-            case dystopia.protocol.constant.StatName.sn_gold_up:
+            case dystopia.protocol.constant.StatName.GoldUp:
                 this.stat_Info.Special.GoldUp += statValue;
                 break;
-            case dystopia.protocol.constant.StatName.sn_exp_up:
+            case dystopia.protocol.constant.StatName.ExpUp:
                 this.stat_Info.Special.ExpUp += statValue;
                 break;
 
             // SkillUp
-            case dystopia.protocol.constant.StatName.sn_stun_add:
+            case dystopia.protocol.constant.StatName.StunAdd:
                 this.stat_Info.SkillPowerUp.StunAdd += statValue;
                 break;
-            case dystopia.protocol.constant.StatName.sn_knock_down_add:
+            case dystopia.protocol.constant.StatName.KnockDownAdd:
                 this.stat_Info.SkillPowerUp.KnockDownAdd += statValue;
                 break;
-            case dystopia.protocol.constant.StatName.sn_knock_up_add:
+            case dystopia.protocol.constant.StatName.KnockUpAdd:
                 this.stat_Info.SkillPowerUp.KnockUpAdd += statValue;
                 break;
         }

@@ -4,8 +4,6 @@ using UnityEngine;
 using dystopia;
 using dystopia.protocol;
 using dystopia.protocol.constant;
-using dystopia.protocol.entity;
-using dystopia.protocol.message;
 using dystopia.protocol.reward;
 
 
@@ -116,49 +114,49 @@ public class UserWallet
 			// end of this switch, so the order of cases does not matter.
 			switch(wallet.Coupons [i].wtype)
 			{
-			case WalletType.WALLET_TYPE_COUPON_STAGE_BUFF_MUTATION:			//	WalletType AUTO=100,		//	스테이지 돌입에 쓰일 쿠폰 1. 변이확률 초기화
+			case WalletType.SubChangeInitCoupon:			//	WalletType AUTO=100,		//	스테이지 돌입에 쓰일 쿠폰 1. 변이확률 초기화
 				SubChangeInitCoupon = new UserCoupon(wallet.Coupons [i]);
 				break;
-			case WalletType.WALLET_TYPE_COUPON_STAGE_BUFF_STRENGTH:			//	WalletType STRENGTH=101,	//	스테이지 돌입에 쓰일 쿠폰 2. 강화확률 초기화
+			case WalletType.SubReinforceInitCoupon:			//	WalletType STRENGTH=101,	//	스테이지 돌입에 쓰일 쿠폰 2. 강화확률 초기화
 				SubReinforceInitCoupon = new UserCoupon(wallet.Coupons [i]);
 				break;
-			case WalletType.WALLET_TYPE_COUPON_STAGE_BUFF_AP:				//	WalletType ATTACK=102,		//	스테이지 돌입에 쓰일 쿠폰 3. 특화 동력세포 비활성화 > 공격력
+			case WalletType.StageBuffAPCoupon:				//	WalletType ATTACK=102,		//	스테이지 돌입에 쓰일 쿠폰 3. 특화 동력세포 비활성화 > 공격력
 				StageBuffAPCoupon = new UserCoupon(wallet.Coupons [i]);
 				break;
-			case WalletType.WALLET_TYPE_COUPON_STAGE_BUFF_DP:				//	WalletType DEFENCE=103,		//	스테이지 돌입에 쓰일 쿠폰 4. 특화 동력세포 비활성화 > 방어력
+			case WalletType.StageBuffDPCoupon:				//	WalletType DEFENCE=103,		//	스테이지 돌입에 쓰일 쿠폰 4. 특화 동력세포 비활성화 > 방어력
 				StageBuffDPCoupon = new UserCoupon(wallet.Coupons [i]);
 				break;
-			case WalletType.WALLET_TYPE_COUPON_STAGE_BUFF_SP:				//	WalletType CSKILL=104,		//	스테이지 돌입에 쓰일 쿠폰 5. 특화 동력세포 비활성화 > 간접스킬력
+			case WalletType.StageBuffSPCoupon:				//	WalletType CSKILL=104,		//	스테이지 돌입에 쓰일 쿠폰 5. 특화 동력세포 비활성화 > 간접스킬력
 				StageBuffSPCoupon = new UserCoupon(wallet.Coupons [i]);
 				break;
-			case WalletType.WALLET_TYPE_COUPON_STAGE_BUFF_AUTO:			//	WalletType SELECT=105,		//	스테이지 돌입에 쓰일 쿠폰 6. 특화 동력세포 비활성화 > 자동재생
+			case WalletType.StageBuffAutoCoupon:			//	WalletType SELECT=105,		//	스테이지 돌입에 쓰일 쿠폰 6. 특화 동력세포 비활성화 > 자동재생
 				StageBuffAutoCoupon = new UserCoupon(wallet.Coupons [i]);
 				break;
-			case WalletType.WALLET_TYPE_COUPON_SIMULATION_BUFF_AP:			//	WalletType SIMUL_ATTACK=201,//	시뮬레이션 돌입에 쓰일 쿠폰 7. 특화 동력세포 비활성화 > 공격력
+			case WalletType.SimulationBuffAPCoupon:			//	WalletType SIMUL_ATTACK=201,//	시뮬레이션 돌입에 쓰일 쿠폰 7. 특화 동력세포 비활성화 > 공격력
 				SimulationBuffAPCoupon = new UserCoupon(wallet.Coupons [i]);
 				break;
-			case WalletType.WALLET_TYPE_COUPON_SIMULATION_BUFF_DP:			//	WalletType SIMUL_DEFENCE=202,//	시뮬레이션 돌입에 쓰일 쿠폰 8. 특화 동력세포 비활성화 > 방어력
+			case WalletType.SimulationBuffDPCoupon:			//	WalletType SIMUL_DEFENCE=202,//	시뮬레이션 돌입에 쓰일 쿠폰 8. 특화 동력세포 비활성화 > 방어력
 				SimulationBuffDPCoupon = new UserCoupon(wallet.Coupons [i]);
 				break;
-			case WalletType.WALLET_TYPE_COUPON_SIMULATION_BUFF_SP:			//	WalletType SIMUL_CSKILL=203,//	시뮬레이션 돌입에 쓰일 쿠폰 9. 특화 동력세포 비활성화 > 간접스킬력
+			case WalletType.SimulationBuffSPCoupon:			//	WalletType SIMUL_CSKILL=203,//	시뮬레이션 돌입에 쓰일 쿠폰 9. 특화 동력세포 비활성화 > 간접스킬력
 				SimulationBuffSPCoupon = new UserCoupon(wallet.Coupons [i]);
 				break;
-			case WalletType.WALLET_TYPE_COUPON_SIMULATION_BUFF_AUTO:		//	WalletType SIMUL_SELECT=204,//	시뮬레이션 돌입에 쓰일 쿠폰 10. 특화 동력세포 비활성화 > 자동재생
+			case WalletType.SimulationBuffAutoCoupon:		//	WalletType SIMUL_SELECT=204,//	시뮬레이션 돌입에 쓰일 쿠폰 10. 특화 동력세포 비활성화 > 자동재생
 				SimulationBuffAutoCoupon = new UserCoupon(wallet.Coupons [i]);
 				break;
-			case WalletType.WALLET_TYPE_COUPON_PVP_BUFF_AP:					//	WalletType PVP_ATTACK=301,	//	PvP 돌입에 쓰일 쿠폰 1. 특화 동력세포 비활성화 > 공격력
+			case WalletType.PvPBuffAPCoupon:					//	WalletType PVP_ATTACK=301,	//	PvP 돌입에 쓰일 쿠폰 1. 특화 동력세포 비활성화 > 공격력
 				PvPBuffAPCoupon = new UserCoupon(wallet.Coupons [i]);
 				break;
-			case WalletType.WALLET_TYPE_COUPON_PVP_BUFF_DP:					//	WalletType PVP_DEFENCE=302,	//	PvP 돌입에 쓰일 쿠폰 2. 특화 동력세포 비활성화 > 방어력
+			case WalletType.PvPBuffDPCoupon:					//	WalletType PVP_DEFENCE=302,	//	PvP 돌입에 쓰일 쿠폰 2. 특화 동력세포 비활성화 > 방어력
 				PvPBuffDPCoupon = new UserCoupon(wallet.Coupons [i]);
 				break;
-			case WalletType.WALLET_TYPE_COUPON_PVP_BUFF_SP:					//	WalletType PVP_CSKILL=303,	//	PvP 돌입에 쓰일 쿠폰 3. 특화 동력세포 비활성화 > 간접스킬력
+			case WalletType.PvPBuffSPCoupon:					//	WalletType PVP_CSKILL=303,	//	PvP 돌입에 쓰일 쿠폰 3. 특화 동력세포 비활성화 > 간접스킬력
 				PvPBuffSPCoupon = new UserCoupon(wallet.Coupons [i]);
 				break;
-			case WalletType.WALLET_TYPE_COUPON_PVP_BUFF_AUTO:				//	WalletType PVP_SELECT=304,	//	PvP 돌입에 쓰일 쿠폰 4. 특화 동력세포 비활성화 > 자동재생
+			case WalletType.PvPBuffAutoCoupon:				//	WalletType PVP_SELECT=304,	//	PvP 돌입에 쓰일 쿠폰 4. 특화 동력세포 비활성화 > 자동재생
 				PvPBuffAutoCoupon = new UserCoupon(wallet.Coupons [i]);
 				break;
-			case WalletType.WALLET_TYPE_COUPON_STAGE_BUFF_SAFETY:			//	WalletType SAFETY=305,		//	추가 이동 쿠폰
+			case WalletType.SafetyCoupon:			//	WalletType SAFETY=305,		//	추가 이동 쿠폰
 				SafetyCoupon = new UserCoupon(wallet.Coupons [i]);
 				break;
 			}
@@ -169,66 +167,66 @@ public class UserWallet
 		{
 			// A missing coupon becomes an empty one (count 0, cap CouponMax), so the callers of
 			// GetCoupon and GetWallet can dereference without a null check.
-			SubChangeInitCoupon = new UserCoupon(0, CouponMax, WalletType.WALLET_TYPE_COUPON_STAGE_BUFF_MUTATION);
+			SubChangeInitCoupon = new UserCoupon(0, CouponMax, WalletType.SubChangeInitCoupon);
 		}
 		if(SubReinforceInitCoupon == null)
 		{
-			SubReinforceInitCoupon = new UserCoupon(0, CouponMax, WalletType.WALLET_TYPE_COUPON_STAGE_BUFF_STRENGTH);
+			SubReinforceInitCoupon = new UserCoupon(0, CouponMax, WalletType.SubReinforceInitCoupon);
 		}
 		if(SafetyCoupon == null)
 		{
-			SafetyCoupon = new UserCoupon(0, CouponMax, WalletType.WALLET_TYPE_COUPON_STAGE_BUFF_SAFETY);
+			SafetyCoupon = new UserCoupon(0, CouponMax, WalletType.SafetyCoupon);
 		}
 
 		if(StageBuffAPCoupon == null)
 		{
-			StageBuffAPCoupon = new UserCoupon(0, CouponMax, WalletType.WALLET_TYPE_COUPON_STAGE_BUFF_AP);
+			StageBuffAPCoupon = new UserCoupon(0, CouponMax, WalletType.StageBuffAPCoupon);
 		}
 		if(StageBuffDPCoupon == null)
 		{
-			StageBuffDPCoupon = new UserCoupon(0, CouponMax, WalletType.WALLET_TYPE_COUPON_STAGE_BUFF_DP);
+			StageBuffDPCoupon = new UserCoupon(0, CouponMax, WalletType.StageBuffDPCoupon);
 		}
 		if(StageBuffSPCoupon == null)
 		{
-			StageBuffSPCoupon = new UserCoupon(0, CouponMax, WalletType.WALLET_TYPE_COUPON_STAGE_BUFF_SP);
+			StageBuffSPCoupon = new UserCoupon(0, CouponMax, WalletType.StageBuffSPCoupon);
 		}
 		if(StageBuffAutoCoupon == null)
 		{
-			StageBuffAutoCoupon = new UserCoupon(0, CouponMax, WalletType.WALLET_TYPE_COUPON_STAGE_BUFF_AUTO);
+			StageBuffAutoCoupon = new UserCoupon(0, CouponMax, WalletType.StageBuffAutoCoupon);
 		}
 
 		if(SimulationBuffAPCoupon == null)
 		{
-			SimulationBuffAPCoupon = new UserCoupon(0, CouponMax, WalletType.WALLET_TYPE_COUPON_SIMULATION_BUFF_AP);
+			SimulationBuffAPCoupon = new UserCoupon(0, CouponMax, WalletType.SimulationBuffAPCoupon);
 		}
 		if(SimulationBuffDPCoupon == null)
 		{
-			SimulationBuffDPCoupon = new UserCoupon(0, CouponMax, WalletType.WALLET_TYPE_COUPON_SIMULATION_BUFF_DP);
+			SimulationBuffDPCoupon = new UserCoupon(0, CouponMax, WalletType.SimulationBuffDPCoupon);
 		}
 		if(SimulationBuffSPCoupon == null)
 		{
-			SimulationBuffSPCoupon = new UserCoupon(0, CouponMax, WalletType.WALLET_TYPE_COUPON_SIMULATION_BUFF_SP);
+			SimulationBuffSPCoupon = new UserCoupon(0, CouponMax, WalletType.SimulationBuffSPCoupon);
 		}
 		if(SimulationBuffAutoCoupon == null)
 		{
-			SimulationBuffAutoCoupon = new UserCoupon(0, CouponMax, WalletType.WALLET_TYPE_COUPON_SIMULATION_BUFF_AUTO);
+			SimulationBuffAutoCoupon = new UserCoupon(0, CouponMax, WalletType.SimulationBuffAutoCoupon);
 		}
 
 		if(PvPBuffAPCoupon == null)
 		{
-			PvPBuffAPCoupon = new UserCoupon(0, CouponMax, WalletType.WALLET_TYPE_COUPON_PVP_BUFF_AP);
+			PvPBuffAPCoupon = new UserCoupon(0, CouponMax, WalletType.PvPBuffAPCoupon);
 		}
 		if(PvPBuffDPCoupon == null)
 		{
-			PvPBuffDPCoupon = new UserCoupon(0, CouponMax, WalletType.WALLET_TYPE_COUPON_PVP_BUFF_DP);
+			PvPBuffDPCoupon = new UserCoupon(0, CouponMax, WalletType.PvPBuffDPCoupon);
 		}
 		if(PvPBuffSPCoupon == null)
 		{
-			PvPBuffSPCoupon = new UserCoupon(0, CouponMax, WalletType.WALLET_TYPE_COUPON_PVP_BUFF_SP);
+			PvPBuffSPCoupon = new UserCoupon(0, CouponMax, WalletType.PvPBuffSPCoupon);
 		}
 		if(PvPBuffAutoCoupon == null)
 		{
-			PvPBuffAutoCoupon = new UserCoupon(0, CouponMax, WalletType.WALLET_TYPE_COUPON_PVP_BUFF_AUTO);
+			PvPBuffAutoCoupon = new UserCoupon(0, CouponMax, WalletType.PvPBuffAutoCoupon);
 		}
 
 	}
@@ -399,33 +397,33 @@ public class UserWallet
 	{
 		switch (wType)
 		{
-		case WalletType.WALLET_TYPE_COUPON_STAGE_BUFF_MUTATION:
+		case WalletType.SubChangeInitCoupon:
 			return SubChangeInitCoupon;
-		case WalletType.WALLET_TYPE_COUPON_STAGE_BUFF_STRENGTH:
+		case WalletType.SubReinforceInitCoupon:
 			return SubReinforceInitCoupon;
-		case WalletType.WALLET_TYPE_COUPON_STAGE_BUFF_AP:
+		case WalletType.StageBuffAPCoupon:
 			return StageBuffAPCoupon;
-		case WalletType.WALLET_TYPE_COUPON_STAGE_BUFF_DP:
+		case WalletType.StageBuffDPCoupon:
 			return StageBuffDPCoupon;
-		case WalletType.WALLET_TYPE_COUPON_STAGE_BUFF_SP:
+		case WalletType.StageBuffSPCoupon:
 			return StageBuffSPCoupon;
-		case WalletType.WALLET_TYPE_COUPON_STAGE_BUFF_AUTO:
+		case WalletType.StageBuffAutoCoupon:
 			return StageBuffAutoCoupon;
-		case WalletType.WALLET_TYPE_COUPON_SIMULATION_BUFF_AP:
+		case WalletType.SimulationBuffAPCoupon:
 			return SimulationBuffAPCoupon;
-		case WalletType.WALLET_TYPE_COUPON_SIMULATION_BUFF_DP:
+		case WalletType.SimulationBuffDPCoupon:
 			return SimulationBuffDPCoupon;
-		case WalletType.WALLET_TYPE_COUPON_SIMULATION_BUFF_SP:
+		case WalletType.SimulationBuffSPCoupon:
 			return SimulationBuffSPCoupon;
-		case WalletType.WALLET_TYPE_COUPON_SIMULATION_BUFF_AUTO:
+		case WalletType.SimulationBuffAutoCoupon:
 			return SimulationBuffAutoCoupon;
-		case WalletType.WALLET_TYPE_COUPON_PVP_BUFF_AP:
+		case WalletType.PvPBuffAPCoupon:
 			return PvPBuffAPCoupon;
-		case WalletType.WALLET_TYPE_COUPON_PVP_BUFF_DP:
+		case WalletType.PvPBuffDPCoupon:
 			return PvPBuffDPCoupon;
-		case WalletType.WALLET_TYPE_COUPON_PVP_BUFF_SP:
+		case WalletType.PvPBuffSPCoupon:
 			return PvPBuffSPCoupon;
-		case WalletType.WALLET_TYPE_COUPON_PVP_BUFF_AUTO:
+		case WalletType.PvPBuffAutoCoupon:
 			return PvPBuffAutoCoupon;
 		}
 
@@ -440,84 +438,84 @@ public class UserWallet
 	{
 		switch(reward.wtype)
 		{
-		case WalletType.WALLET_TYPE_CASH:
+		case WalletType.Cash:
 			Cash += reward.amount;
 			break;
-		case WalletType.WALLET_TYPE_GOLD:
+		case WalletType.Gold:
 			GameGlobal.instance.totalGetGold += reward.amount;
 			Gold += reward.amount;
 			break;
-		case WalletType.WALLET_TYPE_CHALLENGETICKET:
+		case WalletType.ChallengeTicket:
 			ChallengeTicket.Refill(reward.amount);
 			break;
-		case WalletType.WALLET_TYPE_GOLDENTICKET:
+		case WalletType.GoldenTicket:
 			GoldenTicket.Refill(reward.amount);
 			break;
-		case WalletType.WALLET_TYPE_INFILTRATETICKET:
+		case WalletType.InfiltrateTicket:
 			InfiltrateTicket.Refill(reward.amount);
 			break;
-		case WalletType.WALLET_TYPE_NONSTOPTICKET:
+		case WalletType.NonStopTicket:
 			NonStopTicket.Refill(reward.amount);
 			break;
-		case WalletType.WALLET_TYPE_RECAPTURETICKET:
+		case WalletType.RecaptureTicket:
 			recaptureTicket.Refill(reward.amount);
 			break;
-		case WalletType.WALLET_TYPE_PVPDUELTICKET:
+		case WalletType.DuelTicket:
 			duelTicket.Refill(reward.amount);
 			break;
-		case WalletType.WALLET_TYPE_SOCIAL_POINT:
+		case WalletType.SocialPoint:
 			m_wallet.SocialPoint += reward.amount;
 			break;
-		case WalletType.WALLET_TYPE_PVP_DUEL_MEDAL:
+		case WalletType.DuelMedal:
 			m_wallet.DuelMedal += reward.amount;
 			break;
-		case WalletType.WALLET_TYPE_NONSTOP_MEDAL:
+		case WalletType.NonstopMedal:
 			m_wallet.NonstopMedal += reward.amount;
 			break;
-		case WalletType.WALLET_TYPE_COUPON_SIMULATION_BUFF_AP:
+		case WalletType.SimulationBuffAPCoupon:
 			SimulationBuffAPCoupon.AddCount(reward.amount);
 			break;
-		case WalletType.WALLET_TYPE_COUPON_SIMULATION_BUFF_DP:
+		case WalletType.SimulationBuffDPCoupon:
 			SimulationBuffDPCoupon.AddCount(reward.amount);
 			break;
-		case WalletType.WALLET_TYPE_COUPON_SIMULATION_BUFF_SP:
+		case WalletType.SimulationBuffSPCoupon:
 			SimulationBuffSPCoupon.AddCount(reward.amount);
 			break;
-		case WalletType.WALLET_TYPE_COUPON_SIMULATION_BUFF_AUTO:
+		case WalletType.SimulationBuffAutoCoupon:
 			SimulationBuffAutoCoupon.AddCount(reward.amount);
 			break;
-		case WalletType.WALLET_TYPE_COUPON_PVP_BUFF_AP:
+		case WalletType.PvPBuffAPCoupon:
 			PvPBuffAPCoupon.AddCount(reward.amount);
 			break;
-		case WalletType.WALLET_TYPE_COUPON_PVP_BUFF_DP:
+		case WalletType.PvPBuffDPCoupon:
 			PvPBuffDPCoupon.AddCount(reward.amount);
 			break;
-		case WalletType.WALLET_TYPE_COUPON_PVP_BUFF_SP:
+		case WalletType.PvPBuffSPCoupon:
 			PvPBuffSPCoupon.AddCount(reward.amount);
 			break;
-		case WalletType.WALLET_TYPE_COUPON_PVP_BUFF_AUTO:
+		case WalletType.PvPBuffAutoCoupon:
 			PvPBuffAutoCoupon.AddCount(reward.amount);
 			break;
-		case WalletType.WALLET_TYPE_COUPON_STAGE_BUFF_MUTATION:
+		case WalletType.SubChangeInitCoupon:
 			SubChangeInitCoupon.AddCount(reward.amount);
 			break;
-		case WalletType.WALLET_TYPE_COUPON_STAGE_BUFF_STRENGTH:
+		case WalletType.SubReinforceInitCoupon:
 			SubReinforceInitCoupon.AddCount(reward.amount);
 			break;
-		case WalletType.WALLET_TYPE_COUPON_STAGE_BUFF_AP:
+		case WalletType.StageBuffAPCoupon:
 			StageBuffAPCoupon.AddCount(reward.amount);
 			break;
-		case WalletType.WALLET_TYPE_COUPON_STAGE_BUFF_DP:
+		case WalletType.StageBuffDPCoupon:
 			StageBuffDPCoupon.AddCount(reward.amount);
 			break;
-		case WalletType.WALLET_TYPE_COUPON_STAGE_BUFF_SP:
+		case WalletType.StageBuffSPCoupon:
 			StageBuffSPCoupon.AddCount(reward.amount);
 			break;
-		case WalletType.WALLET_TYPE_COUPON_STAGE_BUFF_AUTO:
+		case WalletType.StageBuffAutoCoupon:
 			StageBuffAutoCoupon.AddCount(reward.amount);
 			break;
 		// A safety coupon reward is accepted, but the local count does not change.
-		case WalletType.WALLET_TYPE_COUPON_STAGE_BUFF_SAFETY:
+		case WalletType.SafetyCoupon:
 			break;
 		}
 	}
@@ -547,19 +545,19 @@ public class UserWallet
 
 		switch(reward.rewardType)
 		{
-		case RewardType.REWARD_TYPE_ITEM:
+		case RewardType.RewardItem:
 			{
 				Item tempItem = null;
 				for(int i = 0;i < reward.item.Count;i++)
 				{
 					tempItem = new Item(reward.item[i]);
 					// Items received as rewards are marked NEW before they enter the owned list.
-					tempItem.status = ItemOpenType.NEW;
+					tempItem.status = ItemOpenType.STANDBY;
 					InventoryManager.instance.AddOwnList(tempItem);
 				}
 			}
 			break;
-		case RewardType.REWARD_TYPE_WALLET:
+		case RewardType.RewardWallet:
 			GetWallet(reward.walletReward);
 			break;
 		// Skill rewards carry their payload in walletReward, the same as plain wallet rewards.
@@ -567,7 +565,7 @@ public class UserWallet
 		case RewardType.REWARD_TYPE_SKILL_ITEM:
 			GetWallet(reward.walletReward);
 			break;
-		case RewardType.REWARD_TYPE_SYNAPSE_ITEM:
+		case RewardType.RewardSynapse:
 			Synapse tempSynapse = null;
 			tempSynapse = new Synapse(reward.synapse);
 			// The count is added only to synapses already in the inventory. If the id is not held,

@@ -406,7 +406,7 @@ public class Utils {
 			return "GUI/Textures/item/Icon_gamemoney_1";
 		case WalletType.ChallengeTicket:
 			return "GUI/Textures/item/Icon_Energy_Challenge_1";    // 회색
-		case WalletType.PvpTicket:
+		case WalletType.DuelTicket:
 			return "GUI/Textures/item/Icon_Energy_Pvp_1";          // 빨강
 		case WalletType.GoldenTicket:
 			return "GUI/Textures/item/Icon_Energy_Golden_1";       // 노랑
@@ -414,7 +414,7 @@ public class Utils {
 			return "GUI/Textures/item/Icon_Energy_Infiltration_1"; // 녹색
 		case WalletType.NonStopTicket:
 			return "GUI/Textures/item/Icon_Energy_Nonstop_1";      // 남색
-		case WalletType.recaptureTicket:
+		case WalletType.RecaptureTicket:
 			return "GUI/Textures/item/Icon_Energy_Recapture_1";    // 파랑
 		case WalletType.SubChangeInitCoupon:
 			return "GUI/Textures/item/Icon_Coupon_Change";          // 튜닝coupon
@@ -478,7 +478,7 @@ public class Utils {
 				return false;
 			}
 			break;
-		case WalletType.PvpTicket:
+		case WalletType.DuelTicket:
 			if(GameGlobal.instance.userWallet.duelTicket.value+myCount >= 999)
 			{
 				return false;
@@ -506,7 +506,7 @@ public class Utils {
 			}
 			break;
 
-		case WalletType.recaptureTicket:
+		case WalletType.RecaptureTicket:
 			if(GameGlobal.instance.userWallet.recaptureTicket.value+myCount >= 999)
 			{
 				return false;
@@ -598,7 +598,7 @@ public class Utils {
 			}
 			break;
 
-		case WalletType.SP:
+		case WalletType.SocialPoint:
 			if(GameGlobal.instance.userWallet.SP+myCount >= 99999)
 			{
 				return false;
@@ -615,7 +615,7 @@ public class Utils {
 		ItemData item = JSonDataManager.instance.GetItemDataWithKey(ItemKey);
 
 		// 겹치는 아이템 체크
-		if(item.type == ItemType.TYPE_MATERIAL_MAX)
+		if(item.type == ItemType.Material)
 		{
 			Item check = InventoryManager.instance.GetOwnItemInfoById(item.itemID);
 			if(check == null)	// 새로운 재료
@@ -726,15 +726,15 @@ public class Utils {
 		bool maxOver = true;
 
 		// 전체 다 체크
-		if(checkType == LimitCheckType.LIMIT_CHECK_LIMIT_MAX)
+		if(checkType == LimitCheckType.AllCheck)
 		{
-			maxOver = MaximumCheck_Gacha(LimitCheckType.LIMIT_CHECK_GOLD) &&
-				MaximumCheck_Gacha(LimitCheckType.LIMIT_CHECK_BUFF) &&
-				MaximumCheck_Gacha(LimitCheckType.LIMIT_CHECK_CASH) &&
-				MaximumCheck_Gacha(LimitCheckType.LIMIT_CHECK_ITEM) &&
-				MaximumCheck_Gacha(LimitCheckType.LIMIT_CHECK_TICKET) &&
-				MaximumCheck_Gacha(LimitCheckType.LIMIT_CHECK_SP) &&
-				MaximumCheck_Gacha(LimitCheckType.LIMIT_CHECK_SYNAPSE) &&
+			maxOver = MaximumCheck_Gacha(LimitCheckType.GoldCheck) &&
+				MaximumCheck_Gacha(LimitCheckType.CouponCheck) &&
+				MaximumCheck_Gacha(LimitCheckType.CashCheck) &&
+				MaximumCheck_Gacha(LimitCheckType.ItemCheck) &&
+				MaximumCheck_Gacha(LimitCheckType.TicketCheck) &&
+				MaximumCheck_Gacha(LimitCheckType.SPCheck) &&
+				MaximumCheck_Gacha(LimitCheckType.SynapseCheck) &&
 				MaximumCheck_Gacha(LimitCheckType.LIMIT_CHECK_TICEKT_COUPON);
 
 		}
@@ -743,11 +743,11 @@ public class Utils {
 			switch (checkType)
 			{
 			// 캐시
-			case LimitCheckType.LIMIT_CHECK_CASH:
+			case LimitCheckType.CashCheck:
 				maxOver = MaximumCheck_Wallet(WalletType.Cash, 0);
 				break;
 			// 쿠폰
-			case LimitCheckType.LIMIT_CHECK_BUFF:
+			case LimitCheckType.CouponCheck:
 				// Calls MaximumCheck_Wallet with 0, so this fails only when a count already sits
 				// at or above its cap.
 				maxOver =	MaximumCheck_Wallet(WalletType.PvPBuffAPCoupon, 0) &&
@@ -767,34 +767,34 @@ public class Utils {
 						MaximumCheck_Wallet(WalletType.SubChangeInitCoupon, 0) ? true : false;
 				break;
 			// 골드
-			case LimitCheckType.LIMIT_CHECK_GOLD:
+			case LimitCheckType.GoldCheck:
 				maxOver = MaximumCheck_Wallet(WalletType.Gold, 0);
 				break;
 			// 인벤토리
-			case LimitCheckType.LIMIT_CHECK_ITEM:
+			case LimitCheckType.ItemCheck:
 				// Passes only while at least one inventory slot is free.
 				maxOver = InventoryManager.instance.GetOwnItemCount() < InventoryManager.instance.InvenSlotCount ? true : false;
 				break;
 			// 튜닝/강화 쿠폰
 			case LimitCheckType.LIMIT_CHECK_TICEKT_COUPON:
-				maxOver = MaximumCheck_Wallet(WalletType.SubReinforceInitTicket, 0) && MaximumCheck_Wallet(WalletType.SubChangeInitTicket, 0) ? true : false;
+				maxOver = MaximumCheck_Wallet(WalletType.SubReinforceInitCoupon, 0) && MaximumCheck_Wallet(WalletType.SubChangeInitCoupon, 0) ? true : false;
 				break;
 			// SP
-			case LimitCheckType.LIMIT_CHECK_SP:
-				maxOver = MaximumCheck_Wallet(WalletType.SP, 0);
+			case LimitCheckType.SPCheck:
+				maxOver = MaximumCheck_Wallet(WalletType.SocialPoint, 0);
 				break;
 			// 실핵
-			case LimitCheckType.LIMIT_CHECK_SYNAPSE:
+			case LimitCheckType.SynapseCheck:
 				maxOver = MaximumCheck_Synapse(-1, 0);
 				break;
 			// 티켓
-			case LimitCheckType.LIMIT_CHECK_TICKET:
+			case LimitCheckType.TicketCheck:
 				maxOver = 	MaximumCheck_Wallet(WalletType.ChallengeTicket, 0) &&
-						MaximumCheck_Wallet(WalletType.PvpTicket, 0) &&
+						MaximumCheck_Wallet(WalletType.DuelTicket, 0) &&
 						MaximumCheck_Wallet(WalletType.GoldenTicket, 0) &&
 						MaximumCheck_Wallet(WalletType.InfiltrateTicket, 0) &&
 						MaximumCheck_Wallet(WalletType.NonStopTicket, 0) &&
-						MaximumCheck_Wallet(WalletType.recaptureTicket, 0) ? true : false;
+						MaximumCheck_Wallet(WalletType.RecaptureTicket, 0) ? true : false;
 				break;
 			}
 		}
@@ -809,10 +809,10 @@ public class Utils {
 		case ItemType.Weapon:
 		case ItemType.WEAPON_MAX:
 			return "GUI/Textures/item/Icon_{0}_Weapon_W0A0_1";
-		case ItemType.Suit:
+		case ItemType.Head:
 		case ItemType.SUIT_MAX:
 			return "GUI/Textures/item/Icon_{0}_Head_W0A0_1";
-		case ItemType.Armor:
+		case ItemType.Suit:
 		case ItemType.Equip_Armor_MAX:
 			return "GUI/Textures/item/Icon_{0}_Suit_W0A0_1";
 		}

@@ -6,7 +6,6 @@ using System.Text;
 using System.Xml.Serialization;
 
 using dystopia;
-using dystopia.utils;
 
 public static class XmlManager
 {

@@ -287,12 +287,12 @@ public class Zone : MonoBehaviour
                 enemyObj = obj.GetComponent<CharacterObject>();
                 RegistEnemyInfo(enemyObj,wave.EnemyTempList[i], wave.waveIndex);
 
-                if (enemyObj.npcData.bossType == BossType.MidBoss)
+                if (enemyObj.npcData.bossType == BossType.MossNPC)
                 {
                     StageManager.instance.OnMossSpawn(wave.EnemyTempList[i].enemyID);
                 }
 
-                if(enemyObj.npcData.bossType == BossType.Boss)
+                if(enemyObj.npcData.bossType == BossType.BossNPC)
                 {
                     StageManager.instance.OnBossSpawn(wave.EnemyTempList[i].enemyID);
                 }

@@ -1,6 +1,5 @@
 using UnityEngine;
 using System.Linq;
-using dystopia.protocol.game;
 
 [RequireComponent(typeof(BoxCollider))]
 public class ZoneEnterCheck : MonoBehaviour 

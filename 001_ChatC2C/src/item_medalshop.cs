@@ -34,13 +34,13 @@ public class Item_medalshop : UIRootEx
 	private void setInfo(ShopData data)
 	{
 		OnOffset(string.Format("{0}/btn_buy/spr_pvp", defaultPath),
-		         data.buy_type == WalletType.kUserDuelMedal, false);
+		         data.buy_type == WalletType.DuelMedal, false);
 
 		OnOffset(string.Format("{0}/btn_buy/spr_nonstop", defaultPath),
-		         data.buy_type == WalletType.kUserQuestMedal, false);
+		         data.buy_type == WalletType.NonstopMedal, false);
 
 		// The price turns red when the matching medal balance is below buy_amount.
-		if(data.buy_type == WalletType.kUserQuestMedal)
+		if(data.buy_type == WalletType.NonstopMedal)
 		{
 			if(data.buy_amount > GameGlobal.instance.userWallet.NonstopMedal)
 			{
@@ -51,7 +51,7 @@ public class Item_medalshop : UIRootEx
 				SetText(string.Format("{0}/btn_buy/txt_money", defaultPath), data.buy_amount.ToString());
 			}
 		}
-		else if(data.buy_type == WalletType.kUserDuelMedal)
+		else if(data.buy_type == WalletType.DuelMedal)
 		{
             if (data.buy_amount > GameGlobal.instance.userWallet.DuelMedal)
 			{
@@ -110,7 +110,7 @@ public class Item_medalshop : UIRootEx
 	private bool costCheck()
 	{
 		// check cost
-		if(m_shopData.buy_type == WalletType.kUserQuestMedal)
+		if(m_shopData.buy_type == WalletType.NonstopMedal)
 		{
 			if(m_shopData.buy_amount > GameGlobal.instance.userWallet.NonstopMedal) {
 				// The message shows the shortfall. Example: a price of 50 with a balance of 30
@@ -119,7 +119,7 @@ public class Item_medalshop : UIRootEx
 				return false;
 			}
 		}
-		else if(m_shopData.buy_type == WalletType.kUserDuelMedal)
+		else if(m_shopData.buy_type == WalletType.DuelMedal)
 		{
             if (m_shopData.buy_amount > GameGlobal.instance.userWallet.DuelMedal)
 			{

@@ -1,6 +1,7 @@
 using Nettention.Proud;
 using System.Collections.Generic;
 using UnityEngine;
+using Vector3 = UnityEngine.Vector3;
 
 namespace BattleC2C
 {

@@ -1,4 +1,5 @@
 using System;
+using Guid = System.Guid;
 using System.Collections.Generic;
 using Nettention.Proud;
 

@@ -18,7 +18,7 @@ namespace EntryS2C
 	 const string RmiName_NotifyChatInfoSuccess = "NotifyChatInfoSuccess";
 	 /// <summary>
 	 /// Not used by the dispatch below. It matches the name of the case that
-	 /// Common.NOTIFY_UnauthedAccess selects.
+	 /// Common.NotifyUnauthedAccess selects.
 	 /// </summary>
 	 const string RmiName_First = "NotifyUnauthedAccess";
 
@@ -80,7 +80,7 @@ namespace EntryS2C
 
 			switch(rmiID)
 			{
-			case Common.NOTIFY_UnauthedAccess:
+			case Common.NotifyUnauthedAccess:
 				{
 					// PostCheckReadMessage runs after all arguments are read and before any
 					// handler or hook. This reply carries no arguments, so it runs directly after
@@ -91,13 +91,13 @@ namespace EntryS2C
 					{
 						// With no arguments, the notify string stays empty.
 						string _strNotifyCallFromStub = string.Empty;
-						NotifyCallFromStub(Common.NOTIFY_UnauthedAccess,RmiName_NotifyUnauthedAccess,_strNotifyCallFromStub);
+						NotifyCallFromStub(Common.NotifyUnauthedAccess,RmiName_NotifyUnauthedAccess,_strNotifyCallFromStub);
 					}
 
 					if(enableStubProfiling)
 					{
 						Nettention.Proud.BeforeRmiSummary before = new Nettention.Proud.BeforeRmiSummary();
-						before.rmiID = Common.NOTIFY_UnauthedAccess;
+						before.rmiID = Common.NotifyUnauthedAccess;
 						before.rmiName = "NotifyUnauthedAccess";
 						before.hostID = remote;
 						before.hostTag = hostTag;
@@ -119,7 +119,7 @@ namespace EntryS2C
 					if(enableStubProfiling)
 					{
 						Nettention.Proud.AfterRmiSummary after = new Nettention.Proud.AfterRmiSummary();
-						after.rmiID = Common.NOTIFY_UnauthedAccess;
+						after.rmiID = Common.NotifyUnauthedAccess;
 						after.rmiName = "NotifyUnauthedAccess";
 						after.hostID = remote;
 						after.hostTag = hostTag;
@@ -133,7 +133,7 @@ namespace EntryS2C
 				
 					// A true result tells the caller the message was consumed by this stub.
 					return true;
-			case Common.RESPONSE_InfiltrateLogonFailed:
+			case Common.NotifyInfiltrateLogonFailed:
 				{
 				// Arguments must be read in the same order the sender wrote them. Here that is a
 				// single ErrorType.
@@ -146,13 +146,13 @@ namespace EntryS2C
 							// The notify string joins each argument's ToString with a trailing
 							// comma. For one argument it reads "value,".
 							_strNotifyCallFromStub += reason.ToString() + ",";
-						NotifyCallFromStub(Common.RESPONSE_InfiltrateLogonFailed,RmiName_NotifyInfiltrateLogonFailed,_strNotifyCallFromStub);
+						NotifyCallFromStub(Common.NotifyInfiltrateLogonFailed,RmiName_NotifyInfiltrateLogonFailed,_strNotifyCallFromStub);
 					}
 
 					if(enableStubProfiling)
 					{
 						Nettention.Proud.BeforeRmiSummary before = new Nettention.Proud.BeforeRmiSummary();
-						before.rmiID = Common.RESPONSE_InfiltrateLogonFailed;
+						before.rmiID = Common.NotifyInfiltrateLogonFailed;
 						before.rmiName = "NotifyInfiltrateLogonFailed";
 						before.hostID = remote;
 						before.hostTag = hostTag;
@@ -170,7 +170,7 @@ namespace EntryS2C
 					if(enableStubProfiling)
 					{
 						Nettention.Proud.AfterRmiSummary after = new Nettention.Proud.AfterRmiSummary();
-						after.rmiID = Common.RESPONSE_InfiltrateLogonFailed;
+						after.rmiID = Common.NotifyInfiltrateLogonFailed;
 						after.rmiName = "NotifyInfiltrateLogonFailed";
 						after.hostID = remote;
 						after.hostTag = hostTag;
@@ -183,7 +183,7 @@ namespace EntryS2C
 
 				
 					return true;
-			case Common.RESPONSE_InfiltrateLogonSuccess:
+			case Common.NotifyInfiltrateLogonSuccess:
 				{
 				// The credential Guid is passed to the handler as read. This stub does not check
 				// it.
@@ -194,13 +194,13 @@ namespace EntryS2C
 					{
 						string _strNotifyCallFromStub = string.Empty;
 							_strNotifyCallFromStub += credential.ToString() + ",";
-						NotifyCallFromStub(Common.RESPONSE_InfiltrateLogonSuccess,RmiName_NotifyInfiltrateLogonSuccess,_strNotifyCallFromStub);
+						NotifyCallFromStub(Common.NotifyInfiltrateLogonSuccess,RmiName_NotifyInfiltrateLogonSuccess,_strNotifyCallFromStub);
 					}
 
 					if(enableStubProfiling)
 					{
 						Nettention.Proud.BeforeRmiSummary before = new Nettention.Proud.BeforeRmiSummary();
-						before.rmiID = Common.RESPONSE_InfiltrateLogonSuccess;
+						before.rmiID = Common.NotifyInfiltrateLogonSuccess;
 						before.rmiName = "NotifyInfiltrateLogonSuccess";
 						before.hostID = remote;
 						before.hostTag = hostTag;
@@ -218,7 +218,7 @@ namespace EntryS2C
 					if(enableStubProfiling)
 					{
 						Nettention.Proud.AfterRmiSummary after = new Nettention.Proud.AfterRmiSummary();
-						after.rmiID = Common.RESPONSE_InfiltrateLogonSuccess;
+						after.rmiID = Common.NotifyInfiltrateLogonSuccess;
 						after.rmiName = "NotifyInfiltrateLogonSuccess";
 						after.hostID = remote;
 						after.hostTag = hostTag;
@@ -231,7 +231,7 @@ namespace EntryS2C
 
 				
 					return true;
-			case Common.RESPONSE_ChatLogonFailed:
+			case Common.NotifyChatLogonFailed:
 				{
 				// This is the same shape as the infiltrate failure case, with an ErrorType as its
 				// only argument.
@@ -242,13 +242,13 @@ namespace EntryS2C
 					{
 						string _strNotifyCallFromStub = string.Empty;
 							_strNotifyCallFromStub += reason.ToString() + ",";
-						NotifyCallFromStub(Common.RESPONSE_ChatLogonFailed,RmiName_NotifyChatLogonFailed,_strNotifyCallFromStub);
+						NotifyCallFromStub(Common.NotifyChatLogonFailed,RmiName_NotifyChatLogonFailed,_strNotifyCallFromStub);
 					}
 
 					if(enableStubProfiling)
 					{
 						Nettention.Proud.BeforeRmiSummary before = new Nettention.Proud.BeforeRmiSummary();
-						before.rmiID = Common.RESPONSE_ChatLogonFailed;
+						before.rmiID = Common.NotifyChatLogonFailed;
 						before.rmiName = "NotifyChatLogonFailed";
 						before.hostID = remote;
 						before.hostTag = hostTag;
@@ -266,7 +266,7 @@ namespace EntryS2C
 					if(enableStubProfiling)
 					{
 						Nettention.Proud.AfterRmiSummary after = new Nettention.Proud.AfterRmiSummary();
-						after.rmiID = Common.RESPONSE_ChatLogonFailed;
+						after.rmiID = Common.NotifyChatLogonFailed;
 						after.rmiName = "NotifyChatLogonFailed";
 						after.hostID = remote;
 						after.hostTag = hostTag;
@@ -279,7 +279,7 @@ namespace EntryS2C
 
 				
 					return true;
-			case Common.RESPONSE_ChatLogonSuccess:
+			case Common.NotifyChatLogonSuccess:
 				{
 				System.Guid credential;Nettention.Proud.Marshaler.Read(message,out credential);
 					base.core.PostCheckReadMessage(message, RmiName_NotifyChatLogonSuccess);
@@ -288,13 +288,13 @@ namespace EntryS2C
 					{
 						string _strNotifyCallFromStub = string.Empty;
 							_strNotifyCallFromStub += credential.ToString() + ",";
-						NotifyCallFromStub(Common.RESPONSE_ChatLogonSuccess,RmiName_NotifyChatLogonSuccess,_strNotifyCallFromStub);
+						NotifyCallFromStub(Common.NotifyChatLogonSuccess,RmiName_NotifyChatLogonSuccess,_strNotifyCallFromStub);
 					}
 
 					if(enableStubProfiling)
 					{
 						Nettention.Proud.BeforeRmiSummary before = new Nettention.Proud.BeforeRmiSummary();
-						before.rmiID = Common.RESPONSE_ChatLogonSuccess;
+						before.rmiID = Common.NotifyChatLogonSuccess;
 						before.rmiName = "NotifyChatLogonSuccess";
 						before.hostID = remote;
 						before.hostTag = hostTag;
@@ -312,7 +312,7 @@ namespace EntryS2C
 					if(enableStubProfiling)
 					{
 						Nettention.Proud.AfterRmiSummary after = new Nettention.Proud.AfterRmiSummary();
-						after.rmiID = Common.RESPONSE_ChatLogonSuccess;
+						after.rmiID = Common.NotifyChatLogonSuccess;
 						after.rmiName = "NotifyChatLogonSuccess";
 						after.hostID = remote;
 						after.hostTag = hostTag;
@@ -325,7 +325,7 @@ namespace EntryS2C
 
 				
 					return true;
-			case Common.RESPONSE_LobbyInfoFailed:
+			case Common.NotifyLobbyInfoFailed:
 				{
 				// Unlike the logon failures, the reason here is a string, not an ErrorType.
 				string reason;Nettention.Proud.Marshaler.Read(message,out reason);
@@ -337,13 +337,13 @@ namespace EntryS2C
 							// ToString is called on the read string. A null reason would throw
 							// here, but only when enableNotifyCallFromStub is on.
 							_strNotifyCallFromStub += reason.ToString() + ",";
-						NotifyCallFromStub(Common.RESPONSE_LobbyInfoFailed,RmiName_NotifyLobbyInfoFailed,_strNotifyCallFromStub);
+						NotifyCallFromStub(Common.NotifyLobbyInfoFailed,RmiName_NotifyLobbyInfoFailed,_strNotifyCallFromStub);
 					}
 
 					if(enableStubProfiling)
 					{
 						Nettention.Proud.BeforeRmiSummary before = new Nettention.Proud.BeforeRmiSummary();
-						before.rmiID = Common.RESPONSE_LobbyInfoFailed;
+						before.rmiID = Common.NotifyLobbyInfoFailed;
 						before.rmiName = "NotifyLobbyInfoFailed";
 						before.hostID = remote;
 						before.hostTag = hostTag;
@@ -361,7 +361,7 @@ namespace EntryS2C
 					if(enableStubProfiling)
 					{
 						Nettention.Proud.AfterRmiSummary after = new Nettention.Proud.AfterRmiSummary();
-						after.rmiID = Common.RESPONSE_LobbyInfoFailed;
+						after.rmiID = Common.NotifyLobbyInfoFailed;
 						after.rmiName = "NotifyLobbyInfoFailed";
 						after.hostID = remote;
 						after.hostTag = hostTag;
@@ -374,7 +374,7 @@ namespace EntryS2C
 
 				
 					return true;
-			case Common.RESPONSE_LobbyInfoSuccess:
+			case Common.NotifyLobbyInfoSuccess:
 				{
 				// The order is fixed by the wire: lobby name, then address, then gamer count.
 				// Swapping these reads desynchronises every later field.
@@ -392,13 +392,13 @@ namespace EntryS2C
 							_strNotifyCallFromStub += lobbyName.ToString() + ",";
 							_strNotifyCallFromStub += serverAddr.ToString() + ",";
 							_strNotifyCallFromStub += gamerCount.ToString() + ",";
-						NotifyCallFromStub(Common.RESPONSE_LobbyInfoSuccess,RmiName_NotifyLobbyInfoSuccess,_strNotifyCallFromStub);
+						NotifyCallFromStub(Common.NotifyLobbyInfoSuccess,RmiName_NotifyLobbyInfoSuccess,_strNotifyCallFromStub);
 					}
 
 					if(enableStubProfiling)
 					{
 						Nettention.Proud.BeforeRmiSummary before = new Nettention.Proud.BeforeRmiSummary();
-						before.rmiID = Common.RESPONSE_LobbyInfoSuccess;
+						before.rmiID = Common.NotifyLobbyInfoSuccess;
 						before.rmiName = "NotifyLobbyInfoSuccess";
 						before.hostID = remote;
 						before.hostTag = hostTag;
@@ -416,7 +416,7 @@ namespace EntryS2C
 					if(enableStubProfiling)
 					{
 						Nettention.Proud.AfterRmiSummary after = new Nettention.Proud.AfterRmiSummary();
-						after.rmiID = Common.RESPONSE_LobbyInfoSuccess;
+						after.rmiID = Common.NotifyLobbyInfoSuccess;
 						after.rmiName = "NotifyLobbyInfoSuccess";
 						after.hostID = remote;
 						after.hostTag = hostTag;
@@ -429,7 +429,7 @@ namespace EntryS2C
 
 				
 					return true;
-			case Common.RESPONSE_ChatInfoFailed:
+			case Common.NotifyChatInfoFailed:
 				{
 				string reason;Nettention.Proud.Marshaler.Read(message,out reason);
 					base.core.PostCheckReadMessage(message, RmiName_NotifyChatInfoFailed);
@@ -438,13 +438,13 @@ namespace EntryS2C
 					{
 						string _strNotifyCallFromStub = string.Empty;
 							_strNotifyCallFromStub += reason.ToString() + ",";
-						NotifyCallFromStub(Common.RESPONSE_ChatInfoFailed,RmiName_NotifyChatInfoFailed,_strNotifyCallFromStub);
+						NotifyCallFromStub(Common.NotifyChatInfoFailed,RmiName_NotifyChatInfoFailed,_strNotifyCallFromStub);
 					}
 
 					if(enableStubProfiling)
 					{
 						Nettention.Proud.BeforeRmiSummary before = new Nettention.Proud.BeforeRmiSummary();
-						before.rmiID = Common.RESPONSE_ChatInfoFailed;
+						before.rmiID = Common.NotifyChatInfoFailed;
 						before.rmiName = "NotifyChatInfoFailed";
 						before.hostID = remote;
 						before.hostTag = hostTag;
@@ -462,7 +462,7 @@ namespace EntryS2C
 					if(enableStubProfiling)
 					{
 						Nettention.Proud.AfterRmiSummary after = new Nettention.Proud.AfterRmiSummary();
-						after.rmiID = Common.RESPONSE_ChatInfoFailed;
+						after.rmiID = Common.NotifyChatInfoFailed;
 						after.rmiName = "NotifyChatInfoFailed";
 						after.hostID = remote;
 						after.hostTag = hostTag;
@@ -475,7 +475,7 @@ namespace EntryS2C
 
 				
 					return true;
-			case Common.RESPONSE_ChatInfoSuccess:
+			case Common.NotifyChatInfoSuccess:
 				{
 				// The order is the chat name, then the address, read before the post-read check.
 				string chatName;Nettention.Proud.Marshaler.Read(message,out chatName);
@@ -487,13 +487,13 @@ namespace EntryS2C
 						string _strNotifyCallFromStub = string.Empty;
 							_strNotifyCallFromStub += chatName.ToString() + ",";
 							_strNotifyCallFromStub += serverAddr.ToString() + ",";
-						NotifyCallFromStub(Common.RESPONSE_ChatInfoSuccess,RmiName_NotifyChatInfoSuccess,_strNotifyCallFromStub);
+						NotifyCallFromStub(Common.NotifyChatInfoSuccess,RmiName_NotifyChatInfoSuccess,_strNotifyCallFromStub);
 					}
 
 					if(enableStubProfiling)
 					{
 						Nettention.Proud.BeforeRmiSummary before = new Nettention.Proud.BeforeRmiSummary();
-						before.rmiID = Common.RESPONSE_ChatInfoSuccess;
+						before.rmiID = Common.NotifyChatInfoSuccess;
 						before.rmiName = "NotifyChatInfoSuccess";
 						before.hostID = remote;
 						before.hostTag = hostTag;
@@ -511,7 +511,7 @@ namespace EntryS2C
 					if(enableStubProfiling)
 					{
 						Nettention.Proud.AfterRmiSummary after = new Nettention.Proud.AfterRmiSummary();
-						after.rmiID = Common.RESPONSE_ChatInfoSuccess;
+						after.rmiID = Common.NotifyChatInfoSuccess;
 						after.rmiName = "NotifyChatInfoSuccess";
 						after.hostID = remote;
 						after.hostTag = hostTag;

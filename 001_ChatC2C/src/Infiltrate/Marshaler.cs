@@ -433,7 +433,7 @@ namespace Infiltrate
 			msg.Read(out synapse.synapseCount);
 			int temp = 0;
 			msg.Read(out temp);
-			synapse.ActiveSlotPosition = (SynapseSlot)temp;
+			synapse.ActiveSlotPosition = (dystopia.protocol.constant.SynapseSlot)temp;
 		}
 
 		public static void Write(Message msg, Synapse synapse)

@@ -3,6 +3,7 @@
 
 
 using System;
+using Guid = System.Guid;
 
 using Nettention.Proud;
 using Agent = Nettention.Proud;

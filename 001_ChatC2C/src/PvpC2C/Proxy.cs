@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using Nettention.Proud;
 using UnityEngine;
+using Vector3 = UnityEngine.Vector3;
 
 namespace PvpC2C
 {

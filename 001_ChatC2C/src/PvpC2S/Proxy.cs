@@ -1,6 +1,5 @@
 using Nettention.Proud;
 using System;
-using Nettention.Util;
 
 #pragma warning disable 1591
 

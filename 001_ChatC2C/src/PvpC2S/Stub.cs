@@ -67,7 +67,7 @@ namespace PvpC2S
 				switch(rmiID)
 				{
 
-				case Common.RmiID_REQUEST_PvpLogon:{
+				case Common.REQUEST_PvpLogon:{
 
 
 					// Each call gets a fresh context carrying the sender, relay flag, host tag and
@@ -105,13 +105,13 @@ namespace PvpC2S
 						// would throw, and only while call notification is enabled.
 						str+=sessionID.ToString()+",";
 
-						NotifyCallFromStub(Common.RmiID_REQUEST_PvpLogon, RmiName_REQUEST_PvpLogon, str);
+						NotifyCallFromStub(Common.REQUEST_PvpLogon, RmiName_REQUEST_PvpLogon, str);
 					}
 
 					if(enableStubProfiling)
 					{
 						BeforeRmiSummary s=new BeforeRmiSummary();
-						s.rmiID=Common.RmiID_REQUEST_PvpLogon;
+						s.rmiID=Common.REQUEST_PvpLogon;
 						s.rmiName=RmiName_REQUEST_PvpLogon;
 						s.hostID=remote;
 						s.hostTag = hostTag;
@@ -133,7 +133,7 @@ namespace PvpC2S
 					if(enableStubProfiling)
 					{
 						AfterRmiSummary s=new AfterRmiSummary();
-						s.rmiID=Common.RmiID_REQUEST_PvpLogon;
+						s.rmiID=Common.REQUEST_PvpLogon;
 						s.rmiName=RmiName_REQUEST_PvpLogon;
 						s.hostID=remote;
 						s.hostTag=hostTag;
@@ -142,7 +142,7 @@ namespace PvpC2S
 					}
 				} break; // end case REQUEST_PvpLogon
 
-				case Common.RmiID_REQUEST_JoinRoom:{
+				case Common.REQUEST_JoinRoom:{
 
 
 					RmiContext rmiContext = new RmiContext();
@@ -163,13 +163,13 @@ namespace PvpC2S
 
 						str+=roomGuid.ToString()+",";
 
-						NotifyCallFromStub(Common.RmiID_REQUEST_JoinRoom, RmiName_REQUEST_JoinRoom, str);
+						NotifyCallFromStub(Common.REQUEST_JoinRoom, RmiName_REQUEST_JoinRoom, str);
 					}
 
 					if(enableStubProfiling)
 					{
 						BeforeRmiSummary s=new BeforeRmiSummary();
-						s.rmiID=Common.RmiID_REQUEST_JoinRoom;
+						s.rmiID=Common.REQUEST_JoinRoom;
 						s.rmiName=RmiName_REQUEST_JoinRoom;
 						s.hostID=remote;
 						s.hostTag = hostTag;
@@ -186,7 +186,7 @@ namespace PvpC2S
 					if(enableStubProfiling)
 					{
 						AfterRmiSummary s=new AfterRmiSummary();
-						s.rmiID=Common.RmiID_REQUEST_JoinRoom;
+						s.rmiID=Common.REQUEST_JoinRoom;
 						s.rmiName=RmiName_REQUEST_JoinRoom;
 						s.hostID=remote;
 						s.hostTag=hostTag;
@@ -195,7 +195,7 @@ namespace PvpC2S
 					}
 				} break; // end case REQUEST_JoinRoom
 
-				case Common.RmiID_REQUEST_RevengeMatchWait:{
+				case Common.REQUEST_RevengeMatchWait:{
 
 
 					RmiContext rmiContext = new RmiContext();
@@ -212,13 +212,13 @@ namespace PvpC2S
 						// With no parameters the logged string stays empty.
 						String str=String.Empty;
 
-						NotifyCallFromStub(Common.RmiID_REQUEST_RevengeMatchWait, RmiName_REQUEST_RevengeMatchWait, str);
+						NotifyCallFromStub(Common.REQUEST_RevengeMatchWait, RmiName_REQUEST_RevengeMatchWait, str);
 					}
 
 					if(enableStubProfiling)
 					{
 						BeforeRmiSummary s=new BeforeRmiSummary();
-						s.rmiID=Common.RmiID_REQUEST_RevengeMatchWait;
+						s.rmiID=Common.REQUEST_RevengeMatchWait;
 						s.rmiName=RmiName_REQUEST_RevengeMatchWait;
 						s.hostID=remote;
 						s.hostTag = hostTag;
@@ -235,7 +235,7 @@ namespace PvpC2S
 					if(enableStubProfiling)
 					{
 						AfterRmiSummary s=new AfterRmiSummary();
-						s.rmiID=Common.RmiID_REQUEST_RevengeMatchWait;
+						s.rmiID=Common.REQUEST_RevengeMatchWait;
 						s.rmiName=RmiName_REQUEST_RevengeMatchWait;
 						s.hostID=remote;
 						s.hostTag=hostTag;
@@ -244,7 +244,7 @@ namespace PvpC2S
 					}
 				} break; // end case REQUEST_RevengeMatchWait
 
-				case Common.RmiID_REQUEST_RevengeMatchWaitComplete:{
+				case Common.REQUEST_RevengeMatchWaitComplete:{
 
 
 					RmiContext rmiContext = new RmiContext();
@@ -260,13 +260,13 @@ namespace PvpC2S
 					{
 						String str=String.Empty;
 
-						NotifyCallFromStub(Common.RmiID_REQUEST_RevengeMatchWaitComplete, RmiName_REQUEST_RevengeMatchWaitComplete, str);
+						NotifyCallFromStub(Common.REQUEST_RevengeMatchWaitComplete, RmiName_REQUEST_RevengeMatchWaitComplete, str);
 					}
 
 					if(enableStubProfiling)
 					{
 						BeforeRmiSummary s=new BeforeRmiSummary();
-						s.rmiID=Common.RmiID_REQUEST_RevengeMatchWaitComplete;
+						s.rmiID=Common.REQUEST_RevengeMatchWaitComplete;
 						s.rmiName=RmiName_REQUEST_RevengeMatchWaitComplete;
 						s.hostID=remote;
 						s.hostTag = hostTag;
@@ -283,7 +283,7 @@ namespace PvpC2S
 					if(enableStubProfiling)
 					{
 						AfterRmiSummary s=new AfterRmiSummary();
-						s.rmiID=Common.RmiID_REQUEST_RevengeMatchWaitComplete;
+						s.rmiID=Common.REQUEST_RevengeMatchWaitComplete;
 						s.rmiName=RmiName_REQUEST_RevengeMatchWaitComplete;
 						s.hostID=remote;
 						s.hostTag=hostTag;
@@ -292,7 +292,7 @@ namespace PvpC2S
 					}
 				} break; // end case REQUEST_RevengeMatchWaitComplete
 
-				case Common.RmiID_NOTIFY_CharacterInfo:{
+				case Common.NOTIFY_CharacterInfo:{
 
 
 					RmiContext rmiContext = new RmiContext();
@@ -317,13 +317,13 @@ namespace PvpC2S
 						str+=characterSlot.ToString()+",";
 						str+=characterHp.ToString()+",";
 
-						NotifyCallFromStub(Common.RmiID_NOTIFY_CharacterInfo, RmiName_NOTIFY_CharacterInfo, str);
+						NotifyCallFromStub(Common.NOTIFY_CharacterInfo, RmiName_NOTIFY_CharacterInfo, str);
 					}
 
 					if(enableStubProfiling)
 					{
 						BeforeRmiSummary s=new BeforeRmiSummary();
-						s.rmiID=Common.RmiID_NOTIFY_CharacterInfo;
+						s.rmiID=Common.NOTIFY_CharacterInfo;
 						s.rmiName=RmiName_NOTIFY_CharacterInfo;
 						s.hostID=remote;
 						s.hostTag = hostTag;
@@ -340,7 +340,7 @@ namespace PvpC2S
 					if(enableStubProfiling)
 					{
 						AfterRmiSummary s=new AfterRmiSummary();
-						s.rmiID=Common.RmiID_NOTIFY_CharacterInfo;
+						s.rmiID=Common.NOTIFY_CharacterInfo;
 						s.rmiName=RmiName_NOTIFY_CharacterInfo;
 						s.hostID=remote;
 						s.hostTag=hostTag;
@@ -349,7 +349,7 @@ namespace PvpC2S
 					}
 				} break; // end case NOTIFY_CharacterInfo
 
-				case Common.RmiID_NOTIFY_PlayerAttack:{
+				case Common.NOTIFY_PlayerAttack:{
 
 
 					RmiContext rmiContext = new RmiContext();
@@ -374,13 +374,13 @@ namespace PvpC2S
 						// The logged text is whatever the parameter type's ToString returns.
 						str+=playerAttackParameter.ToString()+",";
 
-						NotifyCallFromStub(Common.RmiID_NOTIFY_PlayerAttack, RmiName_NOTIFY_PlayerAttack, str);
+						NotifyCallFromStub(Common.NOTIFY_PlayerAttack, RmiName_NOTIFY_PlayerAttack, str);
 					}
 
 					if(enableStubProfiling)
 					{
 						BeforeRmiSummary s=new BeforeRmiSummary();
-						s.rmiID=Common.RmiID_NOTIFY_PlayerAttack;
+						s.rmiID=Common.NOTIFY_PlayerAttack;
 						s.rmiName=RmiName_NOTIFY_PlayerAttack;
 						s.hostID=remote;
 						s.hostTag = hostTag;
@@ -397,7 +397,7 @@ namespace PvpC2S
 					if(enableStubProfiling)
 					{
 						AfterRmiSummary s=new AfterRmiSummary();
-						s.rmiID=Common.RmiID_NOTIFY_PlayerAttack;
+						s.rmiID=Common.NOTIFY_PlayerAttack;
 						s.rmiName=RmiName_NOTIFY_PlayerAttack;
 						s.hostID=remote;
 						s.hostTag=hostTag;
@@ -406,7 +406,7 @@ namespace PvpC2S
 					}
 				} break; // end case NOTIFY_PlayerAttack
 
-				case Common.RmiID_NOTIFY_HitUser:{
+				case Common.NOTIFY_HitUser:{
 
 
 					RmiContext rmiContext = new RmiContext();
@@ -429,13 +429,13 @@ namespace PvpC2S
 
 						str+=hitParameter.ToString()+",";
 
-						NotifyCallFromStub(Common.RmiID_NOTIFY_HitUser, RmiName_NOTIFY_HitUser, str);
+						NotifyCallFromStub(Common.NOTIFY_HitUser, RmiName_NOTIFY_HitUser, str);
 					}
 
 					if(enableStubProfiling)
 					{
 						BeforeRmiSummary s=new BeforeRmiSummary();
-						s.rmiID=Common.RmiID_NOTIFY_HitUser;
+						s.rmiID=Common.NOTIFY_HitUser;
 						s.rmiName=RmiName_NOTIFY_HitUser;
 						s.hostID=remote;
 						s.hostTag = hostTag;
@@ -452,7 +452,7 @@ namespace PvpC2S
 					if(enableStubProfiling)
 					{
 						AfterRmiSummary s=new AfterRmiSummary();
-						s.rmiID=Common.RmiID_NOTIFY_HitUser;
+						s.rmiID=Common.NOTIFY_HitUser;
 						s.rmiName=RmiName_NOTIFY_HitUser;
 						s.hostID=remote;
 						s.hostTag=hostTag;
@@ -461,7 +461,7 @@ namespace PvpC2S
 					}
 				} break; // end case NOTIFY_HitUser
 
-				case Common.RmiID_REQUEST_PingTest:{
+				case Common.REQUEST_PingTest:{
 
 
 					RmiContext rmiContext = new RmiContext();
@@ -484,13 +484,13 @@ namespace PvpC2S
 
 						str+=actionTime.ToString()+",";
 
-						NotifyCallFromStub(Common.RmiID_REQUEST_PingTest, RmiName_REQUEST_PingTest, str);
+						NotifyCallFromStub(Common.REQUEST_PingTest, RmiName_REQUEST_PingTest, str);
 					}
 
 					if(enableStubProfiling)
 					{
 						BeforeRmiSummary s=new BeforeRmiSummary();
-						s.rmiID=Common.RmiID_REQUEST_PingTest;
+						s.rmiID=Common.REQUEST_PingTest;
 						s.rmiName=RmiName_REQUEST_PingTest;
 						s.hostID=remote;
 						s.hostTag = hostTag;
@@ -507,7 +507,7 @@ namespace PvpC2S
 					if(enableStubProfiling)
 					{
 						AfterRmiSummary s=new AfterRmiSummary();
-						s.rmiID=Common.RmiID_REQUEST_PingTest;
+						s.rmiID=Common.REQUEST_PingTest;
 						s.rmiName=RmiName_REQUEST_PingTest;
 						s.hostID=remote;
 						s.hostTag=hostTag;

@@ -1,5 +1,4 @@
 using Nettention.Proud;
-using Nettention.Util;
 
 #pragma warning disable 1591
 

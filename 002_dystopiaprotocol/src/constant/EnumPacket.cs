@@ -62,7 +62,10 @@ namespace dystopia.protocol.constant {
         [global::ProtoBuf.ProtoEnum(Name=@"Normal", Value=0)]
         Normal = 0,
         [global::ProtoBuf.ProtoEnum(Name=@"Training", Value=1)]
-        Training = 1
+        Training = 1,
+        // Names the client's scripts use that the contract doesn't carry: the serializer (003,
+        // precompiled) doesn't know them, so they never go on the wire.
+        UnAuthenticated = 2
     }
 
     [global::ProtoBuf.ProtoContract(Name=@"EnterType")]
@@ -142,7 +145,13 @@ namespace dystopia.protocol.constant {
         [global::ProtoBuf.ProtoEnum(Name=@"C", Value=13)]
         C = 13,
         [global::ProtoBuf.ProtoEnum(Name=@"D", Value=14)]
-        D = 14
+        D = 14,
+        // Names the client's scripts use that the contract doesn't carry: the serializer (003,
+        // precompiled) doesn't know them, so they never go on the wire. ITEM_GRADE_UNKNOWN is a
+        // value no grade has; Max lies above every grade (a lower number is a better grade), so a
+        // search for the best grade can start from it.
+        ITEM_GRADE_UNKNOWN = -1,
+        Max = 15
     }
 
     /// <summary>
@@ -187,7 +196,29 @@ namespace dystopia.protocol.constant {
         [global::ProtoBuf.ProtoEnum(Name=@"SamCostume", Value=103)]
         SamCostume = 103,
         [global::ProtoBuf.ProtoEnum(Name=@"HeadCostume", Value=104)]
-        HeadCostume = 104
+        HeadCostume = 104,
+        // Names the client's scripts use that the contract doesn't carry: the serializer (003,
+        // precompiled) doesn't know them, so they never go on the wire. They are numbered from 200,
+        // past the contract's ranges.
+        ATK_PER = 200,
+        DIE_ATK = 201,
+        HP_PER = 202,
+        COUNTER_ATK = 203,
+        DEF_PER = 204,
+        REGEN = 205,
+        ALLSTAT_PER = 206,
+        AUTOSP = 207,
+        ALLSKILLSPR = 208,
+        ALLSKILLSPRCT = 209,
+        GS = 210,
+        GHP = 211,
+        CASH_ITEM = 212,
+        IT_POTION = 213,
+        MOUNT = 214,
+        MOUNT_COSTUME = 215,
+        WEAPON_MAX = 216,
+        SUIT_MAX = 217,
+        Equip_Armor_MAX = 218
     }
 
     /// <summary>
@@ -216,7 +247,11 @@ namespace dystopia.protocol.constant {
         [global::ProtoBuf.ProtoEnum(Name=@"MedalCheck", Value=21)]
         MedalCheck = 21,
         [global::ProtoBuf.ProtoEnum(Name=@"CouponCheck", Value=22)]
-        CouponCheck = 22
+        CouponCheck = 22,
+        // Names the client's scripts use that the contract doesn't carry: the serializer (003,
+        // precompiled) doesn't know them, so they never go on the wire. Numbered past the
+        // contract's groups.
+        LIMIT_CHECK_TICEKT_COUPON = 30
     }
 
     /// <summary>
@@ -313,7 +348,14 @@ namespace dystopia.protocol.constant {
         [global::ProtoBuf.ProtoEnum(Name=@"ReinforceSynapse", Value=12)]
         ReinforceSynapse = 12,
         [global::ProtoBuf.ProtoEnum(Name=@"InfiltrateClear", Value=13)]
-        InfiltrateClear = 13
+        InfiltrateClear = 13,
+        // Names the client's scripts use that the contract doesn't carry: the serializer (003,
+        // precompiled) doesn't know them, so they never go on the wire.
+        QUEST_NAME_AREA_COMPLETE = 14,
+        QUEST_NAME_ENHANCE_EQUIPMENT_COUNT = 15,
+        QUEST_NAME_SELL_EQUIPMENT = 16,
+        QUEST_NAME_USE_CONTINUTE = 17,
+        QUEST_NAME_USE_SWEEP = 18
     }
 
     /// <summary>
@@ -347,7 +389,12 @@ namespace dystopia.protocol.constant {
         [global::ProtoBuf.ProtoEnum(Name=@"MonthlyQuest", Value=5)]
         MonthlyQuest = 5,
         [global::ProtoBuf.ProtoEnum(Name=@"AchievementAccrueQuest", Value=6)]
-        AchievementAccrueQuest = 6
+        AchievementAccrueQuest = 6,
+        // Names the client's scripts use that the contract doesn't carry: the serializer (003,
+        // precompiled) doesn't know them, so they never go on the wire.
+        always = 7,
+        inviteFriend = 8,
+        reserve = 9
     }
 
     /// <summary>

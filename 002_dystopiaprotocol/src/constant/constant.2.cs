@@ -62,6 +62,20 @@ namespace dystopia.protocol.constant
 		RewardSynapse = 5,
 		[ProtoEnum(Name = @"RewardRefill", Value = 6)]
 		RewardRefill = 6,
+		// Names the client's scripts use that the contract doesn't carry: the serializer (003,
+		// precompiled) doesn't know them, so they never go on the wire.
+		DragmaSoul = 7,
+		GAMESTAGE = 8,
+		REWARD_TYPE_SKILL = 9,
+		REWARD_TYPE_SKILL_ITEM = 10,
+		REWARD_TYPE_REPORT = 11,
+		RT_WALLET_STATISTICS = 12,
+		RT_WALLET_STATISTICS_SYNAPSE = 13,
+		RT_STATISTICS_RANK = 14,
+		RWT_EXP = 15,
+		RewardHonor = 16,
+		RewardHeart = 17,
+		RewardCard = 18,
 	}
 	
 	/// <summary>
@@ -109,6 +123,21 @@ namespace dystopia.protocol.constant
 		SynapseShop = 7,
 		[ProtoEnum(Name = @"HotShop", Value = 8)]
 		HotShop = 8,
+		// Names the client's scripts use that the contract doesn't carry: the serializer (003,
+		// precompiled) doesn't know them, so they never go on the wire. MAX is the last value, one
+		// that no shop has.
+		METACARD = 9,
+		CARGOTOKEN = 10,
+		CARTELWALLET = 11,
+		RESET = 12,
+		MATERIAL = 13,
+		ITEM = 14,
+		SPECIAL = 15,
+		support = 16,
+		item = 17,
+		lump = 18,
+		trade = 19,
+		MAX = 20,
 	}
 	
 	/// <summary>
@@ -211,6 +240,18 @@ namespace dystopia.protocol.constant
 		KnockDownAdd = 33,
 		[ProtoEnum(Name = @"KnockUpAdd", Value = 34)]
 		KnockUpAdd = 34,
+		// Names the client's scripts use that the contract doesn't carry: the serializer (003,
+		// precompiled) doesn't know them, so they never go on the wire.
+		ALLSTAT_PER = 35,
+		ATK_PER = 36,
+		HP_PER = 37,
+		DEF_PER = 38,
+		AUTOSP = 39,
+		AUTOSP_PER = 40,
+		GS = 41,
+		GHP = 42,
+		SKILL_RATE = 43,
+		SKILL_RATE_PER = 44,
 	}
 	
 	/// <summary>
@@ -257,6 +298,10 @@ namespace dystopia.protocol.constant
 		SynapseSlot_3 = 3,
 		[ProtoEnum(Name = @"SynapseSlot_4", Value = 4)]
 		SynapseSlot_4 = 4,
+		// Names the client's scripts use that the contract doesn't carry: the serializer (003,
+		// precompiled) doesn't know them, so they never go on the wire.
+		Attack = 5,
+		Defense = 6,
 	}
 	
 	/// <summary>
@@ -362,5 +407,10 @@ namespace dystopia.protocol.constant
 		/// </summary>
 		[ProtoEnum(Name = @"DefaultWalletType", Value = -1)]
 		DefaultWalletType = -1,
+		// Names the client's scripts use that the contract doesn't carry: the serializer (003,
+		// precompiled) doesn't know them, so they never go on the wire. They take a band of their
+		// own, from 400.
+		EnchantCoupon = 400,
+		ImmediateSP = 401,
 	}
 }

@@ -1,0 +1,7 @@
+/// <summary>
+/// An AI's state.
+/// </summary>
+public enum AIState
+{
+    Idle,
+}

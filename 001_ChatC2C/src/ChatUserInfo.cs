@@ -1,0 +1,6 @@
+/// <summary>
+/// A chat user that ChatNetworkMgr keeps by name.
+/// </summary>
+public class ChatUserInfo
+{
+}

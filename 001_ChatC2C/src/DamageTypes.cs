@@ -1,0 +1,7 @@
+/// <summary>
+/// A damage's kind.
+/// </summary>
+public enum DamageTypes
+{
+    None,
+}

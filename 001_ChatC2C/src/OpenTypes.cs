@@ -1,0 +1,9 @@
+/// <summary>
+/// How a zone door opens.
+/// </summary>
+public enum OpenTypes
+{
+    DoubleSideOpen,
+    UpDownOpen,
+    LaserOpen,
+}

@@ -1,0 +1,9 @@
+/// <summary>
+/// Which way a panel is resized.
+/// </summary>
+public enum PanelSizeDirection
+{
+    Width,
+    horizontal,
+    vertical,
+}

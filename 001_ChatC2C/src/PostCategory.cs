@@ -1,0 +1,10 @@
+/// <summary>
+/// The tabs of the postbox.
+/// </summary>
+public enum PostCategory
+{
+    Normalmail,
+    Ticketmail,
+    Couponmail,
+    Gachamail,
+}

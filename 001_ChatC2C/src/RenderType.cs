@@ -1,0 +1,7 @@
+/// <summary>
+/// Where the box effect popup draws.
+/// </summary>
+public enum RenderType
+{
+    TOP,
+}
