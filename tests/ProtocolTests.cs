@@ -57,12 +57,12 @@ public class ProtocolTests
         {
             result = PACKETRESULT.QUEST_STATUS_IS_NOT_STANBY,
             quest_reward = new dystopia.protocol.reward.Reward { rewardType = RewardType.RewardSynapse },
-            next_quest = new dystopia.protocol.quest.Quest { quest_id = 12, quest_type = QuestType.WeeklyQuest, status = QuestStatus.QuestCompleted },
+            next_quest = new dystopia.protocol.quest.Quest { quest_id = 12, quest_type = QuestType.WeeklyQuest, status = dystopia.protocol.constant.QuestStatus.QuestCompleted },
         });
         Assert.Equal(PACKETRESULT.QUEST_STATUS_IS_NOT_STANBY, got.result);
         Assert.Equal(RewardType.RewardSynapse, got.quest_reward.rewardType);
         Assert.Equal(QuestType.WeeklyQuest, got.next_quest.quest_type);
-        Assert.Equal(QuestStatus.QuestCompleted, got.next_quest.status);
+        Assert.Equal(dystopia.protocol.constant.QuestStatus.QuestCompleted, got.next_quest.status);
     }
 
     [Fact]

@@ -91,9 +91,9 @@ namespace JsonFx.Json
         }
 
         /// <summary>
-        /// Gives the array the element type all its items share: int[] when all are int, long[]
-        /// when all are int or long, double[] when all are numbers and one is a double, string[],
-        /// bool[]. An array whose items are all arrays is int[][] when every one of them is int[]
+        /// Gives the array the element type all its items share: int[], long[], double[], string[],
+        /// bool[]. A row that mixes kinds of number stays object[] with each item as it was read,
+        /// since the callers cast such rows cell by cell. An array whose items are all arrays is int[][] when every one of them is int[]
         /// (an empty one counts as int[]), otherwise object[][] with each item as object[]. A null
         /// item is allowed in string[] and in an array of arrays; any other mix, an empty array and
         /// an array of nulls give object[].
@@ -106,8 +106,8 @@ namespace JsonFx.Json
             }
 
             bool allInt = true;
-            bool allIntegral = true;
-            bool allNumber = true;
+            bool allLong = true;
+            bool allDouble = true;
             bool allString = true;
             bool allBool = true;
             bool allArray = true;
@@ -115,8 +115,8 @@ namespace JsonFx.Json
             foreach (object item in items)
             {
                 allInt &= item is int;
-                allIntegral &= item is int || item is long;
-                allNumber &= item is int || item is long || item is double;
+                allLong &= item is long;
+                allDouble &= item is double;
                 allString &= item == null || item is string;
                 allBool &= item is bool;
                 allArray &= item == null || item is Array;
@@ -127,13 +127,13 @@ namespace JsonFx.Json
             {
                 return items.ConvertAll(item => (int)item).ToArray();
             }
-            if (allIntegral)
+            if (allLong)
             {
-                return items.ConvertAll(item => Convert.ToInt64(item)).ToArray();
+                return items.ConvertAll(item => (long)item).ToArray();
             }
-            if (allNumber)
+            if (allDouble)
             {
-                return items.ConvertAll(item => Convert.ToDouble(item)).ToArray();
+                return items.ConvertAll(item => (double)item).ToArray();
             }
             if (allBool)
             {

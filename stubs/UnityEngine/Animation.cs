@@ -1,85 +1,36 @@
 // Stand-in for the Unity engine: Animator, Animation, clips and curves. Nothing is animated: an
-// Animator keeps its parameters and the state last played (its normalized time runs with the clock
-// over the clip's length, one second when no clip is known); AnimationCurve evaluates for real.
+// Animator keeps its triggers and the state last played (its normalized time runs with the clock,
+// one second a state, as no clip is known); AnimationCurve evaluates for real.
 using System;
-using System.Collections;
 using System.Collections.Generic;
 
 namespace UnityEngine
 {
-    public enum WrapMode
-    {
-        Loop = 2,
-        PingPong = 4,
-        Default = 0,
-    }
-
     public enum AnimatorUpdateMode
     {
         UnscaledTime = 2
-    }
-
-    public enum PlayMode
-    {
     }
 
     public class Motion : Object
     {
     }
 
-    public class AnimationEvent
-    {
-        public float time { get; set; }
-    }
-
     public sealed class AnimationClip : Motion
     {
         public float length { get; set; } = 1f;
         public float frameRate { get; set; } = 30f;
-        public WrapMode wrapMode { get; set; }
         public Bounds localBounds { get; set; }
-        public AnimationEvent[] events { get; set; } = new AnimationEvent[0];
     }
 
     public class RuntimeAnimatorController : Object
     {
-        public AnimationClip[] animationClips { get; set; } = new AnimationClip[0];
-    }
-
-    public class AnimatorOverrideController : RuntimeAnimatorController
-    {
-        private readonly Dictionary<string, AnimationClip> m_overrides = new Dictionary<string, AnimationClip>();
-
-        public AnimatorOverrideController()
-        {
-        }
-
-        public AnimatorOverrideController(RuntimeAnimatorController controller)
-        {
-            runtimeAnimatorController = controller;
-        }
-
-        public RuntimeAnimatorController runtimeAnimatorController { get; set; }
-
-        public AnimationClip this[string name]
-        {
-            get
-            {
-                AnimationClip c;
-                return m_overrides.TryGetValue(name, out c) ? c : null;
-            }
-            set { m_overrides[name] = value; }
-        }
     }
 
     public struct AnimatorStateInfo
     {
         internal int m_nameHash;
-        internal int m_tagHash;
         internal float m_normalizedTime;
         internal float m_length;
-        internal float m_speed;
-        internal bool m_loop;
 
         public bool IsName(string name)
         {
@@ -89,22 +40,16 @@ namespace UnityEngine
 
         public bool IsTag(string tag)
         {
-            return Animator.StringToHash(tag) == m_tagHash && m_tagHash != 0;
+            return false;
         }
 
         public float normalizedTime { get { return m_normalizedTime; } }
         public float length { get { return m_length; } }
-        public float speed { get { return m_speed; } }
-        public bool loop { get { return m_loop; } }
     }
 
     public struct AnimatorClipInfo
     {
-        internal AnimationClip m_clip;
-        internal float m_weight;
-
-        public AnimationClip clip { get { return m_clip; } }
-        public float weight { get { return m_weight; } }
+        public AnimationClip clip { get { return null; } }
     }
 
     public class StateMachineBehaviour : ScriptableObject
@@ -121,9 +66,7 @@ namespace UnityEngine
     {
         private readonly Dictionary<int, object> m_params = new Dictionary<int, object>();
         private readonly Dictionary<Type, StateMachineBehaviour> m_behaviours = new Dictionary<Type, StateMachineBehaviour>();
-        private readonly Dictionary<int, float> m_layerWeights = new Dictionary<int, float>();
         private int m_stateHash;
-        private string m_stateName;
         private float m_stateStart;
 
         public float speed { get; set; } = 1f;
@@ -135,9 +78,8 @@ namespace UnityEngine
         public Vector3 bodyPosition { get { return transform.position; } set { } }
         public Vector3 pivotPosition { get { return transform.position; } }
         public Vector3 targetPosition { get { return transform.position; } }
-        public bool isInitialized { get { return true; } }
 
-        public static int StringToHash(string name)
+        internal static int StringToHash(string name)
         {
             if (string.IsNullOrEmpty(name)) return 0;
             unchecked
@@ -148,73 +90,31 @@ namespace UnityEngine
             }
         }
 
-        // Parameters
         public void SetTrigger(string name) { m_params[StringToHash(name)] = true; }
-        public void SetTrigger(int id) { m_params[id] = true; }
         public void ResetTrigger(string name) { m_params[StringToHash(name)] = false; }
-        public void ResetTrigger(int id) { m_params[id] = false; }
-        public void SetBool(string name, bool value) { m_params[StringToHash(name)] = value; }
-        public void SetBool(int id, bool value) { m_params[id] = value; }
-        public bool GetBool(string name) { return GetBool(StringToHash(name)); }
-        public bool GetBool(int id) { object v; return m_params.TryGetValue(id, out v) && v is bool && (bool)v; }
-        public void SetFloat(string name, float value) { m_params[StringToHash(name)] = value; }
-        public void SetFloat(int id, float value) { m_params[id] = value; }
-        public void SetFloat(string name, float value, float dampTime, float deltaTime) { SetFloat(name, value); }
-        public float GetFloat(string name) { return GetFloat(StringToHash(name)); }
-        public float GetFloat(int id) { object v; return m_params.TryGetValue(id, out v) && v is float ? (float)v : 0f; }
-        public int GetInteger(string name) { return GetInteger(StringToHash(name)); }
-        public int GetInteger(int id) { object v; return m_params.TryGetValue(id, out v) && v is int ? (int)v : 0; }
 
-        // States
-        public void Play(string stateName) { Play(stateName, -1, float.NegativeInfinity); }
-        public void Play(string stateName, int layer) { Play(stateName, layer, float.NegativeInfinity); }
+        // Playing a state starts its clock; "Layer.State" names the state State.
+        public void Play(string stateName)
+        {
+            Play(stateName, -1, 0f);
+        }
 
         public void Play(string stateName, int layer, float normalizedTime)
         {
-            m_stateName = stateName;
-            PlayHash(StringToHash(LastPart(stateName)), normalizedTime);
+            int dot = stateName == null ? -1 : stateName.LastIndexOf('.');
+            m_stateHash = StringToHash(dot >= 0 ? stateName.Substring(dot + 1) : stateName);
+            m_stateStart = Time.time - normalizedTime * ClipLength / Mathf.Max(Mathf.Abs(speed), 1E-06f);
         }
 
-        public void Play(int stateNameHash) { Play(stateNameHash, -1, float.NegativeInfinity); }
-        public void Play(int stateNameHash, int layer) { Play(stateNameHash, layer, float.NegativeInfinity); }
-
-        public void Play(int stateNameHash, int layer, float normalizedTime)
-        {
-            m_stateName = null;
-            PlayHash(stateNameHash, normalizedTime);
-        }
-
-        private static string LastPart(string name)
-        {
-            if (name == null) return null;
-            int dot = name.LastIndexOf('.');
-            return dot >= 0 ? name.Substring(dot + 1) : name;
-        }
-
-        private void PlayHash(int hash, float normalizedTime)
-        {
-            float len = ClipLength();
-            float nt = float.IsNegativeInfinity(normalizedTime) ? 0f : normalizedTime;
-            m_stateHash = hash;
-            m_stateStart = Time.time - nt * len / Mathf.Max(Mathf.Abs(speed), 1E-06f);
-        }
-
-        private float ClipLength()
-        {
-            if (runtimeAnimatorController != null && m_stateName != null)
-                foreach (AnimationClip c in runtimeAnimatorController.animationClips)
-                    if (c != null && c.name == LastPart(m_stateName)) return c.length;
-            return 1f;
-        }
+        // No clip is known: a state lasts one second.
+        private const float ClipLength = 1f;
 
         public AnimatorStateInfo GetCurrentAnimatorStateInfo(int layerIndex)
         {
             AnimatorStateInfo info = new AnimatorStateInfo();
-            float len = ClipLength();
             info.m_nameHash = m_stateHash;
-            info.m_length = len;
-            info.m_speed = speed;
-            info.m_normalizedTime = m_stateHash == 0 ? 0f : (Time.time - m_stateStart) * speed / len;
+            info.m_length = ClipLength;
+            info.m_normalizedTime = m_stateHash == 0 ? 0f : (Time.time - m_stateStart) * speed / ClipLength;
             return info;
         }
 
@@ -225,10 +125,6 @@ namespace UnityEngine
 
         public AnimatorClipInfo[] GetCurrentAnimatorClipInfo(int layerIndex)
         {
-            if (runtimeAnimatorController != null && m_stateName != null)
-                foreach (AnimationClip c in runtimeAnimatorController.animationClips)
-                    if (c != null && c.name == LastPart(m_stateName))
-                        return new[] { new AnimatorClipInfo { m_clip = c, m_weight = 1f } };
             return new AnimatorClipInfo[0];
         }
 
@@ -245,124 +141,19 @@ namespace UnityEngine
         }
 
         public void StopPlayback() { }
-        public void Update(float deltaTime) { }
     }
 
-    public class Avatar : Object
+    // Legacy animation: no clip is ever added, so there is none to play.
+    public sealed class Animation : Behaviour
     {
-    }
-
-    public sealed class AnimationState
-    {
-        public bool enabled { get; set; }
-        public float weight { get; set; }
-        public WrapMode wrapMode { get; set; }
-        public float time { get; set; }
-        public float normalizedTime { get; set; }
-        public float speed { get; set; } = 1f;
-        public float length { get { return clip != null ? clip.length : 0f; } }
-        public AnimationClip clip { get; internal set; }
-        public string name { get; set; }
-        public int layer { get; set; }
-    }
-
-    // Legacy animation: keeps its clips and which one plays.
-    public sealed class Animation : Behaviour, IEnumerable
-    {
-        private readonly List<AnimationState> m_states = new List<AnimationState>();
-        private AnimationState m_playing;
-        private float m_started;
-
-        public AnimationClip clip { get; set; }
-        public WrapMode wrapMode { get; set; }
-
-        public bool isPlaying
-        {
-            get
-            {
-                if (m_playing == null) return false;
-                if (m_playing.wrapMode == WrapMode.Loop || m_playing.wrapMode == WrapMode.PingPong || wrapMode == WrapMode.Loop) return true;
-                return Time.time - m_started < m_playing.length / Mathf.Max(m_playing.speed, 1E-06f);
-            }
-        }
-
-        public AnimationState this[string name]
-        {
-            get { return m_states.Find(s => s.name == name); }
-        }
-
-        public void AddClip(AnimationClip clip, string newName)
-        {
-            RemoveClip(newName);
-            m_states.Add(new AnimationState { clip = clip, name = newName, wrapMode = clip != null ? clip.wrapMode : WrapMode.Default });
-        }
-
-        public void RemoveClip(string clipName)
-        {
-            m_states.RemoveAll(s => s.name == clipName);
-        }
-
-        public bool Play()
-        {
-            if (clip == null) return false;
-            if (this[clip.name] == null) AddClip(clip, clip.name);
-            return Play(clip.name);
-        }
-
-        public bool Play(PlayMode mode)
-        {
-            return Play();
-        }
-
         public bool Play(string animation)
         {
-            AnimationState s = this[animation];
-            if (s == null) return false;
-            m_playing = s;
-            m_started = Time.time;
-            return true;
-        }
-
-        public bool Play(string animation, PlayMode mode)
-        {
-            return Play(animation);
-        }
-
-        public bool IsPlaying(string name)
-        {
-            return isPlaying && m_playing.name == name;
-        }
-
-        public void Stop()
-        {
-            m_playing = null;
-        }
-
-        public void Stop(string name)
-        {
-            if (m_playing != null && m_playing.name == name) m_playing = null;
-        }
-
-        public void Sample()
-        {
-        }
-
-        public IEnumerator GetEnumerator()
-        {
-            return m_states.ToArray().GetEnumerator();
+            return false;
         }
     }
 
     public struct Keyframe
     {
-        public Keyframe(float time, float value)
-        {
-            this.time = time;
-            this.value = value;
-            inTangent = 0f;
-            outTangent = 0f;
-        }
-
         public Keyframe(float time, float value, float inTangent, float outTangent)
         {
             this.time = time;
@@ -371,10 +162,10 @@ namespace UnityEngine
             this.outTangent = outTangent;
         }
 
-        public float time { get; set; }
-        public float value { get; set; }
-        public float inTangent { get; set; }
-        public float outTangent { get; set; }
+        internal readonly float time;
+        internal readonly float value;
+        internal readonly float inTangent;
+        internal readonly float outTangent;
     }
 
     // Keys joined by cubic Hermite segments using their tangents.
@@ -390,31 +181,6 @@ namespace UnityEngine
 
         public AnimationCurve()
         {
-        }
-
-        public Keyframe[] keys
-        {
-            get { return m_keys.ToArray(); }
-            set
-            {
-                m_keys.Clear();
-                if (value != null) foreach (Keyframe k in value) AddKey(k);
-            }
-        }
-
-        public int length
-        {
-            get { return m_keys.Count; }
-        }
-
-        public Keyframe this[int index]
-        {
-            get { return m_keys[index]; }
-        }
-
-        public int AddKey(float time, float value)
-        {
-            return AddKey(new Keyframe(time, value));
         }
 
         public int AddKey(Keyframe key)
@@ -455,11 +221,6 @@ namespace UnityEngine
         {
             float tangent = (valueEnd - valueStart) / (timeEnd - timeStart);
             return new AnimationCurve(new Keyframe(timeStart, valueStart, 0f, tangent), new Keyframe(timeEnd, valueEnd, tangent, 0f));
-        }
-
-        public static AnimationCurve Constant(float timeStart, float timeEnd, float value)
-        {
-            return new AnimationCurve(new Keyframe(timeStart, value, 0f, 0f), new Keyframe(timeEnd, value, 0f, 0f));
         }
     }
 }

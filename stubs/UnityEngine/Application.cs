@@ -48,19 +48,9 @@ namespace UnityEngine
             get { return NetworkReachability.ReachableViaLocalAreaNetwork; }
         }
 
-        public static string version
-        {
-            get { return "1.0"; }
-        }
-
-        public static string identifier
-        {
-            get { return "com.example.client"; }
-        }
-
         public static string bundleIdentifier
         {
-            get { return identifier; }
+            get { return "com.example.client"; }
         }
 
         public static string loadedLevelName

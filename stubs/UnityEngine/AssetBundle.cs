@@ -7,37 +7,14 @@ using System.IO;
 
 namespace UnityEngine
 {
-    public class AssetBundleRequest : AsyncOperation
-    {
-        internal Object m_asset;
-        internal Object[] m_allAssets = new Object[0];
-
-        public Object asset
-        {
-            get { return m_asset; }
-        }
-    }
-
-    public class AssetBundleCreateRequest : AsyncOperation
-    {
-        internal AssetBundle m_bundle;
-
-        public AssetBundle assetBundle
-        {
-            get { return m_bundle; }
-        }
-    }
-
     public class AssetBundle : Object
     {
-        private static readonly List<AssetBundle> s_loaded = new List<AssetBundle>();
         private readonly Dictionary<string, Object> m_cache = new Dictionary<string, Object>();
 
         private static AssetBundle Open(string name)
         {
             AssetBundle b = new AssetBundle();
             b.name = name;
-            s_loaded.Add(b);
             return b;
         }
 
@@ -51,17 +28,7 @@ namespace UnityEngine
             return Open(Path.GetFileNameWithoutExtension(path));
         }
 
-        public static AssetBundle LoadFromFile(string path, uint crc)
-        {
-            return LoadFromFile(path);
-        }
-
-        public static AssetBundle LoadFromFile(string path, uint crc, ulong offset)
-        {
-            return LoadFromFile(path);
-        }
-
-        public static AssetBundle LoadFromMemory(byte[] binary)
+        internal static AssetBundle LoadFromMemory(byte[] binary)
         {
             if (binary == null || binary.Length == 0) return null;
             return Open("memory");
@@ -77,11 +44,6 @@ namespace UnityEngine
             return LoadAsset(name, typeof(Object));
         }
 
-        public T LoadAsset<T>(string name) where T : Object
-        {
-            return LoadAsset(name, typeof(T)) as T;
-        }
-
         public Object LoadAsset(string name, Type type)
         {
             if (name == null) return null;
@@ -93,31 +55,11 @@ namespace UnityEngine
             return asset;
         }
 
-        public AssetBundleRequest LoadAssetAsync(string name)
-        {
-            return LoadAssetAsync(name, typeof(Object));
-        }
-
-        public AssetBundleRequest LoadAssetAsync<T>(string name) where T : Object
-        {
-            return LoadAssetAsync(name, typeof(T));
-        }
-
-        public AssetBundleRequest LoadAssetAsync(string name, Type type)
-        {
-            AssetBundleRequest r = new AssetBundleRequest();
-            r.m_asset = LoadAsset(name, type);
-            r.m_allAssets = r.m_asset != null ? new[] { r.m_asset } : new Object[0];
-            r.Complete();
-            return r;
-        }
-
         public void Unload(bool unloadAllLoadedObjects)
         {
             if (unloadAllLoadedObjects)
                 foreach (Object o in m_cache.Values) o.OnEngineDestroy();
             m_cache.Clear();
-            s_loaded.Remove(this);
             OnEngineDestroy();
         }
     }

@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: Camera (keeps its settings; the projection math between world,
+// Stand-in for the Unity engine: Camera (keeps its settings; the perspective math between world,
 // viewport and screen points is real, on Screen's size), Light and the scene lighting settings.
 using System;
 using System.Collections.Generic;
@@ -9,27 +9,20 @@ namespace UnityEngine
     public class Camera : Behaviour
     {
         public float fieldOfView { get; set; } = 60f;
-        public float nearClipPlane { get; set; } = 0.3f;
-        public bool orthographic { get; set; }
-        public float orthographicSize { get; set; } = 5f;
         public float depth { get; set; }
         public int cullingMask { get; set; } = -1;
         public Rect rect { get; set; } = new Rect(0f, 0f, 1f, 1f);
-        public RenderTexture targetTexture { get; set; }
-        public bool hdr { get; set; }
 
-        public Rect pixelRect
+        internal Rect pixelRect
         {
             get
             {
                 Rect r = rect;
-                float w = targetTexture != null ? targetTexture.width : Screen.width;
-                float h = targetTexture != null ? targetTexture.height : Screen.height;
-                return new Rect(r.x * w, r.y * h, r.width * w, r.height * h);
+                return new Rect(r.x * Screen.width, r.y * Screen.height, r.width * Screen.width, r.height * Screen.height);
             }
         }
 
-        public float aspect
+        internal float aspect
         {
             get
             {
@@ -52,11 +45,6 @@ namespace UnityEngine
             }
         }
 
-        public static Camera current
-        {
-            get { return main; }
-        }
-
         public static Camera[] allCameras
         {
             get
@@ -69,20 +57,18 @@ namespace UnityEngine
         }
 
         // Viewport: (0,0) bottom left to (1,1) top right; z is the distance along the view direction.
-        public Vector3 WorldToViewportPoint(Vector3 position)
+        internal Vector3 WorldToViewportPoint(Vector3 position)
         {
             Vector3 p = Quaternion.Inverse(transform.rotation) * (position - transform.position);
-            float halfH = orthographic ? orthographicSize : Mathf.Max(p.z, 1E-06f) * Mathf.Tan(fieldOfView * 0.5f * Mathf.Deg2Rad);
-            if (!orthographic && p.z < 0f) halfH = -(-p.z) * Mathf.Tan(fieldOfView * 0.5f * Mathf.Deg2Rad);
-            float halfW = halfH * aspect;
+            float halfH = p.z * Mathf.Tan(fieldOfView * 0.5f * Mathf.Deg2Rad);
             if (halfH == 0f) halfH = 1E-06f;
-            if (halfW == 0f) halfW = 1E-06f;
+            float halfW = halfH * aspect;
             return new Vector3(p.x / halfW * 0.5f + 0.5f, p.y / halfH * 0.5f + 0.5f, p.z);
         }
 
-        public Vector3 ViewportToWorldPoint(Vector3 position)
+        internal Vector3 ViewportToWorldPoint(Vector3 position)
         {
-            float halfH = orthographic ? orthographicSize : position.z * Mathf.Tan(fieldOfView * 0.5f * Mathf.Deg2Rad);
+            float halfH = position.z * Mathf.Tan(fieldOfView * 0.5f * Mathf.Deg2Rad);
             float halfW = halfH * aspect;
             Vector3 local = new Vector3((position.x - 0.5f) * 2f * halfW, (position.y - 0.5f) * 2f * halfH, position.z);
             return transform.position + transform.rotation * local;
@@ -98,25 +84,20 @@ namespace UnityEngine
             return ViewportToWorldPoint(ScreenToViewportPoint(position));
         }
 
-        public Vector3 ViewportToScreenPoint(Vector3 position)
+        internal Vector3 ViewportToScreenPoint(Vector3 position)
         {
             Rect p = pixelRect;
             return new Vector3(p.x + position.x * p.width, p.y + position.y * p.height, position.z);
         }
 
-        public Vector3 ScreenToViewportPoint(Vector3 position)
+        internal Vector3 ScreenToViewportPoint(Vector3 position)
         {
             Rect p = pixelRect;
             return new Vector3(p.width == 0f ? 0f : (position.x - p.x) / p.width, p.height == 0f ? 0f : (position.y - p.y) / p.height, position.z);
         }
 
-        public Ray ViewportPointToRay(Vector3 position)
+        internal Ray ViewportPointToRay(Vector3 position)
         {
-            if (orthographic)
-            {
-                Vector3 origin = ViewportToWorldPoint(new Vector3(position.x, position.y, nearClipPlane));
-                return new Ray(origin, transform.forward);
-            }
             Vector3 far = ViewportToWorldPoint(new Vector3(position.x, position.y, 1f));
             return new Ray(transform.position, far - transform.position);
         }
@@ -125,11 +106,6 @@ namespace UnityEngine
         {
             return ViewportPointToRay(ScreenToViewportPoint(position));
         }
-    }
-
-    public enum LightType
-    {
-        Point = 2,
     }
 
     public enum LightShadows
@@ -144,42 +120,24 @@ namespace UnityEngine
 
     public sealed class Light : Behaviour
     {
-        public LightType type { get; set; } = LightType.Point;
-        public Color color { get; set; } = Color.white;
-        public float intensity { get; set; } = 1f;
-        public float range { get; set; } = 10f;
         public LightShadows shadows { get; set; }
         public LightRenderMode renderMode { get; set; }
-        public int cullingMask { get; set; } = -1;
     }
 
     public sealed class LightProbes : Object
     {
         public SphericalHarmonicsL2[] bakedProbes { get; set; } = new SphericalHarmonicsL2[0];
-        public Vector3[] positions { get; set; } = new Vector3[0];
-
+        // No probes are baked here.
         public int count
         {
-            get { return positions.Length; }
+            get { return 0; }
         }
     }
 
     public sealed class LightmapData
     {
-        public Texture2D lightmapColor { get; set; }
-        public Texture2D lightmapDir { get; set; }
-
-        public Texture2D lightmapFar
-        {
-            get { return lightmapColor; }
-            set { lightmapColor = value; }
-        }
-
-        public Texture2D lightmapNear
-        {
-            get { return lightmapDir; }
-            set { lightmapDir = value; }
-        }
+        public Texture2D lightmapFar { get; set; }
+        public Texture2D lightmapNear { get; set; }
     }
 
     public sealed class LightmapSettings : Object
@@ -198,7 +156,7 @@ namespace UnityEngine
     {
         private static int s_level = 2;
 
-        public static string[] names
+        internal static string[] names
         {
             get { return new[] { "Fastest", "Fast", "Simple", "Good", "Beautiful", "Fantastic" }; }
         }
@@ -211,11 +169,6 @@ namespace UnityEngine
         public static void SetQualityLevel(int index)
         {
             s_level = Mathf.Clamp(index, 0, names.Length - 1);
-        }
-
-        public static void SetQualityLevel(int index, bool applyExpensiveChanges)
-        {
-            SetQualityLevel(index);
         }
     }
 }

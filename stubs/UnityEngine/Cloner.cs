@@ -35,7 +35,12 @@ namespace UnityEngine
             GameObject clone = CloneTree(srcGo, null, map, pairs);
             clone.name = srcGo.name + "(Clone)";
             foreach (KeyValuePair<Component, Component> p in pairs)
+            {
                 CopyFields(p.Key, p.Value, map);
+                // Unity keeps each behaviour's enabled flag in the prefab too.
+                Behaviour b = p.Key as Behaviour;
+                if (b != null) ((Behaviour)p.Value).m_enabled = b.m_enabled;
+            }
 
             if (position.HasValue)
             {
@@ -65,8 +70,6 @@ namespace UnityEngine
             dst.m_activeSelf = src.m_activeSelf;
             dst.layer = src.layer;
             dst.tag = src.tag;
-            dst.isStatic = src.isStatic;
-            dst.hideFlags = src.hideFlags;
             map[src] = dst;
             Transform st = src.transform, dt = dst.transform;
             map[st] = dt;

@@ -1,5 +1,4 @@
 // Stand-in for the Unity engine: Coroutine and the yield instructions, run by Engine's player loop.
-using System;
 using System.Collections;
 using System.Collections.Generic;
 
@@ -73,48 +72,12 @@ namespace UnityEngine
 
         public WaitForSecondsRealtime(float time)
         {
-            waitTime = time;
-        }
-
-        public float waitTime
-        {
-            get { return m_waitUntil - Time.realtimeSinceStartup; }
-            set { m_waitUntil = Time.realtimeSinceStartup + value; }
+            m_waitUntil = Time.realtimeSinceStartup + time;
         }
 
         public override bool keepWaiting
         {
             get { return Time.realtimeSinceStartup < m_waitUntil; }
-        }
-    }
-
-    public sealed class WaitUntil : CustomYieldInstruction
-    {
-        private readonly Func<bool> m_predicate;
-
-        public WaitUntil(Func<bool> predicate)
-        {
-            m_predicate = predicate;
-        }
-
-        public override bool keepWaiting
-        {
-            get { return !m_predicate(); }
-        }
-    }
-
-    public sealed class WaitWhile : CustomYieldInstruction
-    {
-        private readonly Func<bool> m_predicate;
-
-        public WaitWhile(Func<bool> predicate)
-        {
-            m_predicate = predicate;
-        }
-
-        public override bool keepWaiting
-        {
-            get { return m_predicate(); }
         }
     }
 
@@ -134,12 +97,6 @@ namespace UnityEngine
             get { return m_isDone ? 1f : m_progress; }
         }
 
-        public int priority { get; set; }
-
-        public bool allowSceneActivation { get; set; } = true;
-
-        public event Action<AsyncOperation> completed;
-
         internal void SetProgress(float value)
         {
             m_progress = value;
@@ -147,9 +104,7 @@ namespace UnityEngine
 
         internal void Complete()
         {
-            if (m_isDone) return;
             m_isDone = true;
-            if (completed != null) completed(this);
         }
     }
 }

@@ -1,24 +1,14 @@
-// Stand-in for the Unity engine: Debug writes to the console (errors and warnings to stderr).
-// Drawing calls draw nothing.
+// Stand-in for the Unity engine: Debug writes to the console (warnings and errors to stderr).
 using System;
 
 namespace UnityEngine
 {
-    public enum LogType
-    {
-        Error = 0,
-        Assert = 1,
-        Warning = 2,
-        Log = 3,
-        Exception = 4
-    }
-
     public class Debug
     {
-        internal static void Write(LogType type, string message, string stackTrace)
+        internal static void Write(string kind, string message)
         {
-            if (type == LogType.Log) Console.Out.WriteLine(message);
-            else Console.Error.WriteLine(type + ": " + message);
+            if (kind == null) Console.Out.WriteLine(message);
+            else Console.Error.WriteLine(kind + ": " + message);
         }
 
         private static string Text(object message)
@@ -26,62 +16,21 @@ namespace UnityEngine
             return message == null ? "Null" : message.ToString();
         }
 
-        public static void Log(object message) { Write(LogType.Log, Text(message), null); }
-        public static void Log(object message, Object context) { Log(message); }
-        public static void LogWarning(object message) { Write(LogType.Warning, Text(message), null); }
+        public static void Log(object message) { Write(null, Text(message)); }
+        public static void LogWarning(object message) { Write("Warning", Text(message)); }
         public static void LogWarning(object message, Object context) { LogWarning(message); }
-        public static void LogError(object message) { Write(LogType.Error, Text(message), null); }
+        public static void LogError(object message) { Write("Error", Text(message)); }
         public static void LogError(object message, Object context) { LogError(message); }
-        public static void LogException(Exception exception) { Write(LogType.Exception, exception.ToString(), exception.StackTrace); }
-        public static void LogException(Exception exception, Object context) { LogException(exception); }
-
-        public static void Assert(bool condition)
-        {
-            if (!condition) Write(LogType.Assert, "Assertion failed", null);
-        }
-
-        public static void Assert(bool condition, object message)
-        {
-            if (!condition) Write(LogType.Assert, Text(message), null);
-        }
-
-        public static void Assert(bool condition, object message, Object context)
-        {
-            Assert(condition, message);
-        }
+        internal static void LogException(Exception exception) { Write("Exception", exception.ToString()); }
 
         public static void Break()
         {
         }
-
-        public static void DrawLine(Vector3 start, Vector3 end) { }
-        public static void DrawLine(Vector3 start, Vector3 end, Color color) { }
-        public static void DrawLine(Vector3 start, Vector3 end, Color color, float duration) { }
-        public static void DrawLine(Vector3 start, Vector3 end, Color color, float duration, bool depthTest) { }
     }
 
     public class UnityException : Exception
     {
-        public UnityException()
-        {
-        }
-
         public UnityException(string message) : base(message)
-        {
-        }
-
-        public UnityException(string message, Exception innerException) : base(message, innerException)
-        {
-        }
-    }
-
-    public class MissingReferenceException : Exception
-    {
-        public MissingReferenceException()
-        {
-        }
-
-        public MissingReferenceException(string message) : base(message)
         {
         }
     }

@@ -287,8 +287,10 @@ namespace UnityEngine
             if (runLifecycle)
             {
                 foreach (RequireComponent req in type.GetCustomAttributes(typeof(RequireComponent), true))
-                    foreach (Type t in new[] { req.m_Type0, req.m_Type1, req.m_Type2 })
-                        if (t != null && go.GetComponent(t) == null && !t.IsAbstract) AddComponent(go, t, true);
+                {
+                    Type t = req.m_Type0;
+                    if (t != null && go.GetComponent(t) == null && !t.IsAbstract) AddComponent(go, t, true);
+                }
             }
             Component c = (Component)Activator.CreateInstance(type, true);
             c.m_gameObject = go;

@@ -8,14 +8,9 @@ namespace UnityEngine
         Mesh = 4,
     }
 
-    public enum ParticleSystemStopBehavior
-    {
-    }
-
     public sealed class ParticleSystemRenderer : Renderer
     {
         public ParticleSystemRenderMode renderMode { get; set; }
-        public Mesh mesh { get; set; }
     }
 
     public sealed class ParticleSystem : Component
@@ -25,18 +20,10 @@ namespace UnityEngine
         private float m_startTime;
 
         public bool loop { get; set; } = true;
-        public bool playOnAwake { get; set; } = true;
         public float duration { get; set; } = 5f;
         public float startDelay { get; set; }
         public float startLifetime { get; set; } = 5f;
-        public float startRotation { get; set; }
         public Color startColor { get; set; } = Color.white;
-        public float time { get; set; }
-
-        public bool isPlaying
-        {
-            get { return m_playing && !m_paused && (loop || Time.time - m_startTime < startDelay + duration + startLifetime); }
-        }
 
         private void Each(bool withChildren, Action<ParticleSystem> action)
         {
@@ -46,15 +33,11 @@ namespace UnityEngine
         }
 
         public void Play() { Play(true); }
-        public void Play(bool withChildren) { Each(withChildren, ps => { ps.m_playing = true; ps.m_paused = false; ps.m_startTime = Time.time; }); }
+        internal void Play(bool withChildren) { Each(withChildren, ps => { ps.m_playing = true; ps.m_paused = false; ps.m_startTime = Time.time; }); }
         public void Stop() { Stop(true); }
-        public void Stop(bool withChildren) { Each(withChildren, ps => { ps.m_playing = false; ps.m_paused = false; }); }
-        public void Stop(bool withChildren, ParticleSystemStopBehavior stopBehavior) { Stop(withChildren); }
+        internal void Stop(bool withChildren) { Each(withChildren, ps => { ps.m_playing = false; ps.m_paused = false; }); }
         public void Pause() { Pause(true); }
-        public void Pause(bool withChildren) { Each(withChildren, ps => ps.m_paused = true); }
+        internal void Pause(bool withChildren) { Each(withChildren, ps => ps.m_paused = true); }
         public void Clear() { }
-        public void Clear(bool withChildren) { }
-        public bool IsAlive() { return isPlaying; }
-        public bool IsAlive(bool withChildren) { return isPlaying; }
     }
 }

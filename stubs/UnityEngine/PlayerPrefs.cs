@@ -10,9 +10,6 @@ namespace UnityEngine
 {
     public class PlayerPrefsException : Exception
     {
-        public PlayerPrefsException(string error) : base(error)
-        {
-        }
     }
 
     public class PlayerPrefs
@@ -105,13 +102,8 @@ namespace UnityEngine
 
         public static float GetFloat(string key)
         {
-            return GetFloat(key, 0f);
-        }
-
-        public static float GetFloat(string key, float defaultValue)
-        {
             string v = Get(key, "f");
-            return v == null ? defaultValue : float.Parse(v, CultureInfo.InvariantCulture);
+            return v == null ? 0f : float.Parse(v, CultureInfo.InvariantCulture);
         }
 
         public static void SetString(string key, string value)
@@ -121,12 +113,7 @@ namespace UnityEngine
 
         public static string GetString(string key)
         {
-            return GetString(key, string.Empty);
-        }
-
-        public static string GetString(string key, string defaultValue)
-        {
-            return Get(key, "s") ?? defaultValue;
+            return Get(key, "s") ?? string.Empty;
         }
 
         public static bool HasKey(string key)
@@ -142,15 +129,6 @@ namespace UnityEngine
             lock (s_lock)
             {
                 if (key != null && Values.Remove(key)) Write();
-            }
-        }
-
-        public static void DeleteAll()
-        {
-            lock (s_lock)
-            {
-                Values.Clear();
-                Write();
             }
         }
 

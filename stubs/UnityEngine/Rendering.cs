@@ -1,118 +1,21 @@
-// Stand-in for the Unity engine: textures, sprites, materials, shaders, meshes and renderers.
+// Stand-in for the Unity engine: textures, sprites, materials, shaders and meshes.
 // They keep the values set on them and draw nothing.
 using System;
 using System.Collections.Generic;
 
 namespace UnityEngine
 {
-    public enum TextureWrapMode
-    {
-    }
-
-    public enum TextureFormat
-    {
-        RGBA32 = 4,
-    }
-
     public class Texture : Object
     {
-        public virtual int width { get; set; }
-        public virtual int height { get; set; }
-        public TextureWrapMode wrapMode { get; set; }
     }
 
     public class Texture2D : Texture
     {
-        private Color[] m_pixels;
-
-        public Texture2D() : this(0, 0)
-        {
-        }
-
-        public Texture2D(int width, int height) : this(width, height, TextureFormat.RGBA32, false)
-        {
-        }
-
-        public Texture2D(int width, int height, TextureFormat textureFormat, bool mipChain)
-        {
-            this.width = width;
-            this.height = height;
-            format = textureFormat;
-            m_pixels = new Color[Math.Max(0, width * height)];
-        }
-
-        public TextureFormat format { get; private set; }
-
-        public void Apply()
-        {
-        }
-
-        public void Apply(bool updateMipmaps)
-        {
-        }
-
-        public bool Resize(int width, int height)
-        {
-            this.width = width;
-            this.height = height;
-            m_pixels = new Color[Math.Max(0, width * height)];
-            return true;
-        }
-
-        // The image is not decoded: the bytes are kept and the size stays.
-        public bool LoadImage(byte[] data)
-        {
-            encoded = data;
-            return data != null && data.Length > 0;
-        }
-
-        internal byte[] encoded;
-    }
-
-    public class RenderTexture : Texture
-    {
-        public RenderTexture(int width, int height, int depth)
-        {
-            this.width = width;
-            this.height = height;
-            this.depth = depth;
-        }
-
-        public int depth { get; set; }
-
-        public static RenderTexture active { get; set; }
-
-        public bool Create()
-        {
-            return true;
-        }
-
-        public void Release()
-        {
-        }
     }
 
     public class Sprite : Object
     {
-        public Texture2D texture { get; set; }
-        public Rect rect { get; set; }
-        public Vector2 pivot { get; set; }
-        public float pixelsPerUnit { get; set; } = 100f;
-
-        public Bounds bounds
-        {
-            get { return new Bounds(Vector3.zero, new Vector3(rect.width / pixelsPerUnit, rect.height / pixelsPerUnit, 0f)); }
-        }
-
-        public static Sprite Create(Texture2D texture, Rect rect, Vector2 pivot)
-        {
-            return Create(texture, rect, pivot, 100f);
-        }
-
-        public static Sprite Create(Texture2D texture, Rect rect, Vector2 pivot, float pixelsPerUnit)
-        {
-            return new Sprite { texture = texture, rect = rect, pivot = pivot, pixelsPerUnit = pixelsPerUnit };
-        }
+        public Bounds bounds { get; internal set; }
     }
 
     public class Shader : Object
@@ -148,13 +51,13 @@ namespace UnityEngine
         private readonly Dictionary<string, object> m_props = new Dictionary<string, object>();
         private readonly HashSet<string> m_keywords = new HashSet<string>();
 
-        public Material(Shader shader)
+        internal Material(Shader shader)
         {
             this.shader = shader;
             name = shader != null ? shader.name : string.Empty;
         }
 
-        public Material(Material source)
+        internal Material(Material source)
         {
             if (source == null) return;
             shader = source.shader;
@@ -206,26 +109,14 @@ namespace UnityEngine
             return name != null;
         }
 
-        public bool HasProperty(int nameID)
-        {
-            return true;
-        }
-
         public void SetColor(string name, Color color) { m_props[name] = color; }
-        public void SetColor(int nameID, Color color) { SetColor(Shader.NameOf(nameID), color); }
         public Color GetColor(string name) { return Get(name, Color.white); }
-        public Color GetColor(int nameID) { return GetColor(Shader.NameOf(nameID)); }
         public void SetFloat(string name, float value) { m_props[name] = value; }
-        public void SetFloat(int nameID, float value) { SetFloat(Shader.NameOf(nameID), value); }
         public float GetFloat(string name) { return Get(name, 0f); }
-        public float GetFloat(int nameID) { return GetFloat(Shader.NameOf(nameID)); }
-        public void SetInt(string name, int value) { SetFloat(name, value); }
-        public int GetInt(string name) { return (int)GetFloat(name); }
         public void SetTexture(string name, Texture texture) { m_props[name] = texture; }
-        public void SetTexture(int nameID, Texture texture) { SetTexture(Shader.NameOf(nameID), texture); }
-        public Texture GetTexture(string name) { return Get<Texture>(name, null); }
+        internal Texture GetTexture(string name) { return Get<Texture>(name, null); }
         public void SetTextureOffset(string name, Vector2 offset) { m_props[name + "_ST.offset"] = offset; }
-        public Vector2 GetTextureOffset(string name) { return Get(name + "_ST.offset", Vector2.zero); }
+        internal Vector2 GetTextureOffset(string name) { return Get(name + "_ST.offset", Vector2.zero); }
         public void SetTextureScale(string name, Vector2 scale) { m_props[name + "_ST.scale"] = scale; }
         public Vector2 GetTextureScale(string name) { return Get(name + "_ST.scale", Vector2.one); }
         public void EnableKeyword(string keyword) { m_keywords.Add(keyword); }
@@ -234,29 +125,19 @@ namespace UnityEngine
     public sealed class Mesh : Object
     {
         public Vector3[] vertices { get; set; } = new Vector3[0];
-        public Vector3[] normals { get; set; } = new Vector3[0];
         public Vector2[] uv { get; set; } = new Vector2[0];
-        public Vector2[] uv2 { get; set; } = new Vector2[0];
         public Color[] colors { get; set; } = new Color[0];
         public int[] triangles { get; set; } = new int[0];
-        public Bounds bounds { get; set; }
-
         public void Clear()
         {
             vertices = new Vector3[0];
-            normals = new Vector3[0];
             uv = new Vector2[0];
-            uv2 = new Vector2[0];
             colors = new Color[0];
             triangles = new int[0];
         }
 
         public void RecalculateBounds()
         {
-            if (vertices.Length == 0) { bounds = new Bounds(); return; }
-            Bounds b = new Bounds(vertices[0], Vector3.zero);
-            foreach (Vector3 v in vertices) b.Encapsulate(v);
-            bounds = b;
         }
 
         public void RecalculateNormals()
@@ -311,11 +192,6 @@ namespace UnityEngine.Rendering
                 if (m_values == null) m_values = new float[27];
                 m_values[rgb * 9 + coefficient] = value;
             }
-        }
-
-        public void Clear()
-        {
-            m_values = null;
         }
     }
 }

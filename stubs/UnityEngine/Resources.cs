@@ -1,28 +1,20 @@
 // Stand-in for the Unity engine: Resources and TextAsset. Resources.Load reads a file under
-// Engine.resourcesPath (a TextAsset from a text or .bytes file). Missing art is a blank placeholder:
-// a GameObject asked for and not there is a blank GameObject (no components, no children); other art
-// (textures, materials, sounds, ...) is a blank object of the type asked for. A missing TextAsset is null.
+// Engine.resourcesPath; the file's extension gives the kind of asset: a TextAsset from a text or .bytes
+// file, a GameObject from a .prefab file (JSON naming its components and children), and for materials,
+// mixers, images and sounds an object of that kind whose content is not read. Missing art is a blank
+// placeholder: a GameObject asked for and not there is a blank GameObject (no components, no children);
+// other art is a blank object of the type asked for. A missing TextAsset is null.
 using System;
 using System.Collections.Generic;
 using System.IO;
-using System.Text;
+using System.Reflection;
+using System.Text.Json;
 
 namespace UnityEngine
 {
     public class TextAsset : Object
     {
         private readonly byte[] m_bytes;
-        private string m_text;
-
-        public TextAsset() : this(string.Empty)
-        {
-        }
-
-        public TextAsset(string text)
-        {
-            m_text = text ?? string.Empty;
-            m_bytes = Encoding.UTF8.GetBytes(m_text);
-        }
 
         internal TextAsset(byte[] bytes, string name)
         {
@@ -30,37 +22,9 @@ namespace UnityEngine
             this.name = name;
         }
 
-        public string text
-        {
-            get
-            {
-                if (m_text == null)
-                {
-                    int skip = m_bytes.Length >= 3 && m_bytes[0] == 0xEF && m_bytes[1] == 0xBB && m_bytes[2] == 0xBF ? 3 : 0;
-                    m_text = Encoding.UTF8.GetString(m_bytes, skip, m_bytes.Length - skip);
-                }
-                return m_text;
-            }
-        }
-
         public byte[] bytes
         {
             get { return m_bytes; }
-        }
-
-        public override string ToString()
-        {
-            return text;
-        }
-    }
-
-    public class ResourceRequest : AsyncOperation
-    {
-        internal Object m_asset;
-
-        public Object asset
-        {
-            get { return m_asset; }
         }
     }
 
@@ -90,27 +54,30 @@ namespace UnityEngine
             return null;
         }
 
-        // Makes the asset of the type asked for from a file (or a blank placeholder when file is null).
+        // Makes the asset of the type asked for from a file, or a blank placeholder when file is null.
+        // A file whose kind is not the type asked for gives null, as in Unity.
         internal static Object MakeAsset(string file, string name, Type type)
         {
             if (type == null) type = typeof(Object);
-            if (file != null && (type == typeof(Object) || type == typeof(TextAsset)) && IsText(file))
-                return new TextAsset(File.ReadAllBytes(file), name);
-            if (type == typeof(TextAsset))
-                return file != null ? new TextAsset(File.ReadAllBytes(file), name) : null;
-            if (type == typeof(Object) || type == typeof(GameObject))
+            if (file != null)
             {
-                GameObject go = new GameObject(name, true);
-                return go;
+                Type kind = KindOf(file);
+                if (kind != null) return FromFile(file, name, type, kind);
             }
+            if (type == typeof(TextAsset)) return null;
+            if (type == typeof(Object) || type == typeof(GameObject))
+                return new GameObject(name, true);
             if (typeof(Component).IsAssignableFrom(type))
                 return null;
-            Type make = type;
-            if (make == typeof(Texture)) make = typeof(Texture2D);
-            if (make.IsAbstract || !typeof(Object).IsAssignableFrom(make)) return null;
+            return Blank(type == typeof(Texture) ? typeof(Texture2D) : type, name);
+        }
+
+        private static Object Blank(Type type, string name)
+        {
+            if (type.IsAbstract || !typeof(Object).IsAssignableFrom(type)) return null;
             try
             {
-                Object o = (Object)Activator.CreateInstance(make, true);
+                Object o = (Object)Activator.CreateInstance(type, true);
                 o.name = name;
                 return o;
             }
@@ -118,6 +85,85 @@ namespace UnityEngine
             {
                 return null;
             }
+        }
+
+        // The kind of asset a file is, by its Unity extension (null: not an asset kind known here).
+        private static Type KindOf(string file)
+        {
+            if (IsText(file)) return typeof(TextAsset);
+            switch (Path.GetExtension(file).ToLowerInvariant())
+            {
+                case ".prefab":
+                    return typeof(GameObject);
+                case ".mixer":
+                    return typeof(Audio.AudioMixer);
+                case ".mat":
+                    return typeof(Material);
+                case ".png":
+                case ".jpg":
+                case ".jpeg":
+                case ".tga":
+                    return typeof(Texture2D);
+                case ".wav":
+                case ".ogg":
+                case ".mp3":
+                    return typeof(AudioClip);
+                default:
+                    return null;
+            }
+        }
+
+        private static Object FromFile(string file, string name, Type type, Type kind)
+        {
+            if (kind == typeof(GameObject))
+            {
+                GameObject root;
+                using (JsonDocument doc = JsonDocument.Parse(File.ReadAllText(file)))
+                    root = BuildPrefab(doc.RootElement, name);
+                if (type.IsAssignableFrom(typeof(GameObject))) return root;
+                return typeof(Component).IsAssignableFrom(type) ? root.GetComponent(type) : null;
+            }
+            if (!type.IsAssignableFrom(kind)) return null;
+            if (kind == typeof(TextAsset)) return new TextAsset(File.ReadAllBytes(file), name);
+            return Blank(kind, name);
+        }
+
+        // A prefab file: {"name": ..., "active": true, "components": ["TypeName", ...], "children": [ ... ]},
+        // a GameObject asset (not in the scene) that Instantiate clones.
+        private static GameObject BuildPrefab(JsonElement e, string fallbackName)
+        {
+            JsonElement v;
+            string name = e.TryGetProperty("name", out v) && v.ValueKind == JsonValueKind.String ? v.GetString() : fallbackName;
+            GameObject go = new GameObject(name, true);
+            if (e.TryGetProperty("active", out v) && v.ValueKind == JsonValueKind.False) go.m_activeSelf = false;
+            if (e.TryGetProperty("components", out v) && v.ValueKind == JsonValueKind.Array)
+            {
+                foreach (JsonElement c in v.EnumerateArray())
+                {
+                    Type t = ComponentType(c.GetString());
+                    if (t == null) Debug.LogWarning("Prefab " + name + ": no component type " + c.GetString());
+                    else Engine.AddComponent(go, t, false);
+                }
+            }
+            if (e.TryGetProperty("children", out v) && v.ValueKind == JsonValueKind.Array)
+                foreach (JsonElement c in v.EnumerateArray())
+                    BuildPrefab(c, "GameObject").transform.SetParent(go.transform, false);
+            return go;
+        }
+
+        // A component type by name: the scripts' own classes first, then UnityEngine's.
+        private static Type ComponentType(string name)
+        {
+            if (string.IsNullOrEmpty(name)) return null;
+            Assembly engine = typeof(Object).Assembly;
+            foreach (Assembly a in AppDomain.CurrentDomain.GetAssemblies())
+            {
+                if (a == engine) continue;
+                Type t = a.GetType(name, false);
+                if (t != null && typeof(Component).IsAssignableFrom(t)) return t;
+            }
+            Type u = engine.GetType("UnityEngine." + name, false) ?? engine.GetType(name, false);
+            return u != null && typeof(Component).IsAssignableFrom(u) ? u : null;
         }
 
         private static bool IsText(string file)
@@ -144,11 +190,6 @@ namespace UnityEngine
             return Load(path, typeof(Object));
         }
 
-        public static T Load<T>(string path) where T : Object
-        {
-            return Load(path, typeof(T)) as T;
-        }
-
         public static Object Load(string path, Type systemTypeInstance)
         {
             if (path == null) return null;
@@ -159,53 +200,6 @@ namespace UnityEngine
             Object asset = MakeAsset(file, Path.GetFileName(path), systemTypeInstance);
             if (asset != null) s_cache[key] = asset;
             return asset;
-        }
-
-        public static ResourceRequest LoadAsync(string path)
-        {
-            return LoadAsync(path, typeof(Object));
-        }
-
-        public static ResourceRequest LoadAsync<T>(string path) where T : Object
-        {
-            return LoadAsync(path, typeof(T));
-        }
-
-        public static ResourceRequest LoadAsync(string path, Type type)
-        {
-            ResourceRequest r = new ResourceRequest();
-            r.m_asset = Load(path, type);
-            r.Complete();
-            return r;
-        }
-
-        public static Object[] LoadAll(string path)
-        {
-            return LoadAll(path, typeof(Object));
-        }
-
-        public static T[] LoadAll<T>(string path) where T : Object
-        {
-            List<T> list = new List<T>();
-            foreach (Object o in LoadAll(path, typeof(T)))
-                if (o is T) list.Add((T)o);
-            return list.ToArray();
-        }
-
-        // Every file in the folder path that makes an asset of the type asked for.
-        public static Object[] LoadAll(string path, Type systemTypeInstance)
-        {
-            List<Object> list = new List<Object>();
-            string dir = Path.Combine(Engine.resourcesPath, path ?? string.Empty);
-            if (!Directory.Exists(dir)) return list.ToArray();
-            foreach (string f in Directory.GetFiles(dir))
-            {
-                if (f.EndsWith(".meta", StringComparison.OrdinalIgnoreCase)) continue;
-                string rel = string.IsNullOrEmpty(path) ? Path.GetFileNameWithoutExtension(f) : path.TrimEnd('/') + "/" + Path.GetFileNameWithoutExtension(f);
-                Object o = Load(rel, systemTypeInstance);
-                if (o != null) list.Add(o);
-            }
-            return list.ToArray();
         }
 
         public static AsyncOperation UnloadUnusedAssets()

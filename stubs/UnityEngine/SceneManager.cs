@@ -9,63 +9,21 @@ namespace UnityEngine.SceneManagement
 {
     public enum LoadSceneMode
     {
-        Single = 0,
+        Single = 0
     }
 
     public struct Scene
     {
         private readonly string m_name;
-        private readonly int m_buildIndex;
 
-        internal Scene(string name, int buildIndex)
+        internal Scene(string name)
         {
             m_name = name;
-            m_buildIndex = buildIndex;
         }
 
         public string name
         {
             get { return m_name ?? string.Empty; }
-        }
-
-        public int buildIndex
-        {
-            get { return m_buildIndex; }
-        }
-
-        public bool isLoaded
-        {
-            get { return m_name != null; }
-        }
-
-        public bool IsValid()
-        {
-            return m_name != null;
-        }
-
-        public string path
-        {
-            get { return "Assets/Scenes/" + name + ".unity"; }
-        }
-
-        public static bool operator ==(Scene lhs, Scene rhs)
-        {
-            return lhs.m_name == rhs.m_name;
-        }
-
-        public static bool operator !=(Scene lhs, Scene rhs)
-        {
-            return !(lhs == rhs);
-        }
-
-        public override bool Equals(object other)
-        {
-            return other is Scene && this == (Scene)other;
-        }
-
-        public override int GetHashCode()
-        {
-            return name.GetHashCode();
         }
     }
 
@@ -75,12 +33,9 @@ namespace UnityEngine.SceneManagement
         public static Dictionary<string, Type> sceneTable = new Dictionary<string, Type>(StringComparer.OrdinalIgnoreCase);
 
         public static event Action<Scene, LoadSceneMode> sceneLoaded;
-        public static event Action<Scene> sceneUnloaded;
-        public static event Action<Scene, Scene> activeSceneChanged;
 
         private static Scene s_active;
         private static string s_pendingName;
-        private static LoadSceneMode s_pendingMode;
         private static AsyncOperation s_pendingOp;
 
         public static Scene GetActiveScene()
@@ -90,54 +45,16 @@ namespace UnityEngine.SceneManagement
 
         public static void LoadScene(string sceneName)
         {
-            LoadScene(sceneName, LoadSceneMode.Single);
-        }
-
-        public static void LoadScene(string sceneName, LoadSceneMode mode)
-        {
-            Request(sceneName, mode);
-        }
-
-        public static void LoadScene(int sceneBuildIndex)
-        {
-            LoadScene(NameOf(sceneBuildIndex));
+            Request(sceneName);
         }
 
         public static AsyncOperation LoadSceneAsync(string sceneName)
         {
-            return LoadSceneAsync(sceneName, LoadSceneMode.Single);
+            return Request(sceneName);
         }
 
-        public static AsyncOperation LoadSceneAsync(string sceneName, LoadSceneMode mode)
-        {
-            return Request(sceneName, mode);
-        }
-
-        public static AsyncOperation LoadSceneAsync(int sceneBuildIndex)
-        {
-            return LoadSceneAsync(NameOf(sceneBuildIndex));
-        }
-
-        private static string NameOf(int index)
-        {
-            int i = 0;
-            foreach (string name in sceneTable.Keys)
-                if (i++ == index) return name;
-            return "#" + index;
-        }
-
-        private static int IndexOf(string name)
-        {
-            int i = 0;
-            foreach (string key in sceneTable.Keys)
-            {
-                if (string.Equals(key, name, StringComparison.OrdinalIgnoreCase)) return i;
-                i++;
-            }
-            return -1;
-        }
-
-        private static AsyncOperation Request(string sceneName, LoadSceneMode mode)
+        // An unknown name is logged and nothing loads (Unity's LoadSceneAsync then returns null).
+        private static AsyncOperation Request(string sceneName)
         {
             if (sceneName == null || !sceneTable.ContainsKey(sceneName))
             {
@@ -145,7 +62,6 @@ namespace UnityEngine.SceneManagement
                 return null;
             }
             s_pendingName = sceneName;
-            s_pendingMode = mode;
             s_pendingOp = new AsyncOperation();
             s_pendingOp.SetProgress(0.9f);
             return s_pendingOp;
@@ -154,29 +70,17 @@ namespace UnityEngine.SceneManagement
         // Called by Engine.Frame at the end of the frame.
         internal static void PerformPendingLoad()
         {
-            if (s_pendingName == null || (s_pendingOp != null && !s_pendingOp.allowSceneActivation)) return;
+            if (s_pendingName == null) return;
             string name = s_pendingName;
-            LoadSceneMode mode = s_pendingMode;
             AsyncOperation op = s_pendingOp;
             s_pendingName = null;
             s_pendingOp = null;
             Type root = sceneTable[name];
-            Scene old = s_active;
-            if (mode == LoadSceneMode.Single)
-            {
-                Engine.DestroySceneObjects();
-                if (old.IsValid() && sceneUnloaded != null) sceneUnloaded(old);
-            }
-            Scene scene = new Scene(name, IndexOf(name));
-            if (mode == LoadSceneMode.Single)
-            {
-                s_active = scene;
-                Time.LevelLoaded();
-            }
+            Engine.DestroySceneObjects();
+            s_active = new Scene(name);
             GameObject go = new GameObject(name);
             if (root != null) go.AddComponent(root);
-            if (mode == LoadSceneMode.Single && activeSceneChanged != null) activeSceneChanged(old, scene);
-            if (sceneLoaded != null) sceneLoaded(scene, mode);
+            if (sceneLoaded != null) sceneLoaded(s_active, LoadSceneMode.Single);
             op.Complete();
         }
 

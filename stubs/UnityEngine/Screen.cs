@@ -3,6 +3,8 @@
 // Handheld and the immediate-mode GUI (OnGUI is never called by the player loop; its calls return
 // their inputs).
 using System;
+using System.Security.Cryptography;
+using System.Text;
 
 namespace UnityEngine
 {
@@ -10,12 +12,6 @@ namespace UnityEngine
     {
         public int width { get; set; }
         public int height { get; set; }
-        public int refreshRate { get; set; }
-
-        public override string ToString()
-        {
-            return width + " x " + height + " @ " + refreshRate + "Hz";
-        }
     }
 
     public sealed class SleepTimeout
@@ -39,24 +35,17 @@ namespace UnityEngine
             get { return s_height; }
         }
 
-        public static bool fullScreen { get; set; } = true;
         public static int sleepTimeout { get; set; } = SleepTimeout.SystemSetting;
 
         public static Resolution currentResolution
         {
-            get { return new Resolution { width = s_width, height = s_height, refreshRate = 60 }; }
+            get { return new Resolution { width = s_width, height = s_height }; }
         }
 
         public static void SetResolution(int width, int height, bool fullscreen)
         {
-            SetResolution(width, height, fullscreen, 0);
-        }
-
-        public static void SetResolution(int width, int height, bool fullscreen, int preferredRefreshRate)
-        {
             if (width > 0) s_width = width;
             if (height > 0) s_height = height;
-            fullScreen = fullscreen;
         }
     }
 
@@ -74,7 +63,6 @@ namespace UnityEngine
         public int fingerId { get; set; }
         public Vector2 position { get; set; }
         public Vector2 deltaPosition { get; set; }
-        public float deltaTime { get; set; }
         public TouchPhase phase { get; set; }
     }
 
@@ -95,20 +83,13 @@ namespace UnityEngine
             get { return 0; }
         }
 
-        public static Touch[] touches
-        {
-            get { return new Touch[0]; }
-        }
-
         public static Vector3 mousePosition
         {
             get { return Vector3.zero; }
         }
 
         public static bool GetKey(KeyCode key) { return false; }
-        public static bool GetKey(string name) { return false; }
         public static bool GetKeyDown(KeyCode key) { return false; }
-        public static bool GetKeyDown(string name) { return false; }
         public static bool GetMouseButtonDown(int button) { return false; }
     }
 
@@ -124,18 +105,13 @@ namespace UnityEngine
             get { return Environment.MachineName; }
         }
 
-        // A stable id for this machine.
+        // A stable id for this machine and user.
         public static string deviceUniqueIdentifier
         {
             get
             {
-                string id = PlayerPrefs.GetString("__standin_device_id", string.Empty);
-                if (id.Length == 0)
-                {
-                    id = Guid.NewGuid().ToString("N");
-                    PlayerPrefs.SetString("__standin_device_id", id);
-                }
-                return id;
+                byte[] hash = MD5.HashData(Encoding.UTF8.GetBytes(Environment.MachineName + "/" + Environment.UserName));
+                return Convert.ToHexString(hash).ToLowerInvariant();
             }
         }
 
@@ -157,12 +133,6 @@ namespace UnityEngine
 
     public sealed class Handheld
     {
-        // No movie is shown: the call returns at once, as when the movie has ended.
-        public static bool PlayFullScreenMovie(string path, Color bgColor, FullScreenMovieControlMode controlMode)
-        {
-            return true;
-        }
-
         public static bool PlayFullScreenMovie(string path, Color bgColor, FullScreenMovieControlMode controlMode, FullScreenMovieScalingMode scalingMode)
         {
             return true;
@@ -173,15 +143,9 @@ namespace UnityEngine
     {
         public delegate void WindowFunction(int id);
 
-        public static Color color { get; set; } = Color.white;
-        public static bool enabled { get; set; } = true;
-        public static int depth { get; set; }
-
         public static bool Button(Rect position, string text) { return false; }
-        public static void Label(Rect position, string text) { }
         public static Rect Window(int id, Rect clientRect, WindowFunction func, string text) { return clientRect; }
         public static void DragWindow() { }
-        public static void DragWindow(Rect position) { }
     }
 
     public sealed class GUILayoutOption
@@ -194,20 +158,16 @@ namespace UnityEngine
         public static void Label(string text, params GUILayoutOption[] options) { }
         public static bool Toggle(bool value, string text, params GUILayoutOption[] options) { return value; }
         public static int SelectionGrid(int selected, string[] texts, int xCount, params GUILayoutOption[] options) { return selected; }
-        public static GUILayoutOption Width(float width) { return new GUILayoutOption(); }
-        public static GUILayoutOption Height(float height) { return new GUILayoutOption(); }
     }
 
     public sealed class GUITexture : Behaviour
     {
         public Texture texture { get; set; }
-        public Color color { get; set; } = Color.gray;
     }
 
     public sealed class Gizmos
     {
         public static Color color { get; set; } = Color.white;
-        public static Matrix4x4 matrix { get; set; } = Matrix4x4.identity;
         public static void DrawLine(Vector3 from, Vector3 to) { }
     }
 }

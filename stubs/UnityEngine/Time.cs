@@ -3,16 +3,15 @@ namespace UnityEngine
 {
     public class Time
     {
+        // As in Unity, one frame never moves the game clock by more than a third of a second.
+        private const float MaximumDeltaTime = 1f / 3f;
         private static float s_timeScale = 1f;
 
         public static float time { get; private set; }
         public static float deltaTime { get; private set; }
         public static float unscaledTime { get; private set; }
         public static float unscaledDeltaTime { get; private set; }
-        public static float smoothDeltaTime { get; private set; }
-        public static float timeSinceLevelLoad { get; private set; }
         public static float fixedDeltaTime { get; set; } = 0.02f;
-        public static float maximumDeltaTime { get; set; } = 1f / 3f;
         public static int frameCount { get; private set; }
 
         public static float realtimeSinceStartup
@@ -31,16 +30,9 @@ namespace UnityEngine
             if (dt < 0f) dt = 0f;
             unscaledDeltaTime = dt;
             unscaledTime += dt;
-            deltaTime = Mathf.Min(dt, maximumDeltaTime) * s_timeScale;
-            smoothDeltaTime = smoothDeltaTime == 0f ? deltaTime : smoothDeltaTime * 0.8f + deltaTime * 0.2f;
+            deltaTime = Mathf.Min(dt, MaximumDeltaTime) * s_timeScale;
             time += deltaTime;
-            timeSinceLevelLoad += deltaTime;
             frameCount++;
-        }
-
-        internal static void LevelLoaded()
-        {
-            timeSinceLevelLoad = 0f;
         }
 
         internal static void ResetState()
@@ -49,8 +41,6 @@ namespace UnityEngine
             deltaTime = 0f;
             unscaledTime = 0f;
             unscaledDeltaTime = 0f;
-            smoothDeltaTime = 0f;
-            timeSinceLevelLoad = 0f;
             frameCount = 0;
             s_timeScale = 1f;
             fixedDeltaTime = 0.02f;

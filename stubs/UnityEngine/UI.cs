@@ -7,13 +7,8 @@ using UnityEngine.EventSystems;
 
 namespace UnityEngine
 {
-    public enum RenderMode
-    {
-    }
-
     public sealed class Canvas : Behaviour
     {
-        public RenderMode renderMode { get; set; }
     }
 
     // A Transform with a rectangle: the size is kept, laid out by nothing.
@@ -21,11 +16,10 @@ namespace UnityEngine
     {
         public Vector2 anchoredPosition { get; set; }
         public Vector2 sizeDelta { get; set; } = new Vector2(100f, 100f);
-        public Vector2 pivot { get; set; } = new Vector2(0.5f, 0.5f);
 
         public Rect rect
         {
-            get { return new Rect(-pivot.x * sizeDelta.x, -pivot.y * sizeDelta.y, sizeDelta.x, sizeDelta.y); }
+            get { return new Rect(-0.5f * sizeDelta.x, -0.5f * sizeDelta.y, sizeDelta.x, sizeDelta.y); }
         }
     }
 }
@@ -51,42 +45,12 @@ namespace UnityEngine.EventSystems
         void OnPointerClick(PointerEventData eventData);
     }
 
-    public abstract class AbstractEventData
+    public class PointerEventData
     {
-        public bool used { get; private set; }
-
-        public void Use()
-        {
-            used = true;
-        }
-
-        public void Reset()
-        {
-            used = false;
-        }
-    }
-
-    public class BaseEventData : AbstractEventData
-    {
-    }
-
-    public class PointerEventData : BaseEventData
-    {
-        public enum InputButton
-        {
-        }
-
-        public Vector2 position { get; set; }
-        public Vector2 delta { get; set; }
-        public InputButton button { get; set; }
     }
 
     public class UIBehaviour : MonoBehaviour
     {
-        public virtual bool IsActive()
-        {
-            return isActiveAndEnabled;
-        }
     }
 }
 
@@ -94,18 +58,6 @@ namespace UnityEngine.UI
 {
     public abstract class Graphic : UIBehaviour
     {
-        public virtual Color color { get; set; } = Color.white;
-        public virtual Material material { get; set; }
-
-        public virtual Texture mainTexture
-        {
-            get { return null; }
-        }
-
-        public RectTransform rectTransform
-        {
-            get { return transform as RectTransform; }
-        }
     }
 
     public abstract class MaskableGraphic : Graphic
@@ -115,37 +67,15 @@ namespace UnityEngine.UI
     public class Text : MaskableGraphic
     {
         public virtual string text { get; set; } = string.Empty;
-        public Font font { get; set; }
-        public int fontSize { get; set; } = 14;
     }
 
     public class RawImage : MaskableGraphic
     {
-        public Texture texture { get; set; }
-
-        public override Texture mainTexture
-        {
-            get { return texture; }
-        }
     }
 
     public class Slider : UIBehaviour
     {
-        private float m_value;
-
-        public float minValue { get; set; }
-        public float maxValue { get; set; } = 1f;
-        public bool wholeNumbers { get; set; }
-
-        public float value
-        {
-            get { return m_value; }
-            set
-            {
-                float v = Mathf.Clamp(value, minValue, maxValue);
-                m_value = wholeNumbers ? Mathf.Round(v) : v;
-            }
-        }
+        public float value { get; set; }
     }
 }
 
@@ -153,8 +83,6 @@ namespace UnityEngine
 {
     public class Font : Object
     {
-        public Material material { get; set; }
-        public int fontSize { get; set; }
     }
 }
 

@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: WWW and WWWForm. A real HTTP GET or POST through HttpClient
+// Stand-in for the Unity engine: WWW, a real HTTP GET or POST through HttpClient
 // (file:// addresses read the file); a coroutine can yield it until it is done.
 using System;
 using System.Collections.Generic;
@@ -25,14 +25,6 @@ namespace UnityEngine
         private AssetBundle m_assetBundle;
 
         public WWW(string url) : this(url, null, null, false)
-        {
-        }
-
-        public WWW(string url, WWWForm form) : this(url, form.data, form.headers, true)
-        {
-        }
-
-        public WWW(string url, byte[] postData) : this(url, postData, null, true)
         {
         }
 
@@ -121,11 +113,6 @@ namespace UnityEngine
             get { return !m_isDone; }
         }
 
-        public string url
-        {
-            get { return m_url; }
-        }
-
         public bool isDone
         {
             get { return m_isDone; }
@@ -185,17 +172,6 @@ namespace UnityEngine
             }
         }
 
-        // The image is not decoded: a texture that holds the downloaded bytes.
-        public Texture2D texture
-        {
-            get
-            {
-                Texture2D t = new Texture2D(2, 2);
-                t.LoadImage(bytes);
-                return t;
-            }
-        }
-
         public void Dispose()
         {
         }
@@ -203,85 +179,6 @@ namespace UnityEngine
         public static string EscapeURL(string s)
         {
             return WebUtility.UrlEncode(s);
-        }
-
-        public static string EscapeURL(string s, Encoding e)
-        {
-            return WebUtility.UrlEncode(s);
-        }
-    }
-
-    // Fields of a form POST, sent url-encoded (or multipart when it holds binary data).
-    public sealed class WWWForm
-    {
-        private readonly List<KeyValuePair<string, string>> m_fields = new List<KeyValuePair<string, string>>();
-        private readonly List<Tuple<string, byte[], string, string>> m_files = new List<Tuple<string, byte[], string, string>>();
-        private readonly string m_boundary = "----standin" + Guid.NewGuid().ToString("N");
-
-        public void AddField(string fieldName, string value)
-        {
-            m_fields.Add(new KeyValuePair<string, string>(fieldName, value ?? string.Empty));
-        }
-
-        public void AddField(string fieldName, int i)
-        {
-            AddField(fieldName, i.ToString(System.Globalization.CultureInfo.InvariantCulture));
-        }
-
-        public void AddBinaryData(string fieldName, byte[] contents)
-        {
-            AddBinaryData(fieldName, contents, "file.dat", "application/octet-stream");
-        }
-
-        public void AddBinaryData(string fieldName, byte[] contents, string fileName, string mimeType)
-        {
-            m_files.Add(Tuple.Create(fieldName, contents, fileName ?? "file.dat", mimeType ?? "application/octet-stream"));
-        }
-
-        public Dictionary<string, string> headers
-        {
-            get
-            {
-                Dictionary<string, string> h = new Dictionary<string, string>();
-                h["Content-Type"] = m_files.Count == 0 ? "application/x-www-form-urlencoded" : "multipart/form-data; boundary=\"" + m_boundary + "\"";
-                return h;
-            }
-        }
-
-        public byte[] data
-        {
-            get
-            {
-                if (m_files.Count == 0)
-                {
-                    StringBuilder sb = new StringBuilder();
-                    foreach (KeyValuePair<string, string> f in m_fields)
-                    {
-                        if (sb.Length > 0) sb.Append('&');
-                        sb.Append(WebUtility.UrlEncode(f.Key)).Append('=').Append(WebUtility.UrlEncode(f.Value));
-                    }
-                    return Encoding.UTF8.GetBytes(sb.ToString());
-                }
-                using (MemoryStream ms = new MemoryStream())
-                {
-                    foreach (KeyValuePair<string, string> f in m_fields)
-                        Write(ms, "--" + m_boundary + "\r\nContent-Disposition: form-data; name=\"" + f.Key + "\"\r\nContent-Type: text/plain; charset=\"utf-8\"\r\n\r\n" + f.Value + "\r\n");
-                    foreach (Tuple<string, byte[], string, string> f in m_files)
-                    {
-                        Write(ms, "--" + m_boundary + "\r\nContent-Disposition: form-data; name=\"" + f.Item1 + "\"; filename=\"" + f.Item3 + "\"\r\nContent-Type: " + f.Item4 + "\r\n\r\n");
-                        ms.Write(f.Item2, 0, f.Item2.Length);
-                        Write(ms, "\r\n");
-                    }
-                    Write(ms, "--" + m_boundary + "--\r\n");
-                    return ms.ToArray();
-                }
-            }
-        }
-
-        private static void Write(Stream s, string text)
-        {
-            byte[] b = Encoding.UTF8.GetBytes(text);
-            s.Write(b, 0, b.Length);
         }
     }
 }
