@@ -81,6 +81,13 @@ namespace ClientStart
         /// </summary>
         public static void Build()
         {
+            BuildManagers();
+            SceneManager.LoadScene(Name);
+        }
+
+        /// <summary>The first scene's persistent managers, and the scene table, without the logo.</summary>
+        public static void BuildManagers()
+        {
             FillSceneTable();
 
             GameObject global = Manager<GameGlobal>("GameGlobal");
@@ -109,8 +116,6 @@ namespace ClientStart
             GameObject video = WithCamera("VideoManager");
             MediaPlayerCtrl media = video.transform.Find("Camera").gameObject.AddComponent<MediaPlayerCtrl>();
             video.AddComponent<VideoManager>().scrMedia = media;
-
-            SceneManager.LoadScene(Name);
         }
 
         private static GameObject Manager<T>(string name) where T : Component
