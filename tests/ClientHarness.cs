@@ -22,7 +22,7 @@ public sealed class ClientHarness : IDisposable
     public readonly GameServer Server;
     public readonly string Work;
 
-    public ClientHarness(ServerCatalog catalog = null)
+    public ClientHarness(ServerCatalog catalog = null, Func<DateTimeOffset> clock = null)
     {
         Engine.Reset();
         Engine.fixedFrameTime = 0.1f;
@@ -30,7 +30,7 @@ public sealed class ClientHarness : IDisposable
         SceneLoadingManager.m_CurrentSceneName = GameScene.Intro;
         SceneLoadingManager.m_NextSceneName = GameScene.Intro;
         Work = Path.Combine(Path.GetTempPath(), "client-tests-" + Guid.NewGuid().ToString("N"));
-        Server = GameServer.Start(new GameServerOptions { DataFolder = FirstScene.ShippedData, Catalog = catalog, Log = Environment.GetEnvironmentVariable("TEST_SERVER_LOG") == null ? TextWriter.Null : Console.Out });
+        Server = GameServer.Start(new GameServerOptions { DataFolder = FirstScene.ShippedData, Catalog = catalog, Clock = clock, Log = Environment.GetEnvironmentVariable("TEST_SERVER_LOG") == null ? TextWriter.Null : Console.Out });
         WebProxy proxy = new WebProxy(Server.BaseUrl, true);
         HttpClient.DefaultProxy = proxy;
         WebRequest.DefaultWebProxy = proxy;
@@ -76,6 +76,35 @@ public sealed class ClientHarness : IDisposable
         Assert.True(Request((ok, fail) => NetworkManager.instance.RequestLogin(RegistType.IMEI, null, null, ok, fail)));
         Assert.True(Request((ok, fail) => NetworkManager.instance.RequestAddNewCharacter(character, 1, ok, fail)));
         Assert.True(Request((ok, fail) => NetworkManager.instance.RequestMyinfo(ok, fail)));
+    }
+
+    /// <summary>
+    /// The client quits and starts again on the same device, against the same server: PlayerPrefs
+    /// are saved (Unity saves them on quit), then the engine and the first scene's managers are made
+    /// anew over the same data folder. Plain C# singletons keep their state.
+    /// </summary>
+    public void Restart()
+    {
+        PlayerPrefs.Save();
+        Engine.Reset();
+        SceneLoadingManager.m_PrevSceneName = GameScene.Intro;
+        SceneLoadingManager.m_CurrentSceneName = GameScene.Intro;
+        SceneLoadingManager.m_NextSceneName = GameScene.Intro;
+        FirstScene.UseData(Work);
+        FirstScene.BuildManagers();
+        Engine.Frame();
+    }
+
+    /// <summary>
+    /// The login scene as UI_resdown leaves it (the dispatch reply's addresses set, then the scene
+    /// change): runs frames until its UI_login is up, and returns it.
+    /// </summary>
+    public UI_login OpenLogin()
+    {
+        Dispatched();
+        SceneLoadingManager.Loading(GameScene.Login, false);
+        Assert.True(Run(() => UnityEngine.Object.FindObjectOfType<UI_login>() != null), "no login screen");
+        return UnityEngine.Object.FindObjectOfType<UI_login>();
     }
 
     public void Dispose()

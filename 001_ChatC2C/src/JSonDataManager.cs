@@ -2949,7 +2949,7 @@ public class JSonDataManager
             LoadData("EquipCondition");
         }
 
-        return m_SynapseSlotEquipCondition[SlotId];
+        return new SynapseSlot(m_SynapseSlotEquipCondition[SlotId]);
     }
 
     public int GetSynapseUseLev(int SynapseId)

@@ -469,9 +469,9 @@ public class MultiNetworkMgr : MonoBehaviour
                 if (isDraw == true) { }
                 else  
                 { 
-                    // Both ids are cast to int before comparing. Every spawned player whose hostID
-                    // is not the winner's is marked dead. On a draw nobody is.
-                    if((int)winnerUseruid != (int)player.hostID)
+                    // Every spawned player whose user uid is not the winner's is marked dead. On a
+                    // draw nobody is.
+                    if(winnerUseruid != player.m_MyUID)
                     {
                         player.SetDead(true);
                     }

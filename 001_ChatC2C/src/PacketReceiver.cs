@@ -2510,8 +2510,6 @@ public class PacketReceiver : MonoBehaviour {
 
         if (response.result == PACKETRESULT.RESULT_OK)
         {
-            GameGlobal.instance.userWallet.SetWallet(response.wallet);
-            GameGlobal.instance.UpdateUserWallet();
             for (int i = 0; i < response.clear_reward.Count; i++)
             {
                 GameGlobal.instance.userWallet.GetReward(response.clear_reward[i]);
@@ -2519,6 +2517,8 @@ public class PacketReceiver : MonoBehaviour {
                 // OnEndStage created.
                 InventoryManager.instance.stageClearReward.Add(response.clear_reward[i]);
             }
+            GameGlobal.instance.userWallet.SetWallet(response.wallet);
+            GameGlobal.instance.UpdateUserWallet();
         }
 
         return response.result;

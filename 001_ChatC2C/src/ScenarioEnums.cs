@@ -1,10 +1,11 @@
 /// <summary>
-/// The two cut scenes of a scenario, numbered as the scenario column of the scenario data.
+/// The two cut scenes of a scenario, numbered as the scenario column of the scenario data (the
+/// tutorial scenarios, which TU_cut plays at Start, are loaded as scenario 1).
 /// </summary>
 public enum CutSceneScenarioType
 {
-    Start = 0,
-    End = 1,
+    Start = 1,
+    End = 2,
 }
 
 /// <summary>
@@ -12,6 +13,6 @@ public enum CutSceneScenarioType
 /// </summary>
 public enum ScenarioTiming
 {
-    Start = 0,
-    Ending = 1,
+    Start = 1,
+    Ending = 2,
 }

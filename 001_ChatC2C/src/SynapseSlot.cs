@@ -43,6 +43,18 @@ public class SynapseSlot {
         isOpen = GameGlobal.instance.userCharacter.level >= openLev && slotPostion != dystopia.protocol.constant.SynapseSlot.SynapseSlot_3;
     }
     
+    /// <summary>
+    /// The slot of the current character from the slot's equip condition (its table row): open by
+    /// the character's level, closed until bought otherwise.
+    /// </summary>
+    public SynapseSlot(SynapseSlot condition)
+    {
+        slotPostion = condition.slotPostion;
+        synapseCategory = new List<SynapseCategory>(condition.synapseCategory);
+        openLev = condition.openLev;
+        isOpen = GameGlobal.instance.userCharacter.level >= openLev && slotPostion != dystopia.protocol.constant.SynapseSlot.SynapseSlot_3;
+    }
+
     public Synapse equipSynapse 
     {
         get 

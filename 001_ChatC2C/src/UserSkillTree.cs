@@ -17,17 +17,20 @@ public class UserSkillTree : ICloneable
     private Dictionary<string, SkillTreeData> m_SkillTreeData;
 
     /// <summary>
-    /// Loads the character's full skill table. Every entry starts in whatever learned state the
-    /// table gives it.
+    /// Loads the character's full skill table. Every entry starts unlearned.
     /// </summary>
     public UserSkillTree(dystopia.protocol.constant.CharacterId id)
     {
         character_id = id;
 
         m_SkillTreeData = new Dictionary<string, SkillTreeData>();
-        // The dictionary is taken from the data manager, so the learned flags written later may be
-        // shared with it.
-        m_SkillTreeData = JSonDataManager.instance.GetCharacterSkillTreeAllData(id);
+        // Each tree holds its own copy of the table's rows, so the learned flags are this
+        // character's alone.
+        foreach (KeyValuePair<string, SkillTreeData> row in JSonDataManager.instance.GetCharacterSkillTreeAllData(id))
+        {
+            SkillTreeData data = row.Value;
+            m_SkillTreeData.Add(row.Key, new SkillTreeData(data.skillId, data.characterId, data.activeLevel, data.skillCategory, data.leadingSkill, data.skillPoint, data.skillPosition, data.skillLocaleID, data.skillIconName));
+        }
     }
 
     /// <summary>

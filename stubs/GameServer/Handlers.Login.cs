@@ -392,7 +392,7 @@ namespace GameServerStandIn
 			return r;
 		}
 
-		/// <summary>Forgets the skills of a category (AllSkill: every one) and gives their points back.</summary>
+		/// <summary>Forgets the skills of a category (AllSkill: every one) that cost points and gives their points back.</summary>
 		private static object SkillInit(PacketCall call, QSkillInit q)
 		{
 			RSkillInit r = new RSkillInit();
@@ -410,6 +410,9 @@ namespace GameServerStandIn
 				{
 					Skill skill = character.skills[i];
 					if (q.category != SkillCategory.AllSkill && skill.skill_category != q.category)
+						continue;
+					// A skill that costs no points stays learned (UI_skillupgrade keeps it so too).
+					if (SkillCost(call, skill.skill_id) == 0)
 						continue;
 					character.learn_skill_point = Math.Max(0, character.learn_skill_point - SkillCost(call, skill.skill_id));
 					character.skills.RemoveAt(i);
@@ -451,8 +454,9 @@ namespace GameServerStandIn
 
 		public static Inventory MakeInventory(CharacterState state)
 		{
+			// The client keeps the equipped items on the character (its items), not in the inventory.
 			Inventory inventory = new Inventory();
-			inventory.items.AddRange(state.Inventory);
+			inventory.items.AddRange(state.Inventory.FindAll(item => !IsEquipped(item)));
 			return inventory;
 		}
 

@@ -1,7 +1,7 @@
 // Stand-in for the game's server (it is not rebuilt): the shop. A purchase with game currency
 // pays the request's price (buy_type, buy_amount) and gives the catalog's products for the shop
-// id; a shop id the catalog doesn't know is refused (DATA_SELECTION_FAILED) before anything is
-// paid. An in-app purchase would need its store receipt validated: this stand-in validates none,
+// id; the reply's wallet is the one after paying, before the products. A shop id the catalog
+// doesn't know is refused (DATA_SELECTION_FAILED) before anything is paid. An in-app purchase would need its store receipt validated: this stand-in validates none,
 // so every purchase that brings a receipt, or names a store product, is refused (UNKNOW_RECEIPT);
 // the billing stand-in answers unpaid anyway.
 
@@ -63,12 +63,14 @@ namespace GameServerStandIn
 				r.result = PACKETRESULT.ABNORMAL_VALUES;
 			else
 				r.result = Economy.Pay(call, Economy.MakeCost(q.buy_type, q.buy_amount));
+			// The wallet as the purchase left it, before the products: the client adds the products
+			// it is told of onto it (ShopManager.OnBuyShopSuccess).
+			r.wallet = (Wallet)new ProtoBufDLL().DeepClone(call.Account.Wallet);
 			if (r.result == PACKETRESULT.RESULT_OK)
 			{
 				foreach (Reward product in products)
 					r.buy_products.Add(Economy.Give(call, call.Account.Current, product));
 			}
-			r.wallet = call.Account.Wallet;
 			return r;
 		}
 

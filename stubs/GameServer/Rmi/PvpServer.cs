@@ -10,7 +10,7 @@
 //   left, to both (8008); 8009 ends the match when a player's HP reaches 0, when one leaves, or
 //   when the clock runs out (more HP wins, equal HP is a draw);
 //   7006 an attack -> 8007 to the other player; 7008 ping -> 8010; 7003 / 7004 the revenge wait.
-// 8009 names the winner by its HostID in this server, which is what the client compares it with.
+// 8009 names the winner by the user uid it logged on with (0 on a draw).
 
 namespace GameServerStandIn
 {
@@ -343,7 +343,10 @@ namespace GameServerStandIn
 				room.Clock = null;
 			}
 			game.Log.WriteLine("GameServer PvP: room " + room.Id + " ended, " + (draw ? "a draw" : "won by host " + (int)winner));
-			proxy.NOTIFY_PvpMatchResult(MembersOf(room), RmiContext.ReliableSend, (ulong)(int)winner, draw);
+			ulong winnerUid;
+			if (draw || !logons.TryGetValue(winner, out winnerUid))
+				winnerUid = 0;
+			proxy.NOTIFY_PvpMatchResult(MembersOf(room), RmiContext.ReliableSend, winnerUid, draw);
 		}
 
 		/// <summary>A player gone in the middle of a match loses it.</summary>

@@ -1,0 +1,168 @@
+using System.Collections.Generic;
+using UnityEngine;
+using Xunit;
+using dystopia.protocol.constant;
+using dystopia.protocol.inventory;
+using ServerItem = dystopia.protocol.item.Item;
+
+// Job 11: enchant - reinforce, evolve, transfer, reevaluate. POPUP_enchant's tabs send the
+// requests with the prices they read from the game data; the reevaluation's choice is made on
+// POPUP_enchant_effect, opened without its prefab.
+public class EnchantTests
+{
+    const int Weapon = 110;
+    const int Evolved = 111;
+    const int Etched = 112;
+    const int Stone = 9001;
+
+    static ulong GiveEtched(ClientHarness client)
+    {
+        ulong uid = HeldByServer.GiveItem(client, Etched, ItemType.Weapon);
+        lock (client.Server.State.Gate)
+        {
+            ServerItem item = HeldByServer.Current(client).FindItem(uid);
+            item.substat_id1 = 1;
+            item.substat_stat1 = 7f;
+        }
+        return uid;
+    }
+
+    static Item Own(ulong uid)
+    {
+        return InventoryManager.instance.GetOwnItemInfo(uid);
+    }
+
+    [Fact]
+    public void ReinforcesEvolvesTransfersAndReevaluatesAnItem()
+    {
+        using (ClientHarness client = new ClientHarness())
+        {
+            client.Server.Catalog.Evolutions[Weapon] = Evolved;
+            client.LogInWithNewCharacter(CharacterId.Rogue);
+            ulong target = HeldByServer.GiveItem(client, Weapon, ItemType.Weapon);
+            ulong fodder = HeldByServer.GiveItem(client, Weapon, ItemType.Weapon);
+            ulong stones = HeldByServer.GiveItem(client, Stone, ItemType.Material, 3);
+            ulong etched = GiveEtched(client);
+            HeldByServer.LoadMyInfo(client);
+            int gold = GameGlobal.instance.userWallet.Gold;
+            ItemData data = JSonDataManager.instance.GetItemData(Weapon);
+
+            // Reinforce: reinforcePrice for each material (POPUP_enchant.GetEnchantPrice).
+            List<Item> materials = new List<Item> { Own(fodder) };
+            Assert.True(client.Request((ok, fail) => NetworkManager.instance.RequestReinforceItem(data.reinforcePrice * materials.Count, Own(target), materials, ok, fail)));
+            Assert.Equal(1, Own(target).reinforce_num);
+            Assert.Null(Own(fodder));
+            gold -= data.reinforcePrice;
+            Assert.Equal(gold, GameGlobal.instance.userWallet.Gold);
+
+            // Transfer: the etched dagger's sub stats pass on; the Transfer row names the price and material.
+            TransferData transfer = JSonDataManager.instance.GetTransferData(data.world_id, data.area_id, data.rarity);
+            int transferStone = JSonDataManager.instance.GetItemDataWithKey(transfer.GetTransferMaterialName()).itemID;
+            Assert.True(client.Request((ok, fail) => NetworkManager.instance.RequestTransferItem(Own(target), Own(etched), new List<int> { transferStone }, transfer.GetTrasnferCost(), ok, fail)));
+            Assert.Equal(1, Own(target).subStat_id1);
+            Assert.Equal(7f, Own(target).subStat1);
+            gold -= transfer.GetTrasnferCost();
+            Assert.Equal(gold, GameGlobal.instance.userWallet.Gold);
+
+            // Reevaluate the transferred sub stat, then keep the new one on the result popup.
+            int reevaluateCost = JSonDataManager.instance.GetReevaluateCost(data, ReevaluateType.REEVALUATE);
+            Assert.True(client.Request((ok, fail) => NetworkManager.instance.RequestReevaluateItem(reevaluateCost, (int)target, 1, ReevaluateType.REEVALUATE, ok, fail)));
+            POPUP_enchant_effect result = new GameObject("POPUP_enchant_effect").AddComponent<POPUP_enchant_effect>();
+            result.Initialize(new PopupInfo { enchant_ef_PopupData = new PopupInfo.PopupEnchant_ef(EnchantType.ReEvaluate, InventoryManager.instance.reevaluateItemResult.before_reevaluate_item, null, 0, ReevalSelectType.Change) });
+            result.OnButton_btn_newoptionselect(null);
+            Assert.True(client.Run(() => Own(target).reevaluateChangeCount == 1));
+            gold -= reevaluateCost;
+
+            // Evolve with the item's evolution material (the Evolution row names the price).
+            int evolutionCost = JSonDataManager.instance.GetEvloutionCost(data.world_id, data.area_id, data.rarity);
+            Assert.True(client.Request((ok, fail) => NetworkManager.instance.RequestEvolutionItem(evolutionCost, Own(target), data.evolutionMaterialId, ok, fail)));
+            Assert.Equal(Evolved, Own(target).item_id);
+            Assert.Equal(gold - evolutionCost, GameGlobal.instance.userWallet.Gold);
+
+            HeldByServer.LoadMyInfo(client);
+            Assert.Equal(3 - 1 - data.evolutionMaterialCount, Own(stones).count);
+            Assert.Null(Own(etched));
+            Assert.Equal(Evolved, Own(target).item_id);
+        }
+    }
+
+    [Fact]
+    public void EnchantingAnEquippedItemChangesTheCopyTheCharacterWears()
+    {
+        using (ClientHarness client = new ClientHarness())
+        {
+            client.Server.Catalog.Evolutions[Weapon] = Evolved;
+            client.LogInWithNewCharacter(CharacterId.Rogue);
+            ulong target = HeldByServer.GiveItem(client, Weapon, ItemType.Weapon);
+            ulong fodder = HeldByServer.GiveItem(client, Weapon, ItemType.Weapon);
+            HeldByServer.GiveItem(client, Stone, ItemType.Material, 1);
+            HeldByServer.LoadMyInfo(client);
+            Assert.True(client.Request((ok, fail) => NetworkManager.instance.RequestEquipItem(Own(target), ok, fail)));
+            Item worn = GameGlobal.instance.userCharacter.GetItem(ItemType.Weapon);
+
+            Assert.True(client.Request((ok, fail) => NetworkManager.instance.RequestReinforceItem(100, worn, new List<Item> { Own(fodder) }, ok, fail)));
+            Assert.Equal(1, GameGlobal.instance.userCharacter.GetItem(ItemType.Weapon).reinforce_num);
+            Assert.Equal(0, InventoryManager.instance.before_Item.reinforce_num);
+
+            worn = GameGlobal.instance.userCharacter.GetItem(ItemType.Weapon);
+            int attack = GameGlobal.instance.userCharacter.GS_Attack;
+            Assert.True(client.Request((ok, fail) => NetworkManager.instance.RequestEvolutionItem(500, worn, Stone, ok, fail)));
+            Assert.Equal(Evolved, GameGlobal.instance.userCharacter.GetItem(ItemType.Weapon).item_id);
+            Assert.True(GameGlobal.instance.userCharacter.GS_Attack > attack);
+        }
+    }
+
+    [Fact]
+    public void ALockedMaterialOrAMissingEvolutionMaterialIsRefusedAndNothingIsPaid()
+    {
+        using (ClientHarness client = new ClientHarness())
+        {
+            client.Server.Catalog.Evolutions[Weapon] = Evolved;
+            client.LogInWithNewCharacter(CharacterId.Rogue);
+            ulong target = HeldByServer.GiveItem(client, Weapon, ItemType.Weapon);
+            ulong fodder = HeldByServer.GiveItem(client, Weapon, ItemType.Weapon);
+            HeldByServer.LoadMyInfo(client);
+            ServerItem locking = new Item(Own(fodder)) { islock = ItemLockType.LOCKED }.GetMessageItem(new ServerItem());
+            Assert.True(client.Request((ok, fail) => NetworkManager.instance.RequestLockItem(locking, ok, fail)));
+            int gold = GameGlobal.instance.userWallet.Gold;
+
+            Assert.False(client.Request((ok, fail) => NetworkManager.instance.RequestReinforceItem(100, Own(target), new List<Item> { Own(fodder) }, ok, fail)));
+            Assert.False(client.Request((ok, fail) => NetworkManager.instance.RequestEvolutionItem(500, Own(target), Stone, ok, fail)));
+
+            HeldByServer.LoadMyInfo(client);
+            Assert.Equal(gold, GameGlobal.instance.userWallet.Gold);
+            Assert.Equal(0, Own(target).reinforce_num);
+            Assert.Equal(Weapon, Own(target).item_id);
+            Assert.NotNull(Own(fodder));
+        }
+    }
+
+    [Fact]
+    public void TheReevaluationCountIsResetWithACouponAndKeepingTheOldStatKeepsIt()
+    {
+        using (ClientHarness client = new ClientHarness())
+        {
+            client.Server.Catalog.StartWallet[WalletType.SubChangeInitCoupon] = 1;
+            client.LogInWithNewCharacter(CharacterId.Rogue);
+            ulong etched = GiveEtched(client);
+            HeldByServer.LoadMyInfo(client);
+            ItemData data = JSonDataManager.instance.GetItemData(Etched);
+
+            Assert.True(client.Request((ok, fail) => NetworkManager.instance.RequestReevaluateItem(JSonDataManager.instance.GetReevaluateCost(data, ReevaluateType.REEVALUATE), (int)etched, 1, ReevaluateType.REEVALUATE, ok, fail)));
+            Assert.True(client.Request((ok, fail) => NetworkManager.instance.RequestReevaluateCooseItem((int)etched, QChooseReevaluateItem.ChooseStat.BEFORE_STAT, ok, fail)));
+            Assert.Equal(7f, Own(etched).subStat1);
+            Assert.Equal(1, Own(etched).reevaluateChangeCount);
+            // Nothing waits for a choice any more.
+            Assert.False(client.Request((ok, fail) => NetworkManager.instance.RequestReevaluateCooseItem((int)etched, QChooseReevaluateItem.ChooseStat.AFTER_STAT, ok, fail)));
+
+            int coupons = JSonDataManager.instance.GetReevaluateInitCost(data, ReevaluateType.REEVALUATE);
+            Assert.True(client.Request((ok, fail) => NetworkManager.instance.RequestReevaluateCountInit(ReevaluateType.REEVALUATE, coupons, (int)etched, ok, fail)));
+            Assert.Equal(0, InventoryManager.instance.reevaluateInitResult.init_item.reevaluate_change_count);
+            Assert.False(client.Request((ok, fail) => NetworkManager.instance.RequestReevaluateCountInit(ReevaluateType.REEVALUATE, coupons, (int)etched, ok, fail)));
+
+            HeldByServer.LoadMyInfo(client);
+            Assert.Equal(0, Own(etched).reevaluateChangeCount);
+            Assert.Equal(1 - coupons, GameGlobal.instance.userWallet.SubChangeInitCoupon.count);
+        }
+    }
+}

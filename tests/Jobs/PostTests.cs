@@ -1,0 +1,59 @@
+using System.Collections.Generic;
+using GameServerStandIn;
+using Xunit;
+using dystopia.protocol.constant;
+using Gift = dystopia.protocol.gift.Gift;
+using GiftInfo = dystopia.protocol.gift.GiftInfo;
+
+// Job 16: postbox: list, take gifts. A new account finds 500 gold and 30 cash in its postbox.
+public class PostTests
+{
+    private static ServerCatalog Catalog()
+    {
+        ServerCatalog catalog = new ServerCatalog();
+        catalog.StartGifts.Add(new Gift { category = GiftboxCategory.WalletBox, msg = "welcome", gift_info = new GiftInfo { reward_type = RewardType.RewardWallet, wtype = WalletType.Gold, count = 500 } });
+        catalog.StartGifts.Add(new Gift { category = GiftboxCategory.WalletBox, msg = "welcome", gift_info = new GiftInfo { reward_type = RewardType.RewardWallet, wtype = WalletType.Cash, count = 30 } });
+        return catalog;
+    }
+
+    [Fact]
+    public void AGiftTakenFromThePostboxGivesItsRewardAndLeavesTheBox()
+    {
+        using (ClientHarness client = new ClientHarness(Catalog()))
+        {
+            client.LogInWithNewCharacter();
+            // POPUP_postbox.InitPostScrollView, then PostReceiveButtonEvent for the gold gift.
+            Assert.True(client.Request((ok, fail) => NetworkManager.instance.RequestPostList(ok, fail)));
+            Assert.Equal(2, PostManager.instance.GetPostAllList().Count);
+            PostData gold = PostManager.instance.PostList.Find(post => post.PostInfo.wtype == WalletType.Gold);
+
+            Assert.True(client.Request((ok, fail) => NetworkManager.instance.RequestPostGet(new List<ulong> { gold.PostId }, false, ok, fail)));
+
+            Assert.Equal(500, PostManager.instance.Current_Reward_Amount);
+            Assert.Equal(100500, GameGlobal.instance.userWallet.Gold);
+            Assert.Equal(1000, GameGlobal.instance.userWallet.Cash);
+            Assert.True(client.Request((ok, fail) => NetworkManager.instance.RequestPostList(ok, fail)));
+            PostData left = Assert.Single(PostManager.instance.GetPostAllList());
+            Assert.Equal(WalletType.Cash, left.PostInfo.wtype);
+        }
+    }
+
+    [Fact]
+    public void TakingAllGivesEveryGiftAndEmptiesThePostbox()
+    {
+        using (ClientHarness client = new ClientHarness(Catalog()))
+        {
+            client.LogInWithNewCharacter();
+            Assert.True(client.Request((ok, fail) => NetworkManager.instance.RequestPostList(ok, fail)));
+            // POPUP_postbox.OnButton_btn_receiveall: the ids of the tab, all at once.
+            List<ulong> ids = PostManager.instance.PostList.ConvertAll(post => post.PostId);
+
+            Assert.True(client.Request((ok, fail) => NetworkManager.instance.RequestPostGet(ids, true, ok, fail)));
+
+            Assert.Equal(100500, GameGlobal.instance.userWallet.Gold);
+            Assert.Equal(1030, GameGlobal.instance.userWallet.Cash);
+            Assert.True(client.Request((ok, fail) => NetworkManager.instance.RequestPostList(ok, fail)));
+            Assert.Empty(PostManager.instance.GetPostAllList());
+        }
+    }
+}

@@ -1,0 +1,112 @@
+using System.Collections.Generic;
+using System.Linq;
+using GameServerStandIn;
+using Nettention.Proud;
+using UnityEngine;
+using Xunit;
+using dystopia.protocol.constant;
+
+// Job 7: the PvP duel, and the AI duel when no match is found. The duel starts on UI_specialmode
+// (its enter button: QPrepareDuel, then the match request 4005 through ChatNetworkMgr); a match
+// (5015) starts MultiNetworkMgr on the PvP server (7001, 7002, character info peer to peer, 8005)
+// and loads the PvP lobby; no match (5016) turns into an AI duel (QMatchingAiDuel). The other
+// player is a plain Proud client (ChatPeer, PvpPeer).
+public class PvpTests
+{
+    /// <summary>
+    /// The player on the special mode screen with the duel chosen, after logging in and joining chat.
+    /// A character's info carries its learned skills, so it needs a skill tree (a new character has
+    /// learned none).
+    /// </summary>
+    private static UI_specialmode DuelScreen(ClientHarness client)
+    {
+        client.LogInWithNewCharacter(CharacterId.Rogue, "tester");
+        GameGlobal.instance.userCharacter.userSkillTree = new UserSkillTree(CharacterId.Rogue);
+        foreach (string skill in JSonDataManager.instance.GetCharacterSkillTreeAllData(CharacterId.Rogue).Keys)
+            GameGlobal.instance.userCharacter.userSkillTree.Set_UserSkillTree(skill);
+        ChatTests.JoinChat(client);
+
+        Fight.ResourcesChecked();
+        GameGlobal.instance.curSelectPlayMode = GamePlayMode.PvP_Duel;
+        SceneLoadingManager.Loading(GameScene.SpecialMode);
+        // The scene's UI is its screen class on a blank object (the prefab is art, so its
+        // Initialize stops where the prefab's parts are missing).
+        UI_specialmode screen = null;
+        Assert.True(client.Run(() => (screen = UIManager.instance.GetComponentInChildren<UI_specialmode>()) != null, 50));
+        return screen;
+    }
+
+    [Fact]
+    public void TwoPlayersMatchedByChatMeetInThePvpLobbyAndGetReady()
+    {
+        using (ClientHarness client = new ClientHarness())
+        {
+            UI_specialmode screen = DuelScreen(client);
+            using (ChatPeer rival = new ChatPeer(client.Server, "rival"))
+            {
+                rival.Proxy.REQUEST_PvpMatchJoin(HostID.HostID_Server, RmiContext.ReliableSend, 1, 0);
+                screen.OnButton_btn_enter(null);
+                Assert.True(Peers.Run(client, () => rival.PvpRoom != System.Guid.Empty, rival.Client), "no match");
+
+                UserCharacter rivalCharacter = new UserCharacter(GameGlobal.instance.userCharacter);
+                rivalCharacter.uid = rival.Uid;
+                rivalCharacter.nickName = "rival";
+                using (PvpPeer rivalPvp = new PvpPeer(rival.PvpServer, rival.Uid, rival.PvpRoom, rivalCharacter))
+                {
+                    Assert.True(Peers.Run(client, () => SceneLoadingManager.m_CurrentSceneName == GameScene.PvpLobby && rivalPvp.Members.Count == 1, rival.Client, rivalPvp.Client), "no PvP lobby");
+
+                    lock (client.Server.State.Gate)
+                        Assert.Equal(4, client.Server.State.FindByNickname("tester").Wallet.DuelTicket.last_value);
+                    Assert.Equal(PvpRoomStatus.PvpRoomStatus_WaitComplete, MultiNetworkMgr.instance.m_PvpRoomStatus);
+                    Dictionary<HostID, UserCharacter> members = MultiNetworkMgr.instance.MultiHelper.GetMembers;
+                    Assert.Equal(new[] { "rival", "tester" }, members.Values.Select(m => m.nickName).OrderBy(n => n));
+                    Assert.Equal(new List<HostID> { rivalPvp.Client.GetLocalHostID() }, MultiNetworkMgr.instance.MultiHelper.OtherPlayerIds);
+                    Assert.Equal("tester", rivalPvp.Members[MultiNetworkMgr.instance.HostId].nickName);
+
+                    // In the fight each side tells its HP (UI_ingame); the match is then ready.
+                    MultiNetworkMgr.instance.Notify_PvpCharacterHp(500.7f);
+                    rivalPvp.C2S.NOTIFY_CharacterInfo(HostID.HostID_Server, RmiContext.ReliableSend, 1, 480f);
+                    Assert.True(Peers.Run(client, () => MultiNetworkMgr.instance.m_PvpRoomStatus == PvpRoomStatus.PvpRoomStatus_MatchReady, rival.Client, rivalPvp.Client));
+                }
+            }
+        }
+    }
+
+    [Fact]
+    public void WithNoOpponentInTimeTheDuelIsPlayedAgainstAnAiModelledOnAnotherPlayer()
+    {
+        ServerCatalog catalog = new ServerCatalog();
+        catalog.PvpMatchWaitSeconds = 1;
+        using (ClientHarness client = new ClientHarness(catalog))
+        {
+            lock (client.Server.State.Gate)
+            {
+                Account other = client.Server.State.CreateAccount("veteran");
+                CharacterState veteran = new CharacterState();
+                veteran.Character = new dystopia.protocol.character.Character();
+                veteran.Character.character_id = CharacterId.Blade;
+                veteran.Character.level = 1;
+                other.Characters[1] = veteran;
+            }
+            UI_specialmode screen = DuelScreen(client);
+            screen.OnButton_btn_enter(null);
+            Assert.True(client.Run(() => SceneLoadingManager.m_CurrentSceneName == GameScene.PvpLobby, 20000), "no AI duel");
+
+            Assert.True(GameGlobal.instance.IsPvpDuelAi);
+            Dictionary<HostID, UserCharacter> members = MultiNetworkMgr.instance.MultiHelper.GetMembers;
+            Assert.Equal("tester", members[(HostID)0].nickName);
+            UserCharacter ai = members[(HostID)100];
+            Assert.Equal("veteran", ai.nickName);
+            Assert.Equal(100UL, ai.uid);
+            Assert.Equal(CharacterId.Blade, ai.id);
+            Assert.Equal(new List<HostID> { (HostID)100 }, MultiNetworkMgr.instance.MultiHelper.OtherPlayerIds);
+
+            // StageManager reports the won duel.
+            Assert.True(client.Request((ok, fail) => NetworkManager.instance.RequestPvpDuelResult(PvpResult.Win, ok, fail)));
+            Assert.Equal(1, GameGlobal.instance.pvpDuelResult.win);
+            Assert.Equal(10, GameGlobal.instance.pvpDuelResult.score);
+            Assert.Equal(1010, GameGlobal.instance.pvpDuelResult.totalScore);
+            Assert.Equal(1010, GameGlobal.instance.userCharacter.duel_record.score);
+        }
+    }
+}

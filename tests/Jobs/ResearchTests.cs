@@ -1,0 +1,77 @@
+using System;
+using System.Collections.Generic;
+using GameServerStandIn;
+using Xunit;
+using dystopia.protocol.constant;
+using dystopia.protocol.login;
+
+// Job 21: research: start, cancel, apply. The shipped research table holds the first grade of each
+// group (101 attack +10, 201 defence, 301 shield, 401 guard), each for 1000 gold. A research's data
+// rows are shared for the whole run, so each test starts a research of its own.
+public class ResearchTests
+{
+    /// <summary>POPUP_research.ResearchItemButtonEvent: the row's research at the row's cost.</summary>
+    private static void Start(ClientHarness client, int researchId)
+    {
+        ResearchData research = ResearchManager.instance.GetResearchData(researchId);
+        Assert.True(client.Request((ok, fail) => NetworkManager.instance.RequestResearch(research.ResearchId, research.ResearchCost, ok, fail)));
+    }
+
+    [Fact]
+    public void AResearchRunsOnTheServersClockAndOnceDoneIsAppliedToTheCharacter()
+    {
+        DateTimeOffset now = new DateTimeOffset(2030, 1, 10, 12, 0, 0, TimeSpan.Zero);
+        ServerCatalog catalog = new ServerCatalog();
+        catalog.ResearchSeconds[101] = 3600;
+        using (ClientHarness client = new ClientHarness(catalog, () => now))
+        {
+            client.LogInWithNewCharacter();
+            Start(client, 101);
+            Assert.Equal(99000, GameGlobal.instance.userWallet.Gold);
+            ResearchManager.instance.UpdateResearchListStatus();
+            Assert.Equal(101, Assert.Single(ResearchManager.instance.GetIngResearchList()).ResearchId);
+            Assert.Empty(ResearchManager.instance.GetCompleteResearchList());
+
+            // An hour on; the client reads the server's time when it logs in.
+            now = now.AddHours(1);
+            Assert.True(client.Request((ok, fail) => NetworkManager.instance.RequestLogin(RegistType.IMEI, null, null, ok, fail)));
+            ResearchManager.instance.UpdateResearchListStatus();
+            Assert.Empty(ResearchManager.instance.GetIngResearchList());
+            // POPUP_research_result.OnButton_btn_complete: every finished research at once.
+            List<int> done = ResearchManager.instance.GetCompleteResearchList().ConvertAll(research => research.ResearchId);
+            Assert.Equal(new List<int> { 101 }, done);
+            int attack = GameGlobal.instance.userCharacter.GS_Attack;
+
+            Assert.True(client.Request((ok, fail) => NetworkManager.instance.RequestApplyResearch(done, ok, fail)));
+
+            Assert.Equal(new List<int> { 101 }, GameGlobal.instance.userCharacter.applyResearch);
+            Assert.Equal(attack + 10, GameGlobal.instance.userCharacter.GS_Attack);
+        }
+    }
+
+    [Fact]
+    public void AResearchStillRunningIsNotAppliedAndOnceCancelledIsNoLongerRunning()
+    {
+        ServerCatalog catalog = new ServerCatalog();
+        catalog.ResearchSeconds[201] = 3600;
+        using (ClientHarness client = new ClientHarness(catalog))
+        {
+            client.LogInWithNewCharacter();
+            Start(client, 201);
+
+            Assert.False(client.Request((ok, fail) => NetworkManager.instance.RequestApplyResearch(new List<int> { 201 }, ok, fail)));
+            Assert.Empty(GameGlobal.instance.userCharacter.applyResearch);
+
+            // POPUP_research.OnButton_btn_minus cancels the last one running; its success callback
+            // takes it off the manager's list.
+            ResearchManager.instance.UpdateResearchListStatus();
+            int last = ResearchManager.instance.GetIngResearchList()[0].ResearchId;
+            Assert.True(client.Request((ok, fail) => NetworkManager.instance.RequestCancelResearch(last, ok, fail)));
+            ResearchManager.instance.SetResearchCancel(last);
+
+            ResearchManager.instance.UpdateResearchListStatus();
+            Assert.Empty(ResearchManager.instance.GetIngResearchList());
+            Assert.Empty(client.Server.State.FindByUid(GameGlobal.instance.userInfo.UID).Current.Researchs);
+        }
+    }
+}

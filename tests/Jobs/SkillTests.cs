@@ -1,0 +1,119 @@
+using System.Collections.Generic;
+using Xunit;
+using dystopia.protocol.constant;
+using Skill = dystopia.protocol.character.Skill;
+
+// Job 12: skills - learn, reset. UI_skillupgrade's action button asks for the path to the chosen
+// skill in its category; its reset buttons ask for a category's (or every) skill to be forgotten.
+public class SkillTests
+{
+    const string Base = "rogue_base_a_1";
+    const string First = "rogue_skill1_a_1";
+    const string Second = "rogue_skill1_a_2";
+    const string Other = "rogue_skill2_a_1";
+
+    /// <summary>
+    /// A Rogue with skill points, knowing its skill that costs nothing (as a character comes from
+    /// the server); the server prices skills as the SkillTree table does.
+    /// </summary>
+    static void LogInWithSkillPoints(ClientHarness client, int points)
+    {
+        client.Server.Catalog.StartSkillPoints = points;
+        client.LogInWithNewCharacter(CharacterId.Rogue);
+        foreach (SkillTreeData data in JSonDataManager.instance.GetCharacterSkillTreeAllData(CharacterId.Rogue).Values)
+            client.Server.Catalog.SkillPoints[data.skillId] = data.skillPoint;
+        GiveBaseSkill(client);
+    }
+
+    static void GiveBaseSkill(ClientHarness client)
+    {
+        lock (client.Server.State.Gate)
+            HeldByServer.Current(client).Character.skills.Add(new Skill { skill_id = Base, skill_category = SkillCategory.Common });
+        HeldByServer.LoadMyInfo(client);
+    }
+
+    static Dictionary<string, SkillTreeData> Tree
+    {
+        get { return GameGlobal.instance.GetCurrentCharacterInfo().userSkillTree.Get_UserSkillTree(); }
+    }
+
+    [Fact]
+    public void LearnsAPathOfSkillsAndResetsThemForThePointsBack()
+    {
+        using (ClientHarness client = new ClientHarness())
+        {
+            LogInWithSkillPoints(client, 2);
+
+            Assert.True(client.Request((ok, fail) => NetworkManager.instance.RequestSkillUpgrade(new List<string> { First, Second }, SkillCategory.Skill1, ok, fail)));
+            Assert.Equal(2, GameGlobal.instance.GetCurrentCharacterInfo().learn_skill_point);
+            Assert.True(Tree[First].AlreadyLearn);
+            Assert.True(Tree[Second].AlreadyLearn);
+
+            // UI_skillupgrade.ResetAllTabSkill: free of charge.
+            Assert.True(client.Request((ok, fail) => NetworkManager.instance.RequestSkillInit(SkillCategory.AllSkill, 0, ok, fail)));
+            HeldByServer.LoadMyInfo(client);
+            Assert.Equal(0, GameGlobal.instance.GetCurrentCharacterInfo().learn_skill_point);
+            Assert.True(Tree[Base].AlreadyLearn);
+            Assert.False(Tree[First].AlreadyLearn);
+
+            Assert.True(client.Request((ok, fail) => NetworkManager.instance.RequestSkillUpgrade(new List<string> { First, Second }, SkillCategory.Skill1, ok, fail)));
+            Assert.Equal(2, GameGlobal.instance.GetCurrentCharacterInfo().learn_skill_point);
+        }
+    }
+
+    [Fact]
+    public void ASecondCharacterOfTheSameKindKnowsOnlyItsOwnSkills()
+    {
+        using (ClientHarness client = new ClientHarness())
+        {
+            LogInWithSkillPoints(client, 1);
+            Assert.True(client.Request((ok, fail) => NetworkManager.instance.RequestSkillUpgrade(new List<string> { First }, SkillCategory.Skill1, ok, fail)));
+
+            Assert.True(client.Request((ok, fail) => NetworkManager.instance.RequestAddNewCharacter(CharacterId.Rogue, 2, ok, fail)));
+            GiveBaseSkill(client);
+            Assert.Equal(2, GameGlobal.instance.GetCurrentCharacterInfo().slotNum);
+            Assert.True(Tree[Base].AlreadyLearn);
+            Assert.False(Tree[First].AlreadyLearn);
+
+            Assert.True(client.Request((ok, fail) => NetworkManager.instance.RequestSelectCharacter(1, ok, fail)));
+            HeldByServer.LoadMyInfo(client);
+            Assert.True(Tree[First].AlreadyLearn);
+        }
+    }
+
+    [Fact]
+    public void ASkillThePointsDoNotCoverIsNotLearned()
+    {
+        using (ClientHarness client = new ClientHarness())
+        {
+            LogInWithSkillPoints(client, 1);
+
+            Assert.False(client.Request((ok, fail) => NetworkManager.instance.RequestSkillUpgrade(new List<string> { Other }, SkillCategory.Skill2, ok, fail)));
+
+            Assert.False(Tree[Other].AlreadyLearn);
+            Assert.Equal(0, GameGlobal.instance.GetCurrentCharacterInfo().learn_skill_point);
+            HeldByServer.LoadMyInfo(client);
+            Assert.Equal(0, GameGlobal.instance.GetCurrentCharacterInfo().learn_skill_point);
+        }
+    }
+
+    [Fact]
+    public void ResettingOneCategoryGivesBackOnlyItsPointsAndKeepsTheOthersLearned()
+    {
+        using (ClientHarness client = new ClientHarness())
+        {
+            LogInWithSkillPoints(client, 3);
+            Assert.True(client.Request((ok, fail) => NetworkManager.instance.RequestSkillUpgrade(new List<string> { First }, SkillCategory.Skill1, ok, fail)));
+            Assert.True(client.Request((ok, fail) => NetworkManager.instance.RequestSkillUpgrade(new List<string> { Other }, SkillCategory.Skill2, ok, fail)));
+            Assert.Equal(3, GameGlobal.instance.GetCurrentCharacterInfo().learn_skill_point);
+
+            // UI_skillupgrade.ResetCurrentTabSkill on the first skill tab.
+            Assert.True(client.Request((ok, fail) => NetworkManager.instance.RequestSkillInit(SkillCategory.Skill1, 0, ok, fail)));
+            HeldByServer.LoadMyInfo(client);
+
+            Assert.Equal(Tree[Other].skillPoint, GameGlobal.instance.GetCurrentCharacterInfo().learn_skill_point);
+            Assert.True(client.Request((ok, fail) => NetworkManager.instance.RequestSkillUpgrade(new List<string> { First }, SkillCategory.Skill1, ok, fail)));
+            Assert.False(client.Request((ok, fail) => NetworkManager.instance.RequestSkillUpgrade(new List<string> { Other }, SkillCategory.Skill2, ok, fail)));
+        }
+    }
+}

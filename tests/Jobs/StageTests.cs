@@ -1,0 +1,207 @@
+using System.Collections.Generic;
+using GameServerStandIn;
+using UnityEngine;
+using Xunit;
+using dystopia.protocol.constant;
+using dystopia.protocol.packetresult;
+using dystopia.protocol.stage;
+using Reward = dystopia.protocol.reward.Reward;
+using WalletReward = dystopia.protocol.reward.WalletReward;
+
+// Job 4: story stages: list, enter, fight, result, retry, retry reward, instant complete.
+// Stage 1-1-1 of the shipped data: play cost 2 recapture tickets, replay cost 1, fail cost 10
+// cash, safety cost 1 safety coupon, clear reward again 20 cash, all of it 50 cash.
+public class StageTests
+{
+    [Fact]
+    public void AStageIsEnteredFromTheRecaptureScreenAndItsClearBringsItsRewardsAndOpensTheNextStage()
+    {
+        ServerCatalog catalog = new ServerCatalog();
+        catalog.Stages["1-1-1"] = new StageTable { Presets = { 11, 12 }, DropGolds = { 10, 25 }, FirstClearReward = Fight.Wallet(WalletType.Cash, 5) };
+        using (ClientHarness client = new ClientHarness(catalog))
+        {
+            client.LogInWithNewCharacter();
+            Assert.True(client.Request((ok, fail) => NetworkManager.instance.RequestStageList(ok, fail)));
+            Assert.Equal(1, GameGlobal.instance.playableStageInfo.stage_id);
+
+            GameObject enter;
+            UI_recapture screen = Fight.RecaptureScreen(out enter);
+            // The world map's camera has reached stage 1, then the player taps enter.
+            screen.OnMoveCompleteCallback(1);
+            UICamera.Notify(enter, "OnClick", null);
+            Assert.True(client.Run(() => GameGlobal.instance.currentPresetIds.Count == 2));
+            Assert.Equal(new List<int> { 11, 12 }, GameGlobal.instance.currentPresetIds);
+            Assert.Equal(3, GameGlobal.instance.userWallet.RT);
+            Assert.Equal(35, GameGlobal.instance.CheckTotalGold);
+
+            Fight.Won(35, 40);
+            Assert.True(Fight.EndStage(client, true));
+
+            Assert.Equal(100035, GameGlobal.instance.userWallet.Gold);
+            Assert.Equal(1005, GameGlobal.instance.userWallet.Cash);
+            Assert.Equal(40, GameGlobal.instance.userCharacter.exp);
+            Assert.NotNull(InventoryManager.instance.firstClearReward);
+            Assert.Equal(1, GameGlobal.instance.GetStagePlayInfo(1, 1, 1).clear_sum);
+            Assert.Equal(1, GameGlobal.instance.LastClearStageID);
+            Assert.Equal(2, GameGlobal.instance.playableStageInfo.stage_id);
+
+            // Back to the world map: the stage list comes again and the stage counts as cleared.
+            GameGlobal.instance.MoveWorldMap();
+            Assert.True(client.Run(() => GameGlobal.instance.AlreadyClearStage(1, 1, 1)));
+        }
+    }
+
+    [Fact]
+    public void AClearedStageIsReplayedForItsReplayCostAndItsClearRewardIsDrawnAgainForCash()
+    {
+        ServerCatalog catalog = new ServerCatalog();
+        catalog.Stages["1-1-1"] = new StageTable { ClearReward = Fight.Wallet(WalletType.Gold, 7) };
+        using (ClientHarness client = new ClientHarness(catalog))
+        {
+            client.LogInWithNewCharacter();
+            Fight.ClearStage111(client);
+            Assert.Equal(3, GameGlobal.instance.userWallet.RT);
+
+            Assert.True(client.Request((ok, fail) => NetworkManager.instance.RequestStageList(ok, fail)));
+            Fight.Select111();
+            Assert.True(client.Request((ok, fail) => NetworkManager.instance.RequestEnterStage(null, ok, fail)));
+            Assert.Equal(2, GameGlobal.instance.userWallet.RT);
+            Fight.Won(0, 0);
+            Assert.True(Fight.EndStage(client, true));
+            Assert.Equal(2, GameGlobal.instance.GetStagePlayInfo(1, 1, 1).clear_sum);
+            Assert.Single(InventoryManager.instance.stageClearReward);
+
+            Assert.True(client.Request((ok, fail) => NetworkManager.instance.RequestRetryClearReward(QRetryClearReward.RetryType.ONE_MORE, ok, fail)));
+            Assert.Equal(980, GameGlobal.instance.userWallet.Cash);
+            Assert.True(client.Request((ok, fail) => NetworkManager.instance.RequestRetryClearReward(QRetryClearReward.RetryType.ALL_TAKE, ok, fail)));
+            Assert.Equal(930, GameGlobal.instance.userWallet.Cash);
+            Assert.Equal(3, InventoryManager.instance.stageClearReward.Count);
+            Assert.Equal(100000 + 7 * 4, GameGlobal.instance.userWallet.Gold);
+        }
+    }
+
+    [Fact]
+    public void ARetryAfterDyingPaysTheFailCostAndAFailedStageIsNotCleared()
+    {
+        ServerCatalog catalog = new ServerCatalog();
+        catalog.Stages["1-1-1"] = new StageTable { DropGolds = { 10 } };
+        using (ClientHarness client = new ClientHarness(catalog))
+        {
+            client.LogInWithNewCharacter();
+            Assert.True(client.Request((ok, fail) => NetworkManager.instance.RequestStageList(ok, fail)));
+            Fight.Select111();
+            Assert.True(client.Request((ok, fail) => NetworkManager.instance.RequestEnterStage(null, ok, fail)));
+
+            Assert.True(client.Request((ok, fail) => NetworkManager.instance.RequestRetryStage(ok, fail)));
+            Assert.Equal(990, GameGlobal.instance.userWallet.Cash);
+
+            Fight.Won(10, 20);
+            Assert.True(Fight.EndStage(client, false));
+            Assert.Null(GameGlobal.instance.GetStagePlayInfo(1, 1, 1));
+            Assert.Equal(100000, GameGlobal.instance.userWallet.Gold);
+            Assert.Equal(0, GameGlobal.instance.userCharacter.exp);
+            Assert.Equal(1, GameGlobal.instance.playableStageInfo.stage_id);
+        }
+    }
+
+    [Fact]
+    public void InstantCompleteTakesACouponAndGivesAClearedStagesDropsWithoutPlayingIt()
+    {
+        ServerCatalog catalog = new ServerCatalog();
+        catalog.StartWallet[WalletType.SafetyCoupon] = 1;
+        catalog.Stages["1-1-1"] = new StageTable { DropGolds = { 10, 25 } };
+        using (ClientHarness client = new ClientHarness(catalog))
+        {
+            client.LogInWithNewCharacter();
+            StageData stage = JSonDataManager.instance.GetStageData("111");
+            Assert.False(client.Request((ok, fail) => NetworkManager.instance.RequestInstantCompleteStage(stage, null, ok, fail)));
+            Assert.Equal(PACKETRESULT.BEFORE_STAGE_NOT_CLEARED, GameGlobal.instance.instantCompleteStage.result);
+
+            Fight.ClearStage111(client);
+            Assert.True(client.Request((ok, fail) => NetworkManager.instance.RequestInstantCompleteStage(stage, null, ok, fail)));
+            Assert.Equal(0, GameGlobal.instance.userWallet.SafetyCoupon.count);
+            Assert.Equal(100000 + 35 + 35, GameGlobal.instance.userWallet.Gold);
+
+            Assert.False(client.Request((ok, fail) => NetworkManager.instance.RequestInstantCompleteStage(stage, null, ok, fail)));
+            Assert.Equal(PACKETRESULT.COST_NOT_ENOUGH, GameGlobal.instance.instantCompleteStage.result);
+        }
+    }
+}
+
+/// <summary>
+/// Goes around the fight, which is art (the map scene, the character models): what the fight
+/// leaves behind for the result requests, and the recapture screen without its prefab.
+/// </summary>
+internal static class Fight
+{
+    /// <summary>The resource check has run (job 1) and found nothing left to download.</summary>
+    public static void ResourcesChecked()
+    {
+        if (PatchDownLoader.m_DownloadFilter == null)
+            PatchDownLoader.m_DownloadFilter = new Dictionary<string, PatchDownLoader.DownFilter>();
+    }
+
+    /// <summary>The recapture screen on a blank object, with its enter button wired as UIRootEx wires it.</summary>
+    public static UI_recapture RecaptureScreen(out GameObject enter)
+    {
+        ResourcesChecked();
+        GameObject root = new GameObject("UI_recapture");
+        enter = new GameObject("btn_enter");
+        enter.AddComponent<UIButton>();
+        enter.transform.SetParent(root.transform);
+        // UIManager lifts the input lock once a screen's UI has loaded.
+        UICamera.isLock = false;
+        UI_recapture screen = root.AddComponent<UI_recapture>();
+        screen.worldmapInfo = new GameObject("WorldMap_W1A1").AddComponent<WorldMap>();
+        screen.SetUIObject(root);
+        return screen;
+    }
+
+    /// <summary>Stage 1-1-1 chosen on the recapture screen.</summary>
+    public static void Select111()
+    {
+        GameGlobal.instance.curSelectPlayMode = GamePlayMode.Recapture;
+        GameGlobal.instance.selectedWorldID = 1;
+        GameGlobal.instance.selectedAreaID = 1;
+        GameGlobal.instance.selectedStageID = 1;
+    }
+
+    /// <summary>The fight is over: the gold picked up and the experience won.</summary>
+    public static void Won(int gold, int exp)
+    {
+        GameGlobal.instance.totalGetGold = gold;
+        GameGlobal.instance.totalGetExp = exp;
+    }
+
+    /// <summary>Reports a story stage's result as StageManager does, to the stage's player (whose joystick the result stops).</summary>
+    public static bool EndStage(ClientHarness client, bool isClear)
+    {
+        if (StageManager.instance.playerInfo == null)
+        {
+            CharacterObject player = new GameObject("Player").AddComponent<CharacterObject>();
+            player.JoystickBase = new GameObject("Joystick").AddComponent<VCAnalogJoystickNgui>();
+            StageManager.instance.playerInfo = player;
+        }
+        return client.Request((ok, fail) => NetworkManager.instance.RequestEndStage(isClear, ok, fail));
+    }
+
+    /// <summary>Lists the stages, enters 1-1-1 and clears it, taking all the gold its enemies drop.</summary>
+    public static void ClearStage111(ClientHarness client)
+    {
+        Assert.True(client.Request((ok, fail) => NetworkManager.instance.RequestStageList(ok, fail)));
+        Select111();
+        Assert.True(client.Request((ok, fail) => NetworkManager.instance.RequestEnterStage(null, ok, fail)));
+        Won(GameGlobal.instance.CheckTotalGold, 0);
+        Assert.True(EndStage(client, true));
+    }
+
+    public static Reward Wallet(WalletType type, int amount)
+    {
+        Reward reward = new Reward();
+        reward.rewardType = RewardType.RewardWallet;
+        reward.walletReward = new WalletReward();
+        reward.walletReward.wtype = type;
+        reward.walletReward.amount = amount;
+        return reward;
+    }
+}

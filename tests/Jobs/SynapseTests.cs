@@ -1,0 +1,158 @@
+using GameServerStandIn;
+using UnityEngine;
+using Xunit;
+using dystopia.protocol.constant;
+using ServerSynapse = dystopia.protocol.synapse.Synapse;
+using SlotId = dystopia.protocol.constant.SynapseSlot;
+
+// Job 13: synapse - equip, reinforce, evolve, buy a slot. UI_synapse's buttons send the requests
+// for the synapse chosen (an element synapse always goes to the first slot); a slot is bought on
+// POPUP_synapse, opened without its prefab.
+public class SynapseTests
+{
+    const int Element = 501;
+    const int Stone = 9001;
+
+    /// <summary>Copies of a synapse the server holds for the tester (the copies are its reinforce material).</summary>
+    static void GiveSynapse(ClientHarness client, int id, int count)
+    {
+        lock (client.Server.State.Gate)
+            HeldByServer.Current(client).Synapses.synapses.Add(new ServerSynapse { synapse_id = id, synapse_count = count, slot = SlotId.DisableSynapse });
+    }
+
+    static Synapse Held(int id)
+    {
+        return SynapseManager.instance.SynapseInventory.Find(s => s.id == id);
+    }
+
+    /// <summary>The slot sale of the SynapseSlot table's row, as the server sells it.</summary>
+    static void SellSlots(ClientHarness client)
+    {
+        for (int id = 1; id <= 3; id++)
+        {
+            SynapseSlotData data = JSonDataManager.instance.GetSynapseSlotData(id);
+            client.Server.Catalog.SynapseSlots[id] = new SynapseSlotTable { Slot = data.slotPosition, Seconds = data.openTime * 86400 };
+        }
+    }
+
+    /// <summary>POPUP_synapse's buy button under the row of a sale ("1day", "7day", "permanent").</summary>
+    static void BuySlot(ClientHarness client, string row)
+    {
+        POPUP_synapse popup = new GameObject("POPUP_synapse").AddComponent<POPUP_synapse>();
+        popup.Initialize(new PopupInfo { synapseData = new PopupInfo.PopupSynapse(SynapsePopupType.SlotPlus, SlotId.SynapseSlot_3) });
+        client.Run(() => false, 2);
+        GameObject button = new GameObject("btn_buy");
+        button.transform.parent = new GameObject("grp_synapseslot_" + row).transform;
+        popup.OnButton_btn_buy(button);
+    }
+
+    [Fact]
+    public void EquipsReinforcesAndEvolvesASynapseAndBuysASlot()
+    {
+        using (ClientHarness client = new ClientHarness())
+        {
+            client.LogInWithNewCharacter(CharacterId.Rogue);
+            SellSlots(client);
+            GiveSynapse(client, Element, 2);
+            HeldByServer.GiveItem(client, Stone, ItemType.Material, 2);
+            HeldByServer.LoadMyInfo(client);
+            int gold = GameGlobal.instance.userWallet.Gold;
+
+            // UI_synapse.OnButton_btn_equip: an element synapse goes to the first slot.
+            Assert.True(client.Request((ok, fail) => NetworkManager.instance.RequestSynapseEquip(Held(Element), SlotId.SynapseSlot_1, dystopia.protocol.synapseinventory.QEquipSynapse.SynapseEquipType.SynapseEquip, ok, fail)));
+            Assert.Equal(SlotId.SynapseSlot_1, Held(Element).ActiveSlotPosition);
+            Assert.Equal(Element, SynapseManager.instance.Slot[0].equipSynapse.id);
+
+            int reinforceCost = Held(Element).GetReinforceCost;
+            Assert.True(client.Request((ok, fail) => NetworkManager.instance.RequestSynapseReinforce(Held(Element), ok, fail)));
+            Assert.Equal(1, Held(Element).reinforceNum);
+            gold -= reinforceCost;
+            Assert.Equal(gold, GameGlobal.instance.userWallet.Gold);
+
+            int evolutionCost = Held(Element).GetEvolutionCost;
+            Assert.True(client.Request((ok, fail) => NetworkManager.instance.RequestSynapseEvolution(Held(Element), ok, fail)));
+            Assert.Equal(1, Held(Element).evolutionNum);
+            Assert.Equal(gold - evolutionCost, GameGlobal.instance.userWallet.Gold);
+
+            int cash = GameGlobal.instance.userWallet.Cash;
+            Assert.False(SynapseManager.instance.Slot[2].isOpen);
+            BuySlot(client, "permanent");
+            Assert.True(client.Run(() => SynapseManager.instance.Slot[2].isOpen));
+            Assert.True(SynapseManager.instance.Slot[2].is_period);
+            Assert.Equal(cash - JSonDataManager.instance.GetSynapseSlotData(3).openCost[WalletType.Cash], GameGlobal.instance.userWallet.Cash);
+
+            HeldByServer.LoadMyInfo(client);
+            Assert.Null(InventoryManager.instance.GetOwnItemInfoById(Stone));
+            Assert.Equal(1, Held(Element).evolutionNum);
+            Assert.Equal(SlotId.SynapseSlot_1, GameGlobal.instance.userCharacter.equipSynapses[0].ActiveSlotPosition);
+            Assert.True(SynapseManager.instance.Slot[2].isOpen);
+        }
+    }
+
+    [Fact]
+    public void ASynapseGoesOnlyIntoAnOpenSlotAndComesOffAgain()
+    {
+        using (ClientHarness client = new ClientHarness())
+        {
+            client.LogInWithNewCharacter(CharacterId.Rogue);
+            SellSlots(client);
+            GiveSynapse(client, Element, 1);
+            HeldByServer.LoadMyInfo(client);
+
+            Assert.False(client.Request((ok, fail) => NetworkManager.instance.RequestSynapseEquip(Held(Element), SlotId.SynapseSlot_3, dystopia.protocol.synapseinventory.QEquipSynapse.SynapseEquipType.SynapseEquip, ok, fail)));
+            Assert.Equal(SlotId.DisableSynapse, Held(Element).ActiveSlotPosition);
+
+            BuySlot(client, "1day");
+            Assert.True(client.Run(() => SynapseManager.instance.Slot[2].isOpen));
+            Assert.False(SynapseManager.instance.Slot[2].is_period);
+            Assert.True(client.Request((ok, fail) => NetworkManager.instance.RequestSynapseEquip(Held(Element), SlotId.SynapseSlot_3, dystopia.protocol.synapseinventory.QEquipSynapse.SynapseEquipType.SynapseEquip, ok, fail)));
+            Assert.Equal(Element, SynapseManager.instance.Slot[2].equipSynapse.id);
+
+            // UI_synapse.OnButton_btn_equipcancel: the synapse's own slot.
+            Assert.True(client.Request((ok, fail) => NetworkManager.instance.RequestSynapseEquip(Held(Element), Held(Element).ActiveSlotPosition, dystopia.protocol.synapseinventory.QEquipSynapse.SynapseEquipType.SynapseClear, ok, fail)));
+            Assert.Equal(SlotId.DisableSynapse, Held(Element).ActiveSlotPosition);
+            Assert.Null(SynapseManager.instance.Slot[2].equipSynapse);
+        }
+    }
+
+    [Fact]
+    public void ASlotBoughtForOneCharacterStaysClosedForAnother()
+    {
+        using (ClientHarness client = new ClientHarness())
+        {
+            client.LogInWithNewCharacter(CharacterId.Rogue);
+            SellSlots(client);
+            HeldByServer.LoadMyInfo(client);
+            BuySlot(client, "permanent");
+            Assert.True(client.Run(() => SynapseManager.instance.Slot[2].isOpen));
+
+            Assert.True(client.Request((ok, fail) => NetworkManager.instance.RequestAddNewCharacter(CharacterId.Blade, 2, ok, fail)));
+            HeldByServer.LoadMyInfo(client);
+            Assert.False(SynapseManager.instance.Slot[2].isOpen);
+
+            Assert.True(client.Request((ok, fail) => NetworkManager.instance.RequestSelectCharacter(1, ok, fail)));
+            HeldByServer.LoadMyInfo(client);
+            Assert.True(SynapseManager.instance.Slot[2].isOpen);
+        }
+    }
+
+    [Fact]
+    public void AnEvolutionWithoutItsMaterialIsRefusedAndNothingIsPaid()
+    {
+        using (ClientHarness client = new ClientHarness())
+        {
+            client.LogInWithNewCharacter(CharacterId.Rogue);
+            GiveSynapse(client, Element, 1);
+            HeldByServer.GiveItem(client, Stone, ItemType.Material, 1);
+            HeldByServer.LoadMyInfo(client);
+            int gold = GameGlobal.instance.userWallet.Gold;
+
+            Assert.False(client.Request((ok, fail) => NetworkManager.instance.RequestSynapseEvolution(Held(Element), ok, fail)));
+
+            Assert.Equal(0, Held(Element).evolutionNum);
+            HeldByServer.LoadMyInfo(client);
+            Assert.Equal(gold, GameGlobal.instance.userWallet.Gold);
+            Assert.Equal(1, InventoryManager.instance.GetOwnItemInfoById(Stone).count);
+        }
+    }
+}
