@@ -214,10 +214,10 @@ namespace GameServerStandIn
 		}
 
 		/// <summary>
-		/// A reward as a drop or a gift describes it: an item (its id as a string key), a synapse,
-		/// or an amount of a wallet kind.
+		/// A reward as a drop or a gift describes it: an item (by its key name in the catalog's
+		/// ItemKeys), a synapse, or an amount of a wallet kind.
 		/// </summary>
-		public static Reward MakeReward(RewardType type, string itemKey, int synapseId, WalletType wtype, int amount, int reinforce, int evolution)
+		public static Reward MakeReward(ServerCatalog catalog, RewardType type, string itemKey, int synapseId, WalletType wtype, int amount, int reinforce, int evolution)
 		{
 			Reward reward = new Reward();
 			reward.rewardType = type;
@@ -225,9 +225,7 @@ namespace GameServerStandIn
 			{
 				case RewardType.RewardItem:
 					Item item = new Item();
-					int itemId;
-					int.TryParse(itemKey, out itemId);
-					item.item_id = itemId;
+					item.item_id = catalog.ItemId(itemKey);
 					item.item_count = Math.Max(1, amount);
 					item.reinforce_num = reinforce;
 					reward.item.Add(item);

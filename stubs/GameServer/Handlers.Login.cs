@@ -163,6 +163,9 @@ namespace GameServerStandIn
 			r.simulation_info.nonstop_stage_info.max_kill = current.Character.nonstop_record.kill_count;
 			r.synapse_inventory = current.Synapses;
 			r.researchs.AddRange(current.Researchs);
+			// The day's first my info (the client asks for it after each login) counts the day's
+			// attendance: the client asks for attendance only when the date changes while it runs.
+			Attend(call, account);
 			r.attendance_time = account.AttendanceTime;
 			r.attendance_sum = account.AttendanceSum;
 			r.nickname = account.Nickname;
@@ -184,31 +187,37 @@ namespace GameServerStandIn
 			return r;
 		}
 
-		/// <summary>Once a day (UTC); the count starts again each month.</summary>
+		/// <summary>
+		/// Counts the day's attendance, once a day (UTC; the count starts again each month), with
+		/// its reward gift: false when the day was counted already.
+		/// </summary>
+		private static bool Attend(PacketCall call, Account account)
+		{
+			DateTime now = DateTimeOffset.FromUnixTimeSeconds(call.Now).UtcDateTime;
+			DateTime last = DateTimeOffset.FromUnixTimeSeconds(account.AttendanceTime).UtcDateTime;
+			if (account.AttendanceTime != 0 && last.Date == now.Date)
+				return false;
+			if (account.AttendanceTime == 0 || last.Year != now.Year || last.Month != now.Month)
+				account.AttendanceSum = 0;
+			account.AttendanceTime = call.Now;
+			account.AttendanceSum++;
+			if (call.Catalog.AttendanceReward != null)
+			{
+				Gift gift = RewardGift(call.Catalog, call.Catalog.AttendanceReward);
+				gift.category = GiftboxCategory.WalletBox;
+				gift.msg = "attendance";
+				SendGift(call, account, gift);
+			}
+			return true;
+		}
+
+		/// <summary>The day's attendance, asked for when the date changes while the client runs.</summary>
 		private static object Attendance(PacketCall call, QAttendance q)
 		{
 			RAttendance r = new RAttendance();
 			Account account = call.Account;
-			DateTime now = DateTimeOffset.FromUnixTimeSeconds(call.Now).UtcDateTime;
-			DateTime last = DateTimeOffset.FromUnixTimeSeconds(account.AttendanceTime).UtcDateTime;
-			if (account.AttendanceTime != 0 && last.Date == now.Date)
-			{
+			if (!Attend(call, account))
 				r.result = PACKETRESULT.ATTENDANCE_NOT_TIME;
-			}
-			else
-			{
-				if (account.AttendanceTime == 0 || last.Year != now.Year || last.Month != now.Month)
-					account.AttendanceSum = 0;
-				account.AttendanceTime = call.Now;
-				account.AttendanceSum++;
-				if (call.Catalog.AttendanceReward != null)
-				{
-					Gift gift = RewardGift(call.Catalog.AttendanceReward);
-					gift.category = GiftboxCategory.WalletBox;
-					gift.msg = "attendance";
-					SendGift(call, account, gift);
-				}
-			}
 			r.attendance_time = account.AttendanceTime;
 			r.attendance_sum = account.AttendanceSum;
 			return r;
@@ -288,7 +297,9 @@ namespace GameServerStandIn
 				r.result = PACKETRESULT.SLOT_IS_NOT_EMPTY;
 			else
 			{
-				CharacterState state = NewCharacters.Make(q.character_id, q.slot, account.Nickname, call.Catalog.StartSkillPoints);
+				List<Skill> startSkills;
+				call.Catalog.StartSkills.TryGetValue(q.character_id, out startSkills);
+				CharacterState state = NewCharacters.Make(q.character_id, q.slot, account.Nickname, call.Catalog.StartSkillPoints, startSkills);
 				account.Characters[q.slot] = state;
 				account.CurrentSlot = q.slot;
 				r.character = state.Character;

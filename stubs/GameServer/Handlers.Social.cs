@@ -251,7 +251,7 @@ namespace GameServerStandIn
 		}
 
 		/// <summary>A gift template that gives a reward.</summary>
-		public static Gift RewardGift(Reward reward)
+		public static Gift RewardGift(ServerCatalog catalog, Reward reward)
 		{
 			Gift gift = new Gift();
 			gift.gift_info = new GiftInfo();
@@ -263,7 +263,7 @@ namespace GameServerStandIn
 			}
 			if (reward.item.Count > 0)
 			{
-				gift.gift_info.item_key = reward.item[0].item_id.ToString();
+				gift.gift_info.item_key = catalog.ItemKey(reward.item[0].item_id);
 				gift.gift_info.count = Math.Max(1, reward.item[0].item_count);
 			}
 			if (reward.synapse != null)
@@ -275,9 +275,9 @@ namespace GameServerStandIn
 		}
 
 		/// <summary>What a gift gives, read from its GiftInfo.</summary>
-		private static Reward GiftReward(GiftInfo info)
+		private static Reward GiftReward(ServerCatalog catalog, GiftInfo info)
 		{
-			return Economy.MakeReward(info.reward_type, info.item_key, info.synapse_id, info.wtype, info.count, info.reinforce, info.evolution);
+			return Economy.MakeReward(catalog, info.reward_type, info.item_key, info.synapse_id, info.wtype, info.count, info.reinforce, info.evolution);
 		}
 
 		private static object GiftList(PacketCall call, QGiftList q)
@@ -321,7 +321,7 @@ namespace GameServerStandIn
 			{
 				account.Gifts.Remove(gift);
 				if (gift.gift_info != null)
-					r.gift_rewards.Add(Economy.Give(call, account.Current, GiftReward(gift.gift_info)));
+					r.gift_rewards.Add(Economy.Give(call, account.Current, GiftReward(call.Catalog, gift.gift_info)));
 			}
 			return r;
 		}

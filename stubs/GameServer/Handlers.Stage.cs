@@ -128,9 +128,9 @@ namespace GameServerStandIn
 		}
 
 		/// <summary>A drop handed out on entry, as the reward it gives.</summary>
-		private static Reward DropReward(EnemyDropReward drop)
+		private static Reward DropReward(ServerCatalog catalog, EnemyDropReward drop)
 		{
-			return Economy.MakeReward(drop.reward_type, drop.item_key, drop.synapse_id, drop.wallet_type, drop.amount, 0, 0);
+			return Economy.MakeReward(catalog, drop.reward_type, drop.item_key, drop.synapse_id, drop.wallet_type, drop.amount, 0, 0);
 		}
 
 		/// <summary>Adds experience; the catalog's level table (if any) raises the level and the skill points.</summary>
@@ -226,7 +226,7 @@ namespace GameServerStandIn
 				Economy.Add(call.Catalog, call.Account.Wallet, WalletType.Gold, q.takesGoldSum, call.Now);
 				AddExp(call, character, q.takesExpSum);
 				foreach (EnemyDropReward drop in q.enemyDropRewards)
-					r.drop_item_reward.Add(Economy.Give(call, current, DropReward(current.Play.DropRewards.Find(d => d.idx == drop.idx))));
+					r.drop_item_reward.Add(Economy.Give(call, current, DropReward(call.Catalog, current.Play.DropRewards.Find(d => d.idx == drop.idx))));
 				if (table != null && table.ClearReward != null)
 					r.clear_reward = Economy.Give(call, current, table.ClearReward);
 				else
@@ -312,7 +312,7 @@ namespace GameServerStandIn
 				foreach (int gold in table.DropGolds)
 					r.drop_gold += gold;
 				foreach (EnemyDropReward drop in table.DropRewards)
-					r.drop_item_reward.Add(Economy.Give(call, current, DropReward(drop)));
+					r.drop_item_reward.Add(Economy.Give(call, current, DropReward(call.Catalog, drop)));
 				if (table.SafetyReward != null)
 					r.safety_reward = Economy.Give(call, current, table.SafetyReward);
 			}
@@ -398,7 +398,7 @@ namespace GameServerStandIn
 				Economy.Add(call.Catalog, call.Account.Wallet, WalletType.Gold, q.takesGoldSum, call.Now);
 				AddExp(call, current.Character, q.takesExpSum);
 				foreach (EnemyDropReward drop in q.enemyDropRewards)
-					r.drop_item_reward.Add(Economy.Give(call, current, DropReward(play.DropRewards.Find(d => d.idx == drop.idx))));
+					r.drop_item_reward.Add(Economy.Give(call, current, DropReward(call.Catalog, play.DropRewards.Find(d => d.idx == drop.idx))));
 			}
 			r.character = current.Character;
 			r.wallet = call.Account.Wallet;

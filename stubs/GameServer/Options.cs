@@ -18,6 +18,7 @@ namespace GameServerStandIn
 	using Shop = dystopia.protocol.shop.Shop;
 	using Gift = dystopia.protocol.gift.Gift;
 	using Quest = dystopia.protocol.quest.Quest;
+	using Skill = dystopia.protocol.character.Skill;
 
 	/// <summary>How to start the server.</summary>
 	public sealed class GameServerOptions
@@ -131,6 +132,12 @@ namespace GameServerStandIn
 		public int SkillPointsPerLevel = 1;
 		/// <summary>Skill points a skill costs (unlisted skills cost 1).</summary>
 		public Dictionary<string, int> SkillPoints = new Dictionary<string, int>();
+		/// <summary>The skills a new character knows, by character (its skill tree's free skills).</summary>
+		public Dictionary<CharacterId, List<Skill>> StartSkills = new Dictionary<CharacterId, List<Skill>>();
+		/// <summary>
+		/// Item ids by key name (the client's Item table: key, id); gifts and drops name items by key.
+		/// </summary>
+		public Dictionary<string, int> ItemKeys = new Dictionary<string, int>();
 		/// <summary>Item types by item id, for items the server hands out.</summary>
 		public Dictionary<int, ItemType> ItemTypes = new Dictionary<int, ItemType>();
 		/// <summary>Gold an item sells for, each (unlisted items sell for nothing).</summary>
@@ -198,6 +205,24 @@ namespace GameServerStandIn
 		{
 			ServerCatalog catalog = JsonSerializer.Deserialize<ServerCatalog>(File.ReadAllText(path), JsonOptions());
 			return catalog ?? new ServerCatalog();
+		}
+
+		/// <summary>The item id a key names; 0 for a key the table doesn't hold.</summary>
+		public int ItemId(string key)
+		{
+			int id;
+			return key != null && ItemKeys.TryGetValue(key, out id) ? id : 0;
+		}
+
+		/// <summary>The key an item id has; null for an id the table doesn't hold.</summary>
+		public string ItemKey(int id)
+		{
+			foreach (KeyValuePair<string, int> entry in ItemKeys)
+			{
+				if (entry.Value == id)
+					return entry.Key;
+			}
+			return null;
 		}
 
 		public StageTable FindStage(int world, int area, int stage)

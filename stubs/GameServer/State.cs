@@ -9,6 +9,7 @@ namespace GameServerStandIn
 	using dystopia.protocol.constant;
 	using dystopia.protocol.login;
 	using Character = dystopia.protocol.character.Character;
+	using Skill = dystopia.protocol.character.Skill;
 	using CharStage = dystopia.protocol.character.Stage;
 	using StageInfo = dystopia.protocol.stage.Stage;
 	using Item = dystopia.protocol.item.Item;
@@ -249,10 +250,10 @@ namespace GameServerStandIn
 		Duel,
 	}
 
-	/// <summary>A fresh character at level 1, standing before the first stage.</summary>
+	/// <summary>A fresh character at level 1, standing before the first stage, knowing its starting skills.</summary>
 	internal static class NewCharacters
 	{
-		public static CharacterState Make(CharacterId id, int slot, string nickname, int skillPoints)
+		public static CharacterState Make(CharacterId id, int slot, string nickname, int skillPoints, List<Skill> startSkills)
 		{
 			Character character = new Character();
 			character.character_id = id;
@@ -265,6 +266,11 @@ namespace GameServerStandIn
 			character.lastClearedStage = new CharStage { world_id = 1, area_id = 1, stage_id = 0 };
 			character.stack_skill_point = skillPoints;
 			character.learn_skill_point = 0;
+			if (startSkills != null)
+			{
+				foreach (Skill skill in startSkills)
+					character.skills.Add(new Skill { skill_id = skill.skill_id, skill_category = skill.skill_category });
+			}
 			character.challenge_record = new dystopia.protocol.record.ChallengeRecord();
 			character.duel_record = new dystopia.protocol.record.DuelRecord { score = 1000 };
 			character.golden_record = new dystopia.protocol.record.GoldenStageRecord();

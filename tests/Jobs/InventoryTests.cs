@@ -4,6 +4,7 @@ using UnityEngine;
 using Xunit;
 using dystopia.protocol.constant;
 using ServerItem = dystopia.protocol.item.Item;
+using ServerSkill = dystopia.protocol.character.Skill;
 
 /// <summary>
 /// What the game server holds for the logged-in tester: items and synapses are put in its state
@@ -29,6 +30,21 @@ static class HeldByServer
             Current(client).Inventory.Add(item);
             return item.itemuid;
         }
+    }
+
+    /// <summary>
+    /// The server's starting skills for a kind of character: the shipped SkillTree rows that cost
+    /// no points.
+    /// </summary>
+    public static void KnowFreeSkills(ClientHarness client, CharacterId character)
+    {
+        List<ServerSkill> free = new List<ServerSkill>();
+        foreach (SkillTreeData data in JSonDataManager.instance.GetCharacterSkillTreeAllData(character).Values)
+        {
+            if (data.skillPoint == 0)
+                free.Add(new ServerSkill { skill_id = data.skillId, skill_category = data.skillCategory });
+        }
+        client.Server.Catalog.StartSkills[character] = free;
     }
 
     public static void LoadMyInfo(ClientHarness client)

@@ -56,4 +56,27 @@ public class PostTests
             Assert.Empty(PostManager.instance.GetPostAllList());
         }
     }
+
+    [Fact]
+    public void AnItemGiftIsListedByItsKeyAndTakenIntoTheInventory()
+    {
+        const string Key = "rogue_weapon_1";
+        using (ClientHarness client = new ClientHarness())
+        {
+            // The server's copy of the shipped Item table's row: key, id and type.
+            ItemData row = JSonDataManager.instance.GetItemDataWithKey(Key);
+            client.Server.Catalog.ItemKeys[Key] = row.itemID;
+            client.Server.Catalog.ItemTypes[row.itemID] = row.type;
+            client.Server.Catalog.StartGifts.Add(new Gift { category = GiftboxCategory.ItemBox, msg = "welcome", gift_info = new GiftInfo { reward_type = RewardType.RewardItem, item_key = Key, count = 1 } });
+            client.LogInWithNewCharacter();
+
+            Assert.True(client.Request((ok, fail) => NetworkManager.instance.RequestPostList(ok, fail)));
+            PostData gift = Assert.Single(PostManager.instance.GetPostAllList());
+            Assert.Equal("GUI/Textures/item/" + row.iconName, gift.PostIconName);
+
+            Assert.True(client.Request((ok, fail) => NetworkManager.instance.RequestPostGet(new List<ulong> { gift.PostId }, false, ok, fail)));
+            Assert.Equal(1, InventoryManager.instance.GetOwnItemCount());
+            Assert.NotNull(InventoryManager.instance.GetOwnItemInfoById(row.itemID));
+        }
+    }
 }

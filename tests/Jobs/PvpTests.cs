@@ -15,15 +15,12 @@ public class PvpTests
 {
     /// <summary>
     /// The player on the special mode screen with the duel chosen, after logging in and joining chat.
-    /// A character's info carries its learned skills, so it needs a skill tree (a new character has
-    /// learned none).
+    /// A character's info carries its learned skills (a new character knows its free ones).
     /// </summary>
     private static UI_specialmode DuelScreen(ClientHarness client)
     {
+        HeldByServer.KnowFreeSkills(client, CharacterId.Rogue);
         client.LogInWithNewCharacter(CharacterId.Rogue, "tester");
-        GameGlobal.instance.userCharacter.userSkillTree = new UserSkillTree(CharacterId.Rogue);
-        foreach (string skill in JSonDataManager.instance.GetCharacterSkillTreeAllData(CharacterId.Rogue).Keys)
-            GameGlobal.instance.userCharacter.userSkillTree.Set_UserSkillTree(skill);
         ChatTests.JoinChat(client);
 
         Fight.ResourcesChecked();

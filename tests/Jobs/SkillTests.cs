@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using Xunit;
 using dystopia.protocol.constant;
-using Skill = dystopia.protocol.character.Skill;
 
 // Job 12: skills - learn, reset. UI_skillupgrade's action button asks for the path to the chosen
 // skill in its category; its reset buttons ask for a category's (or every) skill to be forgotten.
@@ -13,23 +12,16 @@ public class SkillTests
     const string Other = "rogue_skill2_a_1";
 
     /// <summary>
-    /// A Rogue with skill points, knowing its skill that costs nothing (as a character comes from
-    /// the server); the server prices skills as the SkillTree table does.
+    /// A Rogue with skill points, knowing its skill that costs nothing (the server gives it to a new
+    /// character); the server prices skills as the SkillTree table does.
     /// </summary>
     static void LogInWithSkillPoints(ClientHarness client, int points)
     {
         client.Server.Catalog.StartSkillPoints = points;
-        client.LogInWithNewCharacter(CharacterId.Rogue);
         foreach (SkillTreeData data in JSonDataManager.instance.GetCharacterSkillTreeAllData(CharacterId.Rogue).Values)
             client.Server.Catalog.SkillPoints[data.skillId] = data.skillPoint;
-        GiveBaseSkill(client);
-    }
-
-    static void GiveBaseSkill(ClientHarness client)
-    {
-        lock (client.Server.State.Gate)
-            HeldByServer.Current(client).Character.skills.Add(new Skill { skill_id = Base, skill_category = SkillCategory.Common });
-        HeldByServer.LoadMyInfo(client);
+        HeldByServer.KnowFreeSkills(client, CharacterId.Rogue);
+        client.LogInWithNewCharacter(CharacterId.Rogue);
     }
 
     static Dictionary<string, SkillTreeData> Tree
@@ -70,7 +62,7 @@ public class SkillTests
             Assert.True(client.Request((ok, fail) => NetworkManager.instance.RequestSkillUpgrade(new List<string> { First }, SkillCategory.Skill1, ok, fail)));
 
             Assert.True(client.Request((ok, fail) => NetworkManager.instance.RequestAddNewCharacter(CharacterId.Rogue, 2, ok, fail)));
-            GiveBaseSkill(client);
+            HeldByServer.LoadMyInfo(client);
             Assert.Equal(2, GameGlobal.instance.GetCurrentCharacterInfo().slotNum);
             Assert.True(Tree[Base].AlreadyLearn);
             Assert.False(Tree[First].AlreadyLearn);
