@@ -288,7 +288,10 @@ namespace GameServerStandIn
 			return r;
 		}
 
-		/// <summary>Takes the gifts asked for (or all); each gives its reward to the current character.</summary>
+		/// <summary>
+		/// Takes the gifts the request names (a receive-all names the open tab's gifts that fit the
+		/// client's caps, in batches); each gives its reward to the current character.
+		/// </summary>
 		private static object GiftsTake(PacketCall call, QGiftsTake q)
 		{
 			RGiftsTake r = new RGiftsTake();
@@ -299,23 +302,16 @@ namespace GameServerStandIn
 				return r;
 			}
 			List<Gift> taking = new List<Gift>();
-			if (q.all_take_type == QGiftsTake.AllTakeType.ALL_TAKE)
+			foreach (ulong uid in q.giftboxuids)
 			{
-				taking.AddRange(account.Gifts);
-			}
-			else
-			{
-				foreach (ulong uid in q.giftboxuids)
+				Gift gift = account.Gifts.Find(g => g.giftboxuid == uid);
+				if (gift == null)
 				{
-					Gift gift = account.Gifts.Find(g => g.giftboxuid == uid);
-					if (gift == null)
-					{
-						r.result = PACKETRESULT.DATA_SELECTION_FAILED;
-						return r;
-					}
-					if (!taking.Contains(gift))
-						taking.Add(gift);
+					r.result = PACKETRESULT.DATA_SELECTION_FAILED;
+					return r;
 				}
+				if (!taking.Contains(gift))
+					taking.Add(gift);
 			}
 			foreach (Gift gift in taking)
 			{

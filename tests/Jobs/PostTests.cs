@@ -39,21 +39,22 @@ public class PostTests
     }
 
     [Fact]
-    public void TakingAllGivesEveryGiftAndEmptiesThePostbox()
+    public void TakingAllGivesTheGiftsItNamesAndLeavesTheRest()
     {
         using (ClientHarness client = new ClientHarness(Catalog()))
         {
             client.LogInWithNewCharacter();
             Assert.True(client.Request((ok, fail) => NetworkManager.instance.RequestPostList(ok, fail)));
-            // POPUP_postbox.OnButton_btn_receiveall: the ids of the tab, all at once.
-            List<ulong> ids = PostManager.instance.PostList.ConvertAll(post => post.PostId);
+            // POPUP_postbox.OnButton_btn_receiveall: the ids of the tab's gifts that fit the caps
+            // (say the gold gift is past the gold cap), all at once.
+            List<ulong> ids = PostManager.instance.PostList.FindAll(post => post.PostInfo.wtype == WalletType.Cash).ConvertAll(post => post.PostId);
 
             Assert.True(client.Request((ok, fail) => NetworkManager.instance.RequestPostGet(ids, true, ok, fail)));
 
-            Assert.Equal(100500, GameGlobal.instance.userWallet.Gold);
+            Assert.Equal(100000, GameGlobal.instance.userWallet.Gold);
             Assert.Equal(1030, GameGlobal.instance.userWallet.Cash);
             Assert.True(client.Request((ok, fail) => NetworkManager.instance.RequestPostList(ok, fail)));
-            Assert.Empty(PostManager.instance.GetPostAllList());
+            Assert.Equal(WalletType.Gold, Assert.Single(PostManager.instance.GetPostAllList()).PostInfo.wtype);
         }
     }
 
