@@ -511,6 +511,10 @@ namespace GameServerStandIn
 		#endregion
 
 		#region Research
+		/// <summary>
+		/// A research queues behind the character's others (the client keeps them as a queue): it
+		/// starts when the last of them ends, or now.
+		/// </summary>
 		private static object Research(PacketCall call, QResearch q)
 		{
 			RResearch r = new RResearch();
@@ -530,7 +534,9 @@ namespace GameServerStandIn
 				Research research = new Research();
 				research.research_id = q.research_id;
 				research.start_time = call.Now;
-				research.end_time = call.Now + seconds;
+				foreach (Research queued in current.Researchs)
+					research.start_time = Math.Max(research.start_time, queued.end_time);
+				research.end_time = research.start_time + seconds;
 				current.Researchs.Add(research);
 				r.research = research;
 			}

@@ -23,6 +23,7 @@ public class ResearchTests
         DateTimeOffset now = new DateTimeOffset(2030, 1, 10, 12, 0, 0, TimeSpan.Zero);
         ServerCatalog catalog = new ServerCatalog();
         catalog.ResearchSeconds[101] = 3600;
+        catalog.ResearchSeconds[301] = 3600;
         using (ClientHarness client = new ClientHarness(catalog, () => now))
         {
             client.LogInWithNewCharacter();
@@ -31,12 +32,16 @@ public class ResearchTests
             ResearchManager.instance.UpdateResearchListStatus();
             Assert.Equal(101, Assert.Single(ResearchManager.instance.GetIngResearchList()).ResearchId);
             Assert.Empty(ResearchManager.instance.GetCompleteResearchList());
+            // Ten minutes on, a second one queues behind it.
+            now = now.AddMinutes(10);
+            Start(client, 301);
+            Assert.Equal(ResearchManager.instance.GetResearchData(101).ResearchEndTime, ResearchManager.instance.GetResearchData(301).ResearchStartTime);
 
             // An hour on; the client reads the server's time when it logs in.
             now = now.AddHours(1);
             Assert.True(client.Request((ok, fail) => NetworkManager.instance.RequestLogin(RegistType.IMEI, null, null, ok, fail)));
             ResearchManager.instance.UpdateResearchListStatus();
-            Assert.Empty(ResearchManager.instance.GetIngResearchList());
+            Assert.Equal(301, Assert.Single(ResearchManager.instance.GetIngResearchList()).ResearchId);
             // POPUP_research_result.OnButton_btn_complete: every finished research at once.
             List<int> done = ResearchManager.instance.GetCompleteResearchList().ConvertAll(research => research.ResearchId);
             Assert.Equal(new List<int> { 101 }, done);
