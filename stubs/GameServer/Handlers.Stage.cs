@@ -191,6 +191,7 @@ namespace GameServerStandIn
 				r.enemyDropRewards.AddRange(table.DropRewards);
 				if (table.ClearReward != null)
 					r.clear_reward.Add(table.ClearReward);
+				r.clear_reward.AddRange(table.RetryClearRewards);
 				r.safety_reward = table.SafetyReward;
 			}
 			r.wallet = call.Account.Wallet;
@@ -272,20 +273,24 @@ namespace GameServerStandIn
 			return r;
 		}
 
-		/// <summary>Another draw of a cleared stage's clear reward, for the request's cost.</summary>
+		/// <summary>
+		/// The clear reward's next cards as dealt on entry, for the request's cost: ONE_MORE one,
+		/// ALL_TAKE two (the client waits for that many more picks).
+		/// </summary>
 		private static object RetryClearReward(PacketCall call, QRetryClearReward q)
 		{
 			RRetryClearReward r = new RRetryClearReward();
 			CharacterState current = call.Account.Current;
 			StageTable table = call.Catalog.FindStage(q.worldId, q.areaId, q.stageId);
+			int cards = q.retry_type == QRetryClearReward.RetryType.ALL_TAKE ? 2 : 1;
 			if (!Entered(current, PlayMode.Stage, q.worldId, q.areaId, q.stageId) || !current.Play.ResultGiven || !current.HasCleared(q.worldId, q.areaId, q.stageId))
 				r.result = PACKETRESULT.STATUS_NOT_ENTER;
-			else if (table == null || table.ClearReward == null)
+			else if (table == null || table.ClearReward == null || current.Play.RetryClearRewardsGiven + cards > table.RetryClearRewards.Count)
 				r.result = PACKETRESULT.CLEAR_REWARD_INFO_IS_NONE;
 			else
 				r.result = Economy.Pay(call, q.cost);
-			if (r.result == PACKETRESULT.RESULT_OK)
-				r.clear_reward.Add(Economy.Give(call, current, table.ClearReward));
+			for (int i = 0; r.result == PACKETRESULT.RESULT_OK && i < cards; i++)
+				r.clear_reward.Add(Economy.Give(call, current, table.RetryClearRewards[current.Play.RetryClearRewardsGiven++]));
 			r.wallet = call.Account.Wallet;
 			return r;
 		}

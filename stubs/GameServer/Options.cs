@@ -86,6 +86,11 @@ namespace GameServerStandIn
 		/// <summary>The golden mode's drops: gold per enemy kind, between a least and a most.</summary>
 		public List<dystopia.protocol.stage.REnterGoldenStage.DropGoldInfo> GoldDrops = new List<dystopia.protocol.stage.REnterGoldenStage.DropGoldInfo>();
 		public Reward ClearReward;
+		/// <summary>
+		/// The other cards a clear deals after ClearReward (the client shows five), in the order
+		/// QRetryClearReward gives them: ONE_MORE the next one, ALL_TAKE the next two.
+		/// </summary>
+		public List<Reward> RetryClearRewards = new List<Reward>();
 		public Reward FirstClearReward;
 		public Reward SafetyReward;
 	}

@@ -235,6 +235,8 @@ namespace GameServerStandIn
 		public readonly List<dystopia.protocol.stage.EnemyDropReward> DropRewards = new List<dystopia.protocol.stage.EnemyDropReward>();
 		public int RetryCount;
 		public bool ResultGiven;
+		/// <summary>Cards of the stage's RetryClearRewards given so far.</summary>
+		public int RetryClearRewardsGiven;
 		/// <summary>The user an AI duel was matched against.</summary>
 		public ulong Opponent;
 		public int EnteredAt;

@@ -55,12 +55,18 @@ public class StageTests
     public void AClearedStageIsReplayedForItsReplayCostAndItsClearRewardIsDrawnAgainForCash()
     {
         ServerCatalog catalog = new ServerCatalog();
-        catalog.Stages["1-1-1"] = new StageTable { ClearReward = Fight.Wallet(WalletType.Gold, 7) };
+        catalog.Stages["1-1-1"] = new StageTable { ClearReward = Fight.Wallet(WalletType.Gold, 1), RetryClearRewards = { Fight.Wallet(WalletType.Gold, 2), Fight.Wallet(WalletType.Gold, 4), Fight.Wallet(WalletType.Gold, 8), Fight.Wallet(WalletType.Gold, 16) } };
         using (ClientHarness client = new ClientHarness(catalog))
         {
             client.LogInWithNewCharacter();
             Fight.ClearStage111(client);
             Assert.Equal(3, GameGlobal.instance.userWallet.RT);
+            // UI_ingame's clear screen deals five cards; its first pick is the clear's reward, and
+            // btn_accept1 (ONE_MORE) waits for one more.
+            Assert.Equal(5, GameGlobal.instance.rewardList.Count);
+            Assert.True(client.Request((ok, fail) => NetworkManager.instance.RequestRetryClearReward(QRetryClearReward.RetryType.ONE_MORE, ok, fail)));
+            Assert.Equal(980, GameGlobal.instance.userWallet.Cash);
+            Assert.Equal(100000 + 1 + 2, GameGlobal.instance.userWallet.Gold);
 
             Assert.True(client.Request((ok, fail) => NetworkManager.instance.RequestStageList(ok, fail)));
             Fight.Select111();
@@ -71,12 +77,11 @@ public class StageTests
             Assert.Equal(2, GameGlobal.instance.GetStagePlayInfo(1, 1, 1).clear_sum);
             Assert.Single(InventoryManager.instance.stageClearReward);
 
-            Assert.True(client.Request((ok, fail) => NetworkManager.instance.RequestRetryClearReward(QRetryClearReward.RetryType.ONE_MORE, ok, fail)));
-            Assert.Equal(980, GameGlobal.instance.userWallet.Cash);
+            // btn_accept2 (ALL_TAKE) waits for two more picks: the picks get the cards in the order dealt.
             Assert.True(client.Request((ok, fail) => NetworkManager.instance.RequestRetryClearReward(QRetryClearReward.RetryType.ALL_TAKE, ok, fail)));
             Assert.Equal(930, GameGlobal.instance.userWallet.Cash);
-            Assert.Equal(3, InventoryManager.instance.stageClearReward.Count);
-            Assert.Equal(100000 + 7 * 4, GameGlobal.instance.userWallet.Gold);
+            Assert.Equal(GameGlobal.instance.rewardList.GetRange(0, 3).ConvertAll(card => card.walletReward.amount), InventoryManager.instance.stageClearReward.ConvertAll(card => card.walletReward.amount));
+            Assert.Equal(100003 + 1 + 2 + 4, GameGlobal.instance.userWallet.Gold);
         }
     }
 
