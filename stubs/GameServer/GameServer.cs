@@ -106,7 +106,7 @@ namespace GameServerStandIn
 			if (options.Clock == null)
 				options.Clock = () => DateTimeOffset.UtcNow;
 			Log = options.Log ?? Console.Out;
-			Catalog = options.Catalog ?? new ServerCatalog();
+			Catalog = options.Catalog ?? ServerCatalog.Shipped();
 			State = new ServerState();
 			patches = new PatchFiles(options.DataFolder);
 			packets = new PacketTable();

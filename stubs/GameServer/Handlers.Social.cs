@@ -354,10 +354,20 @@ namespace GameServerStandIn
 				{
 					r.next_quest = CopyQuest(next);
 					account.Quests.Add(r.next_quest);
+					ProgressQuest(call, account.Current, r.next_quest);
 				}
 			}
 			r.wallet = account.Wallet;
 			return r;
+		}
+
+		/// <summary>A quest in progress whose stage (QuestStages) the character has cleared waits for its reward.</summary>
+		private static void ProgressQuest(PacketCall call, CharacterState current, Quest quest)
+		{
+			string stage;
+			if (quest.status == QuestStatus.QuestProgress && call.Catalog.QuestStages.TryGetValue(quest.quest_id, out stage)
+				&& current.Stages.Exists(s => s.world_id + "-" + s.area_id + "-" + s.stage_id == stage))
+				quest.status = QuestStatus.QuestStanby;
 		}
 		#endregion
 

@@ -14,6 +14,7 @@ namespace GameServerStandIn
 	using Character = dystopia.protocol.character.Character;
 	using CharStage = dystopia.protocol.character.Stage;
 	using Reward = dystopia.protocol.reward.Reward;
+	using Quest = dystopia.protocol.quest.Quest;
 	using Training = dystopia.protocol.training.Training;
 
 	internal static partial class Handlers
@@ -133,16 +134,18 @@ namespace GameServerStandIn
 			return Economy.MakeReward(catalog, drop.reward_type, drop.item_key, drop.synapse_id, drop.wallet_type, drop.amount, 0, 0);
 		}
 
-		/// <summary>Adds experience; the catalog's level table (if any) raises the level and the skill points.</summary>
+		/// <summary>
+		/// Adds experience to the character's running total; the catalog's level table (if any)
+		/// raises the level and the skill points.
+		/// </summary>
 		private static void AddExp(PacketCall call, Character character, int exp)
 		{
 			if (exp <= 0)
 				return;
 			character.exp += exp;
 			List<int> table = call.Catalog.LevelExp;
-			while (character.level - 1 < table.Count && table[character.level - 1] > 0 && character.exp >= table[character.level - 1])
+			while (character.level < table.Count && character.exp >= table[character.level])
 			{
-				character.exp -= table[character.level - 1];
 				character.level++;
 				character.stack_skill_point += call.Catalog.SkillPointsPerLevel;
 			}
@@ -201,7 +204,8 @@ namespace GameServerStandIn
 		/// <summary>
 		/// A clear gives the gold and experience taken, the drops picked up, the catalog's clear
 		/// reward (else the gold taken is the clear reward) and on the first clear its first clear
-		/// reward; it starts the stage's occupation gauge (safety_time from now).
+		/// reward; it starts the stage's occupation gauge (safety_time from now), and the quests
+		/// waiting on the stage wait for their reward.
 		/// </summary>
 		private static object ResultStage(PacketCall call, QResultStage q)
 		{
@@ -251,6 +255,8 @@ namespace GameServerStandIn
 				info.safety_rtime = call.Now;
 				r.safety_time = info.safety_time;
 				r.safety_rtime = info.safety_rtime;
+				foreach (Quest quest in call.Account.Quests)
+					ProgressQuest(call, current, quest);
 			}
 			else
 			{

@@ -1,9 +1,11 @@
 // Stand-in for the game's server (it is not rebuilt): its settings, and the catalog - what only
 // the game's data tables could tell a real server (what a shop product gives, a stage's drops, a
-// quest's reward, how long a training takes). The stand-in has none of those tables: the catalog
-// is empty unless a JSON file or a test fills it, and where it is silent the replies give nothing
-// beyond what the request itself carries. The rules that are settings here (start wallet, ticket
-// refill, slot counts) are read from the catalog too.
+// quest's reward, how long a training takes). The stand-in ships its tables beside it
+// (catalog.json: the shipped game data's rows, same ids, keys and values, and a stage's drops and
+// clear reward cards, which no client table holds); a JSON file or a test may give another
+// catalog. Where the catalog is silent the replies give nothing beyond what the request itself
+// carries. The rules that are settings here (start wallet, ticket refill, slot counts) are read
+// from the catalog too.
 
 namespace GameServerStandIn
 {
@@ -27,7 +29,7 @@ namespace GameServerStandIn
 		public int Port;
 		/// <summary>The patch files (Config.txt is made from them); null serves none.</summary>
 		public string DataFolder;
-		/// <summary>Server-side tables and rules; a new empty catalog when null.</summary>
+		/// <summary>Server-side tables and rules; the shipped catalog.json when null.</summary>
 		public ServerCatalog Catalog;
 		/// <summary>The server's clock; tests may move it on (training and research end by it).</summary>
 		public Func<DateTimeOffset> Clock;
@@ -57,7 +59,7 @@ namespace GameServerStandIn
 			options.Port = string.IsNullOrEmpty(port) ? 0 : int.Parse(port);
 			options.DataFolder = Setting(given, "data", "GAMESERVER_DATA");
 			string catalog = Setting(given, "catalog", "GAMESERVER_CATALOG");
-			options.Catalog = string.IsNullOrEmpty(catalog) ? new ServerCatalog() : ServerCatalog.Load(catalog);
+			options.Catalog = string.IsNullOrEmpty(catalog) ? null : ServerCatalog.Load(catalog);
 			return options;
 		}
 
@@ -131,7 +133,10 @@ namespace GameServerStandIn
 		public int StartSlots = 2;
 		public int MaxSlots = 5;
 		public int StartSkillPoints;
-		/// <summary>Experience needed to reach level n+2 from level n+1 (none: levels never rise).</summary>
+		/// <summary>
+		/// The total experience each level starts at, level 1 first (the CharacterExp table's
+		/// totalExp: the client counts experience as a running total); none: levels never rise.
+		/// </summary>
 		public List<int> LevelExp = new List<int>();
 		/// <summary>Skill points each level reached adds.</summary>
 		public int SkillPointsPerLevel = 1;
@@ -171,6 +176,8 @@ namespace GameServerStandIn
 		public List<Quest> StartQuests = new List<Quest>();
 		public Dictionary<int, Reward> QuestRewards = new Dictionary<int, Reward>();
 		public Dictionary<int, Quest> NextQuests = new Dictionary<int, Quest>();
+		/// <summary>The stage ("world-area-stage") whose clear makes a quest wait for its reward.</summary>
+		public Dictionary<int, string> QuestStages = new Dictionary<int, string>();
 		public Dictionary<int, List<Reward>> TutorialRewards = new Dictionary<int, List<Reward>>();
 		/// <summary>How long a training and a research take (unlisted: no time).</summary>
 		public Dictionary<string, int> TrainingSeconds = new Dictionary<string, int>();
@@ -210,6 +217,12 @@ namespace GameServerStandIn
 		{
 			ServerCatalog catalog = JsonSerializer.Deserialize<ServerCatalog>(File.ReadAllText(path), JsonOptions());
 			return catalog ?? new ServerCatalog();
+		}
+
+		/// <summary>The catalog shipped beside the server (catalog.json).</summary>
+		public static ServerCatalog Shipped()
+		{
+			return Load(Path.Combine(AppContext.BaseDirectory, "catalog.json"));
 		}
 
 		/// <summary>The item id a key names; 0 for a key the table doesn't hold.</summary>

@@ -64,15 +64,15 @@ public class PostTests
         const string Key = "rogue_weapon_1";
         using (ClientHarness client = new ClientHarness())
         {
-            // The server's copy of the shipped Item table's row: key, id and type.
+            // The server's shipped tables know the shipped Item table's keys.
             ItemData row = JSonDataManager.instance.GetItemDataWithKey(Key);
-            client.Server.Catalog.ItemKeys[Key] = row.itemID;
-            client.Server.Catalog.ItemTypes[row.itemID] = row.type;
             client.Server.Catalog.StartGifts.Add(new Gift { category = GiftboxCategory.ItemBox, msg = "welcome", gift_info = new GiftInfo { reward_type = RewardType.RewardItem, item_key = Key, count = 1 } });
             client.LogInWithNewCharacter();
 
             Assert.True(client.Request((ok, fail) => NetworkManager.instance.RequestPostList(ok, fail)));
-            PostData gift = Assert.Single(PostManager.instance.GetPostAllList());
+            // Beside the day's attendance gift.
+            Assert.Equal(2, PostManager.instance.GetPostAllList().Count);
+            PostData gift = PostManager.instance.GetPostAllList().Find(post => post.PostInfo.item_key == Key);
             Assert.Equal("GUI/Textures/item/" + row.iconName, gift.PostIconName);
 
             Assert.True(client.Request((ok, fail) => NetworkManager.instance.RequestPostGet(new List<ulong> { gift.PostId }, false, ok, fail)));

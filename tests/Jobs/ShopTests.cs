@@ -8,7 +8,6 @@ using Xunit;
 using dystopia.protocol.constant;
 using Reward = dystopia.protocol.reward.Reward;
 using WalletReward = dystopia.protocol.reward.WalletReward;
-using Shop = dystopia.protocol.shop.Shop;
 
 // Job 14: shop: lists, buy with game currency, in-app purchase (the billing stand-in answers unpaid).
 // The shipped shop table: 1001 a store product (a cash pack at 1.99), 2001 a recapture ticket for
@@ -24,12 +23,10 @@ public class ShopTests
     [Fact]
     public void TheShopListsAreShownByTabAndABuyWithGoldPaysItsPriceAndBringsTheProduct()
     {
-        ServerCatalog catalog = new ServerCatalog();
-        catalog.StartWallet[WalletType.RecaptureTicket] = 2;
-        catalog.ShopProducts[2001] = new List<Reward> { Product(WalletType.RecaptureTicket, 1) };
-        catalog.Shops.Add(new Shop { shop_id = 4001, shop_type = ShopType.NonstopShop, buy_type = WalletType.NonstopMedal, buy_amount = 300 });
-        using (ClientHarness client = new ClientHarness(catalog))
+        // The server's shipped tables.
+        using (ClientHarness client = new ClientHarness())
         {
+            client.Server.Catalog.StartWallet[WalletType.RecaptureTicket] = 2;
             client.LogInWithNewCharacter();
             // UI_shop.GetDataFromServer, asking the server again as a refresh does.
             bool listed = false;

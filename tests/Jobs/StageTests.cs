@@ -112,20 +112,21 @@ public class StageTests
     [Fact]
     public void InstantCompleteTakesACouponAndGivesAClearedStagesDropsWithoutPlayingIt()
     {
-        ServerCatalog catalog = new ServerCatalog();
-        catalog.StartWallet[WalletType.SafetyCoupon] = 1;
-        catalog.Stages["1-1-1"] = new StageTable { DropGolds = { 10, 25 } };
-        using (ClientHarness client = new ClientHarness(catalog))
+        // The server's shipped tables: stage 1-1-1 drops 10 and 25 gold, its clear gives 100 gold
+        // and quest 1 waits on its clear.
+        using (ClientHarness client = new ClientHarness())
         {
+            client.Server.Catalog.StartWallet[WalletType.SafetyCoupon] = 1;
             client.LogInWithNewCharacter();
             StageData stage = JSonDataManager.instance.GetStageData("111");
             Assert.False(client.Request((ok, fail) => NetworkManager.instance.RequestInstantCompleteStage(stage, null, ok, fail)));
             Assert.Equal(PACKETRESULT.BEFORE_STAGE_NOT_CLEARED, GameGlobal.instance.instantCompleteStage.result);
 
             Fight.ClearStage111(client);
+            Assert.Equal(QuestStatus.Standby, QuestManager.instance.QuestList.GetScenarioData(1).QuestStatus);
             Assert.True(client.Request((ok, fail) => NetworkManager.instance.RequestInstantCompleteStage(stage, null, ok, fail)));
             Assert.Equal(0, GameGlobal.instance.userWallet.SafetyCoupon.count);
-            Assert.Equal(100000 + 35 + 35, GameGlobal.instance.userWallet.Gold);
+            Assert.Equal(100000 + (35 + 100) * 2, GameGlobal.instance.userWallet.Gold);
 
             Assert.False(client.Request((ok, fail) => NetworkManager.instance.RequestInstantCompleteStage(stage, null, ok, fail)));
             Assert.Equal(PACKETRESULT.COST_NOT_ENOUGH, GameGlobal.instance.instantCompleteStage.result);
