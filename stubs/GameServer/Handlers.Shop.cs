@@ -2,7 +2,8 @@
 // pays the request's price (buy_type, buy_amount) and gives the catalog's products for the shop
 // id; the reply's wallet is the one after paying, before the products. A shop id the catalog
 // doesn't know is refused (DATA_SELECTION_FAILED) before anything is paid. An in-app purchase would need its store receipt validated: this stand-in validates none,
-// so every purchase that brings a receipt, or names a store product, is refused (UNKNOW_RECEIPT);
+// so every purchase that brings a receipt, or names a store product (a shop row with a store price,
+// in the catalog or in the shipped one, whatever the catalog lists), is refused (UNKNOW_RECEIPT);
 // the billing stand-in answers unpaid anyway.
 
 namespace GameServerStandIn
@@ -45,8 +46,8 @@ namespace GameServerStandIn
 
 		private static bool IsStoreProduct(PacketCall call, int shopId)
 		{
-			Shop shop = call.Catalog.Shops.Find(s => s.shop_id == shopId);
-			return shop != null && (!string.IsNullOrEmpty(shop.aos_amount) || !string.IsNullOrEmpty(shop.ios_amount));
+			Predicate<Shop> store = s => s.shop_id == shopId && (!string.IsNullOrEmpty(s.aos_amount) || !string.IsNullOrEmpty(s.ios_amount));
+			return call.Catalog.Shops.Exists(store) || ServerCatalog.Shipped().Shops.Exists(store);
 		}
 
 		private static object BuyShop(PacketCall call, QBuyShop q)

@@ -56,6 +56,7 @@ public class ShopTests
         ServerCatalog catalog = new ServerCatalog();
         catalog.StartWallet[WalletType.Cash] = 50;
         catalog.ShopProducts[3001] = new List<Reward> { Product(WalletType.Gold, 10000) };
+        catalog.ShopProducts[1001] = new List<Reward> { Product(WalletType.Cash, 100) };
         using (ClientHarness client = new ClientHarness(catalog))
         {
             client.LogInWithNewCharacter();
@@ -67,6 +68,8 @@ public class ShopTests
             Assert.False(client.Request((ok, fail) => NetworkManager.instance.RequestBuyShop(JSonDataManager.instance.GetShopData(3001), ok, fail)));
 
             Assert.True(ShopManager.instance.NotEnoughCost);
+            // The store pack is sold by the store only (its row's game price is 0), whatever the catalog lists.
+            Assert.False(client.Request((ok, fail) => NetworkManager.instance.RequestBuyShop(JSonDataManager.instance.GetShopData(1001), ok, fail)));
             Assert.Equal(50, GameGlobal.instance.userWallet.Cash);
             Assert.Equal(100000, GameGlobal.instance.userWallet.Gold);
         }
