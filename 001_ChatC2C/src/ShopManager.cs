@@ -234,10 +234,10 @@ public class ShopManager
         m_dicShopListByType = new Dictionary<dystopia.protocol.constant.ShopType, List<ShopData>>();
 
         m_dicShopListByType.Add(dystopia.protocol.constant.ShopType.support, GetDictionaryShopList(dystopia.protocol.constant.ShopType.support, new List<ShopData>()));
-        m_dicShopListByType.Add(dystopia.protocol.constant.ShopType.item, GetDictionaryShopList(dystopia.protocol.constant.ShopType.item, new List<ShopData>()));
-        m_dicShopListByType.Add(dystopia.protocol.constant.ShopType.lump, GetDictionaryShopList(dystopia.protocol.constant.ShopType.lump, new List<ShopData>()));
+        m_dicShopListByType.Add(dystopia.protocol.constant.ShopType.GoldShop, GetDictionaryShopList(dystopia.protocol.constant.ShopType.GoldShop, new List<ShopData>()));
+        m_dicShopListByType.Add(dystopia.protocol.constant.ShopType.HotShop, GetDictionaryShopList(dystopia.protocol.constant.ShopType.HotShop, new List<ShopData>()));
         m_dicShopListByType.Add(dystopia.protocol.constant.ShopType.CashShop, GetDictionaryShopList(dystopia.protocol.constant.ShopType.CashShop, new List<ShopData>()));
-        m_dicShopListByType.Add(dystopia.protocol.constant.ShopType.trade, GetDictionaryShopList(dystopia.protocol.constant.ShopType.trade, new List<ShopData>()));
+        m_dicShopListByType.Add(dystopia.protocol.constant.ShopType.NonstopShop, GetDictionaryShopList(dystopia.protocol.constant.ShopType.NonstopShop, new List<ShopData>()));
         m_dicShopListByType.Add(dystopia.protocol.constant.ShopType.TicketShop, GetDictionaryShopList(dystopia.protocol.constant.ShopType.TicketShop, new List<ShopData>()));
         m_dicShopListByType.Add(dystopia.protocol.constant.ShopType.GachaShop, GetDictionaryShopList(dystopia.protocol.constant.ShopType.GachaShop, new List<ShopData>()));
 

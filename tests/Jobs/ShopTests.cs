@@ -33,6 +33,7 @@ public class ShopTests
             ShopManager.instance.ReqShopListFromServerData(() => listed = true, true);
             Assert.True(client.Run(() => listed));
             Assert.Contains(ShopManager.instance.GetShopList(ShopType.CashShop), shop => shop.shop_id == 1001);
+            Assert.Contains(ShopManager.instance.GetShopList(ShopType.GoldShop), shop => shop.shop_id == 3001);
             ShopData ticket = ShopManager.instance.GetShopList(ShopType.TicketShop).Find(shop => shop.shop_id == 2001);
             Assert.Equal(500, ticket.buy_amount);
             // POPUP_stageinfo's medal shop.
