@@ -288,7 +288,10 @@ namespace GameServerStandIn
 			return r;
 		}
 
-		/// <summary>Takes the gifts asked for (or all); each gives its reward to the current character.</summary>
+		/// <summary>
+		/// Takes the gifts the request names (a receive-all names the open tab's gifts that fit the
+		/// client's caps, in batches); each gives its reward to the current character.
+		/// </summary>
 		private static object GiftsTake(PacketCall call, QGiftsTake q)
 		{
 			RGiftsTake r = new RGiftsTake();
@@ -299,23 +302,16 @@ namespace GameServerStandIn
 				return r;
 			}
 			List<Gift> taking = new List<Gift>();
-			if (q.all_take_type == QGiftsTake.AllTakeType.ALL_TAKE)
+			foreach (ulong uid in q.giftboxuids)
 			{
-				taking.AddRange(account.Gifts);
-			}
-			else
-			{
-				foreach (ulong uid in q.giftboxuids)
+				Gift gift = account.Gifts.Find(g => g.giftboxuid == uid);
+				if (gift == null)
 				{
-					Gift gift = account.Gifts.Find(g => g.giftboxuid == uid);
-					if (gift == null)
-					{
-						r.result = PACKETRESULT.DATA_SELECTION_FAILED;
-						return r;
-					}
-					if (!taking.Contains(gift))
-						taking.Add(gift);
+					r.result = PACKETRESULT.DATA_SELECTION_FAILED;
+					return r;
 				}
+				if (!taking.Contains(gift))
+					taking.Add(gift);
 			}
 			foreach (Gift gift in taking)
 			{
@@ -358,10 +354,20 @@ namespace GameServerStandIn
 				{
 					r.next_quest = CopyQuest(next);
 					account.Quests.Add(r.next_quest);
+					ProgressQuest(call, account.Current, r.next_quest);
 				}
 			}
 			r.wallet = account.Wallet;
 			return r;
+		}
+
+		/// <summary>A quest in progress whose stage (QuestStages) the character has cleared waits for its reward.</summary>
+		private static void ProgressQuest(PacketCall call, CharacterState current, Quest quest)
+		{
+			string stage;
+			if (quest.status == QuestStatus.QuestProgress && call.Catalog.QuestStages.TryGetValue(quest.quest_id, out stage)
+				&& current.Stages.Exists(s => s.world_id + "-" + s.area_id + "-" + s.stage_id == stage))
+				quest.status = QuestStatus.QuestStanby;
 		}
 		#endregion
 
@@ -515,6 +521,10 @@ namespace GameServerStandIn
 		#endregion
 
 		#region Research
+		/// <summary>
+		/// A research queues behind the character's others (the client keeps them as a queue): it
+		/// starts when the last of them ends, or now.
+		/// </summary>
 		private static object Research(PacketCall call, QResearch q)
 		{
 			RResearch r = new RResearch();
@@ -534,7 +544,9 @@ namespace GameServerStandIn
 				Research research = new Research();
 				research.research_id = q.research_id;
 				research.start_time = call.Now;
-				research.end_time = call.Now + seconds;
+				foreach (Research queued in current.Researchs)
+					research.start_time = Math.Max(research.start_time, queued.end_time);
+				research.end_time = research.start_time + seconds;
 				current.Researchs.Add(research);
 				r.research = research;
 			}

@@ -14,6 +14,7 @@ namespace GameServerStandIn
 	using Character = dystopia.protocol.character.Character;
 	using CharStage = dystopia.protocol.character.Stage;
 	using Reward = dystopia.protocol.reward.Reward;
+	using Quest = dystopia.protocol.quest.Quest;
 	using Training = dystopia.protocol.training.Training;
 
 	internal static partial class Handlers
@@ -133,16 +134,18 @@ namespace GameServerStandIn
 			return Economy.MakeReward(catalog, drop.reward_type, drop.item_key, drop.synapse_id, drop.wallet_type, drop.amount, 0, 0);
 		}
 
-		/// <summary>Adds experience; the catalog's level table (if any) raises the level and the skill points.</summary>
+		/// <summary>
+		/// Adds experience to the character's running total; the catalog's level table (if any)
+		/// raises the level and the skill points.
+		/// </summary>
 		private static void AddExp(PacketCall call, Character character, int exp)
 		{
 			if (exp <= 0)
 				return;
 			character.exp += exp;
 			List<int> table = call.Catalog.LevelExp;
-			while (character.level - 1 < table.Count && table[character.level - 1] > 0 && character.exp >= table[character.level - 1])
+			while (character.level < table.Count && character.exp >= table[character.level])
 			{
-				character.exp -= table[character.level - 1];
 				character.level++;
 				character.stack_skill_point += call.Catalog.SkillPointsPerLevel;
 			}
@@ -191,6 +194,7 @@ namespace GameServerStandIn
 				r.enemyDropRewards.AddRange(table.DropRewards);
 				if (table.ClearReward != null)
 					r.clear_reward.Add(table.ClearReward);
+				r.clear_reward.AddRange(table.RetryClearRewards);
 				r.safety_reward = table.SafetyReward;
 			}
 			r.wallet = call.Account.Wallet;
@@ -200,7 +204,8 @@ namespace GameServerStandIn
 		/// <summary>
 		/// A clear gives the gold and experience taken, the drops picked up, the catalog's clear
 		/// reward (else the gold taken is the clear reward) and on the first clear its first clear
-		/// reward; it starts the stage's occupation gauge (safety_time from now).
+		/// reward; it starts the stage's occupation gauge (safety_time from now), and the quests
+		/// waiting on the stage wait for their reward.
 		/// </summary>
 		private static object ResultStage(PacketCall call, QResultStage q)
 		{
@@ -250,6 +255,8 @@ namespace GameServerStandIn
 				info.safety_rtime = call.Now;
 				r.safety_time = info.safety_time;
 				r.safety_rtime = info.safety_rtime;
+				foreach (Quest quest in call.Account.Quests)
+					ProgressQuest(call, current, quest);
 			}
 			else
 			{
@@ -272,20 +279,24 @@ namespace GameServerStandIn
 			return r;
 		}
 
-		/// <summary>Another draw of a cleared stage's clear reward, for the request's cost.</summary>
+		/// <summary>
+		/// The clear reward's next cards as dealt on entry, for the request's cost: ONE_MORE one,
+		/// ALL_TAKE two (the client waits for that many more picks).
+		/// </summary>
 		private static object RetryClearReward(PacketCall call, QRetryClearReward q)
 		{
 			RRetryClearReward r = new RRetryClearReward();
 			CharacterState current = call.Account.Current;
 			StageTable table = call.Catalog.FindStage(q.worldId, q.areaId, q.stageId);
+			int cards = q.retry_type == QRetryClearReward.RetryType.ALL_TAKE ? 2 : 1;
 			if (!Entered(current, PlayMode.Stage, q.worldId, q.areaId, q.stageId) || !current.Play.ResultGiven || !current.HasCleared(q.worldId, q.areaId, q.stageId))
 				r.result = PACKETRESULT.STATUS_NOT_ENTER;
-			else if (table == null || table.ClearReward == null)
+			else if (table == null || table.ClearReward == null || current.Play.RetryClearRewardsGiven + cards > table.RetryClearRewards.Count)
 				r.result = PACKETRESULT.CLEAR_REWARD_INFO_IS_NONE;
 			else
 				r.result = Economy.Pay(call, q.cost);
-			if (r.result == PACKETRESULT.RESULT_OK)
-				r.clear_reward.Add(Economy.Give(call, current, table.ClearReward));
+			for (int i = 0; r.result == PACKETRESULT.RESULT_OK && i < cards; i++)
+				r.clear_reward.Add(Economy.Give(call, current, table.RetryClearRewards[current.Play.RetryClearRewardsGiven++]));
 			r.wallet = call.Account.Wallet;
 			return r;
 		}

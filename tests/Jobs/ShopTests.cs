@@ -8,7 +8,6 @@ using Xunit;
 using dystopia.protocol.constant;
 using Reward = dystopia.protocol.reward.Reward;
 using WalletReward = dystopia.protocol.reward.WalletReward;
-using Shop = dystopia.protocol.shop.Shop;
 
 // Job 14: shop: lists, buy with game currency, in-app purchase (the billing stand-in answers unpaid).
 // The shipped shop table: 1001 a store product (a cash pack at 1.99), 2001 a recapture ticket for
@@ -24,18 +23,17 @@ public class ShopTests
     [Fact]
     public void TheShopListsAreShownByTabAndABuyWithGoldPaysItsPriceAndBringsTheProduct()
     {
-        ServerCatalog catalog = new ServerCatalog();
-        catalog.StartWallet[WalletType.RecaptureTicket] = 2;
-        catalog.ShopProducts[2001] = new List<Reward> { Product(WalletType.RecaptureTicket, 1) };
-        catalog.Shops.Add(new Shop { shop_id = 4001, shop_type = ShopType.NonstopShop, buy_type = WalletType.NonstopMedal, buy_amount = 300 });
-        using (ClientHarness client = new ClientHarness(catalog))
+        // The server's shipped tables.
+        using (ClientHarness client = new ClientHarness())
         {
+            client.Server.Catalog.StartWallet[WalletType.RecaptureTicket] = 2;
             client.LogInWithNewCharacter();
             // UI_shop.GetDataFromServer, asking the server again as a refresh does.
             bool listed = false;
             ShopManager.instance.ReqShopListFromServerData(() => listed = true, true);
             Assert.True(client.Run(() => listed));
             Assert.Contains(ShopManager.instance.GetShopList(ShopType.CashShop), shop => shop.shop_id == 1001);
+            Assert.Contains(ShopManager.instance.GetShopList(ShopType.GoldShop), shop => shop.shop_id == 3001);
             ShopData ticket = ShopManager.instance.GetShopList(ShopType.TicketShop).Find(shop => shop.shop_id == 2001);
             Assert.Equal(500, ticket.buy_amount);
             // POPUP_stageinfo's medal shop.
@@ -59,6 +57,7 @@ public class ShopTests
         ServerCatalog catalog = new ServerCatalog();
         catalog.StartWallet[WalletType.Cash] = 50;
         catalog.ShopProducts[3001] = new List<Reward> { Product(WalletType.Gold, 10000) };
+        catalog.ShopProducts[1001] = new List<Reward> { Product(WalletType.Cash, 100) };
         using (ClientHarness client = new ClientHarness(catalog))
         {
             client.LogInWithNewCharacter();
@@ -70,6 +69,8 @@ public class ShopTests
             Assert.False(client.Request((ok, fail) => NetworkManager.instance.RequestBuyShop(JSonDataManager.instance.GetShopData(3001), ok, fail)));
 
             Assert.True(ShopManager.instance.NotEnoughCost);
+            // The store pack is sold by the store only (its row's game price is 0), whatever the catalog lists.
+            Assert.False(client.Request((ok, fail) => NetworkManager.instance.RequestBuyShop(JSonDataManager.instance.GetShopData(1001), ok, fail)));
             Assert.Equal(50, GameGlobal.instance.userWallet.Cash);
             Assert.Equal(100000, GameGlobal.instance.userWallet.Gold);
         }
