@@ -377,7 +377,9 @@ namespace GameServerStandIn
 
 		/// <summary>
 		/// A try at a sub stat: the new item waits until QChooseReevaluateItem keeps it or the old
-		/// one. The try is counted (change or reinforce count, by type) either way.
+		/// one. The try is counted (change or reinforce count, by type) either way; the reply's items
+		/// carry the counts from before it, since the client counts the try itself (POPUP_enchant,
+		/// POPUP_enchant_effect).
 		/// </summary>
 		private static object ReevaluateItem(PacketCall call, QReevaluateItem q)
 		{
@@ -394,13 +396,13 @@ namespace GameServerStandIn
 				r.result = Economy.Pay(call, q.cost);
 			if (r.result == PACKETRESULT.RESULT_OK)
 			{
+				r.before_reevaluate_item = Economy.Copy(item);
+				current.PendingReevaluate = Economy.Copy(item);
+				r.after_reevaluate_item = current.PendingReevaluate;
 				if (q.reevaluate_type == ReevaluateType.REINFORCE_STAT)
 					item.reevaluate_reinforce_count++;
 				else
 					item.reevaluate_change_count++;
-				r.before_reevaluate_item = Economy.Copy(item);
-				current.PendingReevaluate = Economy.Copy(item);
-				r.after_reevaluate_item = current.PendingReevaluate;
 			}
 			r.wallet = current == null ? null : call.Account.Wallet;
 			return r;

@@ -155,6 +155,10 @@ public class EnchantTests
             // Nothing waits for a choice any more.
             Assert.False(client.Request((ok, fail) => NetworkManager.instance.RequestReevaluateCooseItem((int)etched, QChooseReevaluateItem.ChooseStat.AFTER_STAT, ok, fail)));
 
+            // An upgrade: POPUP_enchant counts it on the returned item itself (ResultSetReEvaluateData).
+            Assert.True(client.Request((ok, fail) => NetworkManager.instance.RequestReevaluateItem(JSonDataManager.instance.GetReevaluateCost(data, ReevaluateType.REINFORCE_STAT), (int)etched, 1, ReevaluateType.REINFORCE_STAT, ok, fail)));
+            Assert.Equal(0, InventoryManager.instance.reevaluateItemResult.after_reevaluate_item.reevaluate_reinforce_count);
+
             int coupons = JSonDataManager.instance.GetReevaluateInitCost(data, ReevaluateType.REEVALUATE);
             Assert.True(client.Request((ok, fail) => NetworkManager.instance.RequestReevaluateCountInit(ReevaluateType.REEVALUATE, coupons, (int)etched, ok, fail)));
             Assert.Equal(0, InventoryManager.instance.reevaluateInitResult.init_item.reevaluate_change_count);
@@ -162,6 +166,7 @@ public class EnchantTests
 
             HeldByServer.LoadMyInfo(client);
             Assert.Equal(0, Own(etched).reevaluateChangeCount);
+            Assert.Equal(1, Own(etched).reevaluateReinforceCount);
             Assert.Equal(1 - coupons, GameGlobal.instance.userWallet.SubChangeInitCoupon.count);
         }
     }
