@@ -64,13 +64,17 @@ public class EnchantTests
             gold -= transfer.GetTrasnferCost();
             Assert.Equal(gold, GameGlobal.instance.userWallet.Gold);
 
-            // Reevaluate the transferred sub stat, then keep the new one on the result popup.
+            // Reevaluate the transferred sub stat, then keep the new one on the result popup, which
+            // offers that choice for a change (POPUP_enchant passes its mode) and counts the try.
             int reevaluateCost = JSonDataManager.instance.GetReevaluateCost(data, ReevaluateType.REEVALUATE);
             Assert.True(client.Request((ok, fail) => NetworkManager.instance.RequestReevaluateItem(reevaluateCost, (int)target, 1, ReevaluateType.REEVALUATE, ok, fail)));
+            ServerItem tried = InventoryManager.instance.reevaluateItemResult.before_reevaluate_item;
             POPUP_enchant_effect result = new GameObject("POPUP_enchant_effect").AddComponent<POPUP_enchant_effect>();
-            result.Initialize(new PopupInfo { enchant_ef_PopupData = new PopupInfo.PopupEnchant_ef(EnchantType.ReEvaluate, InventoryManager.instance.reevaluateItemResult.before_reevaluate_item, null, 0, ReevalSelectType.Change) });
+            result.Initialize(new PopupInfo { enchant_ef_PopupData = new PopupInfo.PopupEnchant_ef(EnchantType.ReEvaluate, tried, null, 0, ReevalSelectType.Change) });
             result.OnButton_btn_newoptionselect(null);
             Assert.True(client.Run(() => Own(target).reevaluateChangeCount == 1));
+            Assert.Equal(1, tried.reevaluate_change_count);
+            Assert.Equal(0, tried.reevaluate_reinforce_count);
             gold -= reevaluateCost;
 
             // Evolve with the item's evolution material (the Evolution row names the price).
