@@ -199,13 +199,14 @@ public partial class NetworkManager
         SendPacket(packet, successCallback, failCallback);
     }
 
-    // clearTime: 도전모드 진행 시간(초)
+    // clearTime: 도전모드 진행 시간(초), clear_round: 인게임 화면이 도달한 단계(UI_ingame.ChallengeStep)
     public void RequestEndChallenge(int clearTime, Action successCallback, Action failCallback = null)
     {
         QResultChallengeStage packet = new QResultChallengeStage();
         packet.take_exp = GameGlobal.instance.totalGetExp;
         packet.take_gold = GameGlobal.instance.totalGetGold;
         packet.clear_time = clearTime;
+        packet.clear_round = ((UI_ingame)UIManager.instance.GetCurrentRoot()).ChallengeStep;
         SendPacket(packet, successCallback, failCallback);
     }
 

@@ -325,6 +325,14 @@ public partial class UI_ingame : UIRootEx
     }
 
     /// <summary>
+    /// The challenge step reached, one-based, as the step banner and the result screen show it.
+    /// </summary>
+    public int ChallengeStep
+    {
+        get { return challengeNextZoneIndex + 1; }
+    }
+
+    /// <summary>
     /// Pauses the clock and records the target step before ending the current step with
     /// StartEnd(true), so the next title shows the new step number.
     /// </summary>

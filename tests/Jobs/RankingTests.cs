@@ -42,6 +42,7 @@ public class RankingTests
             row.SetInfo(second, 1);
             Assert.Equal("slower", Ranks.Label(row, "grp_name/txt_name").text);
             Assert.Equal("01:40", Ranks.Label(row, "grp_battletime/txt_battletime").text);
+            Assert.Equal("1", Ranks.Label(row, "grp_stepclear/txt_stepclear").text);
             Assert.True(row.transform.Find("grp_rank/spr_rank2").gameObject.activeSelf);
             Assert.False(row.transform.Find("grp_rank/txt_rank").gameObject.activeSelf);
         }
@@ -90,11 +91,12 @@ public class RankingTests
 
 internal static class Ranks
 {
-    /// <summary>Enters the challenge and clears it in the given seconds.</summary>
+    /// <summary>Enters the challenge and ends it at its first step in the given seconds.</summary>
     public static void PlayChallenge(ClientHarness client, int seconds)
     {
         GameGlobal.instance.curSelectPlayMode = GamePlayMode.Challenge;
         Assert.True(client.Request((ok, fail) => NetworkManager.instance.RequestEnterChallenge(null, ok, fail)));
+        Modes.InGame(client);
         Fight.Won(0, 0);
         Assert.True(client.Request((ok, fail) => NetworkManager.instance.RequestEndChallenge(seconds, ok, fail)));
     }
@@ -124,7 +126,7 @@ internal static class Ranks
         return row.transform.Find(path).GetComponent<UILabel>();
     }
 
-    private static GameObject Child(GameObject root, string path)
+    public static GameObject Child(GameObject root, string path)
     {
         Transform parent = root.transform;
         foreach (string name in path.Split('/'))

@@ -69,9 +69,17 @@ public class SpecialModeTests
             Assert.True(client.Run(() => GameGlobal.instance.currentPresetIds.Count == 2));
             Assert.Equal(4, GameGlobal.instance.userWallet.CT);
 
+            Modes.InGame(client).StartChallengeStep(1);
             Fight.Won(30, 0);
             Assert.True(client.Request((ok, fail) => NetworkManager.instance.RequestEndChallenge(95, ok, fail)));
             Assert.Equal(100030, GameGlobal.instance.userWallet.Gold);
+            Assert.Equal(95, GameGlobal.instance.userCharacter.challenge_record.clear_time);
+            Assert.Equal(2, GameGlobal.instance.userCharacter.challenge_record.clear_round);
+
+            // A quicker give-up at the first step is not a better record.
+            Assert.True(client.Request((ok, fail) => NetworkManager.instance.RequestEnterChallenge(null, ok, fail)));
+            Modes.InGame(client);
+            Assert.True(client.Request((ok, fail) => NetworkManager.instance.RequestEndChallenge(21, ok, fail)));
             Assert.Equal(95, GameGlobal.instance.userCharacter.challenge_record.clear_time);
         }
     }
@@ -114,5 +122,20 @@ internal static class Modes
         popup.ClosePopupBySimulationPlayMode(mode);
         Assert.True(client.Run(() => Object.FindObjectOfType<UI_specialmode>() != null));
         return Object.FindObjectOfType<UI_specialmode>();
+    }
+
+    /// <summary>
+    /// A new in-game screen as IngameSceneMgr loads it (a blank one: its prefab is art), with the
+    /// challenge timer widget its StageTimer reads.
+    /// </summary>
+    public static UI_ingame InGame(ClientHarness client)
+    {
+        UIManager.instance.UnLoad("UI_ingame");
+        UIManager.instance.Load("ingame");
+        Assert.True(client.Run(() => UIManager.instance.GetCurrentRoot() is UI_ingame));
+        UI_ingame screen = (UI_ingame)UIManager.instance.GetCurrentRoot();
+        Ranks.Child(screen.gameObject, "Camera/anchor_Top/grp_simulation/grp_challenge/grp_timer").AddComponent<StageTimer>();
+        screen.SetUIObject(screen.gameObject);
+        return screen;
     }
 }
