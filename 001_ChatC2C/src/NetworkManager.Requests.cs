@@ -287,14 +287,14 @@ public partial class NetworkManager
         SendPacket(packet, successCallback, failCallback);
     }
 
-    // 강제 완료는 트레이닝의 completeCost 지불
-    public void RequestResultTraining(ResultType resultType, string trainingID, Action successCallback, Action failCallback = null)
+    // 강제 완료는 확인 팝업이 보여준 값(UI_imagetraining.CalcForceCost, 골드) 지불
+    public void RequestResultTraining(ResultType resultType, string trainingID, Action successCallback, Action failCallback = null, int forceCost = 0)
     {
         QResultTraining packet = new QResultTraining();
         packet.resulttype = resultType;
         if (resultType == ResultType.ForceComplete)
         {
-            packet.cost.AddRange(MakeCostList(JSonDataManager.instance.GetTrainingInfoData(trainingID).completeCost));
+            packet.cost.Add(MakeCost(WalletType.Gold, forceCost));
         }
         packet.training_id = trainingID;
         SendPacket(packet, successCallback, failCallback);

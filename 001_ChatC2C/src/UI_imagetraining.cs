@@ -271,7 +271,7 @@ public class UI_imagetraining : UIRootEx
 				},
 				cancelAction = null,
 				isLock = true,
-				buy_data = new PopupInfo.PopupBuy(JSonDataManager.instance.GetTrainingInfoData(GameGlobal.instance.GetCurPlayTrainingInfo().training_id).completeCost.FirstOrDefault().Key, CalcForceCost(remainTrainingTime)),
+				buy_data = new PopupInfo.PopupBuy(JSonDataManager.instance.GetTrainingInfoData(GameGlobal.instance.GetCurPlayTrainingInfo().training_id).completeCost.FirstOrDefault().Key, forceCost = CalcForceCost(remainTrainingTime)),
 				popupName = "buy",
 			});
 		}
@@ -295,7 +295,7 @@ public class UI_imagetraining : UIRootEx
 	public void RequestResultTrainig(ResultType type)
 	{
 		prevCharacterLevel = GameGlobal.instance.userCharacter.level;
-		NetworkManager.instance.RequestResultTraining(type, GameGlobal.instance.GetCurPlayTrainingInfo().training_id, CompleteEndTraining);
+		NetworkManager.instance.RequestResultTraining(type, GameGlobal.instance.GetCurPlayTrainingInfo().training_id, CompleteEndTraining, null, forceCost);
 	}
 
 	public void ShowEnterConfirmPopup()

@@ -6,7 +6,8 @@ using dystopia.protocol.constant;
 using dystopia.protocol.stage;
 
 // Job 9: image training. TR1 in the shipped data costs 100 gold to enter at level 1 and 30 gold
-// to complete at once; the server's catalog says how long it takes and what experience it gives.
+// a minute left to complete at once; the server's catalog says how long it takes and what
+// experience it gives.
 public class TrainingTests
 {
     [Fact]
@@ -41,21 +42,25 @@ public class TrainingTests
     [Fact]
     public void ATrainingEndsAtOnceForItsCompleteCostOrIsCancelledForNothing()
     {
-        using (ClientHarness client = new ClientHarness(Trainings.Catalog()))
+        DateTimeOffset now = DateTimeOffset.UtcNow;
+        using (ClientHarness client = new ClientHarness(Trainings.Catalog(), () => now))
         {
             client.LogInWithNewCharacter();
             UI_imagetraining screen = Trainings.Open(client);
 
+            // The confirm popup prices the 10 minutes left that the screen counts down; its OK pays that.
             Trainings.Enter(client, screen);
+            client.Run(() => false, 1);
+            screen.ShowConfirmCompletePopup(ResultType.ForceComplete);
             screen.RequestResultTrainig(ResultType.ForceComplete);
             Assert.True(client.Run(() => GameGlobal.instance.GetUserCharacterStatus() == CharacterStatus.Normal));
-            Assert.Equal(99870, GameGlobal.instance.userWallet.Gold);
+            Assert.Equal(99600, GameGlobal.instance.userWallet.Gold);
             Assert.Equal(40, GameGlobal.instance.userCharacter.exp);
 
             Trainings.Enter(client, screen);
             screen.RequestResultTrainig(ResultType.Cancel);
             Assert.True(client.Run(() => GameGlobal.instance.GetUserCharacterStatus() == CharacterStatus.Normal));
-            Assert.Equal(99770, GameGlobal.instance.userWallet.Gold);
+            Assert.Equal(99500, GameGlobal.instance.userWallet.Gold);
             Assert.Equal(40, GameGlobal.instance.userCharacter.exp);
         }
     }
