@@ -199,13 +199,14 @@ public partial class NetworkManager
         SendPacket(packet, successCallback, failCallback);
     }
 
-    // clearTime: 도전모드 진행 시간(초)
+    // clearTime: 도전모드 진행 시간(초), clear_round: 인게임 화면이 도달한 단계(UI_ingame.ChallengeStep)
     public void RequestEndChallenge(int clearTime, Action successCallback, Action failCallback = null)
     {
         QResultChallengeStage packet = new QResultChallengeStage();
         packet.take_exp = GameGlobal.instance.totalGetExp;
         packet.take_gold = GameGlobal.instance.totalGetGold;
         packet.clear_time = clearTime;
+        packet.clear_round = ((UI_ingame)UIManager.instance.GetCurrentRoot()).ChallengeStep;
         SendPacket(packet, successCallback, failCallback);
     }
 
@@ -286,14 +287,14 @@ public partial class NetworkManager
         SendPacket(packet, successCallback, failCallback);
     }
 
-    // 강제 완료는 트레이닝의 completeCost 지불
-    public void RequestResultTraining(ResultType resultType, string trainingID, Action successCallback, Action failCallback = null)
+    // 강제 완료는 확인 팝업이 보여준 값(UI_imagetraining.CalcForceCost, 골드) 지불
+    public void RequestResultTraining(ResultType resultType, string trainingID, Action successCallback, Action failCallback = null, int forceCost = 0)
     {
         QResultTraining packet = new QResultTraining();
         packet.resulttype = resultType;
         if (resultType == ResultType.ForceComplete)
         {
-            packet.cost.AddRange(MakeCostList(JSonDataManager.instance.GetTrainingInfoData(trainingID).completeCost));
+            packet.cost.Add(MakeCost(WalletType.Gold, forceCost));
         }
         packet.training_id = trainingID;
         SendPacket(packet, successCallback, failCallback);
