@@ -104,14 +104,15 @@ namespace ClientStart
             Manager<ChatNetworkMgr>("ChatNetworkMgr");
             Manager<MultiNetworkMgr>("MultiNetworkMgr");
             Manager<SoundManager>("SoundManager");
-            Manager<TutorialManger>("TutorialManger");
+            // TutorialMgr and PopupMgr: the names the code finds them by (UIRootEx drops them from widget paths).
+            Manager<TutorialManger>("TutorialMgr");
             Manager<BadgeManager>("BadgeManager");
             Manager<IAPContoller>("IAPContoller");
             Manager<NotificationManager>("NotificationManager");
 
             // The popup and video managers show through a camera of their own, a child they find
             // by name in Awake; the video plays through the MediaPlayerCtrl the scene gives VideoManager.
-            WithCamera("PopupManager").AddComponent<PopupManager>();
+            WithCamera("PopupMgr").AddComponent<PopupManager>();
             WithCamera("InstantPopupManager").AddComponent<InstantPopupManager>();
             GameObject video = WithCamera("VideoManager");
             MediaPlayerCtrl media = video.transform.Find("Camera").gameObject.AddComponent<MediaPlayerCtrl>();

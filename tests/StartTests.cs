@@ -17,6 +17,33 @@ public class StartTests
         Assert.Equal(new[] { "logo", "resdown" }, StartFirstScene(true));
     }
 
+    // Popups and tutorial screens load under their managers' objects, whose names UIRootEx drops
+    // from widget paths (and Item_postbox, FriendDetailInfoSceneMgr find popups under).
+    [Fact]
+    public void ScreensUnderThePopupAndTutorialManagersFindTheirWidgets()
+    {
+        using (new ClientHarness())
+        {
+            UIRootEx popup = Screen<POPUP_pause>(PopupManager.instance, "btn_Exitpopuppause");
+            popup.Initialize(new PopupInfo { popupType = PopupTypes.Custom, popupName = "pause" });
+            Assert.NotNull(popup.GetObject("POPUP_pause/btn_Exitpopuppause"));
+            Assert.Same(popup.gameObject, GameObject.Find("PopupMgr/POPUP_pause"));
+
+            UIRootEx cut = Screen<TU_cut>(TutorialManger.instance, "btn_next");
+            cut.Initialize();
+            Assert.NotNull(cut.GetObject("TU_cut/btn_next"));
+        }
+    }
+
+    // A screen as its manager loads it: under the manager's object, here with one button.
+    private static T Screen<T>(Component manager, string button) where T : UIRootEx
+    {
+        GameObject screen = new GameObject(typeof(T).Name);
+        screen.transform.SetParent(manager.transform);
+        new GameObject(button).AddComponent<UIButton>().transform.SetParent(screen.transform);
+        return screen.AddComponent<T>();
+    }
+
     // Starts the client as start/ does, in a fresh data folder, and returns the scenes it enters
     // until it leaves the logo (the logo stays up for 5 seconds: frames of 0.1 s).
     private static List<string> StartFirstScene(bool termsAccepted)
