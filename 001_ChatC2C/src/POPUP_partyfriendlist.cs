@@ -24,7 +24,7 @@ public class POPUP_partyfriendlist : UIRootEx
 
     public POPUP_partyfriendlist() { }
 
-    public void Initialize(PopupInfo popupInfo)
+    public override void Initialize(PopupInfo popupInfo)
     {
         base.Initialize();
 

@@ -13,7 +13,7 @@ public class POPUP_pause : UIRootEx
 
     public POPUP_pause() { }
 
-    public void Initialize(PopupInfo popupInfo)
+    public override void Initialize(PopupInfo popupInfo)
     {
         base.Initialize();
     }

@@ -53,6 +53,23 @@ public class InfiltrateTests
         return FriendsManager.instance.onlineFriendList;
     }
 
+    /// <summary>
+    /// POPUP_partyfriendlist as PopupManager opens it: inactive, with the objects its Initialize
+    /// reads, Initialize called through UIRootEx (its Start loads the rows' art).
+    /// </summary>
+    private static void OpenInviteList()
+    {
+        GameObject popup = new GameObject("POPUP_partyfriendlist");
+        popup.SetActive(false);
+        GameObject group = new GameObject("grp_friendlist");
+        group.transform.SetParent(popup.transform);
+        GameObject list = new GameObject("pnl_baseitemList");
+        list.AddComponent<UIScrollViewEx>();
+        list.transform.SetParent(group.transform);
+        UIRootEx root = popup.AddComponent<POPUP_partyfriendlist>();
+        root.Initialize(new PopupInfo { popupType = PopupTypes.Custom, popupName = "partyfriendlist", isLock = true });
+    }
+
     /// <summary>POPUP_partyfriendlist's invite button with these friends picked.</summary>
     private static void Invite(List<GameFriends> picked)
     {
@@ -81,6 +98,10 @@ public class InfiltrateTests
 
                 List<GameFriends> online = PressInvite(client, friend.Client);
                 Assert.Equal(new[] { "friend" }, online.ConvertAll(f => f.nickName));
+                // The lobby opens the invite list; a pick ticked at an earlier opening is not counted.
+                GameGlobal.instance.InfiltMgr.selectInviteFriendCount = 1;
+                OpenInviteList();
+                Assert.Equal(0, GameGlobal.instance.InfiltMgr.selectInviteFriendCount);
                 Invite(new List<GameFriends> { new GameFriends(online[0]) });
                 Assert.Equal(1, GameGlobal.instance.InfiltMgr.CurrentInviteFriendsCount);
                 Assert.Equal(friend.Uid, GameGlobal.instance.InfiltMgr.GetInviteFriendInfo(1).friendInfo.userId);
