@@ -216,10 +216,12 @@ public class UI_quest : UIRootEx
 			SetQuestScrollView(m_CurCategory, true);
 		};
 	
-		// Only achievement and daily rewards fill quest data; other tabs show the popup without
-		// it.
 		switch(m_CurCategory)
 		{
+			case QuestCategory.scenarios:
+		        pInfo.questData = new PopupInfo.PopupQuestRewardData(QuestManager.instance.QuestList.GetScenarioData(questId));
+				break;
+
 			case QuestCategory.achievements:
 		        pInfo.questData = new PopupInfo.PopupQuestRewardData(QuestManager.instance.QuestList.GetAchievementData(questId));
 				break;
@@ -247,8 +249,9 @@ public class UI_quest : UIRootEx
 	
 	private void ScenarioCallback(UIListItem item, int index)
 	{
-		// Scenario rows index into the single group 0; no claim handler is attached here.
+		// Scenario rows index into the single group 0.
 		item.Target.GetComponent<Item_QuestScenario>().Set(index, m_CurQuestList[0][index]);
+		item.Target.GetComponent<Item_QuestScenario>().SetQuestButtonEvent(ScenarioRewardItemButtonEvent);
 	}
 	#endregion
 	
