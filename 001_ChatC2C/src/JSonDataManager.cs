@@ -481,22 +481,18 @@ public class JSonDataManager
                 break;
 
             // Each month length has its own attendance table. All four share one parser and one
-            // list, so the last one loaded replaces the others.
+            // list, so the last one loaded replaces the others; they stay cached for a month change.
             case "Day28":
                 LoadAttendanceData((object[][])dicJson[key]);
-                keys.Add(key);
                 break;
             case "Day29":
                 LoadAttendanceData((object[][])dicJson[key]);
-                keys.Add(key);
                 break;
             case "Day30":
                 LoadAttendanceData((object[][])dicJson[key]);
-                keys.Add(key);
                 break;
             case "Day31":
                 LoadAttendanceData((object[][])dicJson[key]);
-                keys.Add(key);
                 break;
 
             case "Slot":
@@ -3030,7 +3026,7 @@ public class JSonDataManager
     public List<AttendanceData> GetAttendanceList(int dayCount = 30, bool MonthChange = false)
     {
         // MonthChange forces the table for dayCount to load, for example 31 gives "Day31". The
-        // list is replaced, and that day table is removed from the cache once it is loaded.
+        // list is replaced.
         if (m_AttendanceData == null || MonthChange == true)
         {
             LoadData(string.Format("Day{0}", dayCount));

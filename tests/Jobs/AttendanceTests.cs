@@ -48,6 +48,14 @@ public class AttendanceTests
             // Each day's reward waits in the postbox.
             Assert.True(client.Request((ok, fail) => NetworkManager.instance.RequestPostList(ok, fail)));
             Assert.Equal(new[] { 100, 100 }, PostManager.instance.GetPostAllList().ConvertAll(post => post.PostInfo.count));
+
+            // A new month while the client runs: its table is loaded again and counting starts over.
+            now = new DateTimeOffset(2030, 3, 1, 12, 0, 0, TimeSpan.Zero);
+            Assert.True(client.Request((ok, fail) => NetworkManager.instance.RequestLogin(RegistType.IMEI, null, null, ok, fail)));
+            AttendanceManager.instance.CheckAttendance();
+            Assert.True(client.Run(() => AttendanceManager.instance.FirstLoginMonth == 3));
+            Assert.Equal(1, AttendanceManager.instance.TodayAttendance_Sum);
+            Assert.Equal(2, AttendanceManager.instance.GetThisMonthAttendanceList().Count);
         }
     }
 
