@@ -107,6 +107,8 @@ public class CharacterTests
 
             Assert.Equal(2, GameGlobal.instance.userInfo.openSlotCount);
             Assert.Equal(30, GameGlobal.instance.userWallet.Cash);
+            // The locked slot's add button, with the gems short: the prompt that offers the shop.
+            new GameObject("Item_account_characterlist").AddComponent<Item_account_characterlist>().OnButton_btn_add(null);
         }
     }
 }

@@ -1,3 +1,4 @@
+using System.Reflection;
 using GameServerStandIn;
 using UnityEngine;
 using Xunit;
@@ -109,9 +110,13 @@ public class FriendTests
             Assert.Equal(1, FriendsManager.instance.AcceptWaitingFriendCount);
             Assert.Equal(1, FriendsManager.instance.DemmandWattingFriendCount);
 
-            // What each row's confirmation popup runs on OK.
-            Row(FriendsManager.instance.acceptWaitingFriendList[0], FriendsItemBtnType.agree_reject).SendMessage("NetworkRequestReject", null);
-            Row(FriendsManager.instance.demandWattingFriendList[0], FriendsItemBtnType.demand_cancel).SendMessage("NetworkDemandCancel", null);
+            // Each row's button asks to confirm; what its confirmation popup runs on OK.
+            Item_socialfriends reject = Row(FriendsManager.instance.acceptWaitingFriendList[0], FriendsItemBtnType.agree_reject);
+            Item_socialfriends cancel = Row(FriendsManager.instance.demandWattingFriendList[0], FriendsItemBtnType.demand_cancel);
+            typeof(Item_socialfriends).GetMethod("OnButton_btn_reject", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(reject, new object[] { null });
+            typeof(Item_socialfriends).GetMethod("OnButton_btn_demand_cancel", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(cancel, new object[] { null });
+            reject.SendMessage("NetworkRequestReject", null);
+            cancel.SendMessage("NetworkDemandCancel", null);
 
             Assert.True(client.Run(() => FriendsManager.instance.AcceptWaitingFriendCount == 0 && FriendsManager.instance.DemmandWattingFriendCount == 0));
             Assert.Empty(asker.RequestsSent);

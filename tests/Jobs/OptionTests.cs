@@ -87,6 +87,9 @@ public class OptionTests
             POPUP_option option = OpenOption();
             option.OnButton_btn_facebook(Button("pnl_account", "btn_facebook"));
             Assert.Equal(AuthRequestType.GameLoad, option.m_AuthRequsetType);
+            // The id this game already plays on only gets the "already playing" popup.
+            GameGlobal.instance.SocialID = "fb-mine";
+            option.CallbackLogin(SignedIn("fb-mine"));
 
             Answered answered = new Answered();
             NetworkManager.instance.m_PacketViewer.RegisterObserver(answered);

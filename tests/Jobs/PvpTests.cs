@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
 using GameServerStandIn;
 using Nettention.Proud;
 using UnityEngine;
@@ -30,6 +31,10 @@ public class PvpTests
         // Initialize stops where the prefab's parts are missing).
         UI_specialmode screen = null;
         Assert.True(client.Run(() => (screen = UIManager.instance.GetComponentInChildren<UI_specialmode>()) != null, 50));
+        // What its Initialize shows of the duel (the mode's three description lines), and
+        // POPUP_pvp_select, where UI_common's PvP button picks the duel, naming its stage.
+        typeof(UI_specialmode).GetMethod("SetInfoScreenByGameMode", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(screen, new object[] { string.Empty, JSonDataManager.instance.GetDuelModeDescriptionIdList() });
+        typeof(POPUP_pvp_select).GetMethod("SetMode", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(new GameObject("POPUP_pvp_select").AddComponent<POPUP_pvp_select>(), null);
         return screen;
     }
 

@@ -36,6 +36,11 @@ public class SkillTests
         {
             LogInWithSkillPoints(client, 2);
 
+            // UI_skillupgrade shows a skill on the grid button at its position (btn_skilltree_11 to _55).
+            foreach (CharacterId character in new[] { CharacterId.Rogue, CharacterId.Blade, CharacterId.Tank })
+                foreach (SkillTreeData data in JSonDataManager.instance.GetCharacterSkillTreeAllData(character).Values)
+                    Assert.NotNull(typeof(UI_skillupgrade).GetMethod("OnButton_btn_skilltree_" + data.skillPosition));
+
             Assert.True(client.Request((ok, fail) => NetworkManager.instance.RequestSkillUpgrade(new List<string> { First, Second }, SkillCategory.Skill1, ok, fail)));
             Assert.Equal(2, GameGlobal.instance.GetCurrentCharacterInfo().learn_skill_point);
             Assert.True(Tree[First].AlreadyLearn);

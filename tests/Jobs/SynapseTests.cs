@@ -73,6 +73,9 @@ public class SynapseTests
             Assert.True(client.Request((ok, fail) => NetworkManager.instance.RequestSynapseEvolution(Held(Element), ok, fail)));
             Assert.Equal(1, Held(Element).evolutionNum);
             Assert.Equal(gold - evolutionCost, GameGlobal.instance.userWallet.Gold);
+            // What UI_synapse redraws after a result: the synapse's list row and the evolution material count.
+            new GameObject("Item_synapse").AddComponent<Item_synapse>().SetItem(Held(Element));
+            new GameObject("UI_synapse").AddComponent<UI_synapse>().SetMaterialCount();
 
             int cash = GameGlobal.instance.userWallet.Cash;
             Assert.False(SynapseManager.instance.Slot[2].isOpen);

@@ -51,12 +51,15 @@ public class TutorialTests
 
     // A tutorial scenario in TU_cut (UI_ingame's LoadtutorialScenario(1, ..)): each press of the
     // next button shows the next turn of the character's dialogue, and the last closes the cut.
-    [Fact]
-    public void ATutorialCutShowsItsDialogueTurnByTurnAndClosesAfterTheLast()
+    [Theory]
+    [InlineData(CharacterId.Rogue)]
+    [InlineData(CharacterId.Blade)]
+    [InlineData(CharacterId.Tank)]
+    public void ATutorialCutShowsItsDialogueTurnByTurnAndClosesAfterTheLast(CharacterId character)
     {
         using (ClientHarness client = new ClientHarness())
         {
-            client.LogInWithNewCharacter(CharacterId.Rogue);
+            client.LogInWithNewCharacter(character);
             TU_cut cut = new GameObject("TU_cut").AddComponent<TU_cut>();
             bool closed = false;
             cut.Set(TutorialType.Tutorial, 1, () => closed = true);
