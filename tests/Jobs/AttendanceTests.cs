@@ -7,8 +7,8 @@ using dystopia.protocol.login;
 using Reward = dystopia.protocol.reward.Reward;
 using WalletReward = dystopia.protocol.reward.WalletReward;
 
-// Job 19: attendance. The shipped attendance tables hold the first day of a month (a 31-day
-// month's, the first two). The day's first my info (after each login) counts the day.
+// Job 19: attendance. The shipped attendance tables hold a row for every day of a month. The
+// day's first my info (after each login) counts the day.
 public class AttendanceTests
 {
     private static ServerCatalog GoldEachDay()
@@ -55,7 +55,7 @@ public class AttendanceTests
             AttendanceManager.instance.CheckAttendance();
             Assert.True(client.Run(() => AttendanceManager.instance.FirstLoginMonth == 3));
             Assert.Equal(1, AttendanceManager.instance.TodayAttendance_Sum);
-            Assert.Equal(2, AttendanceManager.instance.GetThisMonthAttendanceList().Count);
+            Assert.Equal(31, AttendanceManager.instance.GetThisMonthAttendanceList().Count);
         }
     }
 

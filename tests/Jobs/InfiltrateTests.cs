@@ -41,6 +41,8 @@ public class InfiltrateTests
         UICamera.Notify(create, "OnClick", null);
         screen.MoveToInfiltrateLobbyScene();
         client.Run(() => false, 5);
+        // The lobby's title: the area and the infiltrate stage's name.
+        UIManager.instance.GetComponentInChildren<UI_infiltratelobby>().SetInfiltrateTitle();
     }
 
     /// <summary>The lobby's invite button, until the online friends are listed (ShowInviteListPopup).</summary>

@@ -25,6 +25,8 @@ public class PostTests
             // POPUP_postbox.InitPostScrollView, then PostReceiveButtonEvent for the gold gift.
             Assert.True(client.Request((ok, fail) => NetworkManager.instance.RequestPostList(ok, fail)));
             Assert.Equal(2, PostManager.instance.GetPostAllList().Count);
+            // POPUP_postbox's list row for the first gift.
+            new UnityEngine.GameObject("Item_postbox").AddComponent<Item_postbox>().Set(0, PostManager.instance.GetPostAllList());
             PostData gold = PostManager.instance.PostList.Find(post => post.PostInfo.wtype == WalletType.Gold);
 
             Assert.True(client.Request((ok, fail) => NetworkManager.instance.RequestPostGet(new List<ulong> { gold.PostId }, false, ok, fail)));

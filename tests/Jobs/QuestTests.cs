@@ -20,12 +20,42 @@ public class QuestTests
         return catalog;
     }
 
-    /// <summary>The quest screen without its prefab: kept inactive, so only the handlers called run.</summary>
-    private static UI_quest QuestScreen()
+    /// <summary>
+    /// The quest screen as UIManager opens it, with the list (a grid of one column) and tabs it
+    /// reads, switched to the scenario tab.
+    /// </summary>
+    private static UI_quest ScenarioTab(ClientHarness client)
     {
-        GameObject screen = new GameObject("UI_quest");
-        screen.SetActive(false);
-        return screen.AddComponent<UI_quest>();
+        GameObject root = new GameObject("UI_quest");
+        GameObject list = Child(root, "Camera/anchor_Center/grp_quest/pnl_quetslist");
+        list.AddComponent<UIPanel>().baseClipRegion = new Vector4(0, 0, 100, 300);
+        UIScrollViewEx view = list.AddComponent<UIScrollViewEx>();
+        view.movement = UIScrollView.Movement.Vertical;
+        view.cellWidth = view.cellHeight = 100;
+        view.maxCol = 1;
+        foreach (string tab in new[] { "btn_scenarios", "btn_daily", "btn_achievements" })
+            Child(root, "Camera/anchor_Center/grp_quest/grp_categorymenu/" + tab).AddComponent<UIButton>();
+        UI_quest screen = root.AddComponent<UI_quest>();
+        screen.Initialize();
+        client.Run(() => false, 2);
+        UICamera.Notify(screen.GetObject("UI_quest/Camera/anchor_Center/grp_quest/grp_categorymenu/btn_scenarios"), "OnClick", null);
+        return screen;
+    }
+
+    private static GameObject Child(GameObject root, string path)
+    {
+        Transform parent = root.transform;
+        foreach (string name in path.Split('/'))
+        {
+            Transform child = parent.Find(name);
+            if (child == null)
+            {
+                child = new GameObject(name).transform;
+                child.SetParent(parent);
+            }
+            parent = child;
+        }
+        return parent.gameObject;
     }
 
     [Fact]
@@ -37,7 +67,8 @@ public class QuestTests
             Assert.True(client.Request((ok, fail) => QuestManager.instance.RequestQuestList(ok, fail)));
             Assert.Equal(ClientQuestStatus.Standby, QuestManager.instance.QuestList.GetScenarioData(1).QuestStatus);
 
-            QuestScreen().ScenarioRewardItemButtonEvent(1);
+            // The scenario tab's row for quest 1 (rows are blank objects: their art), its claim button pressed.
+            ScenarioTab(client).GetComponentInChildren<Item_QuestScenario>().OnButton_btn_gettingreward(null);
 
             Assert.True(client.Run(() => QuestManager.instance.QuestList.GetScenarioData(1).QuestStatus == ClientQuestStatus.Complete));
             Assert.Equal(100100, GameGlobal.instance.userWallet.Gold);

@@ -29,6 +29,10 @@ public class ResearchTests
             client.LogInWithNewCharacter();
             Start(client, 101);
             Assert.Equal(99000, GameGlobal.instance.userWallet.Gold);
+            // POPUP_research: the row's title and content, and the queue gauge's length (its use time, less the discount).
+            new UnityEngine.GameObject("Item_research").AddComponent<Item_research>().Set(0, new List<ResearchData> { ResearchManager.instance.GetResearchData(101) });
+            Assert.Equal(3600, ResearchManager.instance.GetMyResearchDiscount(3600, 1));
+            Assert.Equal(7200, ResearchManager.instance.GetMyResearchUseTime());
             ResearchManager.instance.UpdateResearchListStatus();
             Assert.Equal(101, Assert.Single(ResearchManager.instance.GetIngResearchList()).ResearchId);
             Assert.Empty(ResearchManager.instance.GetCompleteResearchList());

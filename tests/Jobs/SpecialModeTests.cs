@@ -119,6 +119,8 @@ internal static class Modes
     {
         Fight.ResourcesChecked();
         POPUP_simulation_select popup = new GameObject("POPUP_simulation_select").AddComponent<POPUP_simulation_select>();
+        // Its Initialize names each mode's stage (or its lock).
+        popup.Initialize(new PopupInfo());
         popup.ClosePopupBySimulationPlayMode(mode);
         Assert.True(client.Run(() => Object.FindObjectOfType<UI_specialmode>() != null));
         return Object.FindObjectOfType<UI_specialmode>();

@@ -26,6 +26,8 @@ public class StageTests
 
             GameObject enter;
             UI_recapture screen = Fight.RecaptureScreen(out enter);
+            // The stage's detail panel shows its first-clear reward.
+            screen.SetRewardInfo("grp_item", JSonDataManager.instance.GetStageData("111").firstRewardId);
             // The world map's camera has reached stage 1, then the player taps enter.
             screen.OnMoveCompleteCallback(1);
             UICamera.Notify(enter, "OnClick", null);
@@ -112,8 +114,8 @@ public class StageTests
     [Fact]
     public void InstantCompleteTakesACouponAndGivesAClearedStagesDropsWithoutPlayingIt()
     {
-        // The server's shipped tables: stage 1-1-1 drops 10 and 25 gold, its clear gives 100 gold
-        // and quest 1 waits on its clear.
+        // The server's shipped tables: stage 1-1-1 drops 10 and 25 gold, its clear gives 100 gold,
+        // its occupation (safety) reward 100 gold, and quest 1 waits on its clear.
         using (ClientHarness client = new ClientHarness())
         {
             client.Server.Catalog.StartWallet[WalletType.SafetyCoupon] = 1;
@@ -126,7 +128,7 @@ public class StageTests
             Assert.Equal(QuestStatus.Standby, QuestManager.instance.QuestList.GetScenarioData(1).QuestStatus);
             Assert.True(client.Request((ok, fail) => NetworkManager.instance.RequestInstantCompleteStage(stage, null, ok, fail)));
             Assert.Equal(0, GameGlobal.instance.userWallet.SafetyCoupon.count);
-            Assert.Equal(100000 + (35 + 100) * 2, GameGlobal.instance.userWallet.Gold);
+            Assert.Equal(100000 + (35 + 100) * 2 + 100, GameGlobal.instance.userWallet.Gold);
 
             Assert.False(client.Request((ok, fail) => NetworkManager.instance.RequestInstantCompleteStage(stage, null, ok, fail)));
             Assert.Equal(PACKETRESULT.COST_NOT_ENOUGH, GameGlobal.instance.instantCompleteStage.result);
