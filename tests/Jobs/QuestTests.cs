@@ -27,35 +27,19 @@ public class QuestTests
     private static UI_quest ScenarioTab(ClientHarness client)
     {
         GameObject root = new GameObject("UI_quest");
-        GameObject list = Child(root, "Camera/anchor_Center/grp_quest/pnl_quetslist");
+        GameObject list = Ranks.Child(root, "Camera/anchor_Center/grp_quest/pnl_quetslist");
         list.AddComponent<UIPanel>().baseClipRegion = new Vector4(0, 0, 100, 300);
         UIScrollViewEx view = list.AddComponent<UIScrollViewEx>();
         view.movement = UIScrollView.Movement.Vertical;
         view.cellWidth = view.cellHeight = 100;
         view.maxCol = 1;
         foreach (string tab in new[] { "btn_scenarios", "btn_daily", "btn_achievements" })
-            Child(root, "Camera/anchor_Center/grp_quest/grp_categorymenu/" + tab).AddComponent<UIButton>();
+            Ranks.Child(root, "Camera/anchor_Center/grp_quest/grp_categorymenu/" + tab).AddComponent<UIButton>();
         UI_quest screen = root.AddComponent<UI_quest>();
         screen.Initialize();
         client.Run(() => false, 2);
         UICamera.Notify(screen.GetObject("UI_quest/Camera/anchor_Center/grp_quest/grp_categorymenu/btn_scenarios"), "OnClick", null);
         return screen;
-    }
-
-    private static GameObject Child(GameObject root, string path)
-    {
-        Transform parent = root.transform;
-        foreach (string name in path.Split('/'))
-        {
-            Transform child = parent.Find(name);
-            if (child == null)
-            {
-                child = new GameObject(name).transform;
-                child.SetParent(parent);
-            }
-            parent = child;
-        }
-        return parent.gameObject;
     }
 
     [Fact]
