@@ -1,6 +1,7 @@
 // Stand-in for NGUI (the Unity UI library): UIToggle, a check box. It keeps its value, flips it
-// when clicked, and runs its onChange delegates when the value changes. Every enabled toggle is in
-// UIToggle.list.
+// when clicked, and runs its onChange delegates when it starts (the first notice, which callers
+// such as Item_partyfriendlist take as setup) and when the value changes. Every enabled toggle is
+// in UIToggle.list.
 using System.Collections.Generic;
 using UnityEngine;
 
@@ -43,6 +44,7 @@ public class UIToggle : MonoBehaviour
         if (mStarted) return;
         mStarted = true;
         mIsActive = startsActive;
+        EventDelegate.Execute(onChange);
     }
 
     protected virtual void OnClick()
