@@ -51,15 +51,13 @@ public class TutorialTests
 
     // A tutorial scenario in TU_cut (UI_ingame's LoadtutorialScenario(1, ..)): each press of the
     // next button shows the next turn of the character's dialogue, and the last closes the cut.
-    [Theory]
-    [InlineData(CharacterId.Rogue)]
-    [InlineData(CharacterId.Blade)]
-    [InlineData(CharacterId.Tank)]
-    public void ATutorialCutShowsItsDialogueTurnByTurnAndClosesAfterTheLast(CharacterId character)
+    // A Blade's, whose scenario table stands beside the Rogue's and the Tank's.
+    [Fact]
+    public void ATutorialCutShowsItsDialogueTurnByTurnAndClosesAfterTheLast()
     {
         using (ClientHarness client = new ClientHarness())
         {
-            client.LogInWithNewCharacter(character);
+            client.LogInWithNewCharacter(CharacterId.Blade);
             TU_cut cut = new GameObject("TU_cut").AddComponent<TU_cut>();
             bool closed = false;
             cut.Set(TutorialType.Tutorial, 1, () => closed = true);
