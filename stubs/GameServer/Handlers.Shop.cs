@@ -44,10 +44,13 @@ namespace GameServerStandIn
 			return r;
 		}
 
+		/// <summary>The shipped shop rows, read once: store products are refused whatever the catalog lists.</summary>
+		private static readonly List<Shop> shippedShops = ServerCatalog.Shipped().Shops;
+
 		private static bool IsStoreProduct(PacketCall call, int shopId)
 		{
 			Predicate<Shop> store = s => s.shop_id == shopId && (!string.IsNullOrEmpty(s.aos_amount) || !string.IsNullOrEmpty(s.ios_amount));
-			return call.Catalog.Shops.Exists(store) || ServerCatalog.Shipped().Shops.Exists(store);
+			return call.Catalog.Shops.Exists(store) || shippedShops.Exists(store);
 		}
 
 		private static object BuyShop(PacketCall call, QBuyShop q)
