@@ -449,7 +449,7 @@ public class UserCharacter
     public void SetCharacterInfo(dystopia.protocol.character.Character characterInfo)
     {
         this.uid = GameGlobal.instance.userInfo.UID;
-        this.nickName = GameGlobal.instance.userInfo.nickName;
+        this.nickName = characterInfo.nickname;
         this.id = characterInfo.character_id;
         this.status = characterInfo.status;
         this.level = characterInfo.level;

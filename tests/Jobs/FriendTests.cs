@@ -88,7 +88,9 @@ public class FriendTests
 
             // POPUP_friendmoreview: the detail view, then the delete button.
             Assert.True(client.Request((ok, fail) => NetworkManager.instance.RequestFriendDetailInfo(rival.Uid, ok, fail)));
-            Assert.Equal(CharacterId.Blade, Assert.Single(FriendsManager.instance.FriendCharacter).id);
+            UserCharacter friend = Assert.Single(FriendsManager.instance.FriendCharacter);
+            Assert.Equal(CharacterId.Blade, friend.id);
+            Assert.Equal("rival", friend.nickName);
             Assert.True(client.Request((ok, fail) => NetworkManager.instance.RequestFriendRemove(rival.Uid, ok, fail)));
             Assert.Empty(rival.Friends);
             Assert.True(client.Request((ok, fail) => NetworkManager.instance.RequestFriendList(ok, fail)));
