@@ -3462,7 +3462,7 @@ public class ActionController : MonoBehaviour
 
         Reset_Animation_AllTrigger();
 
-        animator.Play(skill.name, 0, skill.realTime);
+        animator.Play(skill.name, 0, skill.realTime / skill.skillClip.length);
 
         UseSkill = true;
         InstantMoveTimeOver = false;
