@@ -672,9 +672,14 @@ public class AssetBundleManager : MonoBehaviour {
                 return;
 			}
 
-			// Unlike LoadDowloadFile2, a missing asset inside an opened bundle is not sent to the
-			// Resources fallback and reaches LoadAfterFunction as null.
+			// As in LoadDowloadFile2, a missing asset inside an opened bundle is sent to the
+			// Resources fallback.
 			GameObject loadObj = bundle.LoadAsset(subData.fileName, typeof(GameObject)) as GameObject;
+			if(loadObj == null){
+				//Resource경로.
+				LoadPrefabResoruce (subData.prefabPath, subData.loadAfterCallback, subData.loadAfterValues);
+				return;
+			}
 
 
             LoadAfterFunction(loadObj, subData.loadAfterCallback, subData.loadAfterValues);
