@@ -80,6 +80,8 @@ public class AutoTextureChange : MonoBehaviour
 	/// </summary>
 	private int CurrentSubTitleNum = -1;
 	private int CurrentEffectNum = -1;
+	private int FadedSubTitleNum = -1;
+	private HashSet<int> StartedEffects = new HashSet<int>();
 	
 	/// <summary>
 	/// True when the next subtitle goes to SubTitle_1. It flips each time a subtitle starts.
@@ -163,7 +165,7 @@ public class AutoTextureChange : MonoBehaviour
 				{
 					if(CurrentRunTime >= subTitleList[SubTitlenum].EndTime)
 					{
-						if (SubTitlenum < CurrentSubTitleNum)
+						if (SubTitlenum < CurrentSubTitleNum || SubTitlenum <= FadedSubTitleNum)
 						{
 							continue;
 						}
@@ -177,6 +179,7 @@ public class AutoTextureChange : MonoBehaviour
 						{
 							CoroutineEx.StartCoroutineEx(this, "SubTitleFadeOut", new object[]{ subTitleList[SubTitlenum], SubTitle_1.gameObject, SubTitle_1 }, null, null);
 						}
+						FadedSubTitleNum = SubTitlenum;
 					}
 					else
 					{
@@ -210,13 +213,16 @@ public class AutoTextureChange : MonoBehaviour
 					
 					if(CurrentRunTime >= ImgList[EffectNum].revealEnd)
 					{
-						// The clone is hidden once its window is over. A later image on the same
-						// clone activates it again.
-						ChangeImg[_EffectNum].SetActive(false);
+						// The clone is hidden once its window is over, unless the later image on the
+						// same clone has started and now owns it.
+						if(!StartedEffects.Contains(EffectNum + alreadyNum))
+						{
+							ChangeImg[_EffectNum].SetActive(false);
+						}
 					}
 					else
 					{
-						if(EffectNum == CurrentEffectNum)
+						if(!StartedEffects.Add(EffectNum))
 						{
 							continue;
 						}
