@@ -9,6 +9,7 @@ public class AutoTransparentForCamera : MonoBehaviour {
 	private float relCameraPosMag;
 	
 	void Awake() {
+		relCameraPos = transform.position - player.position;
 		relCameraPosMag = relCameraPos.magnitude - 0.5f;
 	}
 	
