@@ -258,8 +258,9 @@ public class BadgeManager : MonoBehaviour {
 			return skillBadgeOnOffCondition;
 		}
 
-		// Needs both unspent points and the stored preference flag.
-		if (0 < m_prevUserLevel && PlayerPrefsManager.instance.GetSkillBadgelayerPrefs ()) {
+		// Needs more unspent points than the baseline and the stored preference flag.
+		int currentUnspentPoint = GameGlobal.instance.GetCurrentCharacterInfo ().stack_skill_point - GameGlobal.instance.GetCurrentCharacterInfo ().learn_skill_point;
+		if (m_prevUserLevel < currentUnspentPoint && PlayerPrefsManager.instance.GetSkillBadgelayerPrefs ()) {
 			skillBadgeOnOffCondition = true;
 			return skillBadgeOnOffCondition;
 		}
