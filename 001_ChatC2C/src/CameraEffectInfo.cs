@@ -230,7 +230,7 @@ public class CameraEffectInfo : MonoBehaviour
         cameraLockComponent.transform.rotation = Quaternion.identity;
 
         Camera.main.transform.localEulerAngles = new Vector3(0, 180, 0);
-        Camera.main.transform.position = dummyTr.localPosition + TargetTr.forward * to_dist;
+        Camera.main.transform.position = dummyTr.position + TargetTr.forward * to_dist;
 
         animationCurve = new AnimationCurve(
             new Keyframe(0.0f, 0.0f, 0.0f, 1.0f),
