@@ -2465,11 +2465,11 @@ public partial class CharacterObject : MonoBehaviour
                     
                     if (CharacterShield > 0)
                     {
-                        actionCtrl.Add_HateScore(attacker, (int)Mathf.Clamp(CharacterShield - damage, 0, maxShield));
+                        actionCtrl.Add_HateScore(attacker, (int)damage);
                     }
                     else
                     {
-                        actionCtrl.Add_HateScore(attacker, (int)Mathf.Clamp(CharacterHP - damage, 0, maxHp));
+                        actionCtrl.Add_HateScore(attacker, (int)damage);
                     }
                 }
             }
@@ -2614,6 +2614,7 @@ public partial class CharacterObject : MonoBehaviour
         if (attacker.CurrentActionController.Get_PrevSkill() != null &&
             attacker.CurrentActionController.Get_PrevSkill().knockBackData.time > 0f &&
             attacker.CurrentActionController.Get_PrevSkill().knockBackData.time > 0f &&
+            attackerSkill != null &&
             actionCtrl.m_CurrentActionPriorityDetailData.MovePostion > attackerSkill.ActionPriorityDetailData.MovePostion)
         {
             CurrentActionController.Set_KnockBackData(attacker.CurrentActionController.Get_PrevSkill().knockBackData, attacker.transform.position, attacker.CurrentActionController.Get_PrevSkill().knockBackFactor);
