@@ -527,16 +527,6 @@ public class Character_Skill : MonoBehaviour
 			}
 		}
 		
-		for(int i = 0; i < animationSpeed.Length; i++)
-		{
-			if( animationSpeed[i].startTime <= time )
-			{
-				if(time >= animationSpeed[i].endTime)
-					ret += (animationSpeed[i].endTime - animationSpeed[i].startTime) / animationSpeed[i].speed + (time - animationSpeed[i].endTime);
-				else
-					ret += (time - animationSpeed[i].startTime) / animationSpeed[i].speed;
-			}
-		}
 		// If no time was added up, the input time is returned unchanged.
 		return ( ret <= Mathf.Epsilon ) ? time : ret;
 	}
@@ -616,7 +606,7 @@ public class Character_Skill : MonoBehaviour
 		if(!m_CurrentCharacterObject.IsPlayer){
 		// realTime advances here only for non-player characters. It is scaled by both animator
 		// speed and timeScale, so slowed or paused animation also slows skill time.
-		realTime += Time.deltaTime * myAnimator.speed * Time.timeScale;
+		realTime += Time.deltaTime * myAnimator.speed;
 		}
 		
 		if(skillClip == null)
@@ -1070,6 +1060,8 @@ public class Character_Skill : MonoBehaviour
 		for(int i =0; i < Effects.Count; i++)
 		{
 			EffectData tE = JSonDataManager.instance.GetEffectData(Effects[i]);
+			if(tE == null)
+				continue;
 			
 			// The hit flag is overwritten by each effect in turn, so only the last effect in the
 			// list decides it.
@@ -1151,6 +1143,8 @@ public class Character_Skill : MonoBehaviour
 		for(int i =0; i < Effects.Count; i++)
 		{
 			EffectData tE = JSonDataManager.instance.GetEffectData(Effects[i]);
+			if(tE == null)
+				continue;
 			
 			if(tE.effect.I_Hit)
 			{
@@ -1525,6 +1519,8 @@ public class Character_Skill : MonoBehaviour
 		for(int i =0; i < Effects.Count; i++)
 		{
 			EffectData tE = JSonDataManager.instance.GetEffectData(Effects[i]);
+			if(tE == null)
+				continue;
 			
 			if(tE.effect.I_Hit)
 			{
