@@ -449,7 +449,7 @@ public class ChatNetworkMgr : MonoBehaviour {
 			}
 			else{
 				DebugFileLogger.LogError("chat [Client] OnLeaveServer failed " + errorInfo.errorType);
-				isConnected = true;
+				isConnected = false;
 			}
 				
 		};
