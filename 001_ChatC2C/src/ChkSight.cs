@@ -8,8 +8,10 @@ public class ChkSight : ChkCondition
 	{
 		//거리 체크는 제곱근이 더 낭비이므로 길이 계산시 제곱근 전에 끊음.
 		float distance = 0;
-		// Compares squared distance with squared range so no square root is needed. MainTarget is
-		// used without a null check.
+		// Compares squared distance with squared range so no square root is needed. Without an
+		// owner or a main target the check fails.
+		if (m_Owner == null || m_Owner.MainTarget == null)
+			return false;
 		distance = Vector3.SqrMagnitude (m_Owner.transform.position - m_Owner.MainTarget.transform.position);
 
         // The inspector value is overwritten every call by the character's own sight, so the
