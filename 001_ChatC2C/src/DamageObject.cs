@@ -124,7 +124,7 @@ public class DamageObject : MonoBehaviour
 			Camera[] cameraList = Camera.allCameras;
 			for(int i=0; i<cameraList.Length; i++)
 			{
-				if(cameraList[i].transform.parent.name == "SubCameraEffect" && cameraList[i].gameObject.activeSelf)
+				if(cameraList[i].transform.parent != null && cameraList[i].transform.parent.name == "SubCameraEffect" && cameraList[i].gameObject.activeSelf)
 				{
 					m_CurrentCam = cameraList[i];
 					break;
@@ -134,7 +134,7 @@ public class DamageObject : MonoBehaviour
 		else
 			m_CurrentCam = Camera.main;
 		
-		if(m_Target == null)
+		if(m_Target == null || m_CurrentCam == null)
 			return;
 		
 		if(isPlayer)
