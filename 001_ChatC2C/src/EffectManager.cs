@@ -101,6 +101,10 @@ public class EffectManager : MonoBehaviour
         {
             // Loaded once per name; later calls take the cached prefab from the reserve list.
             effectPrefab = Resources.Load(string.Format("Effects/Prefabs/{0}", effectInfo.effectName)) as GameObject;
+            if (effectPrefab == null)
+            {
+                return null;
+            }
             if (effectPrefab != null)
             {
                 effect = effectPrefab.EnsureComponent(typeof(Effect)) as Effect;
@@ -195,7 +199,7 @@ public class EffectManager : MonoBehaviour
         }
 
         //target 오브젝트가 이펙트를 가지고 있으면 바로 활성화
-        if (target.FindChild(effectName) != null)
+        if (target != null && target.FindChild(effectName) != null)
         {
             GameObject effect = target.FindChild(effectName).gameObject;
             effect.SetActive(true);
