@@ -69,6 +69,7 @@ public class EffectObjectReset : MonoBehaviour {
         if (m_ParticleSystem != null)
         {
             // Clear removes live particles at once, so a reused effect restarts empty.
+            m_ParticleSystem.Stop();
             m_ParticleSystem.Clear();
         }
     }
