@@ -18,7 +18,7 @@ public class FaceCamera : MonoBehaviour {
 	
 	// Update is called once per frame
 	void Update () {
-		transform.position = mainCharacter.transform.position + mainCharacterHead.transform.position;
+		transform.position = mainCharacterHead.transform.position;
 		// Pulls the camera back along -Z by three units per slider unit: a slider value of 2 gives
 		// 6.
 		transform.position = new Vector3 (transform.position.x, transform.position.y, transform.position.z - slider.value * 3.0f);
