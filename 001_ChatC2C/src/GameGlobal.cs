@@ -398,6 +398,7 @@ public class GameGlobal : MonoBehaviour {
 		else
 		{
 			partyRoomCam = transform.FindChild("PartyRoomCam").gameObject;
+			partyRoomCam.SetActive( status );
 		}
 
 		Camera cam = partyRoomCam.GetComponentInChildren<Camera>();
@@ -446,8 +447,8 @@ public class GameGlobal : MonoBehaviour {
 			pvpCharacters = new Dictionary<ulong, UserCharacter>();
 		}
 
-		// A uid that is already present returns here. That also keeps the ready-flag Add below
-		// from throwing on a duplicate key.
+		// A uid that is already present returns here. That also keeps the ready flag below
+		// from being reset.
 		if(pvpCharacters.ContainsKey(uid))
 		{
 			return;
@@ -461,7 +462,7 @@ public class GameGlobal : MonoBehaviour {
 		}
 		// Each new player starts as not ready. DeletePvPCharacter leaves this flag in place, so
 		// only DeletePvPMemberAll clears both dictionaries.
-		PvpPlayersReadyCompelete.Add(uid, false);
+		PvpPlayersReadyCompelete[uid] = false;
 	}
 
 	public void DeletePvPCharacter(ulong uid)
