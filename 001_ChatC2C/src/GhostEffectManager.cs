@@ -222,7 +222,7 @@ public class GhostEffectManager : MonoBehaviour {
 							mat[j].SetFloat("_Brightness", mat[j].GetFloat("_Brightness") + distBrightness);
 						}
 
-						float distTimeScala = distTime / 1;
+						float distTimeScala = 1 / distTime;
 						distTimeScala *= Time.fixedDeltaTime;
 						colorTimes[i] += distTimeScala;
 
