@@ -140,7 +140,7 @@ public class HitChecker
 
         // Sector direction is the attacker's forward rotated by the skill's Rotation in degrees
         // about Y.
-        Vector3 forward = TransformAngle(Vector3.zero, attacker.forward, arTypeInfo.Rotation).normalized;
+        Vector3 forward = TransformAngle(Vector3.zero, attacker.forward, -arTypeInfo.Rotation).normalized;
 
         // The centre must lie within half the sector angle of its forward direction; Vector3.Angle
         // returns 0–180.
