@@ -289,7 +289,7 @@ public class IAPContoller : MonoBehaviour, IStoreListener
     {
         // Ignored while no purchase is running, so unrelated network errors do not start the state
         // machine.
-        if (IAPState == IAPProcessStep.None)
+        if (IAPState == IAPProcessStep.None || IAPState == IAPProcessStep.WebException)
         {
             return;
         }
@@ -577,8 +577,7 @@ public class IAPContoller : MonoBehaviour, IStoreListener
                     break;
                 }
                 // Sends the flow back to whichever request was waiting. If the previous step was
-                // neither wait, the state stays WebException and only the counter rises each frame
-                // until a limit check is reached through another path.
+                // neither wait, the flow returns to that step and keeps waiting without counting.
                 case IAPProcessStep.WebException:
                 {
                     if (PreIAPState == IAPProcessStep.WaitServerOrderID)
@@ -590,7 +589,12 @@ public class IAPContoller : MonoBehaviour, IStoreListener
                     {
                         DebugFileLogger.Log(colors + "IAPContoller::WebException WaitReceiptValidate " + colore);
                         IAPState = IAPProcessStep.BeginReciptValidate;                        
-                    }      
+                    }
+                    else
+                    {
+                        IAPState = PreIAPState;
+                        break;
+                    }
                     
                     // Counted against the same limit of three checked in the Begin steps.
                     reTryCount++;
@@ -633,6 +637,15 @@ public class IAPContoller : MonoBehaviour, IStoreListener
             else
             {
                 ConfirmProduct(preBuyed);
+            }
+        }
+        else if (preBuyed == null)
+        {
+            string msg = GetPopupMsg(IAPState, reTryCount);
+
+            if (msg != string.Empty)
+            {
+                ShopPopup(msg);
             }
         }
 
