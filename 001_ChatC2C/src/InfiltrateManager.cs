@@ -166,7 +166,7 @@ public class InfiltrateManager
     }
 
     /// <summary>
-    /// Slots are keyed 1 and 2. With one entry the new one takes key 2, or 3 if 2 is taken; a third
+    /// Slots are keyed 1 and 2. With one entry the new one takes key 2, or 1 if 2 is taken; a third
     /// add is only logged.
     /// </summary>
     public void AddInviteFriendInfo(GameFriends Info)
@@ -192,8 +192,8 @@ public class InfiltrateManager
             }
             else
             {
-                // Key 2 taken with count 1 means slot 1 is free, yet this yields key 3.
-                ++index;
+                // Key 2 taken with count 1 means slot 1 is free, so use key 1.
+                index = 1;
                 dic_inviteFriendsInfos.Add(index, new InfiltrateUserInfo(index, Info, false));
             }
         }
