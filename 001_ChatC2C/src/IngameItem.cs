@@ -142,7 +142,8 @@ public class IngameItem : MonoBehaviour
 	{
 		yield return new WaitForSecond (m_dropTime);
 		DebugFileLogger.Log(" Drop Ani Finished ");
-		CoroutineEx.StartCoroutineEx(this,"ShowItem");
+		if(m_ItemInfo.dropCategory != GameConstants.eDropCategory.Item)
+			CoroutineEx.StartCoroutineEx(this,"ShowItem");
 	}
 	
 	IEnumerator ShowItem ()
