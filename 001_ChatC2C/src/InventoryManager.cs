@@ -223,6 +223,10 @@ public class InventoryManager
                 ownItemList.Add(item);
                 return;
             }
+            else if (item.count <= MaterialMax - ownItemList[LessIdx].count)
+            {
+                ownItemList[LessIdx].count += item.count;
+            }
             else
             {
                 //입수 아이템에서 채워진만큼 뺀다
@@ -505,10 +509,11 @@ public class InventoryManager
                 }
             }
 
-            // Picks the next target only by uid > maxUid, so remain must not exceed what is owned
-            // under this id.
+            // Picks the highest remaining uid of this id as the next target, so remain must not
+            // exceed what is owned under this id.
             if (remain != 0)
             {
+                maxUid = 0;
                 for (int iLoop = 0; iLoop < ownItemList.Count; iLoop++)
                 {
                     if (evolutionMaterial.item_id.Equals(ownItemList[iLoop].item_id))
