@@ -366,6 +366,11 @@ public class Item_account_characterlist : UIRootEx
         }
         else
         {
+            if (CoroutineEx.IsCoroutineEx(this, "RemainGetResearchTime"))
+            {
+                CoroutineEx.StopCoroutineEx(this, "RemainGetResearchTime");
+            }
+
             if (tempCharacter.character.level < researchEnterLev)
                 SetText(string.Format(defaultPath, "grp_character/grp_infotxt/txt_1"), string.Format(LocaleDataManager.instance.GetLabelTextLocale(LABEL_LOCALE.N041_RESEARCH_OPEN), researchEnterLev), Color.gray);
             else if (tempCharacter.researchs != null && tempCharacter.researchs.Count > 0)
