@@ -76,7 +76,9 @@ public class Item_partyfriendlist : UIRootEx {
 
 			// The row is forced back to unticked, so isSelected and selectInviteFriendCount stay
 			// unchanged by the refused tick.
+			isAwake = false;
 			m_toggle.value = false;
+			isAwake = true;
 
 			isSelected = false;
 
