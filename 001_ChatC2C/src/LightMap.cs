@@ -196,8 +196,7 @@ public class LightMap : MonoBehaviour
 			generator = meshRenders[i].gameObject.EnsureComponent(typeof(TheAmazingWireframeGenerator)) as TheAmazingWireframeGenerator;
 			generator.Generate(wireInside);
 			
-			// One coroutine starts per renderer, yet each one updates every renderer, so the
-			// sweeps overlap when there are several.
+			// One coroutine starts per renderer, and each one updates only its own renderer.
 			this.StartCoroutineEx("WaitForMapLoading", new object[] { i});
         }
     }
@@ -212,20 +211,19 @@ public class LightMap : MonoBehaviour
 
         while (true)
         {
-            // step rises by duration/duration per second, reaching 1 after duration seconds; Lerp
-            // clamps at 1, but the loop exits only when step reaches duration, so with duration 4
-            // the offset stays at 50 for the last 3 seconds.
+            // step rises by duration/duration per second, reaching 1 after duration seconds; the
+            // loop exits when step reaches 1.
             step += TimeManager.ignoreDelta / shaderChangeInfos[index].duration;
             temp = Mathf.Lerp(-50f, 50f, step);
-            for (int i = 0; i < meshRenders.Count(); ++i)
+            for (int i = index; i < index + 1; ++i)
             {
                 meshRenders[i].GetComponent<Renderer>().material.SetFloat("_V_WIRE_GradientOffset", temp);
             }
-            if (step >= shaderChangeInfos[index].duration)
+            if (step >= 1f)
             {
-                for (int i = 0; i < meshRenders.Count(); ++i)
+                for (int i = index; i < index + 1; ++i)
                 {
-                    // When the first sweep ends, all renderers switch to the second shader with
+                    // When the first sweep ends, this renderer switches to the second shader with
                     // the same wire settings, offset held at 50.
                     meshRenders[i].material.shader = shaderChangeInfos[i].changeShader[1];
                     meshRenders[i].material.EnableKeyword("V_WIRE_GRADIENT_AXIS_Y");
@@ -253,13 +251,13 @@ public class LightMap : MonoBehaviour
             // Second sweep goes from 50 back to -50 with the same timing rule, then the saved
             // shaders are put back.
             temp = Mathf.Lerp(50f, -50f, step);
-            for (int i = 0; i < meshRenders.Count(); ++i)
+            for (int i = index; i < index + 1; ++i)
             {
                 meshRenders[i].GetComponent<Renderer>().material.SetFloat("_V_WIRE_GradientOffset", temp);
             }
-            if (step >= shaderChangeInfos[index].duration)
+            if (step >= 1f)
             {
-                for (int i = 0; i < meshRenders.Count(); ++i)
+                for (int i = index; i < index + 1; ++i)
                 {
                     meshRenders[i].material.shader = prevShaders[i];
                 }
