@@ -13,13 +13,15 @@ public static class LinqEx {
     {
         TSource max_item = default( TSource );
         TCompare max_value = default( TCompare );
+        bool found = false;
         foreach ( TSource I in source ) {
             var value = selector( I );
-            // The null check on max_item makes the first element always win the first pass,
+            // The found flag makes the first element always win the first pass,
             // whatever its value.
-            if ( max_item == null || value.CompareTo( max_value ) > 0 ) {
+            if ( !found || value.CompareTo( max_value ) > 0 ) {
                 max_value = value;
                 max_item = I;
+                found = true;
             }
         }
 
@@ -35,11 +37,13 @@ public static class LinqEx {
     {
         TSource min_item = default( TSource );
         TCompare min_value = default( TCompare );
+        bool found = false;
         foreach ( TSource I in source ) {
             var value = selector( I );
-            if ( min_item == null || value.CompareTo( min_value ) < 0 ) {
+            if ( !found || value.CompareTo( min_value ) < 0 ) {
                 min_value = value;
                 min_item = I;
+                found = true;
             }
         }
 
