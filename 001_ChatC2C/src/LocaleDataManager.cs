@@ -2559,10 +2559,11 @@ public class LocaleDataManager
 
             // The section name takes the current character's id as a suffix. For example, Rogue
             // reads "QuestScenarioDescription_Rogue". Only that character's dictionary is filled,
-            // and GameGlobal.instance.userCharacter must be set at this point.
+            // and Rogue is used when no user character is set.
             case "QuestScenarioDescription":
-                key += "_" + GameGlobal.instance.userCharacter.id.ToString();
-                LoadScenarioDescription(GameGlobal.instance.userCharacter.id, (object[][])dicJson[key]);
+                CharacterId scenarioCharId = (GameGlobal.instance != null && GameGlobal.instance.userCharacter != null) ? GameGlobal.instance.userCharacter.id : CharacterId.Rogue;
+                key += "_" + scenarioCharId.ToString();
+                LoadScenarioDescription(scenarioCharId, (object[][])dicJson[key]);
                 break;
             case "QuestIllustName":
                 LoadQuestIllustName((object[][])dicJson[key]);
@@ -2571,8 +2572,9 @@ public class LocaleDataManager
             // The key is replaced here rather than suffixed, so Rogue reads "Scenario_Rogue". The
             // section is not queued for removal.
             case "TutorialScenarioDescription":
-                key = "Scenario_" + GameGlobal.instance.userCharacter.id.ToString();
-                LoadTutorialScenarioDescription(GameGlobal.instance.userCharacter.id, (object[][])dicJson[key]);
+                CharacterId tutorialCharId = (GameGlobal.instance != null && GameGlobal.instance.userCharacter != null) ? GameGlobal.instance.userCharacter.id : CharacterId.Rogue;
+                key = "Scenario_" + tutorialCharId.ToString();
+                LoadTutorialScenarioDescription(tutorialCharId, (object[][])dicJson[key]);
                 break;
         }
 
