@@ -802,6 +802,13 @@ public partial class MainCameraEffect : MonoBehaviour
                 // leaves the stored preset unchanged for later plays.
                 targetPreset.to_angle.y -= minTemp;
             }
+            else
+            {
+                // Without a sub camera the preset is driven on the main camera.
+                m_CameraEnable = true;
+                cur_SelectCam = m_Cam;
+                targetPreset.playerIsLock = false;
+            }
         }
         else
         {
@@ -821,8 +828,8 @@ public partial class MainCameraEffect : MonoBehaviour
 
         if (targetPreset.blackOut == true)
         {
-            // cur_SelectCam is only set in the branches above; a locked preset without a sub
-            // camera leaves it at its previous value, which may be null.
+            // cur_SelectCam is set in the branches above; a locked preset without a sub camera
+            // falls back to the main camera.
             cur_SelectCam.LayerCullingHide("Default");
         }
         else
