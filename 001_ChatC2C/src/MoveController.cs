@@ -236,7 +236,7 @@ public class MoveController : MonoBehaviour
 
                     // If the path's end lies more than about 2.24 units (squared distance 5) from
                     // where the target is now, the target has moved and the path is rebuilt.
-                    if (m_Owner.MainTarget != null && Vector3.SqrMagnitude(m_Owner.MainTarget.transform.position - lastCompletedVectorPath.LastOrDefault()) > 5 && !m_Owner.isPartyPlayer)
+                    if (lastCompletedVectorPath.Count > 0 && m_Owner.MainTarget != null && Vector3.SqrMagnitude(m_Owner.MainTarget.transform.position - lastCompletedVectorPath.LastOrDefault()) > 5 && !m_Owner.isPartyPlayer)
                     {
                         ClearPathTime();
                         ClearMovement();
@@ -809,7 +809,7 @@ public class MoveController : MonoBehaviour
                 { move = false; setting = false; }
             }
         }
-        if (!move && !setting)
+        if (!move && !setting && m_MoveType != MoveTypes.Path)
 		{
             speed = 0;
 		}
