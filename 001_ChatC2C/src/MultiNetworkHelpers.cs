@@ -326,6 +326,19 @@ public class MultiNetworkJoinedMember
         {
             _members.Add(changeId, _members[originId]);
             _members.Remove(originId);
+
+            if (myHostID == originId)
+            {
+                myHostID = changeId;
+            }
+            else if (OtherPlayerIds != null)
+            {
+                int idx = OtherPlayerIds.IndexOf(originId);
+                if (idx >= 0)
+                {
+                    OtherPlayerIds[idx] = changeId;
+                }
+            }
         }
     }
 }
