@@ -204,6 +204,10 @@ public class MultiNetworkMgr : MonoBehaviour
             
             currentMode = multiMode;
         }
+        else if (currentMode == MultiMode.PvP)
+        {
+            m_connectionParam.protocolVersion = new Nettention.Proud.Guid(Infiltrate.Vars.GetGuid(4));
+        }
 
         if (isConnect == true)
         {
@@ -272,11 +276,13 @@ public class MultiNetworkMgr : MonoBehaviour
             m_currentClient.FrameMove();
             long currentTime = DateTime.Now.Ticks;
             // A tick is 100 ns, so 100,000,000 ticks is 10 seconds. If the join never completes,
-            // the wait ends here and only the loading indicator is switched off.
+            // the wait ends here, the loading indicator is switched off and the fail callback runs.
             if (currentTime - time > 100000000)
             {
                 DebugFileLogger.LogError("waiting time :" + (currentTime - time));
                 UIManager.instance.OnOff_Indicator(false);
+                isConnectWaiting = false;
+                if (FailCallback != null) { FailCallback("Connect timeout"); }
                 break;
             }
 
@@ -438,6 +444,7 @@ public class MultiNetworkMgr : MonoBehaviour
         m_PvpS2CStub.RESPONSE_PingTestSuccess = (remote, rmiContext, actionTime) =>
         {
             DebugMessage(methodType.S2CStub, "PvpDuel PingTestSuccess", remote);
+            if (SuccessCallback != null) { SuccessCallback(); }
             return true;
         };
 
