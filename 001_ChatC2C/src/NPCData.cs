@@ -41,7 +41,7 @@ public class NPCData
     public float speed;
 
     /// <summary>
-    /// The npcItemRewardId argument is never stored, so m_npcItemRewardId stays null.
+    /// The npcItemRewardId argument is stored in m_npcItemRewardId.
     /// </summary>
     public NPCData(
         string npcId, string prefabName, int nameId,
@@ -56,6 +56,7 @@ public class NPCData
         this.level = level;
         this.aiType = aiType;
         this.npcGoldRewardId = npcGoldRewardId;
+        this.m_npcItemRewardId = npcItemRewardId;
         this.rewardExp = exp;
         this.bossType = btype;
         this.editKey = edit_key;
