@@ -103,9 +103,9 @@ public class NetworkScene : MonoBehaviour
 						mapprefabName = JSonDataManager.instance.GetInfiltrateStageData(string.Format("{0}{1}{2}", 1, 1, 11)).mapPrefabName;
 						break;
 				}
-				// The mode picked above is overwritten here with the PlayMode field, so the load
-				// callback and later code follow the inspector value, not the grid selection.
-				GameGlobal.instance.curSelectPlayMode = PlayMode;
+				// The PlayMode field takes the mode picked above, so the load callback and later
+				// code follow the grid selection.
+				PlayMode = GameGlobal.instance.curSelectPlayMode;
 				GameGlobal.instance.CurrentScene = GameScene.InGame;
 				UIManager.instance.Load("ingame", () =>
 						{
