@@ -36,11 +36,11 @@ public class OrbitViewer : MonoBehaviour {
     {
         if (OrbitEnabled)
         {
-            // A zero TargetPos counts as unset. With no Target, SetTransform returns early and the
-            // orbit circles the world origin.
-            if ( TargetPos == Vector3.zero)
+            // A zero TargetPos counts as unset. With no Target, the orbit circles the world origin.
+            if ( TargetPos == Vector3.zero && Target != null)
             {
-                SetTransform(Target);
+                TargetPos = Target.position + Offset;
+                transform.position = TargetPos - new Vector3(0, 0, -distance);
             }
             // Speed is in degrees per second around world up.
             transform.RotateAround(TargetPos, Vector3.up, Speed * Time.deltaTime);
