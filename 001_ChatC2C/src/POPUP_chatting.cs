@@ -355,9 +355,12 @@ public class POPUP_chatting : UIRootEx
             currentPopupState = PopupState.ChatLimit;
             trans_chatlimit.FindChild("grp_base/txt_timemsg").GetComponent<UILabel>().text = string.Format(LocaleDataManager.instance.GetPopupTextLocale(POPUP_LOCALE.N021_REMAIN_CHAT_TIME), input_remainTime);
             trans_chatlimit.FindChild("grp_base/txt_msg").GetComponent<UILabel>().text = LocaleDataManager.instance.GetPopupTextLocale(POPUP_LOCALE.N020_NOTICE_CHAT_INPUT_TIME);
-            // The countdown coroutine is started every time the popup opens, including the reopen
-            // from a blocked send.
-            CoroutineEx.StartCoroutineEx(this, "CheckInputRemainTime", null, null);
+            // The countdown coroutine is started when the popup opens, unless one is already
+            // running, as on the reopen from a blocked send.
+            if (CoroutineEx.IsCoroutineEx(this, "CheckInputRemainTime") == false)
+            {
+                CoroutineEx.StartCoroutineEx(this, "CheckInputRemainTime", null, null);
+            }
             OnOffSetQuickChatList(false);
         }
         else
