@@ -496,9 +496,9 @@ public class POPUP_enchant_effect : UIRootEx
 
         int enchantMain = 0;
 
-        if (InventoryManager.instance.before_Item.reinforce_num != 0)
+        if (enchantItem.reinforce_num != 0)
         {
-            // The index is clamped to 0..reinforceMax so that a result level of 0 cannot index -1.
+            // The index is clamped to 0..reinforceMax.
             int reinforce_num = Mathf.Clamp(enchantItem.reinforce_num - 1, 0, JSonDataManager.instance.GetItemData(InventoryManager.instance.before_Item.item_id).reinforceMax);
 
             enchantMain = JSonDataManager.instance.GetItemData(enchantItem.item_id).reinforceStat[reinforce_num];
