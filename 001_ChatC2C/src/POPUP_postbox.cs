@@ -545,6 +545,7 @@ public class POPUP_postbox : UIRootEx
         {
             if (PostGetIds.Count > PacketSplitNum)
             {
+                postGetAllPending = (PostGetIds.Count + PacketSplitNum) / (PacketSplitNum + 1);
                 List<ulong> postids = new List<ulong>();
                 for (int i = 0; i < PostGetIds.Count; i++)
                 {
@@ -554,24 +555,34 @@ public class POPUP_postbox : UIRootEx
                     // request carries 11 posts, not 10. For 25 ids the batches are 11, 11 and 3.
                     if(postids.Count > PacketSplitNum)
                     {
-                        // These batched requests pass no callback, so PostGetAllSuccess below runs
-                        // right away and does not wait for the server to reply.
-                        NetworkManager.instance.RequestPostGet(postids, true);
+                        // Each batch reports back through PostGetAllPartSuccess, and
+                        // PostGetAllSuccess runs once every batch has replied.
+                        NetworkManager.instance.RequestPostGet(postids, true, PostGetAllPartSuccess);
                         postids.Clear();
                     }
                 }
                 //나머지 놓쳤을 경우.
                 if(postids.Count > 0)
                 {
-                    NetworkManager.instance.RequestPostGet(postids, true);
+                    NetworkManager.instance.RequestPostGet(postids, true, PostGetAllPartSuccess);
                 }
             }
             else
             {
-                NetworkManager.instance.RequestPostGet(PostGetIds, true);
+                NetworkManager.instance.RequestPostGet(PostGetIds, true, PostGetAllSuccess);
             }
         }       
-        PostGetAllSuccess();
+    }
+
+    private int postGetAllPending;
+
+    private void PostGetAllPartSuccess()
+    {
+        postGetAllPending--;
+        if (postGetAllPending == 0)
+        {
+            PostGetAllSuccess();
+        }
     }
 
     private void PostGetAllSuccess()
