@@ -67,6 +67,7 @@ public class POPUP_synapse : UIRootEx
 		// cover, and that also disables the buy button.
 		for(int i=0; i<3; i++){		
 			textColor = Color.white;
+			SetButtonSpriteState(string.Format(slotPath, days[i], "btn_buy"), true, true);
 			slotData = JSonDataManager.instance.GetSynapseSlotData(i+1);
 			
 			SetText(string.Format(slotPath, days[i], "txt_d_day"), slotData.openTime.ToString());
