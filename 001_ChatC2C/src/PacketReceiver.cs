@@ -255,6 +255,12 @@ public class PacketReceiver : MonoBehaviour {
 
             // The slot count is updated only when at least one character came back.
             GameGlobal.instance.userInfo.openSlotCount = response.have_slot;
+            for (int i = 0; i < response.character.Count; i++)
+            {
+                dystopia.protocol.login.OtherCharacter ownCharacter = new dystopia.protocol.login.OtherCharacter();
+                ownCharacter.character = response.character[i];
+                GameGlobal.instance.AddOwnCharacterList(ownCharacter);
+            }
 		}
         return response.result;
 	}
@@ -886,11 +892,13 @@ public class PacketReceiver : MonoBehaviour {
             GameGlobal.instance.userWallet.SetWallet(response.wallet);
 
             GameGlobal.instance.userInfo.IsFirstLogin = false;
-            // lastEnteredStage is read before the null check on response.character below, so this
-            // line requires the character to be present.
-            GameGlobal.instance.LastPlayStageID = response.character.lastEnteredStage.stage_id;
-            GameGlobal.instance.LastPlayAreaID = response.character.lastEnteredStage.area_id;
-            GameGlobal.instance.LastPlayWorldD = response.character.lastEnteredStage.world_id;
+            // lastEnteredStage is read only when the character is present.
+            if (response.character != null)
+            {
+                GameGlobal.instance.LastPlayStageID = response.character.lastEnteredStage.stage_id;
+                GameGlobal.instance.LastPlayAreaID = response.character.lastEnteredStage.area_id;
+                GameGlobal.instance.LastPlayWorldD = response.character.lastEnteredStage.world_id;
+            }
 
             GameGlobal.instance.userInfo.nickName = response.nickname;
             
@@ -943,8 +951,11 @@ public class PacketReceiver : MonoBehaviour {
                     }
                 }
             }
-            // The extended inventory count is read from response.character outside its null check.
-            InventoryManager.instance.SetInvenExtendedCount (response.character.extended_inven);
+            // The extended inventory count is read from response.character when it is present.
+            if (response.character != null)
+            {
+                InventoryManager.instance.SetInvenExtendedCount (response.character.extended_inven);
+            }
 			QuestManager.instance.ChangeQuestList(response.quests, true);
 
             //시냅스 설정
@@ -973,7 +984,10 @@ public class PacketReceiver : MonoBehaviour {
 
             // Simulation play info is set on the userCharacter created above. This has to come
             // after that assignment.
-            GameGlobal.instance.userCharacter.SetSimulationPlayInfo(response.simulation_info);
+            if (GameGlobal.instance.userCharacter != null)
+            {
+                GameGlobal.instance.userCharacter.SetSimulationPlayInfo(response.simulation_info);
+            }
 
             //캐릭터 슬롯 설정
             GameGlobal.instance.userInfo.openSlotCount = response.have_slot;
@@ -2079,7 +2093,7 @@ public class PacketReceiver : MonoBehaviour {
             }
             //response.character.skills는 변화 있는 스킬만 배열을 줌.
             
-            for (int j = 0; j < response.character.skills.Count; j++)
+            for (int j = 0; response.character != null && j < response.character.skills.Count; j++)
             {
                 // The response lists only the skills that changed, so only those nodes of the tree
                 // are updated.
