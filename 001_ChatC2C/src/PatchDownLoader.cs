@@ -84,6 +84,8 @@ public class PatchDownLoader : MonoBehaviour {
 
         totalDownCnt = 0;
         downTotalSize = 0;
+        completeCnt = 0;
+        downCurrentSize = 0;
 
         need_bundleList = new List<MD5Info>();
 
@@ -218,8 +220,10 @@ public class PatchDownLoader : MonoBehaviour {
 
             m_DownloadFilter = GetDownloadFilter( m_DownConfig );
 
-            if( m_DownloadFilter == null )
+            if( m_DownloadFilter == null ) {
                 m_DoneCompareConfig = false;
+                yield break;
+            }
         }
 
         foreach( KeyValuePair<string, MD5Info> pair in serverInfo ) {
@@ -663,6 +667,17 @@ public class PatchDownLoader : MonoBehaviour {
         WebClient myWebClient = new WebClient();
 
         myWebClient.DownloadFileCompleted += (sender, e) => {
+            if( e.Error != null || e.Cancelled ) {
+                DebugFileLogger.LogError( "file down error! : " + url );
+                PopupManager.instance.ShowPopup( new PopupInfo {
+                    popupType = PopupTypes.NonPatch,
+                    isOneButton = true,
+                    isLock = true,
+                    mainMessage = "NETWORK_ERROR"
+                } );
+                VideoManager.instance.Pause();
+                return;
+            }
             completeCnt++;
             downCurrentSize += (ulong)need_bundleList[0].length;
             isDownLoadSuccess = true;
