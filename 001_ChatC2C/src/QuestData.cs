@@ -455,6 +455,7 @@ public class QuestListData
             if (!fullDic.ContainsKey(questData.Value.BeforeQuest))
             {
                 DebugFileLogger.LogError("Quest Data Incorrect BeforQuest Number. QuestiD :" + questData.Key);
+                return;
             }
         }
 
@@ -478,6 +479,13 @@ public class QuestListData
                 {
                     successionQuestId.Push(tempQuestId);
                     tempQuestId = fullDic[tempQuestId].BeforeQuest;
+                }
+                else if (!fullDic.ContainsKey(tempQuestId))
+                {
+                    // A prerequisite further up the chain does not exist, so the chain cannot be
+                    // linked.
+                    DebugFileLogger.LogError("Quest Data Incorrect BeforQuest Number. QuestiD :" + questData.Key);
+                    return;
                 }
                 else
                 {
