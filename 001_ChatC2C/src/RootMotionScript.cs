@@ -54,7 +54,7 @@ public class RootMotionScript : MonoBehaviour
             camEffect.UpdateAniCameraDirection(deltaTime);
         }
         
-		if(animator != null)
+		if(animator != null && characterObject != null)
         {
             if (characterObject.actionCtrl.Get_PrevSkill() != null)
             {
