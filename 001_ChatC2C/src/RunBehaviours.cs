@@ -52,8 +52,7 @@ public class RunChangeState : RunBehaviour
 		{
 			// The roll is in 0..total inclusive, and entries are checked from the top band down.
 			// With ratios 70 and 30 (total 100), a roll of 31 or more runs the first entry. After
-			// each pick, current drops by that weight, so a later entry can still match and its
-			// action then replaces the earlier one.
+			// a pick, the loop stops, so only one action is set per call.
 			int total = aiStates.Select(x => x.useRatio).Sum();
 			int current = Random.Range(0, total + 1);
 			for(int i = 0; i < aiStates.Count; i++)
@@ -75,6 +74,7 @@ public class RunChangeState : RunBehaviour
 						m_Owner.actionCtrl.SetAction(aiStates[i].name);
 					}
 					current -= aiStates[i].useRatio;
+					break;
 				}
 				else
 				{
