@@ -694,11 +694,8 @@ public class RunDamage : RunSkillAction
                     {
                         skill.AttackRangeType_Squares[i].isRun = true;
                         CheckSuccessHit_Squares3(i);
-                        // Only one hit window is handled per call. A second window crossed in the
-                        // same frame stays with isRun false, but its crossing test no longer
-                        // matches in the next frame. Squares are checked first, then self, target,
-                        // target circle, circle, sector and projectiles.
-                        return;
+                        // Every window crossed in this frame is handled. Squares are checked
+                        // first, then self, target, target circle, circle, sector and projectiles.
                     }
                 }
             }
@@ -728,7 +725,6 @@ public class RunDamage : RunSkillAction
                     {
                         skill.AttackRangeType_MySelfs[i].isRun = true;
                         CheckSuccessHit_MySelf3(i);
-                        return;
                     }
                 }
             }
@@ -758,7 +754,6 @@ public class RunDamage : RunSkillAction
                     {
                         skill.AttackRangeType_Targets[i].isRun = true;
                         CheckSuccessHit_Targets3(i);
-                        return;
                     }
                 }
             }
@@ -788,7 +783,6 @@ public class RunDamage : RunSkillAction
                     {
                         skill.AttackRangeType_TargetCircles[i].isRun = true;
                         CheckSuccessHit_TargetCircles3(i);
-                        return;
                     }
                 }
             }
@@ -818,7 +812,6 @@ public class RunDamage : RunSkillAction
                     {
                         skill.AttackRangeType_Circles[i].isRun = true;
                         CheckSuccessHit_Circles3(i);
-                        return;
                     }
                 }
             }
@@ -848,7 +841,6 @@ public class RunDamage : RunSkillAction
                     {
                         skill.AttackRangeType_Sectors[i].isRun = true;
                         CheckSuccessHit_Sectors3(i);
-                        return;
                     }
                 }
             }
@@ -875,7 +867,6 @@ public class RunDamage : RunSkillAction
                             DebugFileLogger.Log("Damage Time : " + skill.realTime);
                             skill.Projectiles[i].isRun = true;
                             ProjectileFire2(i);
-                            return;
                         }
                     }
                 }
@@ -982,8 +973,7 @@ public class RunDamage : RunSkillAction
                         // afterwards would send the previous window's hits or an empty list.
                         Reset_MultiDamagePrams();
                         // realActionCount counts windows that fired, and actionCount is the total
-                        // from ScanSkillActionCount. A window missed because two windows fell in
-                        // one frame keeps the two counts unequal.
+                        // from ScanSkillActionCount. Every window crossed in a frame is counted.
                         realActionCount++;
 
                         skill.AttackRangeType_Squares[i].isRun = true;
@@ -991,7 +981,6 @@ public class RunDamage : RunSkillAction
                         // The range index is sent together with the skill name, so the receiver
                         // can match the hits to the same range entry.
                         Multi_DamageSender(skill.characterObject.hostID, i);
-                        return;
                     }
                 }
             }
@@ -1025,7 +1014,6 @@ public class RunDamage : RunSkillAction
                         skill.AttackRangeType_MySelfs[i].isRun = true;
                         CheckSuccessHit_MySelf3(i);
                         Multi_DamageSender(skill.characterObject.hostID, i);
-                        return;
                     }
                 }
             }
@@ -1059,8 +1047,6 @@ public class RunDamage : RunSkillAction
                         skill.AttackRangeType_Targets[i].isRun = true;
                         CheckSuccessHit_Targets3(i);
                         Multi_DamageSender(skill.characterObject.hostID, i);
-
-                        return;
                     }
                 }
             }
@@ -1094,7 +1080,6 @@ public class RunDamage : RunSkillAction
                         skill.AttackRangeType_TargetCircles[i].isRun = true;
                         CheckSuccessHit_TargetCircles3(i);
                         Multi_DamageSender(skill.characterObject.hostID, i);
-                        return;
                     }
                 }
             }
@@ -1128,7 +1113,6 @@ public class RunDamage : RunSkillAction
                         skill.AttackRangeType_Circles[i].isRun = true;
                         CheckSuccessHit_Circles3(i);
                         Multi_DamageSender(skill.characterObject.hostID, i);
-                        return;
                     }
                 }
 
@@ -1164,7 +1148,6 @@ public class RunDamage : RunSkillAction
                         skill.AttackRangeType_Sectors[i].isRun = true;
                         CheckSuccessHit_Sectors3(i);
                         Multi_DamageSender(skill.characterObject.hostID, i);
-                        return;
                     }
                 }
             }
@@ -1188,15 +1171,14 @@ public class RunDamage : RunSkillAction
                             realActionCount++;
                             skill.Projectiles[i].isRun = true;
                             ProjectileFire2(i);
-                            return;
                         }
                     }
                 }
             }
         }
 
-        // This is reached only in a frame where no window fired, because every firing path returns
-        // early. End is therefore reported one frame after the last hit at the earliest.
+        // This is reached after every window crossed in this frame has fired, so end can be
+        // reported in the frame of the last hit.
         if (realActionCount == actionCount)
         {
             IsDamageUpdateEnd = true;
@@ -1373,18 +1355,18 @@ public class RunDamage : RunSkillAction
             return;
         }
 
-        if (victim != null && victim.Get_IsDead())
+        if (victim == null || victim.Get_IsDead())
         {
             return;
         }
 
         for (int i = 0; i < damageInfoList.Count; i++)
         {
-            // Damage is applied only if the server marked some result for this range type and
-            // index as a hit. One call of GetDamage is made per matching hit entry.
+            // Each result the server marked as a hit for this range type and index is applied
+            // once to the victim.
             if (damageInfoList[i].rangeType == arType && damageInfoList[i].index == index && damageInfoList[i].isHit == true)
             {
-                GetDamage(attacker, skill, victim, arType, index);
+                victim.Get_Damage(attacker, skill, damageInfoList[i].damage, null, damageInfoList[i].isCritical);
             }
         }
     }
