@@ -214,20 +214,17 @@ public class RunPulling : RunSkillAction
                 return;
             }
         }
-        if (victim != null)
+        if (victim == null || victim.Get_IsDead() == true)
         {
-            if (victim.Get_IsDead() == true)
-            {
-                return;
-            }
+            return;
         }
         // damageInfoList must be set through SetDamageCritical first. Each matching hit entry
-        // calls GetDamage, which applies every entry with the same range type and index.
+        // is applied once to the victim.
         for (int i = 0; i < damageInfoList.Count; i++)
         {
             if (damageInfoList[i].rangeType == arType && damageInfoList[i].index == index && damageInfoList[i].isHit == true)
             {
-                GetDamage(attacker, skill, victim, arType, index);
+                victim.Get_Damage(attacker, skill, damageInfoList[i].damage, null, damageInfoList[i].isCritical);
             }
         }
     }
