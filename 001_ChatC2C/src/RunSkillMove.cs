@@ -310,8 +310,8 @@ public class RunSkillMove : RunSkillAction
 
             if (!skill.isActive)
             {
-                // Yielding here does not stop the loop. The rest of this pass still runs.
-                yield return "break";
+                // The coroutine ends here once the skill is no longer active.
+                yield break;
             }
 
             float tempMoveTotalTime = 0;
@@ -421,7 +421,7 @@ public class RunSkillMove : RunSkillAction
                             if (skill.realTime * speedRateR >= movePointLine.MoveDistance[tempMoveIndex].endTime)
                             {
                                 m_MoveCtrl.Stop();
-                                yield return "break";
+                                yield break;
                             }
 
                             DebugFileLogger.Log("Length : " + Vector3.Distance(skill.characterObject.transform.position, skill.characterObject.MainTarget.transform.position));
@@ -431,7 +431,7 @@ public class RunSkillMove : RunSkillAction
                             if (Vector3.Distance(skill.characterObject.transform.position, skill.characterObject.MainTarget.transform.position) <= skill.characterObject.MainTarget.CapsuleColliderSize / 2 + skill.characterObject.CapsuleColliderSize / 2)
                             {
                                 m_MoveCtrl.Stop();
-                                yield return "break";
+                                yield break;
                             }
 
                         }
@@ -708,12 +708,13 @@ public class RunSkillMove : RunSkillAction
                     testDistance2 -= skill.characterObject.CapsuleColliderSize;
                     testDistance2 -= skill.characterObject.MainTarget.CapsuleColliderSize;
 
-                    // When the free gap is greater than the dash length, the dash is scaled by
-                    // length over gap, which is at most 1. A dash of 2 with a free gap of 4
-                    // becomes a move of 1.
-                    if (testDistance2 > destPoint.magnitude)
+                    // When the dash length is greater than the free gap, the dash is scaled by
+                    // gap over length, which is at most 1. A dash of 4 with a free gap of 2
+                    // becomes a move of 2.
+                    testDistance2 = Mathf.Max(0f, testDistance2);
+                    if (destPoint.magnitude > testDistance2)
                     {
-                        destPoint *= destPoint.magnitude / testDistance2;
+                        destPoint *= testDistance2 / destPoint.magnitude;
                     }
                 }
 
@@ -1007,7 +1008,7 @@ public class RunSkillMove : RunSkillAction
                         testSpeed = movePointLine.PointToPointSpeed[tempMoveIndex];
                     }
 
-                    if (skill.UseToAttackRange)
+                    if (skill.UseToAttackRange && skill.characterObject.MainTarget != null)
                     {
                         float speedRateR = Vector3.Distance(skill.characterObject.transform.position, NewMovePointLine[tempMoveIndex]) / Vector3.Distance(skill.characterObject.transform.position, skill.characterObject.MainTarget.transform.position);
 
