@@ -485,7 +485,8 @@ public class ShaderController : MonoBehaviour {
             color.a = Mathf.Lerp(color.a, 0f, shadowAlphaStep - ShadowAlphaDelay);
         }
 
-        meshRenderer.material.SetColor("_Color", color);
+        if (meshRenderer != null)
+            meshRenderer.material.SetColor("_Color", color);
 
 
         if (sliceAmount < DeleteAmount)
