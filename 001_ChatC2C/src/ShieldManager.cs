@@ -39,7 +39,8 @@ public class ShieldManager : MonoBehaviour {
 	void Awake ()
 	{
         // The collision effect starts hidden. Set_ShieldON turns it on when a hit arrives.
-        obj_HitShieldEffect = transform.FindChild("HoneycombShieldMobile/EffectOnCollision").gameObject;
+        Transform hitShieldEffectTransform = transform.FindChild("HoneycombShieldMobile/EffectOnCollision");
+        obj_HitShieldEffect = hitShieldEffectTransform != null ? hitShieldEffectTransform.gameObject : null;
 
         if (obj_HitShieldEffect != null)
         {
@@ -201,7 +202,8 @@ public class ShieldManager : MonoBehaviour {
             else
             {
                 // Fallback lookup when the child was not found in Awake.
-                obj_HitShieldEffect = GlobalShield.transform.Find("EffectOnCollision").gameObject;
+                Transform hitShieldEffectTransform = GlobalShield.transform.Find("EffectOnCollision");
+                obj_HitShieldEffect = hitShieldEffectTransform != null ? hitShieldEffectTransform.gameObject : null;
 
                 if (obj_HitShieldEffect != null)
                 {
