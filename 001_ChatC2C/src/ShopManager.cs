@@ -207,6 +207,7 @@ public class ShopManager
     {
         DebugFileLogger.Log("RequestListSuccess");
         m_NeedRefresh = false;
+        m_dicShopListByType = null;
         SetShopListByShopType();
     }
 
@@ -432,7 +433,7 @@ public class ShopManager
             // opens only when an item reward comes first.
             if (rec_packet.buy_products.Count > 0 && rec_packet.buy_products[0].rewardType == dystopia.protocol.constant.RewardType.RewardItem)
             {
-                ShopGatchaPackagePopup(rec_packet.buy_products);
+                ShopGatchaPackagePopup(rec_packet.buy_products.FindAll(r => r.rewardType == dystopia.protocol.constant.RewardType.RewardItem));
             }
         }
 
