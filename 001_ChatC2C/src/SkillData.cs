@@ -420,8 +420,8 @@ public class SkillData
 		//내 위치기준 체크
 		attackRangeMySelf = new List<Character_Skill.AttackRangeType_MySelf>();
 		attackRangeMySelf.Clear();
-		// Entry index 2 is skipped and index 3 is parsed with no null check, so a null value
-		// throws here.
+		// Entry index 2 is skipped and index 3 is an optional dummy type; when it is null, the
+		// struct keeps its default.
 		if (skillData[58] != null && ((object[])skillData[58]).Length > 0)
 		{
 			foreach (object[] mArray in (object[][])skillData[58])
@@ -431,7 +431,10 @@ public class SkillData
 				rangeAttack.DamageStart = (float)(double)mArray[0];
 				rangeAttack.DamageEnd = (float)(double)mArray[1];
 
-				rangeAttack.PartsHitVisualEffect.dummyType = (DummyTypes)System.Enum.Parse(typeof(DummyTypes), (string)mArray[3]);
+				if (mArray[3] != null)
+				{
+					rangeAttack.PartsHitVisualEffect.dummyType = (DummyTypes)System.Enum.Parse(typeof(DummyTypes), (string)mArray[3]);
+				}
 
 				rangeAttack.CharacterPostionBase = mArray[4].Equals("y");
 
