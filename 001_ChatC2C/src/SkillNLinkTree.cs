@@ -26,8 +26,8 @@ public class SkillNLinkTree
     }
     
     /// <summary>
-    /// Depth-first search; the returned value is the SelectNode field, which keeps its last match,
-    /// so a failed search can return an earlier result.
+    /// Depth-first search; the returned value is the last match found in this search, or null
+    /// when no node has the position.
     /// </summary>
     public SkillTreeNode  SearchSkill(SkillTreeNode rootNode, int position) 
     {
@@ -43,6 +43,7 @@ public class SkillNLinkTree
             return Node;
         }
         
+        SkillTreeNode found = null;
         for (int i = 0; i < Node.child.Count; i++)
         {
             // Each child's path becomes the parent's path plus the parent, so the root comes out
@@ -60,12 +61,14 @@ public class SkillNLinkTree
                 return SelectNode; //선택한 노드의 데이터 Ref넘겨주기 
             }
         
-            // The recursive result is discarded; a deeper match is seen only through SelectNode,
-            // and siblings after it are still visited.
-            SearchSkill(Node.child[i], position); //각자의 노드에서 다시 재귀호출 
+            // A deeper match is kept from the recursive result, and siblings after it are still
+            // visited.
+            SkillTreeNode result = SearchSkill(Node.child[i], position); //각자의 노드에서 다시 재귀호출 
+            if (result != null)
+                found = result;
         }
 
-        return SelectNode; //선택한 노드의 데이터 Ref넘겨주기 
+        return found; //선택한 노드의 데이터 Ref넘겨주기 
     }
 
    
