@@ -43,7 +43,9 @@ public class SmoothUpDown : MonoBehaviour {
             playerObj = StageManager.instance.playerObj;
         }
 
-        yield return new WaitForCondition(() => playerObj != null);
+        yield return new WaitForCondition(() => (playerObj = GameGlobal.instance.CurrentScene == GameScene.Lobby
+            ? UICharacterManager.instance.GetCharacterObject()
+            : StageManager.instance.playerObj) != null);
 
         {
             player = playerObj.transform;
