@@ -182,9 +182,9 @@ public class Sound : MonoBehaviour
         yield return new WaitForSecond(m_CurrentClip.length, true, isAdvPause: true);
         playTime = m_CurrentClip.length;
 
-        // Looping one-shots restart in a new coroutine and are never released back to
-        // SoundManager.
-        if(soundInfo.isLoop)
+        // Looping one-shots restart in a new coroutine until Stop clears the audio clip, then are
+        // released back to SoundManager.
+        if(soundInfo.isLoop && m_Audio.clip != null)
         {
             playTime = 0;
             this.StartCoroutineEx("WaitForPlayOneShot", null, null);
@@ -192,7 +192,7 @@ public class Sound : MonoBehaviour
         }
 
         inPlayingOneShot = false;
-        // Only non-looping effects reach this point and return themselves to the manager.
+        // Only non-looping or stopped effects reach this point and return themselves to the manager.
         SoundManager.instance.SoundRelease(this);
     }
 
