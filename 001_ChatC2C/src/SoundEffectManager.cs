@@ -53,7 +53,7 @@ public class SoundEffectManager : MonoBehaviour {
 		audioSources = new SoundInfo[Sources.Length];
 		for (int i = 0; i < Sources.Length; i++) {
 			audioSources[i] = new SoundInfo();
-			audioSources[i].audioClipName 	= Sources[i] != null ? Sources[i].clip.name : string.Empty;
+			audioSources[i].audioClipName 	= Sources[i] != null && Sources[i].clip != null ? Sources[i].clip.name : string.Empty;
 			audioSources[i].isBGM 			= false;
 			audioSources[i].maxEqualSound 	= Sources[i] != null ? Sources[i].maxplayCount : 0;
 			audioSources[i].minEqualDiff 	= Sources[i] != null ? Sources[i].equalClipTerm : 0.08f;
