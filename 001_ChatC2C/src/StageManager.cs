@@ -402,10 +402,9 @@ public class StageManager : MonoBehaviour
 		
 		int makeMonsterCount = 0;
 		
-		NPCData npcDdata = null;
 		foreach(KeyValuePair<string, int> monsterData in monsterDataDic)
 		{
-			npcDdata = JSonDataManager.instance.GetNPCData (monsterData.Key);
+			NPCData npcDdata = JSonDataManager.instance.GetNPCData (monsterData.Key);
 			
 			// Each pooled instance loads on its own. The callback fills in enemy data with zone
 			// and wave set to -1, then hands the object to SpawnManager.
@@ -513,10 +512,12 @@ public class StageManager : MonoBehaviour
 					{
 						npcData = JSonDataManager.instance.GetNPCData(waveEnemylist[k].enemyID);
 						
+						int waveIdx = j;
+						NPCData waveNpcData = npcData;
 						AssetBundleManager.instance.LoadNPC(string.Format("Character/Prefabs/{0}", npcData.prefabName), delegate(GameObject enemyObj, object values)
 						{
 							Enemy tempEnemy = enemyObj.EnsureComponent(typeof(Enemy)) as Enemy;
-							enemyObj.gameObject.name = npcData.prefabName;
+							enemyObj.gameObject.name = waveNpcData.prefabName;
 							enemyObj.transform.position = Vector3.zero;
 							enemyObj.SetActive(false);
 							
@@ -528,7 +529,7 @@ public class StageManager : MonoBehaviour
 							{
 								EnemyData enemyData = values as EnemyData;
 								tempEnemy.SetData(enemyData);
-								m_presetInfos[zoneKey].waveInfo[j].Enemys.Add(tempEnemy);	
+								m_presetInfos[zoneKey].waveInfo[waveIdx].Enemys.Add(tempEnemy);	
 							}
 						}, waveEnemylist[k]);
 					}
@@ -923,6 +924,7 @@ public class StageManager : MonoBehaviour
 			{
 				GameObject.Destroy(m_RestoredDamages[i]);
 			}
+			m_RestoredDamages.Clear();
 		}
 		if(m_RestoredIndigators != null)
 		{
@@ -1167,9 +1169,13 @@ public class StageManager : MonoBehaviour
 		
 		WWW www = new WWW (fullName);
 		
+		while (!www.isDone)
+			yield return null;
+		
 		if (www.size == 0)
 		{
 			DebugFileLogger.LogError ("null == www...");
+			www.Dispose ();
 			yield break;
 		}
 		
@@ -2962,6 +2968,7 @@ public class StageManager : MonoBehaviour
 		
 		// This runs when the call is made, so it only covers opponents whose load callbacks have
 		// already finished.
+		if (PvpPlayers == null) PvpPlayers = new Dictionary<ulong, CharacterObject>();
 		PvpPlayers.Each(x => {
 			x.Value.IsPlayer = true;
 			x.Value.isPartyPlayer = true;
