@@ -46,8 +46,8 @@ public class SynapseManager
     }
 
     /// <summary>
-    /// Stored as an index into SynapseInventory, so replacing the inventory can leave it pointing
-    /// at a different module or out of range.
+    /// Stored as an index into SynapseInventory; replacing the inventory keeps the same module
+    /// (by id) selected, or clears the selection when it is gone.
     /// </summary>
     public Synapse SelectedSynapse
     {
@@ -96,6 +96,8 @@ public class SynapseManager
         {
             return;
         }
+        int selectedId = this.m_SynapseIndex.Equals(-1) ? -1 : this.SynapseInventory[this.m_SynapseIndex].id;
+        this.m_SynapseIndex = -1;
         if (this.SynapseInventory != null)
         {
             this.SynapseInventory.Clear();
@@ -133,6 +135,10 @@ public class SynapseManager
         {
             synapse = new Synapse(list[i]);
             this.SynapseInventory.Add(synapse);
+            if (synapse.id == selectedId)
+            {
+                this.m_SynapseIndex = i;
+            }
             // Categories other than Element and Bonus go only into the full inventory.
             switch (synapse.GetSynapseCategory())
             {
