@@ -24,7 +24,7 @@ public class SynapseSlot {
         //Category Array Check
         if (synapseslot_objs[1].GetType() == typeof(SynapseCategory[]))
         {
-            foreach (object obj in (object[])synapseslot_objs[1])
+            foreach (SynapseCategory obj in (SynapseCategory[])synapseslot_objs[1])
             {
                 categories.Add((SynapseCategory)(int)obj);
             }
