@@ -551,9 +551,8 @@ public class TU_cut : UIRootEx {
                 actSkill = StageManager.instance.playerInfo.actionCtrl.Get_FindCharacterSkill(data.actSkillId);
 
                 // Any cooldown in progress is reset to the full cooldown, not cleared; a skill
-                // that is already ready stays at zero. This dereference runs before the null check
-                // below.
-                if(actSkill.CurrentSkillCoolTime != 0) {
+                // that is already ready stays at zero.
+                if(actSkill != null && actSkill.CurrentSkillCoolTime != 0) {
                     actSkill.CurrentSkillCoolTime = actSkill.SkillCoolTime;
                 }
             }
@@ -762,9 +761,8 @@ public class TU_cut : UIRootEx {
                     nextCut();
                 }
 
-                // yield return of the "break" string is read by CoroutineEx as the stop signal;
-                // this is not C#'s yield break, so the loop body does not end here by itself.
-                yield return "break";
+                // The coroutine ends here, so the next cut is started only once.
+                yield break;
             }
 
             yield return null;
@@ -795,8 +793,10 @@ public class TU_cut : UIRootEx {
             step += Time.unscaledDeltaTime / duration;
             step = Mathf.Clamp01(step);
 
-            // m_TimeScale is not looked up here, so a step that uses WaitTutorial or a skill
-            // checker must have set it first.
+            // m_TimeScale is looked up here when no earlier step has set it.
+            if(m_TimeScale == null) {
+                m_TimeScale = FindObjectOfType<TimeScale>();
+            }
             m_TimeScale.ForcedSetTimeScale(1 - step);
 
             yield return null;
@@ -806,7 +806,7 @@ public class TU_cut : UIRootEx {
                     nextCut();
                 }
 
-                yield return "break";
+                yield break;
             }
         }
     }
