@@ -30,7 +30,7 @@ public class TU_recapture : UIRootEx {
 	
 	public void Set_Grp2(bool isOn)
 	{
-		OnOffset("TU_reccapture/Camera/anchor_center/grp_2", isOn);
+		OnOffset("TU_recapture/Camera/anchor_center/grp_2", isOn);
 	}
 	
 	
