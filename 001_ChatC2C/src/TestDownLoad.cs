@@ -78,6 +78,7 @@ public class TestDownLoad : MonoBehaviour
                 AssetBundle ab = loadScene.assetBundle;
                 GameObject go = ab.LoadAsset("Map") as GameObject;
                 Instantiate(go);
+                ab.Unload(false);
             }
         }
     }
