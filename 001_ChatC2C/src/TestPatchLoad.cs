@@ -61,14 +61,15 @@ public class TestPatchLoad : MonoBehaviour {
 		DebugFileLogger.Log("UI www.isDone");
 		
 		AssetBundle m_Bundle = www.assetBundle;
-		// The bundle is taken before the WWW is disposed; it stays loaded because it is never
-		// unloaded here.
+		// The bundle is taken before the WWW is disposed; it is unloaded once the prefab has been
+		// instantiated.
 		www.Dispose();
 		www = null;
 		loadObj = m_Bundle.LoadAsset(fileName, typeof(GameObject)) as GameObject;
 
 		DebugFileLogger.Log( "Load Asset " + fullName );
 		GameObject uiAsset = (GameObject)GameObject.Instantiate( loadObj );
+		m_Bundle.Unload( false );
 		// Strips the "(Clone)" suffix; any name containing '(' is also cut at that point.
 		string newName = (uiAsset.gameObject.name.Split( new char[]{ '(' } ))[0];
 		uiAsset.gameObject.name = newName;
