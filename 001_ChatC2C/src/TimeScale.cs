@@ -104,7 +104,7 @@ public class TimeScale : MonoBehaviour {
 				step += Time.unscaledDeltaTime / timeScaleCtrl.lerpTime;
 			m_TimeScale = Mathf.Lerp(m_TimeScale, timeScaleCtrl.timeScale, step);
 			
-			if (step >= timeScaleCtrl.lerpTime)
+			if (timeScaleCtrl.lerpTime == 0 || step >= 1.0f)
 				break;
 
 			yield return null;
