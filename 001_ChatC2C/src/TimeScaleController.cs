@@ -8,6 +8,7 @@ public class TimeScaleController : MonoBehaviour {
     public float timeScaleFactor = 1.0f;
     public float timeScaleDuration;
     private float checkedTime ;
+    private float checkedUnscaledTime ;
 
 	// Use this for initialization
 	void Start () {
@@ -15,9 +16,11 @@ public class TimeScaleController : MonoBehaviour {
 	} 
 	
 	// Update is called once per frame
-	void FixedUpdate () {
+	void Update () {
         // Time.time is scaled time, so at scale 0.5 a duration of 1 lasts about 2 real seconds.
-        if(timeScaleActive &&  Time.time - checkedTime > timeScaleDuration ){
+        // At scale 0 scaled time stands still, so real time is used instead.
+        float elapsed = timeScaleFactor == 0f ? Time.unscaledTime - checkedUnscaledTime : Time.time - checkedTime;
+        if(timeScaleActive &&  elapsed > timeScaleDuration ){
             timeScaleActive = false ;
             timeScaleFactor = 1.0f;
             Time.timeScale = timeScaleFactor ;
@@ -30,6 +33,7 @@ public class TimeScaleController : MonoBehaviour {
         timeScaleDuration = duration ;
         Time.timeScale = timeScaleFactor;
         checkedTime = Time.time ;
+        checkedUnscaledTime = Time.unscaledTime ;
 
     }
 }
