@@ -206,7 +206,7 @@ public class TutorialCutSceneLocale : BasicTutorialData
     }
 
     /// <summary>
-    /// Joins every stored line, each followed by a newline, using one reused builder.
+    /// Joins every stored line of the given turn, each followed by a newline, using one reused builder.
     /// </summary>
     public string GetCutSceneText(int turn)
     {
@@ -236,7 +236,8 @@ public class TutorialCutSceneLocale : BasicTutorialData
         });
         for (int i = 0; i < cutSceneText.Count; i++)
         {
-            stringBuilder.AppendFormat(cutSceneTextFormat, (cutSceneText[i].text), System.Environment.NewLine);
+            if (cutSceneText[i].turn == turn)
+                stringBuilder.AppendFormat(cutSceneTextFormat, (cutSceneText[i].text), System.Environment.NewLine);
         }
 
         return stringBuilder.ToString();
