@@ -156,8 +156,8 @@ public class UICharacterManager : MonoBehaviour
 				if( dic_CharacterInfos.ContainsKey( itemObj.gameObject.name ) )
 				{
 					string key = itemObj.gameObject.name;
-					if( charInfo.obj_character != null )
-						DestroyImmediate( charInfo.obj_character );
+					if( dic_CharacterInfos[ key ].obj_character != null )
+						DestroyImmediate( dic_CharacterInfos[ key ].obj_character );
 					
 					dic_CharacterInfos.Remove( key );
 				}
