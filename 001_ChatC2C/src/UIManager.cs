@@ -302,7 +302,7 @@ public class UIManager : MonoBehaviour
 
         // A screen that is already registered is not loaded twice, and the complete callback is
         // not invoked in that case.
-        if (m_UIs.ContainsKey(fileName))
+        if (m_UIs.ContainsKey(str_prefix + fileName))
             return;
         
         // Input stays locked until UILoadAfterCallback finishes, which stops taps from reaching
@@ -337,7 +337,7 @@ public class UIManager : MonoBehaviour
 		if (string.IsNullOrEmpty(fileName))
 			return;
 
-		if (m_UIs.ContainsKey(fileName))
+		if (m_UIs.ContainsKey(str_prefix + fileName))
 			return;
 
 		UICamera.isLock = true;
