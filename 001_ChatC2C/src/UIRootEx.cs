@@ -508,6 +508,7 @@ public class UIRootEx : MonoBehaviour
         Vector3 tempRatio = UpdateRatio;
         foreach (KeyValuePair<string, Renderer> kvp in m_EffectRender)
         {
+            tempRatio = UpdateRatio;
             if (kvp.Value is ParticleSystemRenderer)
             {
                 ParticleSystemRenderer psr = kvp.Value as ParticleSystemRenderer;
@@ -528,8 +529,8 @@ public class UIRootEx : MonoBehaviour
                 }
             }
 
-            // Non-mesh effects use the full ratio. tempRatio is not reset between entries, so an
-            // effect that follows a mesh effect reuses that effect's square-root ratio.
+            // Non-mesh effects use the full ratio. tempRatio is reset for each entry, so an
+            // effect that follows a mesh effect does not reuse its square-root ratio.
             Vector3 localScale = kvp.Value.gameObject.transform.localScale;
             localScale = new Vector3(localScale.x * tempRatio.x, localScale.y * tempRatio.y, localScale.z * tempRatio.z);
             kvp.Value.gameObject.transform.localScale = localScale;
@@ -639,10 +640,11 @@ public class UIRootEx : MonoBehaviour
             yield break;
         }
 
-        // Showing only rewinds the alpha tween. The object was just activated, so the tween can
+        // Showing enables and rewinds the alpha tween. The object was just activated, so the tween can
         // play forward from its start.
         if (isOn)
         {
+            ta.enabled = true;
             ta.ResetToBeginning();
             yield break;
         }
@@ -1252,11 +1254,10 @@ public class UIRootEx : MonoBehaviour
         float offset = (result - current) / duration;
 
         // UI Animation
-        while (current <= result)
+        while (duration <= 0.0f && current < result)
         {
-            // This loop climbs one unit per frame until current passes result, so the second loop
-            // never runs with a positive result. For result 50 the label counts 1, 2 and on up to
-            // 51 over 51 frames, and the last line then sets it back to 50.
+            // This loop climbs one unit per frame only when no positive duration is given;
+            // otherwise the time-based loop below runs, and the last line sets the exact result.
             current += 1;
             label.text = string.Format(gaugeFormat, current);
             yield return null;
