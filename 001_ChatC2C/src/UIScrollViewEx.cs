@@ -560,7 +560,7 @@ public class UIScrollViewEx : UIScrollView
         if (movement == Movement.Vertical)
             pos = initPosition + new Vector3(0, (idx * cellHeight) / maxCol, 0);
         else
-            pos = initPosition + new Vector3((idx * cellWidth) / maxRow, 0, 0);
+            pos = initPosition - new Vector3((idx * cellWidth) / maxRow, 0, 0);
 
         SetDragFinish();
 
@@ -1124,13 +1124,13 @@ public class UIScrollViewEx : UIScrollView
                 nextPos.y -= -clipY + (column * cellHeight);
                 if (i < idx)
                 {
-                    nextPos.x += clipX + (currLine * cellWidth);
-                    nextPos.y -= -clipY + (column * cellHeight);
+                    nextPos.x = clipX + (currLine * cellWidth);
+                    nextPos.y = clipY - (column * cellHeight);
                 }
                 else
                 {
-                    nextPos.x += clipX + (currLine * cellWidth) + cellSize.x;
-                    nextPos.y -= -clipY + (column * cellHeight);
+                    nextPos.x = clipX + (currLine * cellWidth) + cellSize.x;
+                    nextPos.y = clipY - (column * cellHeight);
                 }
             }
             trans.localPosition = nextPos;
@@ -1183,9 +1183,9 @@ public class UIScrollViewEx : UIScrollView
         UIListItem tail = tailItem;
         items.Remove(item);
 
-        // With fewer entries than the pool size, the freed cell is destroyed. Otherwise it is
+        // With no more entries than the pool size, the freed cell is destroyed. Otherwise it is
         // reused at one end of the pool.
-        if (itemCount < minShowCount)
+        if (itemCount <= minShowCount)
         {
             DestroyImmediate(item.Target);
         }
@@ -1193,8 +1193,9 @@ public class UIScrollViewEx : UIScrollView
         {
             // itemCount has not been decremented yet. If the tail already shows the last entry,
             // the freed cell goes in front of the head with index head-1, so the view fills in
-            // from above. The panel then springs back into bounds.
-            if (item == tail || tailItem.Index >= itemCount - 1)
+            // from above. The panel then springs back into bounds. A head at index 0 has no
+            // index before it, so the cell goes after the tail instead.
+            if (headItem.Index > 0 && (item == tail || tailItem.Index >= itemCount - 1))
             {
                 headItem.Prev = item;
                 item.Next = headItem;
@@ -1244,6 +1245,16 @@ public class UIScrollViewEx : UIScrollView
             DestroyImmediate(item.Target);
         }
         items.Clear();
+
+        if (firstTemplate != null)
+            DestroyImmediate(firstTemplate.gameObject);
+        firstTemplate = null;
+
+        if (lastTemplate != null)
+            DestroyImmediate(lastTemplate.gameObject);
+        lastTemplate = null;
+
+        mCalculatedBounds = false;
     }
     public void AddItem(int index)
     {
