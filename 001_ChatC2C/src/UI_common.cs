@@ -481,13 +481,14 @@ public class UI_common : UIRootEx
 								string.Format(LocaleDataManager.instance.GetLabelTextLocale(LABEL_LOCALE.N038_LV_0), SkillRestrictLev));
 		OnOffset("UI_common/Camera/anchor_Bottom/grp_btn/btn_Skill/grp_lock", !isSkillLock, false);
 
-		// All three ids of the playable stage must be at or below the opening thresholds for
-		// isSynapseLock to become false. Each id is compared on its own, not as an ordered
-		// position.
+		// The playable stage must be at or below the opening threshold for isSynapseLock to
+		// become false. The ids are compared as an ordered position: world, then area, then stage.
 		bool isSynapseLock = true;
-		if(GameGlobal.instance.playableStageInfo.world_id <= SynapseManager.instance.OpenSynapseWorld && 
-		   GameGlobal.instance.playableStageInfo.area_id <= SynapseManager.instance.OpenSynapseArea &&
-		   GameGlobal.instance.playableStageInfo.stage_id <= SynapseManager.instance.OpenSynapseStage )
+		if(GameGlobal.instance.playableStageInfo.world_id < SynapseManager.instance.OpenSynapseWorld ||
+		   (GameGlobal.instance.playableStageInfo.world_id == SynapseManager.instance.OpenSynapseWorld &&
+		    (GameGlobal.instance.playableStageInfo.area_id < SynapseManager.instance.OpenSynapseArea ||
+		     (GameGlobal.instance.playableStageInfo.area_id == SynapseManager.instance.OpenSynapseArea &&
+		      GameGlobal.instance.playableStageInfo.stage_id <= SynapseManager.instance.OpenSynapseStage))))
 			isSynapseLock = false;
 
 		// This passes isSynapseLock where the skill button passes its "open" flag, so the two
