@@ -29,6 +29,10 @@ public class UI_infiltratelobby : UIRootEx
     /// Two invitable slots besides the leader.
     /// </summary>
     private int partyUserMax = 2;
+    /// <summary>
+    /// Running countdown per invite slot.
+    /// </summary>
+    private Dictionary<int, Coroutine> m_inviteTimers = new Dictionary<int, Coroutine>();
 
     public override void Initialize()
     {
@@ -153,22 +157,30 @@ public class UI_infiltratelobby : UIRootEx
             grp_inviteinfo.transform.FindChild("txt_name").GetComponent<UILabel>().text = friendInfo.nickName;
         }
 
-        // Every invite shares one coroutine name, so stopping one slot's timer stops whichever is
-        // running.
+        // Each slot keeps its own countdown, so stopping one slot's timer leaves the others running.
         if (isActive)
         {
-            this.StartCoroutineEx("InviteTimeChecker", new object[] { index, GameGlobal.instance.InfiltMgr.limit_inviteTime }, null, null);
+            StopInviteTimer(index);
+            m_inviteTimers[index] = StartCoroutine(InviteTimeChecker(index, GameGlobal.instance.InfiltMgr.limit_inviteTime));
         }
         else
         {
-            if (this.IsCoroutineEx("InviteTimeChecker"))
-            {
-                this.StopCoroutineEx("InviteTimeChecker");
-            }
+            StopInviteTimer(index);
         }
 
         grp_inviteinfo.gameObject.SetActive(isActive);
         CheckInviteButtonStatus();
+    }
+
+    private void StopInviteTimer(int index)
+    {
+        Coroutine timer;
+        if (m_inviteTimers.TryGetValue(index, out timer))
+        {
+            if (timer != null)
+                StopCoroutine(timer);
+            m_inviteTimers.Remove(index);
+        }
     }
 
     /// <summary>
