@@ -951,9 +951,12 @@ public partial class UI_ingame : UIRootEx
             }
             else
             {
-                // Unlike the Ep and Hp handlers, this lookup has no ContainsKey guard, so a player
-                // missing from partyPlayerSlotPath throws.
-                PartyPlayerShield(partyPlayerSlotPath[target.hostID], dist);
+                // As in the Ep and Hp handlers, a player missing from partyPlayerSlotPath is
+                // skipped.
+                if (partyPlayerSlotPath != null && partyPlayerSlotPath.ContainsKey(target.hostID) == true)
+                {
+                    PartyPlayerShield(partyPlayerSlotPath[target.hostID], dist);
+                }
             }
         }
         else
