@@ -289,9 +289,11 @@ public partial class UI_ingame : UIRootEx
         float percent = 0;
 
         // Returns a ratio in 0..1, not a percent; cul_AVG scales it by 100. Example: 3 successes
-        // and 1 fail give 0.75. With success and fail both 0, the result is NaN. That NaN then
-        // spreads through the sum for its skill group.
-        percent = ((float)success / (float)(success + fail));
+        // and 1 fail give 0.75. With success and fail both 0, the result is 0.
+        if (success + fail != 0)
+        {
+            percent = ((float)success / (float)(success + fail));
+        }
 
         return (percent);
     }
