@@ -231,8 +231,8 @@ public partial class UI_ingame : UIRootEx
 
     public void PvPTimerStop()
     {
-        if (CoroutineEx.IsCoroutineEx(this, "Pvp_TItleCountWriter"))
-            CoroutineEx.StopCoroutineEx(this, "Pvp_TItleCountWriter");
+        if (CoroutineEx.IsCoroutineEx(this, "PvpTimeWriter"))
+            CoroutineEx.StopCoroutineEx(this, "PvpTimeWriter");
     }
     void Pvp_SetTImeText(float leftTime)
     {
