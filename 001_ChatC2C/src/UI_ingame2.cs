@@ -1901,8 +1901,18 @@ public class UI_ingame2 : UIRootEx
             return;
         }
 
-        ItemData itemData = JSonDataManager.instance.GetItemData(GameGlobal.instance.rewardList[selectedRewardCnt].item[0].item_id);
-        SetText(string.Format("UI_ingame/Camera/anchor_Center/grp_ingamepopup/grp_stageclear/pnl_frame/grp_comp_res{0}/txt_clearRewardInfo", ((int)curRewardSeletedStep).ToString()), string.Format(LocaleDataManager.instance.GetLabelTextLocale(selectedRewardCnt < 1 ? LABEL_LOCALE.N003_CLEAR_REWARD_REVEAL : LABEL_LOCALE.N003_CLEAR_REWARD_REVEAL), LocaleDataManager.instance.GetItemNameLocale(itemData.localeID)));
+        Reward pickedReward = GameGlobal.instance.rewardList[selectedRewardCnt];
+        string rewardName = string.Empty;
+        if (pickedReward.rewardType == RewardType.RewardItem && pickedReward.item != null && pickedReward.item.Any())
+        {
+            ItemData itemData = JSonDataManager.instance.GetItemData(pickedReward.item[0].item_id);
+            rewardName = LocaleDataManager.instance.GetItemNameLocale(itemData.localeID);
+        }
+        else if (pickedReward.rewardType == RewardType.RewardWallet && pickedReward.walletReward != null)
+        {
+            rewardName = pickedReward.walletReward.amount.ToString();
+        }
+        SetText(string.Format("UI_ingame/Camera/anchor_Center/grp_ingamepopup/grp_stageclear/pnl_frame/grp_comp_res{0}/txt_clearRewardInfo", ((int)curRewardSeletedStep).ToString()), string.Format(LocaleDataManager.instance.GetLabelTextLocale(selectedRewardCnt < 1 ? LABEL_LOCALE.N003_CLEAR_REWARD_REVEAL : LABEL_LOCALE.N003_CLEAR_REWARD_REVEAL), rewardName));
         selectedRewardCnt++;
 
         // Stops the box highlight cycle. Every box is then reset to the normal sprite.
