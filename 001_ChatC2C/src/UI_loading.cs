@@ -229,6 +229,13 @@ public class UI_loading : UIRootEx
 
 		DebugFileLogger.Log("UI www.isDone");
 
+		if (string.IsNullOrEmpty(www.error) == false)
+		{
+			DebugFileLogger.LogError(www.error);
+			www.Dispose();
+			yield break;
+		}
+
 		// The previous bundle is unloaded with false so objects already loaded from it stay alive.
 		if (m_Bundle != null)
 		{
