@@ -250,7 +250,7 @@ public class UI_login : UIRootEx {
 
 	/// <summary>
 	/// Runs synchronously with HttpWebRequest, so GetRequestStream and GetResponse block the main
-	/// thread until the server replies. A thrown network error ends the coroutine with no retry.
+	/// thread until the server replies. A network error ends the login attempt with no retry.
 	/// </summary>
 	IEnumerator IsPossibleLogin()
 	{
@@ -274,14 +274,29 @@ public class UI_login : UIRootEx {
 		httpWebRequest.ContentType = "application/json";
 		httpWebRequest.Method = "POST";
 		
-		using (var streamWriter = new StreamWriter(httpWebRequest.GetRequestStream()))
+		HttpWebResponse httpResponse = null;
+		bool requestFailed = false;
+		try
 		{
-			streamWriter.Write(json);
-			streamWriter.Flush();
-			streamWriter.Close();
+			using (var streamWriter = new StreamWriter(httpWebRequest.GetRequestStream()))
+			{
+				streamWriter.Write(json);
+				streamWriter.Flush();
+				streamWriter.Close();
+			}
+			
+			httpResponse = (HttpWebResponse)httpWebRequest.GetResponse();
 		}
-		
-		var httpResponse = (HttpWebResponse)httpWebRequest.GetResponse();
+		catch (System.Exception e)
+		{
+			DebugFileLogger.Log( "IsPossibleLogin request error : " + e.Message );
+			requestFailed = true;
+		}
+		if (requestFailed)
+		{
+			FailLoginProcess();
+			yield break;
+		}
 		using (var streamReader = new StreamReader(httpResponse.GetResponseStream()))
 		{
 			var result = streamReader.ReadToEnd();
@@ -405,7 +420,7 @@ public class UI_login : UIRootEx {
     
 	#region GUI Indicator
     /// <summary>
-    /// The first call only adds the component, whatever isOn is; later calls toggle it on or off.
+    /// The first call adds the component; every call turns it on or off.
     /// </summary>
     private void IndicatorOnoff( bool isOn = true )
 	{
@@ -413,10 +428,7 @@ public class UI_login : UIRootEx {
 		{
 			obj_Indicator = gameObject.AddComponent<Indicator>() as Indicator;
 		}
-		else
-		{
-			obj_Indicator.enabled = isOn;
-		}
+		obj_Indicator.enabled = isOn;
     }
 	#endregion
 	
