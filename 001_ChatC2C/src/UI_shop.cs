@@ -256,6 +256,7 @@ public class UI_shop : UIRootEx
             if(shopProductDataList == null || shopProductDataList.Count == 0)
             {
                 DebugFileLogger.LogError("Not Pound Data at Id : " + shopId);
+                continue;
             }
 
             // Only the last product of a shop entry is compared with the ticket type.
@@ -354,6 +355,7 @@ public class UI_shop : UIRootEx
         if(productlist == null || productlist.Count == 0)
         {
             DebugFileLogger.LogError("shopId : " + selectedShopData.shop_id + " is No Data");
+            return true;
         }
 
         ShopProductData firstProduct = productlist[0];
