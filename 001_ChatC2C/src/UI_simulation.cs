@@ -183,6 +183,8 @@ public class UI_simulation : UIRootEx
 		{
 			// Challenge always reopens on the All tab.
 			m_categoryType = ChallengeCategoryType.All;
+			OnOffset("UI_simulation/Camera/anchor_Left/grp_ranking", true, false);
+			OnOffset("UI_simulation/Camera/anchor_Left/grp_stageinfo", false, false);
 			OnOffset("UI_simulation/Camera/anchor_Left/grp_simulationcategory/btn_simulationtab_01", true, false);
 			OnOffset("UI_simulation/Camera/anchor_Left/grp_simulationcategory/btn_simulationtab_02", true, false);
 			OnOffset("UI_simulation/Camera/anchor_Left/grp_simulationcategory/btn_simulationtab_03", true, false);
@@ -776,6 +778,7 @@ public class UI_simulation : UIRootEx
 		OnOffset ("UI_simulation/Camera/anchor_Left/grp_ranking", true, false); 
 		OnOffset ("UI_simulation/Camera/anchor_Left/grp_stageinfo", false, false);
 		SetCategory ();
+		SetChallengeRanking ();
 	}
 
 	public void OnButton_btn_simulationtab_03( GameObject btnobj)
