@@ -453,7 +453,7 @@ public class UI_skillupgrade : UIRootEx
 				//액티브레벨아웃
 				OnOffset(path + "/spr_disabled" , m_CharacterLevel < m_CurrentCategorySkillList[i].activeLevel);
 				//필요한 스킬포인트가 없는 경우
-				OnOffset(path + "/spr_disabled" , CurrenthasSkillPoint < CalculatePoint);
+				OnOffset(path + "/spr_disabled" , m_CharacterLevel < m_CurrentCategorySkillList[i].activeLevel || CurrenthasSkillPoint < CalculatePoint);
 			}
 			
 			//거장, 방어가 아닌 경우
