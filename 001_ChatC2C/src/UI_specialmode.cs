@@ -266,6 +266,12 @@ public class UI_specialmode : UIRootEx
                                     GameGlobal.instance.SetPvpRevengeValue(false, false);
                                     GameGlobal.instance.IsPvpDuelAi     = false;
 
+                                    isPvpRevenge            = false;
+                                    isPvpRevengeAi          = false;
+                                    isPvpRevengeRequestMe   = false;
+                                    OnOffset("UI_specialmode/Camera/anchor_Right/grp_pvpinfo/grp_btn/btn_enter",   true, false );
+                                    OnOffset("UI_specialmode/Camera/anchor_Right/grp_pvpinfo/grp_btn/btn_revenge", false, false );
+
                                     MultiNetworkMgr.instance.MultiHelper.DeleteAll();
 
                                     // Safe to call again because the revenge flags were already
@@ -757,16 +763,16 @@ public class UI_specialmode : UIRootEx
     {
         if ( GameGlobal.instance.myChallengeRank != null )
         {
-            SetText( "UI_specialmode/Camera/anchor_Right/grp_challengeinfo/grp_rewardinfo/grp_bestrecordinfo/txt_bestranking_cnt",
-                    string.Format( LocaleDataManager.instance.GetLabelTextLocale( LABEL_LOCALE.N005_SIMULATION_STEP ), GameGlobal.instance.myChallengeRank.clear_round ) );
-            SetText( "UI_specialmode/Camera/anchor_Right/grp_challengeinfo/grp_rewardinfo/grp_beststage/txt_beststage_cnt",
+            SetText( "UI_specialmode/Camera/anchor_Right/grp_challengeinfo/grp_rewardinfo/grp_bestrecordinfo/grp_bestranking/txt_bestranking_cnt",
                     GameGlobal.instance.myChallengeRank.rank.ToString() );
+            SetText( "UI_specialmode/Camera/anchor_Right/grp_challengeinfo/grp_rewardinfo/grp_bestrecordinfo/grp_beststage/txt_beststage_cnt",
+                    string.Format( LocaleDataManager.instance.GetLabelTextLocale( LABEL_LOCALE.N005_SIMULATION_STEP ), GameGlobal.instance.myChallengeRank.clear_round ) );
         }
         else
         {
-            SetText( "UI_specialmode/Camera/anchor_Right/grp_challengeinfo/grp_rewardinfo/grp_bestrecordinfo/txt_bestranking_cnt",
+            SetText( "UI_specialmode/Camera/anchor_Right/grp_challengeinfo/grp_rewardinfo/grp_bestrecordinfo/grp_bestranking/txt_bestranking_cnt",
                      "0" );
-            SetText( "UI_specialmode/Camera/anchor_Right/grp_challengeinfo/grp_rewardinfo/grp_beststage/txt_beststage_cnt",
+            SetText( "UI_specialmode/Camera/anchor_Right/grp_challengeinfo/grp_rewardinfo/grp_bestrecordinfo/grp_beststage/txt_beststage_cnt",
                      "0" );
         }
 
