@@ -82,6 +82,15 @@ public class UserCharacter
             }
         }
 
+        if (equipSynapse != null && 0 < equipSynapse.Count)
+        {
+            equipSynapses = new List<Synapse>();
+            for (int i = 0; i < equipSynapse.Count; i++)
+            {
+                equipSynapses.Add(new Synapse(equipSynapse[i]));
+            }
+        }
+
         if (enterStage != null)
         {
             this.lastEnterStge = enterStage;
@@ -615,14 +624,14 @@ public class UserCharacter
     }
 
     /// <summary>
-    /// The world, area and stage ids are each compared separately against the last cleared stage.
-    /// All three must be at or below it. lastClearStage must not be null.
+    /// The world, area and stage ids are compared in order against the last cleared stage.
+    /// The stage must be at or before it. lastClearStage must not be null.
     /// </summary>
     public bool CheckPlayableInfiltrateStage(int worldId, int areaId, int stageId)
     {
-        if (worldId <= this.lastClearStage.world_id &&
-            areaId <= this.lastClearStage.area_id &&
-            stageId <= this.lastClearStage.stage_id)
+        if (worldId < this.lastClearStage.world_id ||
+            (worldId == this.lastClearStage.world_id && (areaId < this.lastClearStage.area_id ||
+            (areaId == this.lastClearStage.area_id && stageId <= this.lastClearStage.stage_id))))
         {
             return true;
         }
@@ -753,6 +762,9 @@ public class UserCharacter
         {
             this.duel_record = new dystopia.protocol.record.DuelRecord();
         }
+
+        this.equipSynapses = characterInfo.equipSynapses != null ? new List<Synapse>(characterInfo.equipSynapses) : null;
+        this.applyResearch = characterInfo.applyResearch != null ? new List<int>(characterInfo.applyResearch) : null;
 
         Initialize_Stat();
     }
