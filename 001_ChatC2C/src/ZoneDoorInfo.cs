@@ -186,7 +186,8 @@ public class ZoneDoorInfo : MonoBehaviour
 						int colCount = boxCol.Count;
 						for (int i = 0; i < colCount; i++)
 						{
-							boxCol[i].enabled = false;
+							if (boxCol[i] != null)
+								boxCol[i].enabled = false;
 						}
 						
 						isOpened = true;
@@ -247,13 +248,13 @@ public class ZoneDoorInfo : MonoBehaviour
 		{
 			while(true)
 			{
-				// step rises by delta over duration, but the loop ends when step reaches duration,
-				// so the duration value sets both rate and stopping point.
+				// step rises by delta over duration, and the loop ends when step reaches one,
+				// so the close takes about duration seconds.
 				step += TimeManager.delta / duration;
 				leftTr.localPosition = Vector3.Lerp(leftTr.localPosition, sideInfo.leftOriginPos, step);
 				rightTr.localPosition = Vector3.Lerp(rightTr.localPosition, sideInfo.rightOriginPos, step);
 				
-				if(step >= duration)
+				if(step >= 1f)
 					break;
 				
 				yield return null;
@@ -276,7 +277,8 @@ public class ZoneDoorInfo : MonoBehaviour
 				int colCount = boxCol.Count;
 				for (int i = 0; i < colCount; i++)
 				{
-					boxCol[i].enabled = true;
+					if (boxCol[i] != null)
+						boxCol[i].enabled = true;
 				}
 				
 				while(true)
