@@ -126,8 +126,8 @@ public class POPUP_simulation_select : UIRootEx {
 	}
 	
 	/// <summary>
-	/// Empty mode data always locks a mode. The stage checks lock only when all three of world,
-	/// area and stage are within the limits, so world 2 unlocks even at area 1, stage 1.
+	/// Empty mode data always locks a mode. The stage checks lock while the playable stage, ordered
+	/// by world, then area, then stage, is at or below the opening stage.
 	/// </summary>
 	public bool CheckCanEnter(GamePlayMode mode){		
 		switch(mode){
@@ -137,9 +137,11 @@ public class POPUP_simulation_select : UIRootEx {
 			break;			
 			case GamePlayMode.Nonstop:				
 				if(JSonDataManager.instance.GetNonStopData() == null) return false;
-				if(GameGlobal.instance.playableStageInfo.world_id <= OpenNonstopWorld &&
-				   GameGlobal.instance.playableStageInfo.area_id <= OpenNonstopeArea &&
-				   GameGlobal.instance.playableStageInfo.stage_id <= OpenNonstopeStage) return false;
+				if(GameGlobal.instance.playableStageInfo.world_id < OpenNonstopWorld ||
+				   (GameGlobal.instance.playableStageInfo.world_id == OpenNonstopWorld &&
+				    (GameGlobal.instance.playableStageInfo.area_id < OpenNonstopeArea ||
+				     (GameGlobal.instance.playableStageInfo.area_id == OpenNonstopeArea &&
+				      GameGlobal.instance.playableStageInfo.stage_id <= OpenNonstopeStage)))) return false;
 			break;			
 			case GamePlayMode.Challenge:
 				// This check also stores the loaded ChallengeData in GameGlobal, so every call,
@@ -149,9 +151,11 @@ public class POPUP_simulation_select : UIRootEx {
 					DebugFileLogger.LogError("ChallengeData Load Fail");
 					return false;
 				}
-				if(GameGlobal.instance.playableStageInfo.world_id <= OpenChallengeWorld &&
-				   GameGlobal.instance.playableStageInfo.area_id <= OpenChallengeArea &&
-				   GameGlobal.instance.playableStageInfo.stage_id <= OpenChallengeStage) return false;
+				if(GameGlobal.instance.playableStageInfo.world_id < OpenChallengeWorld ||
+				   (GameGlobal.instance.playableStageInfo.world_id == OpenChallengeWorld &&
+				    (GameGlobal.instance.playableStageInfo.area_id < OpenChallengeArea ||
+				     (GameGlobal.instance.playableStageInfo.area_id == OpenChallengeArea &&
+				      GameGlobal.instance.playableStageInfo.stage_id <= OpenChallengeStage)))) return false;
 			break;
 		}
 		
