@@ -91,6 +91,32 @@ public class EnchantTests
     }
 
     [Fact]
+    public void MaterialStacksFillUpToTheCapAndASpendLargerThanAStackTakesFromTheNextStacks()
+    {
+        using (ClientHarness client = new ClientHarness())
+        {
+            client.LogInWithNewCharacter(CharacterId.Rogue);
+            ulong part = HeldByServer.GiveItem(client, Stone, ItemType.Material, 100);
+            HeldByServer.GiveItem(client, Stone, ItemType.Material, 50);
+            HeldByServer.LoadMyInfo(client);
+            // The second stack goes onto the first, which is not full.
+            Assert.Equal(150, Own(part).count);
+            Assert.Single(InventoryManager.instance.GetItemList(ItemCategory.Material));
+
+            lock (client.Server.State.Gate)
+                HeldByServer.Current(client).Inventory.RemoveAll(item => item.item_id == Stone);
+            ulong first = HeldByServer.GiveItem(client, Stone, ItemType.Material, 9999);
+            HeldByServer.GiveItem(client, Stone, ItemType.Material, 9999);
+            HeldByServer.GiveItem(client, Stone, ItemType.Material, 9999);
+            HeldByServer.LoadMyInfo(client);
+            // POPUP_enchant's evolution spends more than two stacks hold.
+            System.Threading.Tasks.Task spend = System.Threading.Tasks.Task.Run(() => InventoryManager.instance.DeleteMaterialItem(Own(first), 25000));
+            Assert.True(spend.Wait(5000), "the spend did not end");
+            Assert.Equal(4997, Assert.Single(InventoryManager.instance.GetItemList(ItemCategory.Material)).count);
+        }
+    }
+
+    [Fact]
     public void EnchantingAnEquippedItemChangesTheCopyTheCharacterWears()
     {
         using (ClientHarness client = new ClientHarness())

@@ -93,6 +93,24 @@ public class SynapseTests
     }
 
     [Fact]
+    public void TheChosenSynapseStaysChosenWhenTheInventoryComesAgainWithoutAnother()
+    {
+        using (ClientHarness client = new ClientHarness())
+        {
+            client.LogInWithNewCharacter(CharacterId.Rogue);
+            GiveSynapse(client, Element, 1);
+            GiveSynapse(client, 1, 1);
+            HeldByServer.LoadMyInfo(client);
+            SynapseManager.instance.SelectedSynapse = Held(1);
+
+            lock (client.Server.State.Gate)
+                HeldByServer.Current(client).Synapses.synapses.RemoveAll(s => s.synapse_id == Element);
+            HeldByServer.LoadMyInfo(client);
+            Assert.Equal(1, SynapseManager.instance.SelectedSynapse.id);
+        }
+    }
+
+    [Fact]
     public void ASynapseGoesOnlyIntoAnOpenSlotAndComesOffAgain()
     {
         using (ClientHarness client = new ClientHarness())
