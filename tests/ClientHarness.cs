@@ -14,7 +14,7 @@ using dystopia.protocol.login;
 
 /// <summary>
 /// The client as start/ joins it (the first scene's managers, the shipped data), against the game
-/// server stand-in in-process on a free loopback port. Jobs go through the classes under each UI:
+/// server stand-in in-process on a free loopback port. Each flow goes through the classes under each UI:
 /// its manager, NetworkManager, PacketReceiver and GameGlobal.
 /// </summary>
 public sealed class ClientHarness : IDisposable

@@ -1,5 +1,5 @@
 // Stand-in for the game's server (it is not rebuilt): a plain server on 127.0.0.1 that lets the
-// client's jobs run. It answers over HTTP
+// client's features run. It answers over HTTP
 //   POST .../dispatch     the dispatch call, whatever host it names: JSON {res, msg, dispatchAddress
 //                         {serverAddr, patchAddr, loginAddr}}, every address pointing back here;
 //   POST /login/ispossible  JSON {result, possible, Msg}; an unknown account id answers -2;

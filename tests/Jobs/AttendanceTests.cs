@@ -7,7 +7,7 @@ using dystopia.protocol.login;
 using Reward = dystopia.protocol.reward.Reward;
 using WalletReward = dystopia.protocol.reward.WalletReward;
 
-// Job 19: attendance. The shipped attendance tables hold a row for every day of a month. The
+// Attendance. The shipped attendance tables hold a row for every day of a month. The
 // day's first my info (after each login) counts the day.
 public class AttendanceTests
 {

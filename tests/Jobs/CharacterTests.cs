@@ -3,7 +3,7 @@ using UnityEngine;
 using Xunit;
 using dystopia.protocol.constant;
 
-// Job 3: manage characters - create, enter (select), delete, buy a slot. The account screen
+// Manage characters - create, enter (select), delete, buy a slot. The account screen
 // (UI_accountmanagement) is opened without its prefab: its buttons send the requests, the enter
 // chain continues with my info as UI_accountmanagement.CompleteMyInfo does.
 public class CharacterTests

@@ -2,7 +2,7 @@ using System.Collections.Generic;
 using Xunit;
 using dystopia.protocol.constant;
 
-// Job 18: chat: channels, messages, whispers. POPUP_chatting's prefab is art, so the tests go
+// Chat: channels, messages, whispers. POPUP_chatting's prefab is art, so the tests go
 // through ChatNetworkMgr with what POPUP_chatting hands it (OnButton_btn_send's ChatMessageParameter,
 // OnButton_btn_ok's channel). The other user is a plain Proud client (ChatPeer).
 public class ChatTests

@@ -5,7 +5,7 @@ using dystopia.protocol.constant;
 using dystopia.protocol.inventory;
 using ServerItem = dystopia.protocol.item.Item;
 
-// Job 11: enchant - reinforce, evolve, transfer, reevaluate. POPUP_enchant's tabs send the
+// Enchant - reinforce, evolve, transfer, reevaluate. POPUP_enchant's tabs send the
 // requests with the prices they read from the game data; the reevaluation's choice is made on
 // POPUP_enchant_effect, opened without its prefab.
 public class EnchantTests

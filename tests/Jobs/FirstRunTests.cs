@@ -6,7 +6,7 @@ using UnityEngine;
 using UnityEngine.SceneManagement;
 using Xunit;
 
-// Job 1: first run: logo, terms, resource check and download.
+// First run: logo, terms, resource check and download.
 public class FirstRunTests
 {
     [Fact]

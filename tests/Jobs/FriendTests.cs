@@ -5,7 +5,7 @@ using Xunit;
 using dystopia.protocol.constant;
 using Character = dystopia.protocol.character.Character;
 
-// Job 17: friends: lists, request, accept, reject, delete, search, recommend, detail. The other
+// Friends: lists, request, accept, reject, delete, search, recommend, detail. The other
 // players are accounts made on the server's state; their side of a request is made there too.
 public class FriendTests
 {

@@ -4,11 +4,11 @@ using UnityEngine;
 using Xunit;
 using dystopia.protocol.constant;
 
-// Job 8: infiltrate with a party. UI_recapture's party button makes the player the party's leader;
+// Infiltrate with a party. UI_recapture's party button makes the player the party's leader;
 // in UI_infiltratelobby the invite button lists the friends that are online (QFriendList, then chat
 // 4004 -> 5008) and POPUP_partyfriendlist invites the ones picked (InfiltrateManager's invite
 // slots); the stage ends with QResultInfiltrateStage, a retry is QRetryInfiltrateStage. The
-// friends are other users of the server; one is logged on to chat (ChatPeer). The first commit's
+// friends are other users of the server; one is logged on to chat (ChatPeer). ChatNetworkMgr's
 // RequestInviteInfiltrate sends no RMI, and no scene or request enters the stage itself.
 public class InfiltrateTests
 {

@@ -53,7 +53,7 @@ static class HeldByServer
     }
 }
 
-// Job 10: inventory - equip, unequip, lock, sell, extend. UI_inventory is opened without its
+// Inventory - equip, unequip, lock, sell, extend. UI_inventory is opened without its
 // prefab: a list row is picked and equipped through it; the rest goes through the requests its
 // buttons and popups (Popup_inventory for a material stack) make.
 public class InventoryTests

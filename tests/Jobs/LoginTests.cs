@@ -4,7 +4,7 @@ using Xunit;
 using dystopia.protocol.constant;
 using dystopia.protocol.login;
 
-// Job 2: log in as guest, create an account and its first character. The screens' prefabs are
+// Log in as guest, create an account and its first character. The screens' prefabs are
 // art: the tests call the screens' own methods, and where a method needs a widget of its prefab,
 // the request it makes with the arguments it builds.
 public class LoginTests

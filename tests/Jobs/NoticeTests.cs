@@ -5,7 +5,7 @@ using UnityEngine;
 using Xunit;
 using dystopia.protocol.notice;
 
-// Job 20: notices. The lobby opens a POPUP_notice for each notice not hidden today (the popup's
+// Notices. The lobby opens a POPUP_notice for each notice not hidden today (the popup's
 // prefab is art: the test puts the popup class on a blank object, with the info the lobby gives it).
 public class NoticeTests
 {

@@ -5,7 +5,7 @@ using UnityEngine;
 using Xunit;
 using dystopia.protocol.login;
 
-// Job 22: options: graphics, sound, downloads, logout, account linking. The popup's prefab is art:
+// Options: graphics, sound, downloads, logout, account linking. The popup's prefab is art:
 // the tests put POPUP_option on a blank object and call its handlers; a button handler gets a
 // button object under the group name it looks at.
 public class OptionTests

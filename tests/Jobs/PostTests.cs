@@ -5,7 +5,7 @@ using dystopia.protocol.constant;
 using Gift = dystopia.protocol.gift.Gift;
 using GiftInfo = dystopia.protocol.gift.GiftInfo;
 
-// Job 16: postbox: list, take gifts. A new account finds 500 gold and 30 cash in its postbox.
+// Postbox: list, take gifts. A new account finds 500 gold and 30 cash in its postbox.
 public class PostTests
 {
     private static ServerCatalog Catalog()

@@ -7,7 +7,7 @@ using UnityEngine;
 using Xunit;
 using dystopia.protocol.constant;
 
-// Job 7: the PvP duel, and the AI duel when no match is found. The duel starts on UI_specialmode
+// The PvP duel, and the AI duel when no match is found. The duel starts on UI_specialmode
 // (its enter button: QPrepareDuel, then the match request 4005 through ChatNetworkMgr); a match
 // (5015) starts MultiNetworkMgr on the PvP server (7001, 7002, character info peer to peer, 8005)
 // and loads the PvP lobby; no match (5016) turns into an AI duel (QMatchingAiDuel). The other

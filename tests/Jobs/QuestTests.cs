@@ -7,7 +7,7 @@ using Quest = dystopia.protocol.quest.Quest;
 using Reward = dystopia.protocol.reward.Reward;
 using WalletReward = dystopia.protocol.reward.WalletReward;
 
-// Job 15: quests and their rewards. The shipped quest table holds the first two scenario quests
+// Quests and their rewards. The shipped quest table holds the first two scenario quests
 // (1, then 2 after it).
 public class QuestTests
 {

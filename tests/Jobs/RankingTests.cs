@@ -3,7 +3,7 @@ using UnityEngine;
 using Xunit;
 using dystopia.protocol.constant;
 
-// Job 6: rankings (challenge and duel), page by page as the special mode screen asks for them.
+// Rankings (challenge and duel), page by page as the special mode screen asks for them.
 public class RankingTests
 {
     [Fact]

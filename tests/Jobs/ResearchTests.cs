@@ -5,7 +5,7 @@ using Xunit;
 using dystopia.protocol.constant;
 using dystopia.protocol.login;
 
-// Job 21: research: start, cancel, apply. The shipped research table holds the first grade of each
+// Research: start, cancel, apply. The shipped research table holds the first grade of each
 // group (101 attack +10, 201 defence, 301 shield, 401 guard), each for 1000 gold. A research's data
 // rows are shared for the whole run, so each test starts a research of its own.
 public class ResearchTests

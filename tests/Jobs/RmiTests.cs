@@ -2,7 +2,7 @@ using System.Collections.Generic;
 using Nettention.Proud;
 using Xunit;
 
-// Job 25: RMI calls reach their stub. The tree's generated proxies write each call into a Proud
+// RMI calls reach their stub. The tree's generated proxies write each call into a Proud
 // message, the Proud stand-in carries it over loopback TCP, and the tree's stubs read it back and
 // hand the arguments to their handler (Infiltrate.Marshaler for the project's own types).
 public class RmiTests

@@ -9,7 +9,7 @@ using dystopia.protocol.constant;
 using Reward = dystopia.protocol.reward.Reward;
 using WalletReward = dystopia.protocol.reward.WalletReward;
 
-// Job 14: shop: lists, buy with game currency, in-app purchase (the billing stand-in answers unpaid).
+// Shop: lists, buy with game currency, in-app purchase (the billing stand-in answers unpaid).
 // The shipped shop table: 1001 a store product (a cash pack at 1.99), 2001 a recapture ticket for
 // 500 gold (ticket shop), 3001 10000 gold for 100 cash (gold shop), 4001 a recapture ticket for 300
 // nonstop medals (nonstop shop). A new account holds 1000 cash and 100000 gold.

@@ -2,7 +2,7 @@ using System.Collections.Generic;
 using Xunit;
 using dystopia.protocol.constant;
 
-// Job 12: skills - learn, reset. UI_skillupgrade's action button asks for the path to the chosen
+// Skills - learn, reset. UI_skillupgrade's action button asks for the path to the chosen
 // skill in its category; its reset buttons ask for a category's (or every) skill to be forgotten.
 public class SkillTests
 {

@@ -5,7 +5,7 @@ using Xunit;
 using dystopia.protocol.constant;
 using DropGoldInfo = dystopia.protocol.stage.REnterGoldenStage.DropGoldInfo;
 
-// Job 5: special modes: gold, nonstop, challenge. Their rows in the shipped data: each costs one
+// Special modes: gold, nonstop, challenge. Their rows in the shipped data: each costs one
 // ticket of its own to play and 10 cash to retry.
 public class SpecialModeTests
 {

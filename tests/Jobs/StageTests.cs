@@ -8,7 +8,7 @@ using dystopia.protocol.stage;
 using Reward = dystopia.protocol.reward.Reward;
 using WalletReward = dystopia.protocol.reward.WalletReward;
 
-// Job 4: story stages: list, enter, fight, result, retry, retry reward, instant complete.
+// Story stages: list, enter, fight, result, retry, retry reward, instant complete.
 // Stage 1-1-1 of the shipped data: play cost 2 recapture tickets, replay cost 1, fail cost 10
 // cash, safety cost 1 safety coupon, clear reward again 20 cash, all of it 50 cash.
 public class StageTests
@@ -142,7 +142,7 @@ public class StageTests
 /// </summary>
 internal static class Fight
 {
-    /// <summary>The resource check has run (job 1) and found nothing left to download.</summary>
+    /// <summary>The resource check has run (the first run) and found nothing left to download.</summary>
     public static void ResourcesChecked()
     {
         if (PatchDownLoader.m_DownloadFilter == null)

@@ -5,7 +5,7 @@ using dystopia.protocol.constant;
 using ServerSynapse = dystopia.protocol.synapse.Synapse;
 using SlotId = dystopia.protocol.constant.SynapseSlot;
 
-// Job 13: synapse - equip, reinforce, evolve, buy a slot. UI_synapse's buttons send the requests
+// Synapse - equip, reinforce, evolve, buy a slot. UI_synapse's buttons send the requests
 // for the synapse chosen (an element synapse always goes to the first slot); a slot is bought on
 // POPUP_synapse, opened without its prefab.
 public class SynapseTests

@@ -5,7 +5,7 @@ using Xunit;
 using dystopia.protocol.constant;
 using dystopia.protocol.stage;
 
-// Job 9: image training. TR1 in the shipped data costs 100 gold to enter at level 1 and 30 gold
+// Image training. TR1 in the shipped data costs 100 gold to enter at level 1 and 30 gold
 // a minute left to complete at once; the server's catalog says how long it takes and what
 // experience it gives.
 public class TrainingTests

@@ -5,7 +5,7 @@ using Xunit;
 using dystopia.protocol.constant;
 using dystopia.protocol.reward;
 
-// Job 23: the tutorial and its rewards. The act tutorial runs in the in-game scene, whose art is
+// The tutorial and its rewards. The act tutorial runs in the in-game scene, whose art is
 // not there: the tests go through TutorialManger, the tutorial screens' classes on blank objects,
 // and the request UI_ingame makes when the act tutorial is done.
 public class TutorialTests
