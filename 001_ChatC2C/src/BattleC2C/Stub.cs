@@ -129,8 +129,8 @@ namespace BattleC2C
 			        long timeMs = Nettention.Proud.PreciseCurrentTime.GetTimeMs();
 			        // The handler's return value only decides whether a warning is logged. The
 			        // method still returns true for a recognised ID either way.
-			        bool flag = this.SendMyCharacterInfo(remoteHostID, rmiContext, userId, userInfo);
-			        if (!flag)
+			        bool handled = this.SendMyCharacterInfo(remoteHostID, rmiContext, userId, userInfo);
+			        if (!handled)
 			        {
 			            this.core.ShowNotImplementedRmiWarning("SendMyCharacterInfo");
 			        }
@@ -148,12 +148,12 @@ namespace BattleC2C
                 }
                 case (Nettention.Proud.RmiID)30002:
                 {
-                    Nettention.Proud.RmiContext rmiContext2 = new Nettention.Proud.RmiContext();
-			        rmiContext2.sentFrom = pa.RemoteHostID;
-			        rmiContext2.@relayed = pa.IsRelayed;
-			        rmiContext2.hostTag = hostTag;
-			        rmiContext2.@encryptMode = pa.EncryptMode;
-			        rmiContext2.@compressMode = pa.CompressMode;
+                    Nettention.Proud.RmiContext rmiContext = new Nettention.Proud.RmiContext();
+			        rmiContext.sentFrom = pa.RemoteHostID;
+			        rmiContext.@relayed = pa.IsRelayed;
+			        rmiContext.hostTag = hostTag;
+			        rmiContext.@encryptMode = pa.EncryptMode;
+			        rmiContext.@compressMode = pa.CompressMode;
 			        // EnterPlay carries no arguments, so nothing is read before the post-read
 			        // check.
 			        this.core.PostCheckReadMessage(readOnlyMessage, "EnterPlay");
@@ -164,89 +164,89 @@ namespace BattleC2C
 			        }
 			        if (base.enableStubProfiling)
 			        {
-			            Nettention.Proud.BeforeRmiSummary beforeRmiSummary2 = new Nettention.Proud.BeforeRmiSummary();
-			            beforeRmiSummary2.@rmiID = (Nettention.Proud.RmiID)30002;
-			            beforeRmiSummary2.@rmiName = "EnterPlay";
-			            beforeRmiSummary2.@hostID = remoteHostID;
-			            beforeRmiSummary2.@hostTag = hostTag;
-			            this.BeforeRmiInvocation(beforeRmiSummary2);
+			            Nettention.Proud.BeforeRmiSummary beforeRmiSummary = new Nettention.Proud.BeforeRmiSummary();
+			            beforeRmiSummary.@rmiID = (Nettention.Proud.RmiID)30002;
+			            beforeRmiSummary.@rmiName = "EnterPlay";
+			            beforeRmiSummary.@hostID = remoteHostID;
+			            beforeRmiSummary.@hostTag = hostTag;
+			            this.BeforeRmiInvocation(beforeRmiSummary);
 			        }
-			        long timeMs2 = Nettention.Proud.PreciseCurrentTime.GetTimeMs();
-			        bool flag2 = this.EnterPlay(remoteHostID, rmiContext2);
-			        if (!flag2)
+			        long timeMs = Nettention.Proud.PreciseCurrentTime.GetTimeMs();
+			        bool handled = this.EnterPlay(remoteHostID, rmiContext);
+			        if (!handled)
 			        {
 			            this.core.ShowNotImplementedRmiWarning("EnterPlay");
 			        }
 			        if (base.enableStubProfiling)
 			        {
-			            Nettention.Proud.AfterRmiSummary afterRmiSummary2 = new Nettention.Proud.AfterRmiSummary();
-			            afterRmiSummary2.@rmiID = (Nettention.Proud.RmiID)30002;
-			            afterRmiSummary2.@rmiName = "EnterPlay";
-			            afterRmiSummary2.@hostID = remoteHostID;
-			            afterRmiSummary2.@hostTag = hostTag;
-			            afterRmiSummary2.@elapsedTime = Nettention.Proud.PreciseCurrentTime.GetTimeMs() - timeMs2;
-			            this.AfterRmiInvocation(afterRmiSummary2);
+			            Nettention.Proud.AfterRmiSummary afterRmiSummary = new Nettention.Proud.AfterRmiSummary();
+			            afterRmiSummary.@rmiID = (Nettention.Proud.RmiID)30002;
+			            afterRmiSummary.@rmiName = "EnterPlay";
+			            afterRmiSummary.@hostID = remoteHostID;
+			            afterRmiSummary.@hostTag = hostTag;
+			            afterRmiSummary.@elapsedTime = Nettention.Proud.PreciseCurrentTime.GetTimeMs() - timeMs;
+			            this.AfterRmiInvocation(afterRmiSummary);
 			        }
                     break;
                 }
                 case (Nettention.Proud.RmiID)30003:
                 {
-                    Nettention.Proud.RmiContext rmiContext3 = new Nettention.Proud.RmiContext();
-			        rmiContext3.sentFrom = pa.RemoteHostID;
-			        rmiContext3.@relayed = pa.IsRelayed;
-			        rmiContext3.hostTag = hostTag;
-			        rmiContext3.@encryptMode = pa.EncryptMode;
-			        rmiContext3.@compressMode = pa.CompressMode;
-			        // The position is read by Infiltrate.Marshaler and the stop flag by
+                    Nettention.Proud.RmiContext rmiContext = new Nettention.Proud.RmiContext();
+			        rmiContext.sentFrom = pa.RemoteHostID;
+			        rmiContext.@relayed = pa.IsRelayed;
+			        rmiContext.hostTag = hostTag;
+			        rmiContext.@encryptMode = pa.EncryptMode;
+			        rmiContext.@compressMode = pa.CompressMode;
+			        // The position is read by Infiltrate.Marshaler and the stop handled by
 			        // Nettention.Proud.Marshaler. Keep each field with the marshaler that matches
 			        // the sender's writer.
 			        Vector3 vector;
 			        Infiltrate.Marshaler.Read(readOnlyMessage, out vector);
-			        bool flag3;
-			        Nettention.Proud.Marshaler.Read(readOnlyMessage, out flag3);
+			        bool isStop;
+			        Nettention.Proud.Marshaler.Read(readOnlyMessage, out isStop);
 			        this.core.PostCheckReadMessage(readOnlyMessage, "PlayerMove");
 			        if (base.enableNotifyCallFromStub)
 			        {
 			            string __strTemp_5 = string.Empty;
 			            __strTemp_5 = __strTemp_5 + vector.ToString() + ",";
-			            __strTemp_5 = __strTemp_5 + flag3.ToString() + ",";
+			            __strTemp_5 = __strTemp_5 + isStop.ToString() + ",";
 			            base.NotifyCallFromStub((Nettention.Proud.RmiID)30003, "PlayerMove", __strTemp_5);
 			        }
 			        if (base.enableStubProfiling)
 			        {
-			            Nettention.Proud.BeforeRmiSummary beforeRmiSummary3 = new Nettention.Proud.BeforeRmiSummary();
-			            beforeRmiSummary3.@rmiID = (Nettention.Proud.RmiID)30003;
-			            beforeRmiSummary3.@rmiName = "PlayerMove";
-			            beforeRmiSummary3.@hostID = remoteHostID;
-			            beforeRmiSummary3.@hostTag = hostTag;
-			            this.BeforeRmiInvocation(beforeRmiSummary3);
+			            Nettention.Proud.BeforeRmiSummary beforeRmiSummary = new Nettention.Proud.BeforeRmiSummary();
+			            beforeRmiSummary.@rmiID = (Nettention.Proud.RmiID)30003;
+			            beforeRmiSummary.@rmiName = "PlayerMove";
+			            beforeRmiSummary.@hostID = remoteHostID;
+			            beforeRmiSummary.@hostTag = hostTag;
+			            this.BeforeRmiInvocation(beforeRmiSummary);
 			        }
-			        long timeMs3 = Nettention.Proud.PreciseCurrentTime.GetTimeMs();
-			        bool flag4 = this.PlayerMove(remoteHostID, rmiContext3, vector, flag3);
-			        if (!flag4)
+			        long timeMs = Nettention.Proud.PreciseCurrentTime.GetTimeMs();
+			        bool handled = this.PlayerMove(remoteHostID, rmiContext, vector, isStop);
+			        if (!handled)
 			        {
 			            this.core.ShowNotImplementedRmiWarning("PlayerMove");
 			        }
 			        if (base.enableStubProfiling)
 			        {
-			            Nettention.Proud.AfterRmiSummary afterRmiSummary3 = new Nettention.Proud.AfterRmiSummary();
-			            afterRmiSummary3.@rmiID = (Nettention.Proud.RmiID)30003;
-			            afterRmiSummary3.@rmiName = "PlayerMove";
-			            afterRmiSummary3.@hostID = remoteHostID;
-			            afterRmiSummary3.@hostTag = hostTag;
-			            afterRmiSummary3.@elapsedTime = Nettention.Proud.PreciseCurrentTime.GetTimeMs() - timeMs3;
-			            this.AfterRmiInvocation(afterRmiSummary3);
+			            Nettention.Proud.AfterRmiSummary afterRmiSummary = new Nettention.Proud.AfterRmiSummary();
+			            afterRmiSummary.@rmiID = (Nettention.Proud.RmiID)30003;
+			            afterRmiSummary.@rmiName = "PlayerMove";
+			            afterRmiSummary.@hostID = remoteHostID;
+			            afterRmiSummary.@hostTag = hostTag;
+			            afterRmiSummary.@elapsedTime = Nettention.Proud.PreciseCurrentTime.GetTimeMs() - timeMs;
+			            this.AfterRmiInvocation(afterRmiSummary);
 			        }
                     break;
                 }
                 case (Nettention.Proud.RmiID)30004:
                 {
-                    Nettention.Proud.RmiContext rmiContext4 = new Nettention.Proud.RmiContext();
-			        rmiContext4.sentFrom = pa.RemoteHostID;
-			        rmiContext4.@relayed = pa.IsRelayed;
-			        rmiContext4.hostTag = hostTag;
-			        rmiContext4.@encryptMode = pa.EncryptMode;
-			        rmiContext4.@compressMode = pa.CompressMode;
+                    Nettention.Proud.RmiContext rmiContext = new Nettention.Proud.RmiContext();
+			        rmiContext.sentFrom = pa.RemoteHostID;
+			        rmiContext.@relayed = pa.IsRelayed;
+			        rmiContext.hostTag = hostTag;
+			        rmiContext.@encryptMode = pa.EncryptMode;
+			        rmiContext.@compressMode = pa.CompressMode;
 			        // Read order is skill name, direction, position, then damage list; the sender
 			        // must write them in the same order.
 			        string text;
@@ -272,39 +272,39 @@ namespace BattleC2C
 			        }
 			        if (base.enableStubProfiling)
 			        {
-			            Nettention.Proud.BeforeRmiSummary beforeRmiSummary4 = new Nettention.Proud.BeforeRmiSummary();
-			            beforeRmiSummary4.@rmiID = (Nettention.Proud.RmiID)30004;
-			            beforeRmiSummary4.@rmiName = "PlayerAttack";
-			            beforeRmiSummary4.@hostID = remoteHostID;
-			            beforeRmiSummary4.@hostTag = hostTag;
-			            this.BeforeRmiInvocation(beforeRmiSummary4);
+			            Nettention.Proud.BeforeRmiSummary beforeRmiSummary = new Nettention.Proud.BeforeRmiSummary();
+			            beforeRmiSummary.@rmiID = (Nettention.Proud.RmiID)30004;
+			            beforeRmiSummary.@rmiName = "PlayerAttack";
+			            beforeRmiSummary.@hostID = remoteHostID;
+			            beforeRmiSummary.@hostTag = hostTag;
+			            this.BeforeRmiInvocation(beforeRmiSummary);
 			        }
-			        long timeMs4 = Nettention.Proud.PreciseCurrentTime.GetTimeMs();
-			        bool flag5 = this.PlayerAttack(remoteHostID, rmiContext4, text, direction, vector2, damageList);
-			        if (!flag5)
+			        long timeMs = Nettention.Proud.PreciseCurrentTime.GetTimeMs();
+			        bool handled = this.PlayerAttack(remoteHostID, rmiContext, text, direction, vector2, damageList);
+			        if (!handled)
 			        {
 			            this.core.ShowNotImplementedRmiWarning("PlayerAttack");
 			        }
 			        if (base.enableStubProfiling)
 			        {
-			            Nettention.Proud.AfterRmiSummary afterRmiSummary4 = new Nettention.Proud.AfterRmiSummary();
-			            afterRmiSummary4.@rmiID = (Nettention.Proud.RmiID)30004;
-			            afterRmiSummary4.@rmiName = "PlayerAttack";
-			            afterRmiSummary4.@hostID = remoteHostID;
-			            afterRmiSummary4.@hostTag = hostTag;
-			            afterRmiSummary4.@elapsedTime = Nettention.Proud.PreciseCurrentTime.GetTimeMs() - timeMs4;
-			            this.AfterRmiInvocation(afterRmiSummary4);
+			            Nettention.Proud.AfterRmiSummary afterRmiSummary = new Nettention.Proud.AfterRmiSummary();
+			            afterRmiSummary.@rmiID = (Nettention.Proud.RmiID)30004;
+			            afterRmiSummary.@rmiName = "PlayerAttack";
+			            afterRmiSummary.@hostID = remoteHostID;
+			            afterRmiSummary.@hostTag = hostTag;
+			            afterRmiSummary.@elapsedTime = Nettention.Proud.PreciseCurrentTime.GetTimeMs() - timeMs;
+			            this.AfterRmiInvocation(afterRmiSummary);
 			        }
                     break;
                 }
                 case (Nettention.Proud.RmiID)30005:
                 {
-                    Nettention.Proud.RmiContext rmiContext5 = new Nettention.Proud.RmiContext();
-			        rmiContext5.sentFrom = pa.RemoteHostID;
-			        rmiContext5.@relayed = pa.IsRelayed;
-			        rmiContext5.hostTag = hostTag;
-			        rmiContext5.@encryptMode = pa.EncryptMode;
-			        rmiContext5.@compressMode = pa.CompressMode;
+                    Nettention.Proud.RmiContext rmiContext = new Nettention.Proud.RmiContext();
+			        rmiContext.sentFrom = pa.RemoteHostID;
+			        rmiContext.@relayed = pa.IsRelayed;
+			        rmiContext.hostTag = hostTag;
+			        rmiContext.@encryptMode = pa.EncryptMode;
+			        rmiContext.@compressMode = pa.CompressMode;
 			        // NotifyReadyComplete has no arguments; only the post-read check runs before
 			        // dispatch.
 			        this.core.PostCheckReadMessage(readOnlyMessage, "NotifyReadyComplete");
@@ -315,28 +315,28 @@ namespace BattleC2C
 			        }
 			        if (base.enableStubProfiling)
 			        {
-			            Nettention.Proud.BeforeRmiSummary beforeRmiSummary5 = new Nettention.Proud.BeforeRmiSummary();
-			            beforeRmiSummary5.@rmiID = (Nettention.Proud.RmiID)30005;
-			            beforeRmiSummary5.@rmiName = "NotifyReadyComplete";
-			            beforeRmiSummary5.@hostID = remoteHostID;
-			            beforeRmiSummary5.@hostTag = hostTag;
-			            this.BeforeRmiInvocation(beforeRmiSummary5);
+			            Nettention.Proud.BeforeRmiSummary beforeRmiSummary = new Nettention.Proud.BeforeRmiSummary();
+			            beforeRmiSummary.@rmiID = (Nettention.Proud.RmiID)30005;
+			            beforeRmiSummary.@rmiName = "NotifyReadyComplete";
+			            beforeRmiSummary.@hostID = remoteHostID;
+			            beforeRmiSummary.@hostTag = hostTag;
+			            this.BeforeRmiInvocation(beforeRmiSummary);
 			        }
-			        long timeMs5 = Nettention.Proud.PreciseCurrentTime.GetTimeMs();
-			        bool flag6 = this.NotifyReadyComplete(remoteHostID, rmiContext5);
-			        if (!flag6)
+			        long timeMs = Nettention.Proud.PreciseCurrentTime.GetTimeMs();
+			        bool handled = this.NotifyReadyComplete(remoteHostID, rmiContext);
+			        if (!handled)
 			        {
 			            this.core.ShowNotImplementedRmiWarning("NotifyReadyComplete");
 			        }
 			        if (base.enableStubProfiling)
 			        {
-			            Nettention.Proud.AfterRmiSummary afterRmiSummary5 = new Nettention.Proud.AfterRmiSummary();
-			            afterRmiSummary5.@rmiID = (Nettention.Proud.RmiID)30005;
-			            afterRmiSummary5.@rmiName = "NotifyReadyComplete";
-			            afterRmiSummary5.@hostID = remoteHostID;
-			            afterRmiSummary5.@hostTag = hostTag;
-			            afterRmiSummary5.@elapsedTime = Nettention.Proud.PreciseCurrentTime.GetTimeMs() - timeMs5;
-			            this.AfterRmiInvocation(afterRmiSummary5);
+			            Nettention.Proud.AfterRmiSummary afterRmiSummary = new Nettention.Proud.AfterRmiSummary();
+			            afterRmiSummary.@rmiID = (Nettention.Proud.RmiID)30005;
+			            afterRmiSummary.@rmiName = "NotifyReadyComplete";
+			            afterRmiSummary.@hostID = remoteHostID;
+			            afterRmiSummary.@hostTag = hostTag;
+			            afterRmiSummary.@elapsedTime = Nettention.Proud.PreciseCurrentTime.GetTimeMs() - timeMs;
+			            this.AfterRmiInvocation(afterRmiSummary);
 			        }
                     break;
                 }
