@@ -92,10 +92,10 @@ namespace BattleC2C
 			        // this packet to the handler.
 			        Nettention.Proud.RmiContext rmiContext = new Nettention.Proud.RmiContext();
 			        rmiContext.sentFrom = pa.RemoteHostID;
-			        rmiContext.@relayed = pa.IsRelayed;
+			        rmiContext.relayed = pa.IsRelayed;
 			        rmiContext.hostTag = hostTag;
-			        rmiContext.@encryptMode = pa.EncryptMode;
-			        rmiContext.@compressMode = pa.CompressMode;
+			        rmiContext.encryptMode = pa.EncryptMode;
+			        rmiContext.compressMode = pa.CompressMode;
 			        // Fields must be read in the same order and with the same types the sender
 			        // wrote them. Any change here must be made on the sending side too, or every
 			        // later field is misread.
@@ -118,10 +118,10 @@ namespace BattleC2C
 			        if (base.enableStubProfiling)
 			        {
 			            Nettention.Proud.BeforeRmiSummary beforeRmiSummary = new Nettention.Proud.BeforeRmiSummary();
-			            beforeRmiSummary.@rmiID = (Nettention.Proud.RmiID)30001;
-			            beforeRmiSummary.@rmiName = "SendMyCharacterInfo";
-			            beforeRmiSummary.@hostID = remoteHostID;
-			            beforeRmiSummary.@hostTag = hostTag;
+			            beforeRmiSummary.rmiID = (Nettention.Proud.RmiID)30001;
+			            beforeRmiSummary.rmiName = "SendMyCharacterInfo";
+			            beforeRmiSummary.hostID = remoteHostID;
+			            beforeRmiSummary.hostTag = hostTag;
 			            this.BeforeRmiInvocation(beforeRmiSummary);
 			        }
 			        // The start time is taken even when profiling is off. It is only read again
@@ -137,11 +137,11 @@ namespace BattleC2C
 			        if (base.enableStubProfiling)
 			        {
 			            Nettention.Proud.AfterRmiSummary afterRmiSummary = new Nettention.Proud.AfterRmiSummary();
-			            afterRmiSummary.@rmiID = (Nettention.Proud.RmiID)30001;
-			            afterRmiSummary.@rmiName = "SendMyCharacterInfo";
-			            afterRmiSummary.@hostID = remoteHostID;
-			            afterRmiSummary.@hostTag = hostTag;
-			            afterRmiSummary.@elapsedTime = Nettention.Proud.PreciseCurrentTime.GetTimeMs() - timeMs;
+			            afterRmiSummary.rmiID = (Nettention.Proud.RmiID)30001;
+			            afterRmiSummary.rmiName = "SendMyCharacterInfo";
+			            afterRmiSummary.hostID = remoteHostID;
+			            afterRmiSummary.hostTag = hostTag;
+			            afterRmiSummary.elapsedTime = Nettention.Proud.PreciseCurrentTime.GetTimeMs() - timeMs;
 			            this.AfterRmiInvocation(afterRmiSummary);
 			        }
                     break;
@@ -150,10 +150,10 @@ namespace BattleC2C
                 {
                     Nettention.Proud.RmiContext rmiContext = new Nettention.Proud.RmiContext();
 			        rmiContext.sentFrom = pa.RemoteHostID;
-			        rmiContext.@relayed = pa.IsRelayed;
+			        rmiContext.relayed = pa.IsRelayed;
 			        rmiContext.hostTag = hostTag;
-			        rmiContext.@encryptMode = pa.EncryptMode;
-			        rmiContext.@compressMode = pa.CompressMode;
+			        rmiContext.encryptMode = pa.EncryptMode;
+			        rmiContext.compressMode = pa.CompressMode;
 			        // EnterPlay carries no arguments, so nothing is read before the post-read
 			        // check.
 			        this.core.PostCheckReadMessage(readOnlyMessage, "EnterPlay");
@@ -165,10 +165,10 @@ namespace BattleC2C
 			        if (base.enableStubProfiling)
 			        {
 			            Nettention.Proud.BeforeRmiSummary beforeRmiSummary = new Nettention.Proud.BeforeRmiSummary();
-			            beforeRmiSummary.@rmiID = (Nettention.Proud.RmiID)30002;
-			            beforeRmiSummary.@rmiName = "EnterPlay";
-			            beforeRmiSummary.@hostID = remoteHostID;
-			            beforeRmiSummary.@hostTag = hostTag;
+			            beforeRmiSummary.rmiID = (Nettention.Proud.RmiID)30002;
+			            beforeRmiSummary.rmiName = "EnterPlay";
+			            beforeRmiSummary.hostID = remoteHostID;
+			            beforeRmiSummary.hostTag = hostTag;
 			            this.BeforeRmiInvocation(beforeRmiSummary);
 			        }
 			        long timeMs = Nettention.Proud.PreciseCurrentTime.GetTimeMs();
@@ -180,11 +180,11 @@ namespace BattleC2C
 			        if (base.enableStubProfiling)
 			        {
 			            Nettention.Proud.AfterRmiSummary afterRmiSummary = new Nettention.Proud.AfterRmiSummary();
-			            afterRmiSummary.@rmiID = (Nettention.Proud.RmiID)30002;
-			            afterRmiSummary.@rmiName = "EnterPlay";
-			            afterRmiSummary.@hostID = remoteHostID;
-			            afterRmiSummary.@hostTag = hostTag;
-			            afterRmiSummary.@elapsedTime = Nettention.Proud.PreciseCurrentTime.GetTimeMs() - timeMs;
+			            afterRmiSummary.rmiID = (Nettention.Proud.RmiID)30002;
+			            afterRmiSummary.rmiName = "EnterPlay";
+			            afterRmiSummary.hostID = remoteHostID;
+			            afterRmiSummary.hostTag = hostTag;
+			            afterRmiSummary.elapsedTime = Nettention.Proud.PreciseCurrentTime.GetTimeMs() - timeMs;
 			            this.AfterRmiInvocation(afterRmiSummary);
 			        }
                     break;
@@ -193,10 +193,10 @@ namespace BattleC2C
                 {
                     Nettention.Proud.RmiContext rmiContext = new Nettention.Proud.RmiContext();
 			        rmiContext.sentFrom = pa.RemoteHostID;
-			        rmiContext.@relayed = pa.IsRelayed;
+			        rmiContext.relayed = pa.IsRelayed;
 			        rmiContext.hostTag = hostTag;
-			        rmiContext.@encryptMode = pa.EncryptMode;
-			        rmiContext.@compressMode = pa.CompressMode;
+			        rmiContext.encryptMode = pa.EncryptMode;
+			        rmiContext.compressMode = pa.CompressMode;
 			        // The position is read by Infiltrate.Marshaler and the stop handled by
 			        // Nettention.Proud.Marshaler. Keep each field with the marshaler that matches
 			        // the sender's writer.
@@ -215,10 +215,10 @@ namespace BattleC2C
 			        if (base.enableStubProfiling)
 			        {
 			            Nettention.Proud.BeforeRmiSummary beforeRmiSummary = new Nettention.Proud.BeforeRmiSummary();
-			            beforeRmiSummary.@rmiID = (Nettention.Proud.RmiID)30003;
-			            beforeRmiSummary.@rmiName = "PlayerMove";
-			            beforeRmiSummary.@hostID = remoteHostID;
-			            beforeRmiSummary.@hostTag = hostTag;
+			            beforeRmiSummary.rmiID = (Nettention.Proud.RmiID)30003;
+			            beforeRmiSummary.rmiName = "PlayerMove";
+			            beforeRmiSummary.hostID = remoteHostID;
+			            beforeRmiSummary.hostTag = hostTag;
 			            this.BeforeRmiInvocation(beforeRmiSummary);
 			        }
 			        long timeMs = Nettention.Proud.PreciseCurrentTime.GetTimeMs();
@@ -230,11 +230,11 @@ namespace BattleC2C
 			        if (base.enableStubProfiling)
 			        {
 			            Nettention.Proud.AfterRmiSummary afterRmiSummary = new Nettention.Proud.AfterRmiSummary();
-			            afterRmiSummary.@rmiID = (Nettention.Proud.RmiID)30003;
-			            afterRmiSummary.@rmiName = "PlayerMove";
-			            afterRmiSummary.@hostID = remoteHostID;
-			            afterRmiSummary.@hostTag = hostTag;
-			            afterRmiSummary.@elapsedTime = Nettention.Proud.PreciseCurrentTime.GetTimeMs() - timeMs;
+			            afterRmiSummary.rmiID = (Nettention.Proud.RmiID)30003;
+			            afterRmiSummary.rmiName = "PlayerMove";
+			            afterRmiSummary.hostID = remoteHostID;
+			            afterRmiSummary.hostTag = hostTag;
+			            afterRmiSummary.elapsedTime = Nettention.Proud.PreciseCurrentTime.GetTimeMs() - timeMs;
 			            this.AfterRmiInvocation(afterRmiSummary);
 			        }
                     break;
@@ -243,10 +243,10 @@ namespace BattleC2C
                 {
                     Nettention.Proud.RmiContext rmiContext = new Nettention.Proud.RmiContext();
 			        rmiContext.sentFrom = pa.RemoteHostID;
-			        rmiContext.@relayed = pa.IsRelayed;
+			        rmiContext.relayed = pa.IsRelayed;
 			        rmiContext.hostTag = hostTag;
-			        rmiContext.@encryptMode = pa.EncryptMode;
-			        rmiContext.@compressMode = pa.CompressMode;
+			        rmiContext.encryptMode = pa.EncryptMode;
+			        rmiContext.compressMode = pa.CompressMode;
 			        // Read order is skill name, direction, position, then damage list; the sender
 			        // must write them in the same order.
 			        string text;
@@ -273,10 +273,10 @@ namespace BattleC2C
 			        if (base.enableStubProfiling)
 			        {
 			            Nettention.Proud.BeforeRmiSummary beforeRmiSummary = new Nettention.Proud.BeforeRmiSummary();
-			            beforeRmiSummary.@rmiID = (Nettention.Proud.RmiID)30004;
-			            beforeRmiSummary.@rmiName = "PlayerAttack";
-			            beforeRmiSummary.@hostID = remoteHostID;
-			            beforeRmiSummary.@hostTag = hostTag;
+			            beforeRmiSummary.rmiID = (Nettention.Proud.RmiID)30004;
+			            beforeRmiSummary.rmiName = "PlayerAttack";
+			            beforeRmiSummary.hostID = remoteHostID;
+			            beforeRmiSummary.hostTag = hostTag;
 			            this.BeforeRmiInvocation(beforeRmiSummary);
 			        }
 			        long timeMs = Nettention.Proud.PreciseCurrentTime.GetTimeMs();
@@ -288,11 +288,11 @@ namespace BattleC2C
 			        if (base.enableStubProfiling)
 			        {
 			            Nettention.Proud.AfterRmiSummary afterRmiSummary = new Nettention.Proud.AfterRmiSummary();
-			            afterRmiSummary.@rmiID = (Nettention.Proud.RmiID)30004;
-			            afterRmiSummary.@rmiName = "PlayerAttack";
-			            afterRmiSummary.@hostID = remoteHostID;
-			            afterRmiSummary.@hostTag = hostTag;
-			            afterRmiSummary.@elapsedTime = Nettention.Proud.PreciseCurrentTime.GetTimeMs() - timeMs;
+			            afterRmiSummary.rmiID = (Nettention.Proud.RmiID)30004;
+			            afterRmiSummary.rmiName = "PlayerAttack";
+			            afterRmiSummary.hostID = remoteHostID;
+			            afterRmiSummary.hostTag = hostTag;
+			            afterRmiSummary.elapsedTime = Nettention.Proud.PreciseCurrentTime.GetTimeMs() - timeMs;
 			            this.AfterRmiInvocation(afterRmiSummary);
 			        }
                     break;
@@ -301,10 +301,10 @@ namespace BattleC2C
                 {
                     Nettention.Proud.RmiContext rmiContext = new Nettention.Proud.RmiContext();
 			        rmiContext.sentFrom = pa.RemoteHostID;
-			        rmiContext.@relayed = pa.IsRelayed;
+			        rmiContext.relayed = pa.IsRelayed;
 			        rmiContext.hostTag = hostTag;
-			        rmiContext.@encryptMode = pa.EncryptMode;
-			        rmiContext.@compressMode = pa.CompressMode;
+			        rmiContext.encryptMode = pa.EncryptMode;
+			        rmiContext.compressMode = pa.CompressMode;
 			        // NotifyReadyComplete has no arguments; only the post-read check runs before
 			        // dispatch.
 			        this.core.PostCheckReadMessage(readOnlyMessage, "NotifyReadyComplete");
@@ -316,10 +316,10 @@ namespace BattleC2C
 			        if (base.enableStubProfiling)
 			        {
 			            Nettention.Proud.BeforeRmiSummary beforeRmiSummary = new Nettention.Proud.BeforeRmiSummary();
-			            beforeRmiSummary.@rmiID = (Nettention.Proud.RmiID)30005;
-			            beforeRmiSummary.@rmiName = "NotifyReadyComplete";
-			            beforeRmiSummary.@hostID = remoteHostID;
-			            beforeRmiSummary.@hostTag = hostTag;
+			            beforeRmiSummary.rmiID = (Nettention.Proud.RmiID)30005;
+			            beforeRmiSummary.rmiName = "NotifyReadyComplete";
+			            beforeRmiSummary.hostID = remoteHostID;
+			            beforeRmiSummary.hostTag = hostTag;
 			            this.BeforeRmiInvocation(beforeRmiSummary);
 			        }
 			        long timeMs = Nettention.Proud.PreciseCurrentTime.GetTimeMs();
@@ -331,11 +331,11 @@ namespace BattleC2C
 			        if (base.enableStubProfiling)
 			        {
 			            Nettention.Proud.AfterRmiSummary afterRmiSummary = new Nettention.Proud.AfterRmiSummary();
-			            afterRmiSummary.@rmiID = (Nettention.Proud.RmiID)30005;
-			            afterRmiSummary.@rmiName = "NotifyReadyComplete";
-			            afterRmiSummary.@hostID = remoteHostID;
-			            afterRmiSummary.@hostTag = hostTag;
-			            afterRmiSummary.@elapsedTime = Nettention.Proud.PreciseCurrentTime.GetTimeMs() - timeMs;
+			            afterRmiSummary.rmiID = (Nettention.Proud.RmiID)30005;
+			            afterRmiSummary.rmiName = "NotifyReadyComplete";
+			            afterRmiSummary.hostID = remoteHostID;
+			            afterRmiSummary.hostTag = hostTag;
+			            afterRmiSummary.elapsedTime = Nettention.Proud.PreciseCurrentTime.GetTimeMs() - timeMs;
 			            this.AfterRmiInvocation(afterRmiSummary);
 			        }
                     break;
