@@ -86,7 +86,7 @@ namespace BattleC2C
 			}
 			switch (rmiID)
 			{
-                case (Nettention.Proud.RmiID)30001:
+                case Common.SendMyCharacterInfo:
 			    {
 			        // The context carries the sender, relay, encryption and compression state of
 			        // this packet to the handler.
@@ -113,12 +113,12 @@ namespace BattleC2C
 			            string __strTemp_1 = string.Empty;
 			            __strTemp_1 = __strTemp_1 + userId.ToString() + ",";
 			            __strTemp_1 = __strTemp_1 + userInfo.ToString() + ",";
-			            base.NotifyCallFromStub((Nettention.Proud.RmiID)30001, "SendMyCharacterInfo", __strTemp_1);
+			            base.NotifyCallFromStub(Common.SendMyCharacterInfo, "SendMyCharacterInfo", __strTemp_1);
 			        }
 			        if (base.enableStubProfiling)
 			        {
 			            Nettention.Proud.BeforeRmiSummary beforeRmiSummary = new Nettention.Proud.BeforeRmiSummary();
-			            beforeRmiSummary.rmiID = (Nettention.Proud.RmiID)30001;
+			            beforeRmiSummary.rmiID = Common.SendMyCharacterInfo;
 			            beforeRmiSummary.rmiName = "SendMyCharacterInfo";
 			            beforeRmiSummary.hostID = remoteHostID;
 			            beforeRmiSummary.hostTag = hostTag;
@@ -137,7 +137,7 @@ namespace BattleC2C
 			        if (base.enableStubProfiling)
 			        {
 			            Nettention.Proud.AfterRmiSummary afterRmiSummary = new Nettention.Proud.AfterRmiSummary();
-			            afterRmiSummary.rmiID = (Nettention.Proud.RmiID)30001;
+			            afterRmiSummary.rmiID = Common.SendMyCharacterInfo;
 			            afterRmiSummary.rmiName = "SendMyCharacterInfo";
 			            afterRmiSummary.hostID = remoteHostID;
 			            afterRmiSummary.hostTag = hostTag;
@@ -146,7 +146,7 @@ namespace BattleC2C
 			        }
                     break;
                 }
-                case (Nettention.Proud.RmiID)30002:
+                case Common.EnterPlay:
                 {
                     Nettention.Proud.RmiContext rmiContext = new Nettention.Proud.RmiContext();
 			        rmiContext.sentFrom = pa.RemoteHostID;
@@ -160,12 +160,12 @@ namespace BattleC2C
 			        if (base.enableNotifyCallFromStub)
 			        {
 			            string __strTemp_3 = string.Empty;
-			            base.NotifyCallFromStub((Nettention.Proud.RmiID)30002, "EnterPlay", __strTemp_3);
+			            base.NotifyCallFromStub(Common.EnterPlay, "EnterPlay", __strTemp_3);
 			        }
 			        if (base.enableStubProfiling)
 			        {
 			            Nettention.Proud.BeforeRmiSummary beforeRmiSummary = new Nettention.Proud.BeforeRmiSummary();
-			            beforeRmiSummary.rmiID = (Nettention.Proud.RmiID)30002;
+			            beforeRmiSummary.rmiID = Common.EnterPlay;
 			            beforeRmiSummary.rmiName = "EnterPlay";
 			            beforeRmiSummary.hostID = remoteHostID;
 			            beforeRmiSummary.hostTag = hostTag;
@@ -180,7 +180,7 @@ namespace BattleC2C
 			        if (base.enableStubProfiling)
 			        {
 			            Nettention.Proud.AfterRmiSummary afterRmiSummary = new Nettention.Proud.AfterRmiSummary();
-			            afterRmiSummary.rmiID = (Nettention.Proud.RmiID)30002;
+			            afterRmiSummary.rmiID = Common.EnterPlay;
 			            afterRmiSummary.rmiName = "EnterPlay";
 			            afterRmiSummary.hostID = remoteHostID;
 			            afterRmiSummary.hostTag = hostTag;
@@ -189,7 +189,7 @@ namespace BattleC2C
 			        }
                     break;
                 }
-                case (Nettention.Proud.RmiID)30003:
+                case Common.PlayerMove:
                 {
                     Nettention.Proud.RmiContext rmiContext = new Nettention.Proud.RmiContext();
 			        rmiContext.sentFrom = pa.RemoteHostID;
@@ -210,12 +210,12 @@ namespace BattleC2C
 			            string __strTemp_5 = string.Empty;
 			            __strTemp_5 = __strTemp_5 + vector.ToString() + ",";
 			            __strTemp_5 = __strTemp_5 + isStop.ToString() + ",";
-			            base.NotifyCallFromStub((Nettention.Proud.RmiID)30003, "PlayerMove", __strTemp_5);
+			            base.NotifyCallFromStub(Common.PlayerMove, "PlayerMove", __strTemp_5);
 			        }
 			        if (base.enableStubProfiling)
 			        {
 			            Nettention.Proud.BeforeRmiSummary beforeRmiSummary = new Nettention.Proud.BeforeRmiSummary();
-			            beforeRmiSummary.rmiID = (Nettention.Proud.RmiID)30003;
+			            beforeRmiSummary.rmiID = Common.PlayerMove;
 			            beforeRmiSummary.rmiName = "PlayerMove";
 			            beforeRmiSummary.hostID = remoteHostID;
 			            beforeRmiSummary.hostTag = hostTag;
@@ -230,7 +230,7 @@ namespace BattleC2C
 			        if (base.enableStubProfiling)
 			        {
 			            Nettention.Proud.AfterRmiSummary afterRmiSummary = new Nettention.Proud.AfterRmiSummary();
-			            afterRmiSummary.rmiID = (Nettention.Proud.RmiID)30003;
+			            afterRmiSummary.rmiID = Common.PlayerMove;
 			            afterRmiSummary.rmiName = "PlayerMove";
 			            afterRmiSummary.hostID = remoteHostID;
 			            afterRmiSummary.hostTag = hostTag;
@@ -239,7 +239,7 @@ namespace BattleC2C
 			        }
                     break;
                 }
-                case (Nettention.Proud.RmiID)30004:
+                case Common.PlayerAttack:
                 {
                     Nettention.Proud.RmiContext rmiContext = new Nettention.Proud.RmiContext();
 			        rmiContext.sentFrom = pa.RemoteHostID;
@@ -268,12 +268,12 @@ namespace BattleC2C
 			            __strTemp_7 = __strTemp_7 + vector2.ToString() + ",";
 			            // Appends the list's own ToString output, not its elements.
 			            __strTemp_7 = __strTemp_7 + damageList.ToString() + ",";
-			            base.NotifyCallFromStub((Nettention.Proud.RmiID)30004, "PlayerAttack", __strTemp_7);
+			            base.NotifyCallFromStub(Common.PlayerAttack, "PlayerAttack", __strTemp_7);
 			        }
 			        if (base.enableStubProfiling)
 			        {
 			            Nettention.Proud.BeforeRmiSummary beforeRmiSummary = new Nettention.Proud.BeforeRmiSummary();
-			            beforeRmiSummary.rmiID = (Nettention.Proud.RmiID)30004;
+			            beforeRmiSummary.rmiID = Common.PlayerAttack;
 			            beforeRmiSummary.rmiName = "PlayerAttack";
 			            beforeRmiSummary.hostID = remoteHostID;
 			            beforeRmiSummary.hostTag = hostTag;
@@ -288,7 +288,7 @@ namespace BattleC2C
 			        if (base.enableStubProfiling)
 			        {
 			            Nettention.Proud.AfterRmiSummary afterRmiSummary = new Nettention.Proud.AfterRmiSummary();
-			            afterRmiSummary.rmiID = (Nettention.Proud.RmiID)30004;
+			            afterRmiSummary.rmiID = Common.PlayerAttack;
 			            afterRmiSummary.rmiName = "PlayerAttack";
 			            afterRmiSummary.hostID = remoteHostID;
 			            afterRmiSummary.hostTag = hostTag;
@@ -297,7 +297,7 @@ namespace BattleC2C
 			        }
                     break;
                 }
-                case (Nettention.Proud.RmiID)30005:
+                case Common.NotifyReadyComplete:
                 {
                     Nettention.Proud.RmiContext rmiContext = new Nettention.Proud.RmiContext();
 			        rmiContext.sentFrom = pa.RemoteHostID;
@@ -311,12 +311,12 @@ namespace BattleC2C
 			        if (base.enableNotifyCallFromStub)
 			        {
 			            string __strTemp_9 = string.Empty;
-			            base.NotifyCallFromStub((Nettention.Proud.RmiID)30005, "NotifyReadyComplete", __strTemp_9);
+			            base.NotifyCallFromStub(Common.NotifyReadyComplete, "NotifyReadyComplete", __strTemp_9);
 			        }
 			        if (base.enableStubProfiling)
 			        {
 			            Nettention.Proud.BeforeRmiSummary beforeRmiSummary = new Nettention.Proud.BeforeRmiSummary();
-			            beforeRmiSummary.rmiID = (Nettention.Proud.RmiID)30005;
+			            beforeRmiSummary.rmiID = Common.NotifyReadyComplete;
 			            beforeRmiSummary.rmiName = "NotifyReadyComplete";
 			            beforeRmiSummary.hostID = remoteHostID;
 			            beforeRmiSummary.hostTag = hostTag;
@@ -331,7 +331,7 @@ namespace BattleC2C
 			        if (base.enableStubProfiling)
 			        {
 			            Nettention.Proud.AfterRmiSummary afterRmiSummary = new Nettention.Proud.AfterRmiSummary();
-			            afterRmiSummary.rmiID = (Nettention.Proud.RmiID)30005;
+			            afterRmiSummary.rmiID = Common.NotifyReadyComplete;
 			            afterRmiSummary.rmiName = "NotifyReadyComplete";
 			            afterRmiSummary.hostID = remoteHostID;
 			            afterRmiSummary.hostTag = hostTag;
