@@ -105,7 +105,7 @@ namespace BattleC2C
 			        Infiltrate.Marshaler.Read(readOnlyMessage, out userInfo);
 			        // Runs after all arguments are read and before the handler, so the core can
 			        // check the message was consumed as expected.
-			        this.core.PostCheckReadMessage(readOnlyMessage, "SendMyCharacterInfo");
+			        this.core.PostCheckReadMessage(readOnlyMessage, RmiName_SendMyCharacterInfo);
 			        // Builds a comma-separated argument dump only when call notification is on.
 			        // The trailing comma after the last argument is part of the format.
 			        if (base.enableNotifyCallFromStub)
@@ -113,13 +113,13 @@ namespace BattleC2C
 			            string __strTemp_1 = string.Empty;
 			            __strTemp_1 = __strTemp_1 + userId.ToString() + ",";
 			            __strTemp_1 = __strTemp_1 + userInfo.ToString() + ",";
-			            base.NotifyCallFromStub(Common.SendMyCharacterInfo, "SendMyCharacterInfo", __strTemp_1);
+			            base.NotifyCallFromStub(Common.SendMyCharacterInfo, RmiName_SendMyCharacterInfo, __strTemp_1);
 			        }
 			        if (base.enableStubProfiling)
 			        {
 			            Nettention.Proud.BeforeRmiSummary beforeRmiSummary = new Nettention.Proud.BeforeRmiSummary();
 			            beforeRmiSummary.rmiID = Common.SendMyCharacterInfo;
-			            beforeRmiSummary.rmiName = "SendMyCharacterInfo";
+			            beforeRmiSummary.rmiName = RmiName_SendMyCharacterInfo;
 			            beforeRmiSummary.hostID = remoteHostID;
 			            beforeRmiSummary.hostTag = hostTag;
 			            this.BeforeRmiInvocation(beforeRmiSummary);
@@ -132,13 +132,13 @@ namespace BattleC2C
 			        bool handled = this.SendMyCharacterInfo(remoteHostID, rmiContext, userId, userInfo);
 			        if (!handled)
 			        {
-			            this.core.ShowNotImplementedRmiWarning("SendMyCharacterInfo");
+			            this.core.ShowNotImplementedRmiWarning(RmiName_SendMyCharacterInfo);
 			        }
 			        if (base.enableStubProfiling)
 			        {
 			            Nettention.Proud.AfterRmiSummary afterRmiSummary = new Nettention.Proud.AfterRmiSummary();
 			            afterRmiSummary.rmiID = Common.SendMyCharacterInfo;
-			            afterRmiSummary.rmiName = "SendMyCharacterInfo";
+			            afterRmiSummary.rmiName = RmiName_SendMyCharacterInfo;
 			            afterRmiSummary.hostID = remoteHostID;
 			            afterRmiSummary.hostTag = hostTag;
 			            afterRmiSummary.elapsedTime = Nettention.Proud.PreciseCurrentTime.GetTimeMs() - timeMs;
@@ -156,17 +156,17 @@ namespace BattleC2C
 			        rmiContext.compressMode = pa.CompressMode;
 			        // EnterPlay carries no arguments, so nothing is read before the post-read
 			        // check.
-			        this.core.PostCheckReadMessage(readOnlyMessage, "EnterPlay");
+			        this.core.PostCheckReadMessage(readOnlyMessage, RmiName_EnterPlay);
 			        if (base.enableNotifyCallFromStub)
 			        {
 			            string __strTemp_3 = string.Empty;
-			            base.NotifyCallFromStub(Common.EnterPlay, "EnterPlay", __strTemp_3);
+			            base.NotifyCallFromStub(Common.EnterPlay, RmiName_EnterPlay, __strTemp_3);
 			        }
 			        if (base.enableStubProfiling)
 			        {
 			            Nettention.Proud.BeforeRmiSummary beforeRmiSummary = new Nettention.Proud.BeforeRmiSummary();
 			            beforeRmiSummary.rmiID = Common.EnterPlay;
-			            beforeRmiSummary.rmiName = "EnterPlay";
+			            beforeRmiSummary.rmiName = RmiName_EnterPlay;
 			            beforeRmiSummary.hostID = remoteHostID;
 			            beforeRmiSummary.hostTag = hostTag;
 			            this.BeforeRmiInvocation(beforeRmiSummary);
@@ -175,13 +175,13 @@ namespace BattleC2C
 			        bool handled = this.EnterPlay(remoteHostID, rmiContext);
 			        if (!handled)
 			        {
-			            this.core.ShowNotImplementedRmiWarning("EnterPlay");
+			            this.core.ShowNotImplementedRmiWarning(RmiName_EnterPlay);
 			        }
 			        if (base.enableStubProfiling)
 			        {
 			            Nettention.Proud.AfterRmiSummary afterRmiSummary = new Nettention.Proud.AfterRmiSummary();
 			            afterRmiSummary.rmiID = Common.EnterPlay;
-			            afterRmiSummary.rmiName = "EnterPlay";
+			            afterRmiSummary.rmiName = RmiName_EnterPlay;
 			            afterRmiSummary.hostID = remoteHostID;
 			            afterRmiSummary.hostTag = hostTag;
 			            afterRmiSummary.elapsedTime = Nettention.Proud.PreciseCurrentTime.GetTimeMs() - timeMs;
@@ -204,19 +204,19 @@ namespace BattleC2C
 			        Infiltrate.Marshaler.Read(readOnlyMessage, out vector);
 			        bool isStop;
 			        Nettention.Proud.Marshaler.Read(readOnlyMessage, out isStop);
-			        this.core.PostCheckReadMessage(readOnlyMessage, "PlayerMove");
+			        this.core.PostCheckReadMessage(readOnlyMessage, RmiName_PlayerMove);
 			        if (base.enableNotifyCallFromStub)
 			        {
 			            string __strTemp_5 = string.Empty;
 			            __strTemp_5 = __strTemp_5 + vector.ToString() + ",";
 			            __strTemp_5 = __strTemp_5 + isStop.ToString() + ",";
-			            base.NotifyCallFromStub(Common.PlayerMove, "PlayerMove", __strTemp_5);
+			            base.NotifyCallFromStub(Common.PlayerMove, RmiName_PlayerMove, __strTemp_5);
 			        }
 			        if (base.enableStubProfiling)
 			        {
 			            Nettention.Proud.BeforeRmiSummary beforeRmiSummary = new Nettention.Proud.BeforeRmiSummary();
 			            beforeRmiSummary.rmiID = Common.PlayerMove;
-			            beforeRmiSummary.rmiName = "PlayerMove";
+			            beforeRmiSummary.rmiName = RmiName_PlayerMove;
 			            beforeRmiSummary.hostID = remoteHostID;
 			            beforeRmiSummary.hostTag = hostTag;
 			            this.BeforeRmiInvocation(beforeRmiSummary);
@@ -225,13 +225,13 @@ namespace BattleC2C
 			        bool handled = this.PlayerMove(remoteHostID, rmiContext, vector, isStop);
 			        if (!handled)
 			        {
-			            this.core.ShowNotImplementedRmiWarning("PlayerMove");
+			            this.core.ShowNotImplementedRmiWarning(RmiName_PlayerMove);
 			        }
 			        if (base.enableStubProfiling)
 			        {
 			            Nettention.Proud.AfterRmiSummary afterRmiSummary = new Nettention.Proud.AfterRmiSummary();
 			            afterRmiSummary.rmiID = Common.PlayerMove;
-			            afterRmiSummary.rmiName = "PlayerMove";
+			            afterRmiSummary.rmiName = RmiName_PlayerMove;
 			            afterRmiSummary.hostID = remoteHostID;
 			            afterRmiSummary.hostTag = hostTag;
 			            afterRmiSummary.elapsedTime = Nettention.Proud.PreciseCurrentTime.GetTimeMs() - timeMs;
@@ -259,7 +259,7 @@ namespace BattleC2C
 			        // fixed-size fields, so it must stay last.
 			        List<MultiPlayDamageInfo> damageList;
 			        Infiltrate.Marshaler.Read(readOnlyMessage, out damageList);
-			        this.core.PostCheckReadMessage(readOnlyMessage, "PlayerAttack");
+			        this.core.PostCheckReadMessage(readOnlyMessage, RmiName_PlayerAttack);
 			        if (base.enableNotifyCallFromStub)
 			        {
 			            string __strTemp_7 = string.Empty;
@@ -268,13 +268,13 @@ namespace BattleC2C
 			            __strTemp_7 = __strTemp_7 + vector2.ToString() + ",";
 			            // Appends the list's own ToString output, not its elements.
 			            __strTemp_7 = __strTemp_7 + damageList.ToString() + ",";
-			            base.NotifyCallFromStub(Common.PlayerAttack, "PlayerAttack", __strTemp_7);
+			            base.NotifyCallFromStub(Common.PlayerAttack, RmiName_PlayerAttack, __strTemp_7);
 			        }
 			        if (base.enableStubProfiling)
 			        {
 			            Nettention.Proud.BeforeRmiSummary beforeRmiSummary = new Nettention.Proud.BeforeRmiSummary();
 			            beforeRmiSummary.rmiID = Common.PlayerAttack;
-			            beforeRmiSummary.rmiName = "PlayerAttack";
+			            beforeRmiSummary.rmiName = RmiName_PlayerAttack;
 			            beforeRmiSummary.hostID = remoteHostID;
 			            beforeRmiSummary.hostTag = hostTag;
 			            this.BeforeRmiInvocation(beforeRmiSummary);
@@ -283,13 +283,13 @@ namespace BattleC2C
 			        bool handled = this.PlayerAttack(remoteHostID, rmiContext, text, direction, vector2, damageList);
 			        if (!handled)
 			        {
-			            this.core.ShowNotImplementedRmiWarning("PlayerAttack");
+			            this.core.ShowNotImplementedRmiWarning(RmiName_PlayerAttack);
 			        }
 			        if (base.enableStubProfiling)
 			        {
 			            Nettention.Proud.AfterRmiSummary afterRmiSummary = new Nettention.Proud.AfterRmiSummary();
 			            afterRmiSummary.rmiID = Common.PlayerAttack;
-			            afterRmiSummary.rmiName = "PlayerAttack";
+			            afterRmiSummary.rmiName = RmiName_PlayerAttack;
 			            afterRmiSummary.hostID = remoteHostID;
 			            afterRmiSummary.hostTag = hostTag;
 			            afterRmiSummary.elapsedTime = Nettention.Proud.PreciseCurrentTime.GetTimeMs() - timeMs;
@@ -307,17 +307,17 @@ namespace BattleC2C
 			        rmiContext.compressMode = pa.CompressMode;
 			        // NotifyReadyComplete has no arguments; only the post-read check runs before
 			        // dispatch.
-			        this.core.PostCheckReadMessage(readOnlyMessage, "NotifyReadyComplete");
+			        this.core.PostCheckReadMessage(readOnlyMessage, RmiName_NotifyReadyComplete);
 			        if (base.enableNotifyCallFromStub)
 			        {
 			            string __strTemp_9 = string.Empty;
-			            base.NotifyCallFromStub(Common.NotifyReadyComplete, "NotifyReadyComplete", __strTemp_9);
+			            base.NotifyCallFromStub(Common.NotifyReadyComplete, RmiName_NotifyReadyComplete, __strTemp_9);
 			        }
 			        if (base.enableStubProfiling)
 			        {
 			            Nettention.Proud.BeforeRmiSummary beforeRmiSummary = new Nettention.Proud.BeforeRmiSummary();
 			            beforeRmiSummary.rmiID = Common.NotifyReadyComplete;
-			            beforeRmiSummary.rmiName = "NotifyReadyComplete";
+			            beforeRmiSummary.rmiName = RmiName_NotifyReadyComplete;
 			            beforeRmiSummary.hostID = remoteHostID;
 			            beforeRmiSummary.hostTag = hostTag;
 			            this.BeforeRmiInvocation(beforeRmiSummary);
@@ -326,13 +326,13 @@ namespace BattleC2C
 			        bool handled = this.NotifyReadyComplete(remoteHostID, rmiContext);
 			        if (!handled)
 			        {
-			            this.core.ShowNotImplementedRmiWarning("NotifyReadyComplete");
+			            this.core.ShowNotImplementedRmiWarning(RmiName_NotifyReadyComplete);
 			        }
 			        if (base.enableStubProfiling)
 			        {
 			            Nettention.Proud.AfterRmiSummary afterRmiSummary = new Nettention.Proud.AfterRmiSummary();
 			            afterRmiSummary.rmiID = Common.NotifyReadyComplete;
-			            afterRmiSummary.rmiName = "NotifyReadyComplete";
+			            afterRmiSummary.rmiName = RmiName_NotifyReadyComplete;
 			            afterRmiSummary.hostID = remoteHostID;
 			            afterRmiSummary.hostTag = hostTag;
 			            afterRmiSummary.elapsedTime = Nettention.Proud.PreciseCurrentTime.GetTimeMs() - timeMs;
