@@ -159,8 +159,7 @@ namespace BattleC2C
 			        this.core.PostCheckReadMessage(readOnlyMessage, RmiName_EnterPlay);
 			        if (base.enableNotifyCallFromStub)
 			        {
-			            string __strTemp_3 = string.Empty;
-			            base.NotifyCallFromStub(Common.EnterPlay, RmiName_EnterPlay, __strTemp_3);
+			            base.NotifyCallFromStub(Common.EnterPlay, RmiName_EnterPlay, string.Empty);
 			        }
 			        if (base.enableStubProfiling)
 			        {
@@ -310,8 +309,7 @@ namespace BattleC2C
 			        this.core.PostCheckReadMessage(readOnlyMessage, RmiName_NotifyReadyComplete);
 			        if (base.enableNotifyCallFromStub)
 			        {
-			            string __strTemp_9 = string.Empty;
-			            base.NotifyCallFromStub(Common.NotifyReadyComplete, RmiName_NotifyReadyComplete, __strTemp_9);
+			            base.NotifyCallFromStub(Common.NotifyReadyComplete, RmiName_NotifyReadyComplete, string.Empty);
 			        }
 			        if (base.enableStubProfiling)
 			        {
