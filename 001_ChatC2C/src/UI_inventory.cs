@@ -291,8 +291,8 @@ public class UI_inventory : UIRootEx
     /// strings in that order. Skill names that match none of the four groups are ignored.
     /// </summary>
     List<string> ActsToString (List<AutoPlayMCSRate> tempACT) {
-        var array = new float [] { 0f, 0f, 0f, 0f };
-        var array2 = new int [] { 0, 0, 0, 0 };
+        var rateSums = new float [] { 0f, 0f, 0f, 0f };
+        var rateCounts = new int [] { 0, 0, 0, 0 };
         var list = new List<string>();
         for (var i = 0; i < tempACT.Count; i++)
         {
@@ -306,27 +306,27 @@ public class UI_inventory : UIRootEx
             switch (text)
             {
             case "BT":
-                array[0] += cul_Percentage(tempACT[i].susscess, tempACT[i].fail);
-                array2[0]++;
+                rateSums[0] += cul_Percentage(tempACT[i].susscess, tempACT[i].fail);
+                rateCounts[0]++;
                 break;
             case "ST1":
-                array[1] += cul_Percentage(tempACT[i].susscess, tempACT[i].fail);
-                array2[1]++;
+                rateSums[1] += cul_Percentage(tempACT[i].susscess, tempACT[i].fail);
+                rateCounts[1]++;
                 break;
             case "ST2":
-                array[2] += cul_Percentage(tempACT[i].susscess, tempACT[i].fail);
-                array2[2]++;
+                rateSums[2] += cul_Percentage(tempACT[i].susscess, tempACT[i].fail);
+                rateCounts[2]++;
                 break;
             case "DT":
-                array[3] += cul_Percentage(tempACT[i].susscess, tempACT[i].fail);
-                array2[3]++;
+                rateSums[3] += cul_Percentage(tempACT[i].susscess, tempACT[i].fail);
+                rateCounts[3]++;
                 break;
             }
         }
         // A group with no entries has a count of 0. Its average is whatever cul_AVG makes of 0/0.
         for (var j = 0; j < 4; j++)
         {
-            list.Add(string.Format("{0:F2}%", cul_AVG(array[j], array2[j])));
+            list.Add(string.Format("{0:F2}%", cul_AVG(rateSums[j], rateCounts[j])));
         }
         return list;
     }
@@ -348,14 +348,14 @@ public class UI_inventory : UIRootEx
     float cul_AVG (float percent, int num) {
         // The int cast truncates rather than rounds. 0.123456 becomes 1234, which gives 12.34, not
         // 12.35.
-        var num2 = (int) (percent / (float) num * 10000f) / 100f;
-        if (num2 >= 100f)
-            num2 = 100f;
+        var average = (int) (percent / (float) num * 10000f) / 100f;
+        if (average >= 100f)
+            average = 100f;
 
-        else if (num2 <= 0f)
-            num2 = 0f;
+        else if (average <= 0f)
+            average = 0f;
 
-        return num2;
+        return average;
     }
 
     /// <summary>
@@ -442,8 +442,8 @@ public class UI_inventory : UIRootEx
             if (m_OwnDic == null)
                 m_OwnDic = new Dictionary<ItemCategory, List<ItemSelect>>();
             var list = new List<Item>();
-            var list2 = new List<ItemSelect>();
-            var list3 = new List<ItemSelect>();
+            var mainItems = new List<ItemSelect>();
+            var subItems = new List<ItemSelect>();
             // The category lists must be re-split before reading, so items sold or moved since the
             // last split are not shown.
             InventoryManager.instance.SeperateListByCategory();
@@ -455,7 +455,7 @@ public class UI_inventory : UIRootEx
             
             for (var i = 0; i < list.Count; i++)
             {
-                list2.Add(new ItemSelect(list[i]));
+                mainItems.Add(new ItemSelect(list[i]));
             }
             list = InventoryManager.instance.GetItemList(ItemCategory.SubEquipment);
             if (list == null)
@@ -463,12 +463,12 @@ public class UI_inventory : UIRootEx
             
             for (var j = 0; j < list.Count; j++)
             {
-                list3.Add(new ItemSelect(list[j]));
+                subItems.Add(new ItemSelect(list[j]));
             }
             // Dictionary.Add throws if the key already exists. Every path that rebuilds with
             // isSetList clears m_OwnDic first (sell success, closing the sell panel).
-            m_OwnDic.Add(ItemCategory.MainEquipment, list2);
-            m_OwnDic.Add(ItemCategory.SubEquipment, list3);
+            m_OwnDic.Add(ItemCategory.MainEquipment, mainItems);
+            m_OwnDic.Add(ItemCategory.SubEquipment, subItems);
         }
         // Only the rebuild call passes the callback and prefab. Later calls rely on the earlier
         // binding.
@@ -605,15 +605,15 @@ public class UI_inventory : UIRootEx
     /// 220. An empty or null list gives 0.
     /// </summary>
     public int SellListTotalPrice () {
-        var num = 0;
+        var totalPrice = 0;
         if (m_SellList != null && m_SellList.Count > 0)
         {
             for (var i = 0; i < m_SellList.Count; i++)
             {
-                num += JSonDataManager.instance.GetItemData(m_SellList[i].item_id).sellPrice;
+                totalPrice += JSonDataManager.instance.GetItemData(m_SellList[i].item_id).sellPrice;
             }
         }
-        return num;
+        return totalPrice;
     }
 
     /// <summary>
@@ -850,26 +850,26 @@ public class UI_inventory : UIRootEx
     /// shows progress within the current level. Non-equipment always shows 0%.
     /// </summary>
     public void DetailProgressbar (string path, Item info) {
-        var num = 0f;
+        var expRatio = 0f;
         if (info.category != ItemCategory.MainEquipment && info.category != ItemCategory.SubEquipment)
         {
-            SetText(string.Format(path, "txt_xp"), string.Format("{0}%", num * 100f));
-            SetSliderValue(string.Format(path, "pb_enchantxp"), num);
+            SetText(string.Format(path, "txt_xp"), string.Format("{0}%", expRatio * 100f));
+            SetSliderValue(string.Format(path, "pb_enchantxp"), expRatio);
             return;
         }
         var itemData = JSonDataManager.instance.GetItemData(info.item_id);
-        var num2 = info.reinforce_exp;
+        var exp = info.reinforce_exp;
         // Example thresholds [100, 300, 600]. Any exp of 600 or more gives 1, which is shown as
         // "Max". The list must not be empty, or the index here throws.
-        if (itemData.reinforceExp[itemData.reinforceExp.Count - 1] <= num2)
-            num = 1f;
+        if (itemData.reinforceExp[itemData.reinforceExp.Count - 1] <= exp)
+            expRatio = 1f;
 
         else
         {
             // Below the first threshold the fraction is taken from zero. Example: exp 50 against
             // 100 gives 0.5.
-            if (itemData.reinforceExp[0] > num2)
-                num = num2 / (float) itemData.reinforceExp[0];
+            if (itemData.reinforceExp[0] > exp)
+                expRatio = exp / (float) itemData.reinforceExp[0];
 
             else
             {
@@ -877,18 +877,18 @@ public class UI_inventory : UIRootEx
                 // 150 in band 100..300 gives (150-100)/(300-100) = 0.25, shown as "25.00%".
                 for (var i = 1; i < itemData.reinforceExp.Count; i++)
                 {
-                    if (itemData.reinforceExp[i - 1] <= num2 && itemData.reinforceExp[i] > num2)
+                    if (itemData.reinforceExp[i - 1] <= exp && itemData.reinforceExp[i] > exp)
                     {
-                        num2 -= itemData.reinforceExp[i - 1];
-                        num = num2 / (float) (itemData.reinforceExp[i] - itemData.reinforceExp[i - 1]);
+                        exp -= itemData.reinforceExp[i - 1];
+                        expRatio = exp / (float) (itemData.reinforceExp[i] - itemData.reinforceExp[i - 1]);
                     }
                 }
             }
         }
         // An exact 0 prints "0%" without decimals. Any other value gets two decimals.
-        var text = num == 0f ? "{0}%" : "{0:F2}%";
-        SetText(string.Format(path, "txt_xp"), num == 1f ? "Max" : string.Format(text, num * 100f));
-        SetSliderValue(string.Format(path, "pb_enchantxp"), num);
+        var percentFormat = expRatio == 0f ? "{0}%" : "{0:F2}%";
+        SetText(string.Format(path, "txt_xp"), expRatio == 1f ? "Max" : string.Format(percentFormat, expRatio * 100f));
+        SetSliderValue(string.Format(path, "pb_enchantxp"), expRatio);
     }
 
     /// <summary>
@@ -907,11 +907,11 @@ public class UI_inventory : UIRootEx
 
             else
             {
-                var num = info.GetMainStat - compareItem.GetMainStat;
+                var diff = info.GetMainStat - compareItem.GetMainStat;
                 // The NGUI colour tags show a drop in red with a down arrow and a gain in green
                 // with an up arrow. The magnitude is always shown positive.
-                var arg = num < 0 ? string.Format("[ff0000](▼{0})[-]", Mathf.Abs(num)) : string.Format("[00ff00](▲{0})[-]", Mathf.Abs(num));
-                SetText(string.Format(path, "grp_stats/grp_mainstat/txt_mainstatnumber"), string.Format("{0}{1}", info.GetMainStat.ToString(), arg));
+                var diffText = diff < 0 ? string.Format("[ff0000](▼{0})[-]", Mathf.Abs(diff)) : string.Format("[00ff00](▲{0})[-]", Mathf.Abs(diff));
+                SetText(string.Format(path, "grp_stats/grp_mainstat/txt_mainstatnumber"), string.Format("{0}{1}", info.GetMainStat.ToString(), diffText));
             }
         }
         else
@@ -949,36 +949,36 @@ public class UI_inventory : UIRootEx
         var itemData = JSonDataManager.instance.GetItemData(info.item_id);
         // Enchant is offered only for weapon and armor columns that are below reinforceMax. At
         // max, the button switches to the "max" label.
-        var flag = (itemData.columnType.Equals(ItemColumnType.MainEquipmentColumn) || itemData.columnType.Equals(ItemColumnType.SubEquipmentColumn)) && info.reinforce_num != itemData.reinforceMax;
-        SetButtonSpriteState(string.Format(path, "grp_button/btn_detailenchant"), flag);
-        OnOffset(string.Format(path, "grp_button/btn_detailenchant/@txt_enchant"), flag, false);
-        OnOffset(string.Format(path, "grp_button/btn_detailenchant/@txt_enchant_max"), !flag, false);
+        var canEnchant = (itemData.columnType.Equals(ItemColumnType.MainEquipmentColumn) || itemData.columnType.Equals(ItemColumnType.SubEquipmentColumn)) && info.reinforce_num != itemData.reinforceMax;
+        SetButtonSpriteState(string.Format(path, "grp_button/btn_detailenchant"), canEnchant);
+        OnOffset(string.Format(path, "grp_button/btn_detailenchant/@txt_enchant"), canEnchant, false);
+        OnOffset(string.Format(path, "grp_button/btn_detailenchant/@txt_enchant_max"), !canEnchant, false);
     }
 
     public void DetailEvolutionButton (string path, Item info) {
         var itemData = JSonDataManager.instance.GetItemData(info.item_id);
         // Evolution is offered while rarity is below the highest grade the table allows for this
         // area and type.
-        var flag = !info.rarity.Equals(JSonDataManager.instance.GetItemMaxGradeByArea(itemData.area_id, itemData.type));
-        SetButtonSpriteState(string.Format(path, "grp_button/btn_detailevolution"), flag);
-        OnOffset(string.Format(path, "grp_button/btn_detailevolution/@txt_evolution"), flag, false);
-        OnOffset(string.Format(path, "grp_button/btn_detailevolution/@txt_evolution_s"), !flag, false);
+        var canEvolve = !info.rarity.Equals(JSonDataManager.instance.GetItemMaxGradeByArea(itemData.area_id, itemData.type));
+        SetButtonSpriteState(string.Format(path, "grp_button/btn_detailevolution"), canEvolve);
+        OnOffset(string.Format(path, "grp_button/btn_detailevolution/@txt_evolution"), canEvolve, false);
+        OnOffset(string.Format(path, "grp_button/btn_detailevolution/@txt_evolution_s"), !canEvolve, false);
     }
 
     public void DetailReevaluateButton (string path, Item info) {
         var itemData = JSonDataManager.instance.GetItemData(info.item_id);
         // Re-evaluation is offered for weapons and armor of any grade except IG_D.
-        var flag = (itemData.columnType.Equals(ItemColumnType.MainEquipmentColumn) || itemData.columnType.Equals(ItemColumnType.SubEquipmentColumn)) && !info.rarity.Equals(ItemGrade.D);
-        SetButtonSpriteState(string.Format(path, "grp_button/btn_detailchangeoptions"), flag);
+        var canReevaluate = (itemData.columnType.Equals(ItemColumnType.MainEquipmentColumn) || itemData.columnType.Equals(ItemColumnType.SubEquipmentColumn)) && !info.rarity.Equals(ItemGrade.D);
+        SetButtonSpriteState(string.Format(path, "grp_button/btn_detailchangeoptions"), canReevaluate);
     }
 
     public void DetailTransferButton (string path, Item info) {
         var itemData = JSonDataManager.instance.GetItemData(info.item_id);
         // Transfer is offered for weapons and armor outside area 1.
-        var flag = (itemData.columnType.Equals(ItemColumnType.MainEquipmentColumn) || itemData.columnType.Equals(ItemColumnType.SubEquipmentColumn)) && itemData.area_id != 1;
-        SetButtonSpriteState(string.Format(path, "grp_button/btn_detailtransfer"), flag);
-        OnOffset(string.Format(path, "grp_button/btn_detailtransfer/@txt_transfer"), flag, false);
-        OnOffset(string.Format(path, "grp_button/btn_detailtransfer/@txt_transfer_s"), !flag, false);
+        var canTransfer = (itemData.columnType.Equals(ItemColumnType.MainEquipmentColumn) || itemData.columnType.Equals(ItemColumnType.SubEquipmentColumn)) && itemData.area_id != 1;
+        SetButtonSpriteState(string.Format(path, "grp_button/btn_detailtransfer"), canTransfer);
+        OnOffset(string.Format(path, "grp_button/btn_detailtransfer/@txt_transfer"), canTransfer, false);
+        OnOffset(string.Format(path, "grp_button/btn_detailtransfer/@txt_transfer_s"), !canTransfer, false);
     }
 
     /// <summary>
@@ -986,17 +986,17 @@ public class UI_inventory : UIRootEx
     /// disabled equip button.
     /// </summary>
     public void DetailEquipButton (string path, Item info) {
-        var flag = !info.category.Equals(ItemCategory.Material);
+        var canEquip = !info.category.Equals(ItemCategory.Material);
         OnOffset(string.Format(path, "grp_button/btn_detailrelease"), false, false);
-        SetButtonSpriteState(string.Format(path, "grp_button/btn_detailequip"), flag);
+        SetButtonSpriteState(string.Format(path, "grp_button/btn_detailequip"), canEquip);
     }
 
     /// <summary>
     /// Locked items cannot be sold, so the sell button follows the lock state.
     /// </summary>
     public void DetailSellButton (string path, Item info) {
-        var flag = info.islock == ItemLockType.UNLOCKED;
-        SetButtonSpriteState(string.Format(path, "grp_button/btn_detailsell"), flag);
+        var canSell = info.islock == ItemLockType.UNLOCKED;
+        SetButtonSpriteState(string.Format(path, "grp_button/btn_detailsell"), canSell);
     }
 
     /// <summary>
@@ -1071,7 +1071,7 @@ public class UI_inventory : UIRootEx
         // fit the two-element array.
         m_TogglesState_Category[(int) category] = !m_TogglesState_Category[(int) category];
         SetToggle(true);
-        var num = 10;
+        var num = (int) ItemGrade.S;
         int i;
         for (i = 0; i < m_TogglesState.Length; i++)
         {
@@ -1119,38 +1119,38 @@ public class UI_inventory : UIRootEx
         if (list == null || list.Count == 0)
             return null;
 
-        List<ItemSelect> list2 = null;
+        List<ItemSelect> matches = null;
         for (var i = 0; i < list.Count; i++)
         {
             // Only items whose islock value is zero are picked, so locked items never enter a
             // batch sale.
-            if (list[i].ItemInfo.rarity.Equals(grade) && list[i].ItemInfo.islock == 0)
+            if (list[i].ItemInfo.rarity.Equals(grade) && list[i].ItemInfo.islock == ItemLockType.UNLOCKED)
             {
-                if (list2 == null)
-                    list2 = new List<ItemSelect>();
+                if (matches == null)
+                    matches = new List<ItemSelect>();
                 
-                list2.Add(list[i]);
+                matches.Add(list[i]);
             }
         }
-        return list2;
+        return matches;
     }
 
     public List<Item> GetGradeItems (ItemGrade grade, List<Item> list) {
         if (list == null || list.Count == 0)
             return null;
 
-        List<Item> list2 = null;
+        List<Item> matches = null;
         for (var i = 0; i < list.Count; i++)
         {
-            if (list[i].rarity.Equals(grade) && list[i].islock == 0)
+            if (list[i].rarity.Equals(grade) && list[i].islock == ItemLockType.UNLOCKED)
             {
-                if (list2 == null)
-                    list2 = new List<Item>();
+                if (matches == null)
+                    matches = new List<Item>();
 
-                list2.Add(list[i]);
+                matches.Add(list[i]);
             }
         }
-        return list2;
+        return matches;
     }
 
     /// <summary>
@@ -1160,18 +1160,18 @@ public class UI_inventory : UIRootEx
         if (list == null || list.Count == 0)
             return null;
 
-        List<Item> list2 = null;
+        List<Item> matches = null;
         for (var i = 0; i < list.Count; i++)
         {
             if (list[i].category == category)
             {
-                if (list2 == null)
-                    list2 = new List<Item>();
+                if (matches == null)
+                    matches = new List<Item>();
 
-                list2.Add(list[i]);
+                matches.Add(list[i]);
             }
         }
-        return list2;
+        return matches;
     }
 
     /// <summary>
