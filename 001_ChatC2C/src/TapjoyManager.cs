@@ -214,8 +214,8 @@ public class TapjoyManager : IPacketObserver
 	public int GetNowDays()
 	{
 		int currntUTCTime = TimeManager.GetCurrntUTCTime();
-		int num = currntUTCTime / 86400;
-		return num;
+		int days = currntUTCTime / 86400;
+		return days;
 	}
 
 	/// <summary>
@@ -295,9 +295,9 @@ public class TapjoyManager : IPacketObserver
 			SetCreateAccountDays();
 		}
 		int createAccountDays = GetCreateAccountDays();
-		int num = GetNowDays() - createAccountDays;
-		DebugFileLogger.Log("<color=purple> GetDaysAfterCreateAccount : " + num + "</color>");
-		return num;
+		int days = GetNowDays() - createAccountDays;
+		DebugFileLogger.Log("<color=purple> GetDaysAfterCreateAccount : " + days + "</color>");
+		return days;
 	}
 
 	private void DoneFirstPurchase()
@@ -324,17 +324,17 @@ public class TapjoyManager : IPacketObserver
 		{
 			return 0;
 		}
-		int num = GameGlobal.instance.userCharacter.level;
+		int highestLevel = GameGlobal.instance.userCharacter.level;
 		List<dystopia.protocol.login.OtherCharacter> ownCharacterList = GameGlobal.instance.GetOwnCharacterList();
 		foreach (dystopia.protocol.login.OtherCharacter item in ownCharacterList)
 		{
-			if (num < item.character.level)
+			if (highestLevel < item.character.level)
 			{
-				num = item.character.level;
+				highestLevel = item.character.level;
 			}
 		}
-		DebugFileLogger.Log("<color=purple> HighestLevel : " + num + "</color>");
-		return num;
+		DebugFileLogger.Log("<color=purple> HighestLevel : " + highestLevel + "</color>");
+		return highestLevel;
 	}
 
 	public static TapjoyManager instance
@@ -361,9 +361,9 @@ public class TapjoyManager : IPacketObserver
 
 	public void TrackEventEconomy(CategoryEconomy cEconomy)
 	{
-		string arg = "TEST_CategoryEconomy";
-		string arg2 = cEconomy.ToString();
-		DebugFileLogger.Log("<color=purple>TrackEventEconomy " + arg + " / " + arg2 + "</color>");
+		string category = "TEST_CategoryEconomy";
+		string eventName = cEconomy.ToString();
+		DebugFileLogger.Log("<color=purple>TrackEventEconomy " + category + " / " + eventName + "</color>");
 		switch (cEconomy)
 		{
 		case CategoryEconomy.FirstPurchase:
@@ -376,7 +376,7 @@ public class TapjoyManager : IPacketObserver
 			DebugFileLogger.Log(string.Format("p1 {0} p2 {1} v1k {2} v1v {3}", m_P1, m_P2, m_V1k, m_V1v));
 			if (m_DoTrack)
 			{
-				Tapjoy.TrackEvent(arg, arg2, m_P1, m_P2, m_V1k, m_V1v, null, 0L, null, 0L);
+				Tapjoy.TrackEvent(category, eventName, m_P1, m_P2, m_V1k, m_V1v, null, 0L, null, 0L);
 			}
 			break;
 		case CategoryEconomy.LevelUp:
@@ -388,7 +388,7 @@ public class TapjoyManager : IPacketObserver
 			DebugFileLogger.Log(string.Format("p1 {0} p2 {1} v1k {2} v1v {3} v2k {4} v2v {5}", m_P1, m_P2, m_V1k, m_V1v, m_V2k, m_V2v));
 			if (m_DoTrack)
 			{
-				Tapjoy.TrackEvent(arg, arg2, m_P1, m_P2, m_V1k, m_V1v, m_V2k, m_V2v, null, 0L);
+				Tapjoy.TrackEvent(category, eventName, m_P1, m_P2, m_V1k, m_V1v, m_V2k, m_V2v, null, 0L);
 			}
 			break;
 		case CategoryEconomy.GoldVariation:
@@ -398,7 +398,7 @@ public class TapjoyManager : IPacketObserver
 			DebugFileLogger.Log(string.Format("p1 {0} p2 {1} v1k {2} v1v {3} v2k {4} v2v {5}", m_P1, m_P2, "Get", m_GetGold, "Consume", m_ConsumeGold));
 			if (m_DoTrack)
 			{
-				Tapjoy.TrackEvent(arg, arg2, m_P1, m_P2, "Get", m_GetGold, "Consume", m_ConsumeGold, null, 0L);
+				Tapjoy.TrackEvent(category, eventName, m_P1, m_P2, "Get", m_GetGold, "Consume", m_ConsumeGold, null, 0L);
 			}
 			break;
 		}
@@ -406,25 +406,25 @@ public class TapjoyManager : IPacketObserver
 
 	public void TrackEventGrowth(CategoryGrowth cGrowth)
 	{
-		string arg = "TEST_CategoryGrowth";
-		string arg2 = cGrowth.ToString();
-		DebugFileLogger.Log("<color=purple>TrackEventGrowth " + arg + " / " + arg2 + "</color>");
+		string category = "TEST_CategoryGrowth";
+		string eventName = cGrowth.ToString();
+		DebugFileLogger.Log("<color=purple>TrackEventGrowth " + category + " / " + eventName + "</color>");
 		switch (cGrowth)
 		{
 		case CategoryGrowth.Login:
 		case CategoryGrowth.CreateAccount:
 			if (m_DoTrack)
 			{
-				Tapjoy.TrackEvent(arg, arg2, 1L);
+				Tapjoy.TrackEvent(category, eventName, 1L);
 			}
 			break;
 		case CategoryGrowth.CreateCharacter:
 		{
-			string text = GameGlobal.instance.m_LastCreateCharacterID.ToString();
-			DebugFileLogger.Log("p1className " + text);
+			string className = GameGlobal.instance.m_LastCreateCharacterID.ToString();
+			DebugFileLogger.Log("p1className " + className);
 			if (m_DoTrack)
 			{
-				Tapjoy.TrackEvent(arg, arg2, text, null, 0L);
+				Tapjoy.TrackEvent(category, eventName, className, null, 0L);
 			}
 			break;
 		}
@@ -437,7 +437,7 @@ public class TapjoyManager : IPacketObserver
 			DebugFileLogger.Log(string.Format("p1 {0} p2 {1} v1k {2} v1v {3} v2k {4} v2v {5}", m_P1, m_P2, m_V1k, m_V1v, m_V2k, m_V2v));
 			if (m_DoTrack)
 			{
-				Tapjoy.TrackEvent(arg, arg2, m_P1, m_P2, m_V1k, m_V1v, m_V2k, m_V2v, null, 0L);
+				Tapjoy.TrackEvent(category, eventName, m_P1, m_P2, m_V1k, m_V1v, m_V2k, m_V2v, null, 0L);
 			}
 			break;
 		case CategoryGrowth.EnterStage:
@@ -446,7 +446,7 @@ public class TapjoyManager : IPacketObserver
 			DebugFileLogger.Log(string.Format("p1 {0} p2 {1} ", m_P1, m_P2));
 			if (m_DoTrack)
 			{
-				Tapjoy.TrackEvent(arg, arg2, m_P1, m_P2, 0L);
+				Tapjoy.TrackEvent(category, eventName, m_P1, m_P2, 0L);
 			}
 			break;
 		}
@@ -454,9 +454,9 @@ public class TapjoyManager : IPacketObserver
 
 	public void TrackEventBalance(CategoryBalance cBalance)
 	{
-		string arg = "TEST_CategoryBalance";
-		string arg2 = cBalance.ToString();
-		DebugFileLogger.Log("<color=purple>TrackEventBalance " + arg + " / " + arg2 + "</color>");
+		string category = "TEST_CategoryBalance";
+		string eventName = cBalance.ToString();
+		DebugFileLogger.Log("<color=purple>TrackEventBalance " + category + " / " + eventName + "</color>");
 		switch (cBalance)
 		{
 		case CategoryBalance.FirstPurchase:
@@ -471,7 +471,7 @@ public class TapjoyManager : IPacketObserver
 			DebugFileLogger.Log(string.Format("p1 {0} p2 {1} v1k {2} v1v {3} v2k {4} v2v {5} v3k {6} v3v {7}", m_P1, m_P2, m_V1k, m_V1v, m_V2k, m_V2v, m_V3k, m_V3v));
 			if (m_DoTrack)
 			{
-				Tapjoy.TrackEvent(arg, arg2, m_P1, m_P2, m_V1k, m_V1v, m_V2k, m_V2v, m_V3k, m_V3v);
+				Tapjoy.TrackEvent(category, eventName, m_P1, m_P2, m_V1k, m_V1v, m_V2k, m_V2v, m_V3k, m_V3v);
 			}
 			break;
 		case CategoryBalance.PlayCharacter:
@@ -479,7 +479,7 @@ public class TapjoyManager : IPacketObserver
 			DebugFileLogger.Log("p1 " + m_P1 + " p2 " + m_P2);
 			if (m_DoTrack)
 			{
-				Tapjoy.TrackEvent(arg, arg2, m_P1, m_P2, 0L);
+				Tapjoy.TrackEvent(category, eventName, m_P1, m_P2, 0L);
 			}
 			break;
 		case CategoryBalance.EnterStage:
@@ -488,7 +488,7 @@ public class TapjoyManager : IPacketObserver
 			DebugFileLogger.Log("p1 " + m_P1 + " p2 " + m_P2);
             if (m_DoTrack)
             {
-                Tapjoy.TrackEvent(arg, arg2, m_P1, m_P2, 0L);
+                Tapjoy.TrackEvent(category, eventName, m_P1, m_P2, 0L);
 			}
 			break;
 		case CategoryBalance.Play10Minute:
@@ -501,7 +501,7 @@ public class TapjoyManager : IPacketObserver
 			DebugFileLogger.Log("p1 " + m_P1 + " p2 " + m_P2);
 			if (m_DoTrack)
 			{
-				Tapjoy.TrackEvent(arg, arg2, m_P1, m_P2, 0L);
+				Tapjoy.TrackEvent(category, eventName, m_P1, m_P2, 0L);
 			}
 			break;
 		}
@@ -513,11 +513,11 @@ public class TapjoyManager : IPacketObserver
 	/// </summary>
 	private void GetP1Level10P2Level1(int level, out string p1, out string p2)
 	{
-		int num = level / 10;
-		int num2 = level % 10;
-		num *= 10;
-		p1 = num.ToString();
-		p2 = num2.ToString();
+		int tens = level / 10;
+		int ones = level % 10;
+		tens *= 10;
+		p1 = tens.ToString();
+		p2 = ones.ToString();
 	}
 
 	/// <summary>
@@ -531,9 +531,9 @@ public class TapjoyManager : IPacketObserver
 			return false;
 		}
 		int level = GameGlobal.instance.userCharacter.level;
-		int num = level / 10;
-		num *= 10;
-		p1 = num.ToString();
+		int tens = level / 10;
+		tens *= 10;
+		p1 = tens.ToString();
 		p2 = GameGlobal.instance.userCharacter.id.ToString();
 		return true;
 	}
@@ -587,18 +587,18 @@ public class TapjoyManager : IPacketObserver
 	/// </summary>
 	public void OnGoldChange(int before, int after)
 	{
-		int num = after - before;
-		if (num == 0)
+		int goldDiff = after - before;
+		if (goldDiff == 0)
 		{
 			return;
 		}
-		if (num > 0)
+		if (goldDiff > 0)
 		{
-			m_GetGold = num;
+			m_GetGold = goldDiff;
 		}
 		else
 		{
-			m_ConsumeGold = num;
+			m_ConsumeGold = goldDiff;
 		}
 		TrackEventEconomy(CategoryEconomy.GoldVariation);
 		m_GetGold = 0;
