@@ -17,31 +17,31 @@ public class UILocalize : MonoBehaviour
 			if (!string.IsNullOrEmpty(value))
 			{
 				UIWidget component = base.GetComponent<UIWidget>();
-				UILabel uILabel = component as UILabel;
-				UISprite uISprite = component as UISprite;
-				if (uILabel != null)
+				UILabel label = component as UILabel;
+				UISprite sprite = component as UISprite;
+				if (label != null)
 				{
-					UIInput uIInput = NGUITools.FindInParents<UIInput>(uILabel.gameObject);
-					if (uIInput != null && uIInput.label == uILabel)
+					UIInput input = NGUITools.FindInParents<UIInput>(label.gameObject);
+					if (input != null && input.label == label)
 					{
 						// A label owned by a UIInput gets its default text instead.
-						uIInput.defaultText = value;
+						input.defaultText = value;
 					}
 					else
 					{
-						uILabel.text = value;
+						label.text = value;
 					}
 				}
-				else if (uISprite != null)
+				else if (sprite != null)
 				{
-					UIButton uIButton = NGUITools.FindInParents<UIButton>(uISprite.gameObject);
-					if (uIButton != null && uIButton.tweenTarget == uISprite.gameObject)
+					UIButton button = NGUITools.FindInParents<UIButton>(sprite.gameObject);
+					if (button != null && button.tweenTarget == sprite.gameObject)
 					{
 						// This keeps the button's normal state from restoring the old sprite.
-						uIButton.normalSprite = value;
+						button.normalSprite = value;
 					}
-					uISprite.spriteName = value;
-					uISprite.MakePixelPerfect();
+					sprite.spriteName = value;
+					sprite.MakePixelPerfect();
 				}
 			}
 		}
