@@ -258,19 +258,19 @@ public class SynapseManager
         {
             // Starts at 1 for SlotB, which is counted without checking; SlotA is never counted and
             // only indexes 2 and up add. With SlotC and SlotD open this gives 3.
-            int num = 1;
+            int count = 1;
             if (this.Slot == null)
             {
-                return num;
+                return count;
             }
             for (int i = 2; i < this.Slot.Length; i++)
             {
                 if (this.Slot[i].isOpen)
                 {
-                    num++;
+                    count++;
                 }
             }
-            return num;
+            return count;
         }
     }
 
@@ -293,19 +293,19 @@ public class SynapseManager
 
     public dystopia.protocol.constant.SynapseSlot FindChangeSlot()
     {
-        int num = -1;
+        int changeIndex = -1;
         // Keeps the last slot holding an Element module, so with several the highest index wins.
         for (int i = 0; i < 4; i++)
         {
             if (this.Slot[i].equipSynapse != null && this.Slot[i].equipSynapse.GetSynapseCategory() == dystopia.protocol.constant.SynapseCategory.AttributeSynapse)
             {
-                num = i;
+                changeIndex = i;
             }
         }
-        if (num == -1)
+        if (changeIndex == -1)
         {
             return this.FindEmptySlot();
         }
-        return this.Slot[num].slotPostion;
+        return this.Slot[changeIndex].slotPostion;
     }
 }
