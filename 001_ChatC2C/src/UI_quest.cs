@@ -41,20 +41,20 @@ public class UI_quest : UIRootEx
 	
 	private void InitItemPrefab()
 	{
-		AssetBundleManager.instance.LoadUIType("GUI/Patch/Item_questscenario",(GameObject obj1, object values1) => 
+		AssetBundleManager.instance.LoadUIType("GUI/Patch/Item_questscenario",(GameObject obj, object values) => 
 		{
-            obj1.SetActive(false);
-			m_ScenarioItemPrefab = obj1 as GameObject;
+            obj.SetActive(false);
+			m_ScenarioItemPrefab = obj;
 		});
-		AssetBundleManager.instance.LoadUIType("GUI/Patch/Item_questdaily",(GameObject obj2, object values2) => 
+		AssetBundleManager.instance.LoadUIType("GUI/Patch/Item_questdaily",(GameObject obj, object values) => 
 		{
-            obj2.SetActive(false);
-			m_DailyItemPrefab = obj2 as GameObject;
+            obj.SetActive(false);
+			m_DailyItemPrefab = obj;
 		});
-		AssetBundleManager.instance.LoadUIType("GUI/Patch/Item_questachievements",(GameObject obj3, object values3) =>
+		AssetBundleManager.instance.LoadUIType("GUI/Patch/Item_questachievements",(GameObject obj, object values) =>
 		{
-			obj3.SetActive(false);
-			m_AchieveItemPrefab = obj3 as GameObject;
+			obj.SetActive(false);
+			m_AchieveItemPrefab = obj;
 			// The first tab opens only after the achievement prefab loads; the other prefabs may
 			// still be loading.
 			ClickCategoryTab(QuestCategory.achievements);
