@@ -194,11 +194,11 @@ public class PopupInfo {
 		public string inputtext;
 		public string input;
 		
-		public PopupAccount(string text1, string text2, string text3)
+		public PopupAccount(string mainText, string inputText, string input)
 		{
-			this.maintext = text1;
-			this.inputtext = text2;
-			this.input = text3;
+			this.maintext = mainText;
+			this.inputtext = inputText;
+			this.input = input;
 		}
 	}
 
