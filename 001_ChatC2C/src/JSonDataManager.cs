@@ -194,7 +194,7 @@ public class JSonDataManager
     /// decrypted only on the first call, and the whole document stays cached in dicJson. Each later
     /// call only converts one more table from that cache into typed data.
     /// </summary>
-    private void LoadData(string key, string arg = null)
+    private void LoadData(string key, string tableName = null)
     {
         string fullpath = GetPath();
         // Only the first load touches the file. Later calls reuse the deserialized document, so a
@@ -212,12 +212,12 @@ public class JSonDataManager
                 fs.Dispose();
             }
         }
-        SetData(key, arg);
+        SetData(key, tableName);
         // This flag is set after any single table loads, not after all of them.
         isLoadComplete = true;
     }
 
-    private void SetData(string key, string arg)
+    private void SetData(string key, string tableName)
     {
         // Names of the raw tables that have been converted. They are removed from the cached
         // document afterwards to free memory. A removed key is not restored, so that table cannot
@@ -323,10 +323,10 @@ public class JSonDataManager
                 break;
 
             case "CharacterStat":
-                // The table name comes from arg, for example "RogueStat", not from the case key.
+                // The table is named by tableName, for example "RogueStat", not by the case key.
                 // It is not added to keys, so the same table stays in the cache and can be
                 // converted again when the active character changes.
-                LoadCharacterStatData((object[][])dicJson[arg], arg);
+                LoadCharacterStatData((object[][])dicJson[tableName], tableName);
                 break;
 
             case "NonstopStage":
@@ -1616,7 +1616,7 @@ public class JSonDataManager
                 // The item reward is resolved by ItemKey, which loads the Item table if it is not
                 // loaded yet. An unknown key returns null and then fails at data.itemID.
                 data = GetItemDataWithKey((string)itemData["ItemKey"]);
-                dia = new Item(0, data.itemID, data.type, data.statType, (int)0, (int)itemData["Count"], (int)itemData["Reinforce"],
+                dia = new Item(0, data.itemID, data.type, data.statType, 0, (int)itemData["Count"], (int)itemData["Reinforce"],
                                 0, 0, 0, 0, ItemOpenType.OPEN);
             }
 
