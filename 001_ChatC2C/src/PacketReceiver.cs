@@ -7,7 +7,7 @@ using UnityEngine;
 
 public class PacketReceiver : MonoBehaviour {
 	
-    public delegate PACKETRESULT PacketReceiveFunction(byte[] arg);
+    public delegate PACKETRESULT PacketReceiveFunction(byte[] data);
 
     private Dictionary<string, PacketReceiveFunction> m_Receives = new Dictionary<string, PacketReceiveFunction>();
 
@@ -49,16 +49,16 @@ public class PacketReceiver : MonoBehaviour {
     /// Decodes a protobuf payload into T. A null payload is logged and returns null. A decoded
     /// object of another type also comes back as null because of the "as" cast.
     /// </summary>
-    private T GetProtoBuf<T>(byte[] arg) where T : class
+    private T GetProtoBuf<T>(byte[] data) where T : class
     {
-        if (arg == null)
+        if (data == null)
         {
             DebugFileLogger.LogError("null == arg");
             return null;
         }
             
 
-        using (MemoryStream dataStream = new MemoryStream(arg))
+        using (MemoryStream dataStream = new MemoryStream(data))
         {
             return prtbDll.Deserialize( dataStream, null, typeof(T)) as T;
         }
