@@ -80,22 +80,22 @@ public class Item_Shopmenu : UIRootEx
 		
 		SupportShop supportShopData = ShopManager.instance.GetOwnSupportItem(data.shop_id);
 		
-		string num = LocaleDataManager.instance.GetShopEtcTextLocale(1000);
+		string usedCountFormat = LocaleDataManager.instance.GetShopEtcTextLocale(1000);
 		string numSimple = LocaleDataManager.instance.GetShopEtcTextLocale(1007);
 		// No record of claims yet: shows zero used out of the daily total and returns.
 		if(supportShopData == null)
 		{
 			if(data.shop_type == ShopType.METACARD)
 			{
-				useCountLable.text = string.Format(num, 0, data.dailyFreeCount);
-				string momo;
+				useCountLable.text = string.Format(usedCountFormat, 0, data.dailyFreeCount);
+				string timerText;
 				if(data.shop_id == 201) 
 				{
-					momo = LocaleDataManager.instance.GetShopEtcTextLocale(1001);
+					timerText = LocaleDataManager.instance.GetShopEtcTextLocale(1001);
 				} else {
-					momo = LocaleDataManager.instance.GetShopEtcTextLocale(1005);
+					timerText = LocaleDataManager.instance.GetShopEtcTextLocale(1005);
 				}
-				timerLable.text = momo;
+				timerLable.text = timerText;
 				resetLable.text = LocaleDataManager.instance.GetShopEtcTextLocale(1002);
 				
 			} else if(data.shop_type == ShopType.CARGOTOKEN)
@@ -142,7 +142,7 @@ public class Item_Shopmenu : UIRootEx
 				}
 				// Set after the coroutine starts; the coroutine's first tick then replaces this
 				// text with the timer.
-				useCountLable.text = string.Format(num, use,total); // 500/500
+				useCountLable.text = string.Format(usedCountFormat, use,total); // 500/500
 				timerLable.text = LocaleDataManager.instance.GetShopEtcTextLocale(1005);			// 리셋까지 남은 시간 n:n:n
 				resetLable.text = LocaleDataManager.instance.GetShopEtcTextLocale(1002);			// GMT 기준 24:00
 			}			
