@@ -618,7 +618,7 @@ public class POPUP_enchant : UIRootEx
 
 		for(int i = 0; i < itemList.Count; i++)
 		{
-			if(!m_ItemInfo.uid.Equals(itemList[i].uid) && JSonDataManager.instance.GetItemData(itemList[i].item_id).materialPossible && (int)itemList[i].islock == 0)
+			if(!m_ItemInfo.uid.Equals(itemList[i].uid) && JSonDataManager.instance.GetItemData(itemList[i].item_id).materialPossible && itemList[i].islock == ItemLockType.UNLOCKED)
 			{
 				m_MaterialList.Add(new ItemSelect(itemList[i]));
 			}
@@ -2067,7 +2067,7 @@ public class POPUP_enchant : UIRootEx
 			// lower, have that area's top grade, and not be godlike.
 			if(!m_ItemInfo.uid.Equals(itemList[i].uid) &&
 			   itemList[i].type == m_ItemInfo.type &&
-			   (int)itemList[i].islock == 0 &&
+			   itemList[i].islock == ItemLockType.UNLOCKED &&
 			   m_ItemData.area_id-1 == JSonDataManager.instance.GetItemData(itemList[i].item_id).area_id && 
 			   itemList[i].rarity.Equals(beforeGradeMax) &&
 			   !itemList[i].rarity.Equals(ItemGrade.D)
