@@ -311,7 +311,7 @@ public class StageManager : MonoBehaviour
 		{
 			// 0.4 is the loading-bar fraction reported once the stage data and the enemy pool
 			// requests are done.
-			UIManager.instance.GetUIRootEx("UI_loading").GetComponent<UI_loading>().UpdateProgress((float)0.4f, UI_loading.LoadingStep.LoadCharacter);
+			UIManager.instance.GetUIRootEx("UI_loading").GetComponent<UI_loading>().UpdateProgress(0.4f, UI_loading.LoadingStep.LoadCharacter);
 		}
 	}
 	public void SetCameraObject()
