@@ -243,7 +243,7 @@ public partial class UI_ingame : UIRootEx
 
 	#endregion //SET FUNTIONS
 
-	#region TUTORIAL 1 - 44
+	#region TUTORIAL 1 - 35
 
 	/// <summary>
 	/// Fills the step table only on its first call, because Dictionary.Add would throw on a
