@@ -140,8 +140,8 @@ public class UI_recapture : UIRootEx {
 				
 			hologram_maps.Add(obj);
 		});
-			// LoadAllType calls back asynchronously, so this waits until the callback has added
-			// the map before continuing.
+			// LoadAllType calls back before it returns, so the condition already holds if the map was found;
+			// if no bundle or resource holds the prefab, no callback comes and this waits forever.
 			yield return new WaitForCondition(() => loadCount == hologram_maps.Count - 1);
 			
 			// 이어하기로 로딩된 경우의 처리는 여기에서
@@ -184,9 +184,9 @@ public class UI_recapture : UIRootEx {
 			}
 		}
 		
-		// Unlike OnLoadWorldMap, this version does not wait for the asset callback. The continue
-		// handling and complete() can run before hologram_maps contains the new map, and in that
-		// case SetWorldMap keeps the previous hologram_map.
+		// Unlike OnLoadWorldMap, this version does not wait, but LoadAllType calls back before it
+		// returns, so the new map is already in hologram_maps. If no bundle or resource holds the
+		// prefab, no callback comes and SetWorldMap keeps the previous hologram_map.
 		if(alreadyLoad == false) {
 			AssetBundleManager.instance.LoadAllType(string.Format("WorldMap/Prefab/{0}", worldMapName), delegate(GameObject obj, object values) {
 				obj.name = obj.name.Replace("(Clone)", string.Empty);
@@ -1110,8 +1110,8 @@ public class UI_recapture : UIRootEx {
 			worldmapInfo.MoveCamera(10);
 		}
 		
-		// selectedStageID is not changed here, so this reloads the data for the stage that was
-		// already selected.
+		// MoveCamera has set selectedStageID to the stage it moves to, so this loads the data for
+		// that stage.
 		string tStageID = string.Format("{0}{1}{2}", GameGlobal.instance.selectedWorldID, GameGlobal.instance.selectedAreaID, GameGlobal.instance.selectedStageID);
 		GameGlobal.instance.curSelectPlayMode = GamePlayMode.Recapture;
 		gd_stageData = JSonDataManager.instance.GetStageData(tStageID);
