@@ -155,7 +155,7 @@ public class ResearchManager : MonoBehaviour
 
         for (int i = 0; i < ResearchList.Count; i++)
         {
-            // Both -1 and 0 count as not started.
+            // -1 means not started and 0 means already applied; neither goes into either list.
             if (ResearchList[i].ResearchStartTime != -1 &&
                 ResearchList[i].ResearchStartTime != 0)
             {
