@@ -17,7 +17,7 @@ public class AreaData
 
     /// <summary>
     /// Row layout: 0-2 ids, 3-5 prefab and scene names, 6-8 camera position, 9-12 camera rotation
-    /// as x, y, z, w. Numbers must arrive as double to unbox.
+    /// as x, y, z, w. Ids must arrive as int and camera numbers as double to unbox.
     /// </summary>
     public AreaData(object[] area_obj)
     {
