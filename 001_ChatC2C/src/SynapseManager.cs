@@ -46,8 +46,8 @@ public class SynapseManager
     }
 
     /// <summary>
-    /// Stored as an index into SynapseInventory, so replacing the inventory can leave it pointing
-    /// at a different module or out of range.
+    /// Stored as an index into SynapseInventory; replacing the inventory keeps the same module
+    /// (by id) selected, or clears the selection when it is gone.
     /// </summary>
     public Synapse SelectedSynapse
     {
@@ -96,6 +96,8 @@ public class SynapseManager
         {
             return;
         }
+        int selectedId = this.m_SynapseIndex.Equals(-1) ? -1 : this.SynapseInventory[this.m_SynapseIndex].id;
+        this.m_SynapseIndex = -1;
         if (this.SynapseInventory != null)
         {
             this.SynapseInventory.Clear();
@@ -133,6 +135,10 @@ public class SynapseManager
         {
             synapse = new Synapse(list[i]);
             this.SynapseInventory.Add(synapse);
+            if (synapse.id == selectedId)
+            {
+                this.m_SynapseIndex = i;
+            }
             // Categories other than Element and Bonus go only into the full inventory.
             switch (synapse.GetSynapseCategory())
             {
@@ -252,19 +258,19 @@ public class SynapseManager
         {
             // Starts at 1 for SlotB, which is counted without checking; SlotA is never counted and
             // only indexes 2 and up add. With SlotC and SlotD open this gives 3.
-            int num = 1;
+            int count = 1;
             if (this.Slot == null)
             {
-                return num;
+                return count;
             }
             for (int i = 2; i < this.Slot.Length; i++)
             {
                 if (this.Slot[i].isOpen)
                 {
-                    num++;
+                    count++;
                 }
             }
-            return num;
+            return count;
         }
     }
 
@@ -287,19 +293,19 @@ public class SynapseManager
 
     public dystopia.protocol.constant.SynapseSlot FindChangeSlot()
     {
-        int num = -1;
+        int changeIndex = -1;
         // Keeps the last slot holding an Element module, so with several the highest index wins.
         for (int i = 0; i < 4; i++)
         {
             if (this.Slot[i].equipSynapse != null && this.Slot[i].equipSynapse.GetSynapseCategory() == dystopia.protocol.constant.SynapseCategory.AttributeSynapse)
             {
-                num = i;
+                changeIndex = i;
             }
         }
-        if (num == -1)
+        if (changeIndex == -1)
         {
             return this.FindEmptySlot();
         }
-        return this.Slot[num].slotPostion;
+        return this.Slot[changeIndex].slotPostion;
     }
 }

@@ -86,16 +86,16 @@ namespace BattleC2C
 			}
 			switch (rmiID)
 			{
-                case (Nettention.Proud.RmiID)30001:
+                case Common.SendMyCharacterInfo:
 			    {
 			        // The context carries the sender, relay, encryption and compression state of
 			        // this packet to the handler.
 			        Nettention.Proud.RmiContext rmiContext = new Nettention.Proud.RmiContext();
 			        rmiContext.sentFrom = pa.RemoteHostID;
-			        rmiContext.@relayed = pa.IsRelayed;
+			        rmiContext.relayed = pa.IsRelayed;
 			        rmiContext.hostTag = hostTag;
-			        rmiContext.@encryptMode = pa.EncryptMode;
-			        rmiContext.@compressMode = pa.CompressMode;
+			        rmiContext.encryptMode = pa.EncryptMode;
+			        rmiContext.compressMode = pa.CompressMode;
 			        // Fields must be read in the same order and with the same types the sender
 			        // wrote them. Any change here must be made on the sending side too, or every
 			        // later field is misread.
@@ -105,7 +105,7 @@ namespace BattleC2C
 			        Infiltrate.Marshaler.Read(readOnlyMessage, out userInfo);
 			        // Runs after all arguments are read and before the handler, so the core can
 			        // check the message was consumed as expected.
-			        this.core.PostCheckReadMessage(readOnlyMessage, "SendMyCharacterInfo");
+			        this.core.PostCheckReadMessage(readOnlyMessage, RmiName_SendMyCharacterInfo);
 			        // Builds a comma-separated argument dump only when call notification is on.
 			        // The trailing comma after the last argument is part of the format.
 			        if (base.enableNotifyCallFromStub)
@@ -113,15 +113,15 @@ namespace BattleC2C
 			            string __strTemp_1 = string.Empty;
 			            __strTemp_1 = __strTemp_1 + userId.ToString() + ",";
 			            __strTemp_1 = __strTemp_1 + userInfo.ToString() + ",";
-			            base.NotifyCallFromStub((Nettention.Proud.RmiID)30001, "SendMyCharacterInfo", __strTemp_1);
+			            base.NotifyCallFromStub(Common.SendMyCharacterInfo, RmiName_SendMyCharacterInfo, __strTemp_1);
 			        }
 			        if (base.enableStubProfiling)
 			        {
 			            Nettention.Proud.BeforeRmiSummary beforeRmiSummary = new Nettention.Proud.BeforeRmiSummary();
-			            beforeRmiSummary.@rmiID = (Nettention.Proud.RmiID)30001;
-			            beforeRmiSummary.@rmiName = "SendMyCharacterInfo";
-			            beforeRmiSummary.@hostID = remoteHostID;
-			            beforeRmiSummary.@hostTag = hostTag;
+			            beforeRmiSummary.rmiID = Common.SendMyCharacterInfo;
+			            beforeRmiSummary.rmiName = RmiName_SendMyCharacterInfo;
+			            beforeRmiSummary.hostID = remoteHostID;
+			            beforeRmiSummary.hostTag = hostTag;
 			            this.BeforeRmiInvocation(beforeRmiSummary);
 			        }
 			        // The start time is taken even when profiling is off. It is only read again
@@ -129,124 +129,123 @@ namespace BattleC2C
 			        long timeMs = Nettention.Proud.PreciseCurrentTime.GetTimeMs();
 			        // The handler's return value only decides whether a warning is logged. The
 			        // method still returns true for a recognised ID either way.
-			        bool flag = this.SendMyCharacterInfo(remoteHostID, rmiContext, userId, userInfo);
-			        if (!flag)
+			        bool handled = this.SendMyCharacterInfo(remoteHostID, rmiContext, userId, userInfo);
+			        if (!handled)
 			        {
-			            this.core.ShowNotImplementedRmiWarning("SendMyCharacterInfo");
+			            this.core.ShowNotImplementedRmiWarning(RmiName_SendMyCharacterInfo);
 			        }
 			        if (base.enableStubProfiling)
 			        {
 			            Nettention.Proud.AfterRmiSummary afterRmiSummary = new Nettention.Proud.AfterRmiSummary();
-			            afterRmiSummary.@rmiID = (Nettention.Proud.RmiID)30001;
-			            afterRmiSummary.@rmiName = "SendMyCharacterInfo";
-			            afterRmiSummary.@hostID = remoteHostID;
-			            afterRmiSummary.@hostTag = hostTag;
-			            afterRmiSummary.@elapsedTime = Nettention.Proud.PreciseCurrentTime.GetTimeMs() - timeMs;
+			            afterRmiSummary.rmiID = Common.SendMyCharacterInfo;
+			            afterRmiSummary.rmiName = RmiName_SendMyCharacterInfo;
+			            afterRmiSummary.hostID = remoteHostID;
+			            afterRmiSummary.hostTag = hostTag;
+			            afterRmiSummary.elapsedTime = Nettention.Proud.PreciseCurrentTime.GetTimeMs() - timeMs;
 			            this.AfterRmiInvocation(afterRmiSummary);
 			        }
                     break;
                 }
-                case (Nettention.Proud.RmiID)30002:
+                case Common.EnterPlay:
                 {
-                    Nettention.Proud.RmiContext rmiContext2 = new Nettention.Proud.RmiContext();
-			        rmiContext2.sentFrom = pa.RemoteHostID;
-			        rmiContext2.@relayed = pa.IsRelayed;
-			        rmiContext2.hostTag = hostTag;
-			        rmiContext2.@encryptMode = pa.EncryptMode;
-			        rmiContext2.@compressMode = pa.CompressMode;
+                    Nettention.Proud.RmiContext rmiContext = new Nettention.Proud.RmiContext();
+			        rmiContext.sentFrom = pa.RemoteHostID;
+			        rmiContext.relayed = pa.IsRelayed;
+			        rmiContext.hostTag = hostTag;
+			        rmiContext.encryptMode = pa.EncryptMode;
+			        rmiContext.compressMode = pa.CompressMode;
 			        // EnterPlay carries no arguments, so nothing is read before the post-read
 			        // check.
-			        this.core.PostCheckReadMessage(readOnlyMessage, "EnterPlay");
+			        this.core.PostCheckReadMessage(readOnlyMessage, RmiName_EnterPlay);
 			        if (base.enableNotifyCallFromStub)
 			        {
-			            string __strTemp_3 = string.Empty;
-			            base.NotifyCallFromStub((Nettention.Proud.RmiID)30002, "EnterPlay", __strTemp_3);
+			            base.NotifyCallFromStub(Common.EnterPlay, RmiName_EnterPlay, string.Empty);
 			        }
 			        if (base.enableStubProfiling)
 			        {
-			            Nettention.Proud.BeforeRmiSummary beforeRmiSummary2 = new Nettention.Proud.BeforeRmiSummary();
-			            beforeRmiSummary2.@rmiID = (Nettention.Proud.RmiID)30002;
-			            beforeRmiSummary2.@rmiName = "EnterPlay";
-			            beforeRmiSummary2.@hostID = remoteHostID;
-			            beforeRmiSummary2.@hostTag = hostTag;
-			            this.BeforeRmiInvocation(beforeRmiSummary2);
+			            Nettention.Proud.BeforeRmiSummary beforeRmiSummary = new Nettention.Proud.BeforeRmiSummary();
+			            beforeRmiSummary.rmiID = Common.EnterPlay;
+			            beforeRmiSummary.rmiName = RmiName_EnterPlay;
+			            beforeRmiSummary.hostID = remoteHostID;
+			            beforeRmiSummary.hostTag = hostTag;
+			            this.BeforeRmiInvocation(beforeRmiSummary);
 			        }
-			        long timeMs2 = Nettention.Proud.PreciseCurrentTime.GetTimeMs();
-			        bool flag2 = this.EnterPlay(remoteHostID, rmiContext2);
-			        if (!flag2)
+			        long timeMs = Nettention.Proud.PreciseCurrentTime.GetTimeMs();
+			        bool handled = this.EnterPlay(remoteHostID, rmiContext);
+			        if (!handled)
 			        {
-			            this.core.ShowNotImplementedRmiWarning("EnterPlay");
+			            this.core.ShowNotImplementedRmiWarning(RmiName_EnterPlay);
 			        }
 			        if (base.enableStubProfiling)
 			        {
-			            Nettention.Proud.AfterRmiSummary afterRmiSummary2 = new Nettention.Proud.AfterRmiSummary();
-			            afterRmiSummary2.@rmiID = (Nettention.Proud.RmiID)30002;
-			            afterRmiSummary2.@rmiName = "EnterPlay";
-			            afterRmiSummary2.@hostID = remoteHostID;
-			            afterRmiSummary2.@hostTag = hostTag;
-			            afterRmiSummary2.@elapsedTime = Nettention.Proud.PreciseCurrentTime.GetTimeMs() - timeMs2;
-			            this.AfterRmiInvocation(afterRmiSummary2);
+			            Nettention.Proud.AfterRmiSummary afterRmiSummary = new Nettention.Proud.AfterRmiSummary();
+			            afterRmiSummary.rmiID = Common.EnterPlay;
+			            afterRmiSummary.rmiName = RmiName_EnterPlay;
+			            afterRmiSummary.hostID = remoteHostID;
+			            afterRmiSummary.hostTag = hostTag;
+			            afterRmiSummary.elapsedTime = Nettention.Proud.PreciseCurrentTime.GetTimeMs() - timeMs;
+			            this.AfterRmiInvocation(afterRmiSummary);
 			        }
                     break;
                 }
-                case (Nettention.Proud.RmiID)30003:
+                case Common.PlayerMove:
                 {
-                    Nettention.Proud.RmiContext rmiContext3 = new Nettention.Proud.RmiContext();
-			        rmiContext3.sentFrom = pa.RemoteHostID;
-			        rmiContext3.@relayed = pa.IsRelayed;
-			        rmiContext3.hostTag = hostTag;
-			        rmiContext3.@encryptMode = pa.EncryptMode;
-			        rmiContext3.@compressMode = pa.CompressMode;
-			        // The position is read by Infiltrate.Marshaler and the stop flag by
+                    Nettention.Proud.RmiContext rmiContext = new Nettention.Proud.RmiContext();
+			        rmiContext.sentFrom = pa.RemoteHostID;
+			        rmiContext.relayed = pa.IsRelayed;
+			        rmiContext.hostTag = hostTag;
+			        rmiContext.encryptMode = pa.EncryptMode;
+			        rmiContext.compressMode = pa.CompressMode;
+			        // The position is read by Infiltrate.Marshaler and the stop handled by
 			        // Nettention.Proud.Marshaler. Keep each field with the marshaler that matches
 			        // the sender's writer.
 			        Vector3 vector;
 			        Infiltrate.Marshaler.Read(readOnlyMessage, out vector);
-			        bool flag3;
-			        Nettention.Proud.Marshaler.Read(readOnlyMessage, out flag3);
-			        this.core.PostCheckReadMessage(readOnlyMessage, "PlayerMove");
+			        bool isStop;
+			        Nettention.Proud.Marshaler.Read(readOnlyMessage, out isStop);
+			        this.core.PostCheckReadMessage(readOnlyMessage, RmiName_PlayerMove);
 			        if (base.enableNotifyCallFromStub)
 			        {
 			            string __strTemp_5 = string.Empty;
 			            __strTemp_5 = __strTemp_5 + vector.ToString() + ",";
-			            __strTemp_5 = __strTemp_5 + flag3.ToString() + ",";
-			            base.NotifyCallFromStub((Nettention.Proud.RmiID)30003, "PlayerMove", __strTemp_5);
+			            __strTemp_5 = __strTemp_5 + isStop.ToString() + ",";
+			            base.NotifyCallFromStub(Common.PlayerMove, RmiName_PlayerMove, __strTemp_5);
 			        }
 			        if (base.enableStubProfiling)
 			        {
-			            Nettention.Proud.BeforeRmiSummary beforeRmiSummary3 = new Nettention.Proud.BeforeRmiSummary();
-			            beforeRmiSummary3.@rmiID = (Nettention.Proud.RmiID)30003;
-			            beforeRmiSummary3.@rmiName = "PlayerMove";
-			            beforeRmiSummary3.@hostID = remoteHostID;
-			            beforeRmiSummary3.@hostTag = hostTag;
-			            this.BeforeRmiInvocation(beforeRmiSummary3);
+			            Nettention.Proud.BeforeRmiSummary beforeRmiSummary = new Nettention.Proud.BeforeRmiSummary();
+			            beforeRmiSummary.rmiID = Common.PlayerMove;
+			            beforeRmiSummary.rmiName = RmiName_PlayerMove;
+			            beforeRmiSummary.hostID = remoteHostID;
+			            beforeRmiSummary.hostTag = hostTag;
+			            this.BeforeRmiInvocation(beforeRmiSummary);
 			        }
-			        long timeMs3 = Nettention.Proud.PreciseCurrentTime.GetTimeMs();
-			        bool flag4 = this.PlayerMove(remoteHostID, rmiContext3, vector, flag3);
-			        if (!flag4)
+			        long timeMs = Nettention.Proud.PreciseCurrentTime.GetTimeMs();
+			        bool handled = this.PlayerMove(remoteHostID, rmiContext, vector, isStop);
+			        if (!handled)
 			        {
-			            this.core.ShowNotImplementedRmiWarning("PlayerMove");
+			            this.core.ShowNotImplementedRmiWarning(RmiName_PlayerMove);
 			        }
 			        if (base.enableStubProfiling)
 			        {
-			            Nettention.Proud.AfterRmiSummary afterRmiSummary3 = new Nettention.Proud.AfterRmiSummary();
-			            afterRmiSummary3.@rmiID = (Nettention.Proud.RmiID)30003;
-			            afterRmiSummary3.@rmiName = "PlayerMove";
-			            afterRmiSummary3.@hostID = remoteHostID;
-			            afterRmiSummary3.@hostTag = hostTag;
-			            afterRmiSummary3.@elapsedTime = Nettention.Proud.PreciseCurrentTime.GetTimeMs() - timeMs3;
-			            this.AfterRmiInvocation(afterRmiSummary3);
+			            Nettention.Proud.AfterRmiSummary afterRmiSummary = new Nettention.Proud.AfterRmiSummary();
+			            afterRmiSummary.rmiID = Common.PlayerMove;
+			            afterRmiSummary.rmiName = RmiName_PlayerMove;
+			            afterRmiSummary.hostID = remoteHostID;
+			            afterRmiSummary.hostTag = hostTag;
+			            afterRmiSummary.elapsedTime = Nettention.Proud.PreciseCurrentTime.GetTimeMs() - timeMs;
+			            this.AfterRmiInvocation(afterRmiSummary);
 			        }
                     break;
                 }
-                case (Nettention.Proud.RmiID)30004:
+                case Common.PlayerAttack:
                 {
-                    Nettention.Proud.RmiContext rmiContext4 = new Nettention.Proud.RmiContext();
-			        rmiContext4.sentFrom = pa.RemoteHostID;
-			        rmiContext4.@relayed = pa.IsRelayed;
-			        rmiContext4.hostTag = hostTag;
-			        rmiContext4.@encryptMode = pa.EncryptMode;
-			        rmiContext4.@compressMode = pa.CompressMode;
+                    Nettention.Proud.RmiContext rmiContext = new Nettention.Proud.RmiContext();
+			        rmiContext.sentFrom = pa.RemoteHostID;
+			        rmiContext.relayed = pa.IsRelayed;
+			        rmiContext.hostTag = hostTag;
+			        rmiContext.encryptMode = pa.EncryptMode;
+			        rmiContext.compressMode = pa.CompressMode;
 			        // Read order is skill name, direction, position, then damage list; the sender
 			        // must write them in the same order.
 			        string text;
@@ -259,7 +258,7 @@ namespace BattleC2C
 			        // fixed-size fields, so it must stay last.
 			        List<MultiPlayDamageInfo> damageList;
 			        Infiltrate.Marshaler.Read(readOnlyMessage, out damageList);
-			        this.core.PostCheckReadMessage(readOnlyMessage, "PlayerAttack");
+			        this.core.PostCheckReadMessage(readOnlyMessage, RmiName_PlayerAttack);
 			        if (base.enableNotifyCallFromStub)
 			        {
 			            string __strTemp_7 = string.Empty;
@@ -268,75 +267,74 @@ namespace BattleC2C
 			            __strTemp_7 = __strTemp_7 + vector2.ToString() + ",";
 			            // Appends the list's own ToString output, not its elements.
 			            __strTemp_7 = __strTemp_7 + damageList.ToString() + ",";
-			            base.NotifyCallFromStub((Nettention.Proud.RmiID)30004, "PlayerAttack", __strTemp_7);
+			            base.NotifyCallFromStub(Common.PlayerAttack, RmiName_PlayerAttack, __strTemp_7);
 			        }
 			        if (base.enableStubProfiling)
 			        {
-			            Nettention.Proud.BeforeRmiSummary beforeRmiSummary4 = new Nettention.Proud.BeforeRmiSummary();
-			            beforeRmiSummary4.@rmiID = (Nettention.Proud.RmiID)30004;
-			            beforeRmiSummary4.@rmiName = "PlayerAttack";
-			            beforeRmiSummary4.@hostID = remoteHostID;
-			            beforeRmiSummary4.@hostTag = hostTag;
-			            this.BeforeRmiInvocation(beforeRmiSummary4);
+			            Nettention.Proud.BeforeRmiSummary beforeRmiSummary = new Nettention.Proud.BeforeRmiSummary();
+			            beforeRmiSummary.rmiID = Common.PlayerAttack;
+			            beforeRmiSummary.rmiName = RmiName_PlayerAttack;
+			            beforeRmiSummary.hostID = remoteHostID;
+			            beforeRmiSummary.hostTag = hostTag;
+			            this.BeforeRmiInvocation(beforeRmiSummary);
 			        }
-			        long timeMs4 = Nettention.Proud.PreciseCurrentTime.GetTimeMs();
-			        bool flag5 = this.PlayerAttack(remoteHostID, rmiContext4, text, direction, vector2, damageList);
-			        if (!flag5)
+			        long timeMs = Nettention.Proud.PreciseCurrentTime.GetTimeMs();
+			        bool handled = this.PlayerAttack(remoteHostID, rmiContext, text, direction, vector2, damageList);
+			        if (!handled)
 			        {
-			            this.core.ShowNotImplementedRmiWarning("PlayerAttack");
+			            this.core.ShowNotImplementedRmiWarning(RmiName_PlayerAttack);
 			        }
 			        if (base.enableStubProfiling)
 			        {
-			            Nettention.Proud.AfterRmiSummary afterRmiSummary4 = new Nettention.Proud.AfterRmiSummary();
-			            afterRmiSummary4.@rmiID = (Nettention.Proud.RmiID)30004;
-			            afterRmiSummary4.@rmiName = "PlayerAttack";
-			            afterRmiSummary4.@hostID = remoteHostID;
-			            afterRmiSummary4.@hostTag = hostTag;
-			            afterRmiSummary4.@elapsedTime = Nettention.Proud.PreciseCurrentTime.GetTimeMs() - timeMs4;
-			            this.AfterRmiInvocation(afterRmiSummary4);
+			            Nettention.Proud.AfterRmiSummary afterRmiSummary = new Nettention.Proud.AfterRmiSummary();
+			            afterRmiSummary.rmiID = Common.PlayerAttack;
+			            afterRmiSummary.rmiName = RmiName_PlayerAttack;
+			            afterRmiSummary.hostID = remoteHostID;
+			            afterRmiSummary.hostTag = hostTag;
+			            afterRmiSummary.elapsedTime = Nettention.Proud.PreciseCurrentTime.GetTimeMs() - timeMs;
+			            this.AfterRmiInvocation(afterRmiSummary);
 			        }
                     break;
                 }
-                case (Nettention.Proud.RmiID)30005:
+                case Common.NotifyReadyComplete:
                 {
-                    Nettention.Proud.RmiContext rmiContext5 = new Nettention.Proud.RmiContext();
-			        rmiContext5.sentFrom = pa.RemoteHostID;
-			        rmiContext5.@relayed = pa.IsRelayed;
-			        rmiContext5.hostTag = hostTag;
-			        rmiContext5.@encryptMode = pa.EncryptMode;
-			        rmiContext5.@compressMode = pa.CompressMode;
+                    Nettention.Proud.RmiContext rmiContext = new Nettention.Proud.RmiContext();
+			        rmiContext.sentFrom = pa.RemoteHostID;
+			        rmiContext.relayed = pa.IsRelayed;
+			        rmiContext.hostTag = hostTag;
+			        rmiContext.encryptMode = pa.EncryptMode;
+			        rmiContext.compressMode = pa.CompressMode;
 			        // NotifyReadyComplete has no arguments; only the post-read check runs before
 			        // dispatch.
-			        this.core.PostCheckReadMessage(readOnlyMessage, "NotifyReadyComplete");
+			        this.core.PostCheckReadMessage(readOnlyMessage, RmiName_NotifyReadyComplete);
 			        if (base.enableNotifyCallFromStub)
 			        {
-			            string __strTemp_9 = string.Empty;
-			            base.NotifyCallFromStub((Nettention.Proud.RmiID)30005, "NotifyReadyComplete", __strTemp_9);
+			            base.NotifyCallFromStub(Common.NotifyReadyComplete, RmiName_NotifyReadyComplete, string.Empty);
 			        }
 			        if (base.enableStubProfiling)
 			        {
-			            Nettention.Proud.BeforeRmiSummary beforeRmiSummary5 = new Nettention.Proud.BeforeRmiSummary();
-			            beforeRmiSummary5.@rmiID = (Nettention.Proud.RmiID)30005;
-			            beforeRmiSummary5.@rmiName = "NotifyReadyComplete";
-			            beforeRmiSummary5.@hostID = remoteHostID;
-			            beforeRmiSummary5.@hostTag = hostTag;
-			            this.BeforeRmiInvocation(beforeRmiSummary5);
+			            Nettention.Proud.BeforeRmiSummary beforeRmiSummary = new Nettention.Proud.BeforeRmiSummary();
+			            beforeRmiSummary.rmiID = Common.NotifyReadyComplete;
+			            beforeRmiSummary.rmiName = RmiName_NotifyReadyComplete;
+			            beforeRmiSummary.hostID = remoteHostID;
+			            beforeRmiSummary.hostTag = hostTag;
+			            this.BeforeRmiInvocation(beforeRmiSummary);
 			        }
-			        long timeMs5 = Nettention.Proud.PreciseCurrentTime.GetTimeMs();
-			        bool flag6 = this.NotifyReadyComplete(remoteHostID, rmiContext5);
-			        if (!flag6)
+			        long timeMs = Nettention.Proud.PreciseCurrentTime.GetTimeMs();
+			        bool handled = this.NotifyReadyComplete(remoteHostID, rmiContext);
+			        if (!handled)
 			        {
-			            this.core.ShowNotImplementedRmiWarning("NotifyReadyComplete");
+			            this.core.ShowNotImplementedRmiWarning(RmiName_NotifyReadyComplete);
 			        }
 			        if (base.enableStubProfiling)
 			        {
-			            Nettention.Proud.AfterRmiSummary afterRmiSummary5 = new Nettention.Proud.AfterRmiSummary();
-			            afterRmiSummary5.@rmiID = (Nettention.Proud.RmiID)30005;
-			            afterRmiSummary5.@rmiName = "NotifyReadyComplete";
-			            afterRmiSummary5.@hostID = remoteHostID;
-			            afterRmiSummary5.@hostTag = hostTag;
-			            afterRmiSummary5.@elapsedTime = Nettention.Proud.PreciseCurrentTime.GetTimeMs() - timeMs5;
-			            this.AfterRmiInvocation(afterRmiSummary5);
+			            Nettention.Proud.AfterRmiSummary afterRmiSummary = new Nettention.Proud.AfterRmiSummary();
+			            afterRmiSummary.rmiID = Common.NotifyReadyComplete;
+			            afterRmiSummary.rmiName = RmiName_NotifyReadyComplete;
+			            afterRmiSummary.hostID = remoteHostID;
+			            afterRmiSummary.hostTag = hostTag;
+			            afterRmiSummary.elapsedTime = Nettention.Proud.PreciseCurrentTime.GetTimeMs() - timeMs;
+			            this.AfterRmiInvocation(afterRmiSummary);
 			        }
                     break;
                 }

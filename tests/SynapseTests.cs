@@ -5,7 +5,7 @@ using dystopia.protocol.constant;
 using ServerSynapse = dystopia.protocol.synapse.Synapse;
 using SlotId = dystopia.protocol.constant.SynapseSlot;
 
-// Job 13: synapse - equip, reinforce, evolve, buy a slot. UI_synapse's buttons send the requests
+// Synapse - equip, reinforce, evolve, buy a slot. UI_synapse's buttons send the requests
 // for the synapse chosen (an element synapse always goes to the first slot); a slot is bought on
 // POPUP_synapse, opened without its prefab.
 public class SynapseTests
@@ -89,6 +89,24 @@ public class SynapseTests
             Assert.Equal(1, Held(Element).evolutionNum);
             Assert.Equal(SlotId.SynapseSlot_1, GameGlobal.instance.userCharacter.equipSynapses[0].ActiveSlotPosition);
             Assert.True(SynapseManager.instance.Slot[2].isOpen);
+        }
+    }
+
+    [Fact]
+    public void TheChosenSynapseStaysChosenWhenTheInventoryComesAgainWithoutAnother()
+    {
+        using (ClientHarness client = new ClientHarness())
+        {
+            client.LogInWithNewCharacter(CharacterId.Rogue);
+            GiveSynapse(client, Element, 1);
+            GiveSynapse(client, 1, 1);
+            HeldByServer.LoadMyInfo(client);
+            SynapseManager.instance.SelectedSynapse = Held(1);
+
+            lock (client.Server.State.Gate)
+                HeldByServer.Current(client).Synapses.synapses.RemoveAll(s => s.synapse_id == Element);
+            HeldByServer.LoadMyInfo(client);
+            Assert.Equal(1, SynapseManager.instance.SelectedSynapse.id);
         }
     }
 
