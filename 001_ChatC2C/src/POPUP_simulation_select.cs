@@ -137,11 +137,7 @@ public class POPUP_simulation_select : UIRootEx {
 			break;			
 			case GamePlayMode.Nonstop:				
 				if(JSonDataManager.instance.GetNonStopData() == null) return false;
-				if(GameGlobal.instance.playableStageInfo.world_id < OpenNonstopWorld ||
-				   (GameGlobal.instance.playableStageInfo.world_id == OpenNonstopWorld &&
-				    (GameGlobal.instance.playableStageInfo.area_id < OpenNonstopeArea ||
-				     (GameGlobal.instance.playableStageInfo.area_id == OpenNonstopeArea &&
-				      GameGlobal.instance.playableStageInfo.stage_id <= OpenNonstopeStage)))) return false;
+				if(GameGlobal.instance.playableStageInfo.IsAtOrBefore(OpenNonstopWorld, OpenNonstopeArea, OpenNonstopeStage)) return false;
 			break;			
 			case GamePlayMode.Challenge:
 				// This check also stores the loaded ChallengeData in GameGlobal, so every call,
@@ -151,11 +147,7 @@ public class POPUP_simulation_select : UIRootEx {
 					DebugFileLogger.LogError("ChallengeData Load Fail");
 					return false;
 				}
-				if(GameGlobal.instance.playableStageInfo.world_id < OpenChallengeWorld ||
-				   (GameGlobal.instance.playableStageInfo.world_id == OpenChallengeWorld &&
-				    (GameGlobal.instance.playableStageInfo.area_id < OpenChallengeArea ||
-				     (GameGlobal.instance.playableStageInfo.area_id == OpenChallengeArea &&
-				      GameGlobal.instance.playableStageInfo.stage_id <= OpenChallengeStage)))) return false;
+				if(GameGlobal.instance.playableStageInfo.IsAtOrBefore(OpenChallengeWorld, OpenChallengeArea, OpenChallengeStage)) return false;
 			break;
 		}
 		

@@ -13,4 +13,12 @@ public class StagePlayInfo
 	public int clear_sum;
 	public int safety_time;
 	public int safety_rtime;
+
+    /// <summary>
+    /// True when this stage comes at or before the given one, ordered by world, then area, then stage.
+    /// </summary>
+    public bool IsAtOrBefore(int worldId, int areaId, int stageId)
+    {
+        return world_id < worldId || (world_id == worldId && (area_id < areaId || (area_id == areaId && stage_id <= stageId)));
+    }
 }

@@ -484,11 +484,8 @@ public class UI_common : UIRootEx
 		// The playable stage must be at or below the opening threshold for isSynapseLock to
 		// become false. The ids are compared as an ordered position: world, then area, then stage.
 		bool isSynapseLock = true;
-		if(GameGlobal.instance.playableStageInfo.world_id < SynapseManager.instance.OpenSynapseWorld ||
-		   (GameGlobal.instance.playableStageInfo.world_id == SynapseManager.instance.OpenSynapseWorld &&
-		    (GameGlobal.instance.playableStageInfo.area_id < SynapseManager.instance.OpenSynapseArea ||
-		     (GameGlobal.instance.playableStageInfo.area_id == SynapseManager.instance.OpenSynapseArea &&
-		      GameGlobal.instance.playableStageInfo.stage_id <= SynapseManager.instance.OpenSynapseStage))))
+		if(GameGlobal.instance.playableStageInfo.IsAtOrBefore(SynapseManager.instance.OpenSynapseWorld,
+		   SynapseManager.instance.OpenSynapseArea, SynapseManager.instance.OpenSynapseStage))
 			isSynapseLock = false;
 
 		// This passes isSynapseLock where the skill button passes its "open" flag, so the two
