@@ -106,6 +106,22 @@ public class SpecialModeTests
             Assert.Equal(970, GameGlobal.instance.userWallet.Cash);
         }
     }
+
+    [Fact]
+    public void ATicketsRefillTimeIsThatOfTheModeAskedForWhicheverModeIsSelected()
+    {
+        using (ClientHarness client = new ClientHarness())
+        {
+            client.LogInWithNewCharacter();
+            GameGlobal.instance.curSelectPlayMode = GamePlayMode.Gold;
+            Assert.True(client.Request((ok, fail) => NetworkManager.instance.RequestEnterGoldenStage(null, ok, fail)));
+            Assert.Equal(4, GameGlobal.instance.userWallet.GT);
+
+            // The spent golden ticket comes back within a tick (600 s); the nonstop ticket is full.
+            GameGlobal.instance.curSelectPlayMode = GamePlayMode.Nonstop;
+            Assert.InRange(GameGlobal.instance.userWallet.GetTicketRemainTime(GamePlayMode.Gold), 1, 600);
+        }
+    }
 }
 
 /// <summary>The special modes as the mode selection popup opens them.</summary>

@@ -348,13 +348,12 @@ public class UserWallet
 	}
 
 	/// <summary>
-	/// The switch uses the globally selected play mode, so the playMode argument does not affect
-	/// the result. Modes without their own case fall back to the recapture ticket. Example:
+	/// Modes without their own case fall back to the recapture ticket. Example:
 	/// afterTick 1000 at UTC 940 gives 60.
 	/// </summary>
 	public int GetTicketRemainTime(GamePlayMode playMode)
 	{
-		switch(GameGlobal.instance.curSelectPlayMode)
+		switch(playMode)
 		{
 		case GamePlayMode.Nonstop:
 			return NTTime - TimeManager.GetCurrntUTCTime();
