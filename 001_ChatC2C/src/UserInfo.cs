@@ -53,7 +53,6 @@ public class UserInfo
             this.deviceInfo.network = "NotConnected";
         }
         this.deviceInfo.device_model = SystemInfo.deviceModel;
-        this.deviceInfo.device_model = SystemInfo.deviceName;
         this.deviceInfo.operation_system = SystemInfo.operatingSystem;
         this.deviceInfo.unique_identifier = SystemInfo.deviceUniqueIdentifier;
         this.deviceInfo.device_width = Screen.width;
