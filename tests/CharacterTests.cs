@@ -111,4 +111,33 @@ public class CharacterTests
             new GameObject("Item_account_characterlist").AddComponent<Item_account_characterlist>().OnButton_btn_add(null);
         }
     }
+
+    /// <summary>A body in the fight as CharacterPush needs it, on the player's or the enemies' layer.</summary>
+    static GameObject Body(string layer, float mass, Vector3 position)
+    {
+        GameObject body = new GameObject(layer);
+        body.layer = LayerMask.NameToLayer(layer);
+        body.transform.position = position;
+        body.AddComponent<CharacterController>();
+        body.AddComponent<Rigidbody>();
+        body.AddComponent<CharacterPush>().mass = mass;
+        return body;
+    }
+
+    [Fact]
+    public void WhenAPlayerAndALighterEnemyOverlapTheEnemyIsPushedAwayAndThePlayerStays()
+    {
+        GameObject player = Body("Player", 3f, Vector3.zero);
+        GameObject enemy = Body("Enemy", 1f, new Vector3(1f, 0f, 0f));
+
+        // Each side's trigger tells it of the other, as the engine does.
+        player.GetComponent<CharacterPush>().SendMessage("OnTriggerEnter", enemy.GetComponent<CharacterController>());
+        enemy.GetComponent<CharacterPush>().SendMessage("OnTriggerEnter", player.GetComponent<CharacterController>());
+        for (int i = 0; i < 10; i++)
+            Engine.Frame();
+
+        Assert.Equal(Vector3.zero, player.transform.position);
+        Assert.True(enemy.transform.position.x > 1.1f, "enemy at " + enemy.transform.position.x);
+        Engine.Reset();
+    }
 }

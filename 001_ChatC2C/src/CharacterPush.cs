@@ -74,8 +74,8 @@ public class CharacterPush : MonoBehaviour
         if (body == null || body.isKinematic == true)
             return;
 
-        // This vector points from the other body to this one, so negating it moves the body toward
-        // the other.
+        // This vector points from the other body to this one, so it moves this body away from the
+        // other, and negated it moves the other body away from this one.
         Vector3 pushDir = transform.position - other.transform.position;
         pushDir.y = 0;
 
@@ -86,11 +86,11 @@ public class CharacterPush : MonoBehaviour
         {
             if (otherPush.mass < myPush.mass)
             {
-                myPush.AddImpact( -pushDir * pushPower);
+                otherPush.AddImpact( -pushDir * pushPower);
             }
             else if (otherPush.mass > myPush.mass)
             {
-                otherPush.AddImpact(-pushDir * pushPower);
+                myPush.AddImpact(pushDir * pushPower);
             }
         }
     }
