@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using UnityEngine;
 using Xunit;
 using dystopia.protocol.constant;
 
@@ -112,5 +113,28 @@ public class SkillTests
             Assert.True(client.Request((ok, fail) => NetworkManager.instance.RequestSkillUpgrade(new List<string> { First }, SkillCategory.Skill1, ok, fail)));
             Assert.False(client.Request((ok, fail) => NetworkManager.instance.RequestSkillUpgrade(new List<string> { Other }, SkillCategory.Skill2, ok, fail)));
         }
+    }
+
+    [Fact]
+    public void StoppingAGhostEffectSkillHidesTheCharactersGhostModels()
+    {
+        // A character with its ghost effect manager and one ghost showing, and a skill of it that
+        // runs the ghost effect action, bound as Character_Skill.SetOwner binds it.
+        GameObject character = new GameObject("Character");
+        CharacterObject owner = character.AddComponent<CharacterObject>();
+        GhostEffectManager ghosts = new GameObject("GhostEffect").AddComponent<GhostEffectManager>();
+        ghosts.transform.parent = character.transform;
+        GameObject ghost = new GameObject("Ghost");
+        ghosts.Add_GhostModel(ghost);
+        Character_Skill skill = new GameObject("Skill").AddComponent<Character_Skill>();
+        skill.transform.parent = character.transform;
+        skill.characterObject = owner;
+        RunGhostEffect action = skill.gameObject.AddComponent<RunGhostEffect>();
+        action.Initialize(skill);
+
+        action.Stop();
+
+        Assert.False(ghost.activeSelf);
+        Engine.Reset();
     }
 }

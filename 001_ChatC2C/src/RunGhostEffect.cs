@@ -14,6 +14,7 @@ public class RunGhostEffect : RunSkillAction
     {
         //5.3버전 이후 자동 호출되지 않는 Awake() 대신 예약해놓고 호출
         base.Initialize(targetSkill);
+        m_GhostEffect = targetSkill.characterObject.GetComponentInChildren<GhostEffectManager>();
     }
 
     public override void SetAnimator(Animator anim)
