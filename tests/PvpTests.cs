@@ -111,4 +111,30 @@ public class PvpTests
             Assert.Equal(1010, GameGlobal.instance.userCharacter.duel_record.score);
         }
     }
+
+    [Fact]
+    public void AProjectileHittingTheOtherPlayerInABlockTakesTheBlockOffTheDuelDamage()
+    {
+        using (ClientHarness client = new ClientHarness())
+        {
+            GameGlobal.instance.curSelectPlayMode = GamePlayMode.PvP_Duel;
+            CharacterObject attacker = new GameObject("tester").AddComponent<CharacterObject>();
+            CharacterObject rival = new GameObject("rival").AddComponent<CharacterObject>();
+            rival.IsPlayer = true;
+            rival.m_CurrentPlayerStatus.Defence.Block = 40;
+            // The rival's skill in play is a block (raising the block once).
+            ActionController actions = rival.gameObject.AddComponent<ActionController>();
+            actions.prevSkill = new GameObject("block").AddComponent<Character_Skill>();
+            actions.prevSkill.BlockState = true;
+            actions.prevSkill.DefenceUp = 1f;
+            typeof(CharacterObject).GetField("CurrentActionController", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(rival, actions);
+
+            // A hit of 100 that the duel records for Multi_DamageSender.
+            SimpleProjectile projectile = new GameObject("projectile").AddComponent<SimpleProjectile>();
+            projectile.Reset_MultiDamagePrams();
+            typeof(SimpleProjectile).GetMethod("GetDamage", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(projectile, new object[] { attacker, rival, null, 100f, null, false, false });
+            MulitiUserDamageParamater hit = (MulitiUserDamageParamater)typeof(SimpleProjectile).GetField("tempMultiDamagePram", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(projectile);
+            Assert.Equal(60, hit.damage);
+        }
+    }
 }

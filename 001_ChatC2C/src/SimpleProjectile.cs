@@ -440,7 +440,7 @@ public class SimpleProjectile : MonoBehaviour {
 
 
                         bool getDamageIsInvincibleDefence = victim.Get_DamageIsInvincibleDefence();
-                        bool getDamageIsInvincibleAttack = victim.Get_DamageIsInvincibleDefence(); 
+                        bool getDamageIsInvincibleAttack = victim.Get_DamageIsDefence(); 
 
                         tempMultiDamagePram.damage = (int)victim.Get_DamageCalculation(getDamageIsInvincibleDefence, getDamageIsInvincibleAttack, attacker, damage, null, false, isCritical,skill);
 
