@@ -59,6 +59,24 @@ public class ResearchTests
     }
 
     [Fact]
+    public void AFinishedResearchRowsButtonReportsThatRowsResearch()
+    {
+        using (ClientHarness client = new ClientHarness())
+        {
+            client.LogInWithNewCharacter();
+            // POPUP_research_result fills its rows with Set; the row's button hands on the row's research id.
+            Item_research_result row = new UnityEngine.GameObject("Item_research_result").AddComponent<Item_research_result>();
+            int pressed = 0;
+            row.SetResearchButtonEvent(researchId => pressed = researchId);
+            row.Set(0, new List<ResearchData> { ResearchManager.instance.GetResearchData(401) });
+
+            row.OnButton_btn_research(null);
+
+            Assert.Equal(401, pressed);
+        }
+    }
+
+    [Fact]
     public void AResearchStillRunningIsNotAppliedAndOnceCancelledIsNoLongerRunning()
     {
         ServerCatalog catalog = new ServerCatalog();

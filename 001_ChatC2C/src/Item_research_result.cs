@@ -37,6 +37,7 @@ public class Item_research_result : UIRootEx
     public void Set(int index, List<ResearchData> data)
     {
         this.index = index;
+        researchId = data[index].ResearchId;
 
         SetText(string.Format("{0}/txt_name", defaultPath), string.Format(LocaleDataManager.instance.GetResearchTitleLocale(data[index].ResearchTitleId), data[index].Grade.ToString()));
         SetText(string.Format("{0}/grp_reseatchicon/grp_grade/txt_grade", defaultPath), data[index].Grade.ToString());
@@ -47,7 +48,6 @@ public class Item_research_result : UIRootEx
 
     public void OnButton_btn_research(GameObject obj)
     {
-        // Passes researchId, which Set never assigns, so it stays -1 unless a subclass sets it.
         if (_researchButtonEvent != null)
             _researchButtonEvent(researchId);
     }
