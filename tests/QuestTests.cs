@@ -60,6 +60,26 @@ public class QuestTests
         }
     }
 
+    // A reserve quest is listed on the daily tab (QuestListData's default), and its reward popup
+    // shows the daily group.
+    [Fact]
+    public void TheRewardPopupOfAReserveQuestShowsTheDailyGroup()
+    {
+        using (ClientHarness client = new ClientHarness())
+        {
+            GameObject root = new GameObject("POPUP_questreward");
+            GameObject daily = Ranks.Child(root, "grp_dailyquestreward");
+            daily.SetActive(false);
+            PopupInfo info = new PopupInfo();
+            info.questData = new PopupInfo.PopupQuestRewardData(new QuestData(900, QuestType.reserve, QuestName.RecaptureClear, 0, null, 0, ClientQuestStatus.Complete));
+            root.AddComponent<POPUP_questreward>().Initialize(info);
+
+            client.Run(() => false, 2);
+
+            Assert.True(daily.activeSelf);
+        }
+    }
+
     [Fact]
     public void AQuestStillInProgressGivesNoReward()
     {

@@ -46,10 +46,8 @@ public class POPUP_questreward : UIRootEx {
 		case QuestType.DailyQuest :
 		case QuestType.always :
 		case QuestType.inviteFriend :
-			defaultPath = string.Format("POPUP_questreward/grp_{0}questreward/{1}", daily, "{0}");
-			break;
-		// Reserve quests leave defaultPath null, and ShowView then fails on it.
 		case QuestType.reserve :
+			defaultPath = string.Format("POPUP_questreward/grp_{0}questreward/{1}", daily, "{0}");
 			break;
 		}
 	}
