@@ -54,6 +54,37 @@ public class StageTests
     }
 
     [Fact]
+    public void TheResultPageShowsTwoDropsOfOneSynapseAsOneEntryOfTheirSum()
+    {
+        ServerCatalog catalog = new ServerCatalog();
+        catalog.Stages["1-1-1"] = new StageTable { DropRewards = { Fight.SynapseDrop(0, 501, 1), Fight.SynapseDrop(1, 501, 2) } };
+        using (ClientHarness client = new ClientHarness(catalog))
+        {
+            client.LogInWithNewCharacter();
+            // The synapse is held already (UserWallet.GetReward counts a drop on a held one).
+            lock (client.Server.State.Gate)
+                HeldByServer.Current(client).Synapses.synapses.Add(new dystopia.protocol.synapse.Synapse { synapse_id = 501, synapse_count = 1, slot = dystopia.protocol.constant.SynapseSlot.DisableSynapse });
+            HeldByServer.LoadMyInfo(client);
+            Assert.True(client.Request((ok, fail) => NetworkManager.instance.RequestStageList(ok, fail)));
+            Fight.Select111();
+            Assert.True(client.Request((ok, fail) => NetworkManager.instance.RequestEnterStage(null, ok, fail)));
+            // Both drops are picked up in the fight (ItemManager.GetItem).
+            GameGlobal.instance.resultStageItems.AddRange(GameGlobal.instance.currentRewardItems);
+            Fight.Won(0, 0);
+            Assert.True(Fight.EndStage(client, true));
+            Assert.Equal(2, InventoryManager.instance.dropItemReward.Count);
+
+            // The stage clear panel's btn_ok shows the result page.
+            UI_ingame screen = Modes.InGame(client);
+            GameObject ok = Ranks.Child(screen.gameObject, "Camera/anchor_Center/grp_ingamepopup/pnl_stageclear/btn_ok");
+            ok.AddComponent<UIButton>();
+            screen.SetUIObject(screen.gameObject);
+            UICamera.Notify(ok, "OnClick", null);
+            Assert.Equal(3, Assert.Single(InventoryManager.instance.dropItemReward).synapse.synapse_count);
+        }
+    }
+
+    [Fact]
     public void AClearedStageIsReplayedForItsReplayCostAndItsClearRewardIsDrawnAgainForCash()
     {
         ServerCatalog catalog = new ServerCatalog();
@@ -201,6 +232,12 @@ internal static class Fight
         Assert.True(client.Request((ok, fail) => NetworkManager.instance.RequestEnterStage(null, ok, fail)));
         Won(GameGlobal.instance.CheckTotalGold, 0);
         Assert.True(EndStage(client, true));
+    }
+
+    /// <summary>A synapse an enemy drops (idx: the drop's number).</summary>
+    public static EnemyDropReward SynapseDrop(int idx, int synapseId, int amount)
+    {
+        return new EnemyDropReward { idx = idx, reward_type = RewardType.RewardSynapse, synapse_id = synapseId, amount = amount };
     }
 
     public static Reward Wallet(WalletType type, int amount)

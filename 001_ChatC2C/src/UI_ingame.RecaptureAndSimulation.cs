@@ -517,9 +517,9 @@ public partial class UI_ingame : UIRootEx
 		ResultPageScoreClearExp( path,clearExp);
 		
 		// Merges duplicate drops in place: two ITEM rewards of cash-item type with the same
-		// item_id are folded into the first. After RemoveAt, j is decremented so the element that
-		// shifted into slot j is still checked. Example: three entries of the same id with counts
-		// 2, 3, 1 become one entry with 6.
+		// item_id, or two SYNAPSE rewards with the same synapse_id, are folded into the first.
+		// After RemoveAt, j is decremented so the element that shifted into slot j is still
+		// checked. Example: three entries of the same id with counts 2, 3, 1 become one entry with 6.
 		for (int i = 0; i < InventoryManager.instance.dropItemReward.Count - 1; ++i)
 		{
 			for (int j = i + 1; j < InventoryManager.instance.dropItemReward.Count; ++j)
@@ -535,17 +535,15 @@ public partial class UI_ingame : UIRootEx
 							--j;
 						}
 					}
-					else
+				}
+				else
+				{
+					if (InventoryManager.instance.dropItemReward[i].rewardType == RewardType.RewardSynapse && InventoryManager.instance.dropItemReward[j].rewardType == RewardType.RewardSynapse 
+                        && InventoryManager.instance.dropItemReward[i].synapse.synapse_id == InventoryManager.instance.dropItemReward[j].synapse.synapse_id)
 					{
-						// This branch runs only when both entries are ITEM, so its SYNAPSE test is
-						// always false and no synapse entries are merged here.
-						if (InventoryManager.instance.dropItemReward[i].rewardType == RewardType.RewardSynapse && InventoryManager.instance.dropItemReward[j].rewardType == RewardType.RewardSynapse 
-                            && InventoryManager.instance.dropItemReward[i].synapse.synapse_id == InventoryManager.instance.dropItemReward[j].synapse.synapse_id)
-						{
-							InventoryManager.instance.dropItemReward[i].synapse.synapse_count += InventoryManager.instance.dropItemReward[j].synapse.synapse_count;
-							InventoryManager.instance.dropItemReward.RemoveAt(j);
-							--j;
-						}
+						InventoryManager.instance.dropItemReward[i].synapse.synapse_count += InventoryManager.instance.dropItemReward[j].synapse.synapse_count;
+						InventoryManager.instance.dropItemReward.RemoveAt(j);
+						--j;
 					}
 				}
 			}
