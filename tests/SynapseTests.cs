@@ -1,3 +1,4 @@
+using System;
 using GameServerStandIn;
 using UnityEngine;
 using Xunit;
@@ -133,6 +134,36 @@ public class SynapseTests
             Assert.True(client.Request((ok, fail) => NetworkManager.instance.RequestSynapseEquip(Held(Element), Held(Element).ActiveSlotPosition, dystopia.protocol.synapseinventory.QEquipSynapse.SynapseEquipType.SynapseClear, ok, fail)));
             Assert.Equal(SlotId.DisableSynapse, Held(Element).ActiveSlotPosition);
             Assert.Null(SynapseManager.instance.Slot[2].equipSynapse);
+        }
+    }
+
+    [Fact]
+    public void ATimedSlotsCountdownClosesTheSlotWhenItsTimeIsUpAndThenStops()
+    {
+        DateTimeOffset now = DateTimeOffset.UtcNow;
+        ServerCatalog catalog = new ServerCatalog();
+        catalog.SynapseSlots[1] = new SynapseSlotTable { Slot = SlotId.SynapseSlot_4, Seconds = 86400 };
+        using (ClientHarness client = new ClientHarness(catalog, () => now))
+        {
+            client.LogInWithNewCharacter(CharacterId.Rogue);
+            BuySlot(client, "1day");
+            SynapseSlot slot = SynapseManager.instance.Slot[3];
+            Assert.True(client.Run(() => slot.isOpen));
+            // UI_synapse's slots (its prefab is art): the timed slot shows its countdown.
+            GameObject root = new GameObject("UI_synapse");
+            Ranks.Child(root, "Camera/anchor_left/grp_synapseinfo/grp_slot/btn_bonus3/grp_dday/txt_dday");
+            UI_synapse screen = root.AddComponent<UI_synapse>();
+            screen.SetUIObject(root);
+            screen.SetSlot();
+            Assert.True(screen.IsCoroutineEx("SlotLeftTimeWriter"));
+
+            // A day on; the client reads the server's time when it logs in.
+            now = now.AddDays(1);
+            Assert.True(client.Request((ok, fail) => NetworkManager.instance.RequestLogin(dystopia.protocol.login.RegistType.IMEI, null, null, ok, fail)));
+            Assert.True(client.Run(() => !slot.isOpen));
+            // Two more seconds of the countdown (ten frames a second).
+            client.Run(() => false, 20);
+            Assert.False(screen.IsCoroutineEx("SlotLeftTimeWriter"));
         }
     }
 

@@ -307,7 +307,7 @@ public class UI_synapse : UIRootEx
             if (slot.GetLeftTime() <= 0)
             {
                 slot.CloseSlot();
-                yield return "break";
+                yield break;
             }
         }
 
