@@ -85,6 +85,23 @@ public class StageTests
     }
 
     [Fact]
+    public void AStageClearWithASynapseDropIsAnsweredForACharacterThatHoldsNoSynapse()
+    {
+        ServerCatalog catalog = new ServerCatalog();
+        catalog.Stages["1-1-1"] = new StageTable { DropRewards = { Fight.SynapseDrop(0, 501, 1) } };
+        using (ClientHarness client = new ClientHarness(catalog))
+        {
+            client.LogInWithNewCharacter();
+            Assert.True(client.Request((ok, fail) => NetworkManager.instance.RequestStageList(ok, fail)));
+            Fight.Select111();
+            Assert.True(client.Request((ok, fail) => NetworkManager.instance.RequestEnterStage(null, ok, fail)));
+            GameGlobal.instance.resultStageItems.AddRange(GameGlobal.instance.currentRewardItems);
+            Fight.Won(0, 0);
+            Assert.True(Fight.EndStage(client, true));
+        }
+    }
+
+    [Fact]
     public void AClearedStageIsReplayedForItsReplayCostAndItsClearRewardIsDrawnAgainForCash()
     {
         ServerCatalog catalog = new ServerCatalog();

@@ -569,7 +569,7 @@ public class UserWallet
 			tempSynapse = new Synapse(reward.synapse);
 			// The count is added only to synapses already in the inventory. If the id is not held,
 			// the reward is not added.
-			for(int i = 0; i < SynapseManager.instance.SynapseInventory.Count; ++i)
+			for(int i = 0; SynapseManager.instance.SynapseInventory != null && i < SynapseManager.instance.SynapseInventory.Count; ++i)
 			{
 				if(SynapseManager.instance.SynapseInventory [i].id == tempSynapse.id)
 				{
