@@ -113,7 +113,7 @@ public class PvpTests
     }
 
     [Fact]
-    public void AProjectileHittingTheOtherPlayerInABlockTakesTheBlockOffTheDuelDamage()
+    public void AProjectileOrMeleeHitOnTheOtherPlayerInABlockTakesTheBlockOffTheDuelDamage()
     {
         using (ClientHarness client = new ClientHarness())
         {
@@ -134,6 +134,12 @@ public class PvpTests
             projectile.Reset_MultiDamagePrams();
             typeof(SimpleProjectile).GetMethod("GetDamage", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(projectile, new object[] { attacker, rival, null, 100f, null, false, false });
             MulitiUserDamageParamater hit = (MulitiUserDamageParamater)typeof(SimpleProjectile).GetField("tempMultiDamagePram", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(projectile);
+            Assert.Equal(60, hit.damage);
+
+            // A melee skill's hit is recorded the same way.
+            RunDamage melee = new RunDamage();
+            typeof(RunDamage).GetMethod("GetDamage", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(melee, new object[] { attacker, rival, null, 100f, null, false, false });
+            hit = (MulitiUserDamageParamater)typeof(RunDamage).GetField("tempMultiDamagePram", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(melee);
             Assert.Equal(60, hit.damage);
         }
     }

@@ -384,7 +384,7 @@ public class RunDamage : RunSkillAction
                         tempMultiDamagePram = new MulitiUserDamageParamater();
 
                         bool defence = victim.Get_DamageIsInvincibleDefence();
-                        bool variable = victim.Get_DamageIsInvincibleDefence();
+                        bool variable = victim.Get_DamageIsDefence();
 
                         // The damage is computed here and truncated to int before it is sent, so a
                         // computed 152.9 goes out as 152.
