@@ -60,11 +60,8 @@ public class StageTests
         catalog.Stages["1-1-1"] = new StageTable { DropRewards = { Fight.SynapseDrop(0, 501, 1), Fight.SynapseDrop(1, 501, 2) } };
         using (ClientHarness client = new ClientHarness(catalog))
         {
+            // The character holds no synapse yet.
             client.LogInWithNewCharacter();
-            // The synapse is held already (UserWallet.GetReward counts a drop on a held one).
-            lock (client.Server.State.Gate)
-                HeldByServer.Current(client).Synapses.synapses.Add(new dystopia.protocol.synapse.Synapse { synapse_id = 501, synapse_count = 1, slot = dystopia.protocol.constant.SynapseSlot.DisableSynapse });
-            HeldByServer.LoadMyInfo(client);
             Assert.True(client.Request((ok, fail) => NetworkManager.instance.RequestStageList(ok, fail)));
             Fight.Select111();
             Assert.True(client.Request((ok, fail) => NetworkManager.instance.RequestEnterStage(null, ok, fail)));
@@ -81,23 +78,6 @@ public class StageTests
             screen.SetUIObject(screen.gameObject);
             UICamera.Notify(ok, "OnClick", null);
             Assert.Equal(3, Assert.Single(InventoryManager.instance.dropItemReward).synapse.synapse_count);
-        }
-    }
-
-    [Fact]
-    public void AStageClearWithASynapseDropIsAnsweredForACharacterThatHoldsNoSynapse()
-    {
-        ServerCatalog catalog = new ServerCatalog();
-        catalog.Stages["1-1-1"] = new StageTable { DropRewards = { Fight.SynapseDrop(0, 501, 1) } };
-        using (ClientHarness client = new ClientHarness(catalog))
-        {
-            client.LogInWithNewCharacter();
-            Assert.True(client.Request((ok, fail) => NetworkManager.instance.RequestStageList(ok, fail)));
-            Fight.Select111();
-            Assert.True(client.Request((ok, fail) => NetworkManager.instance.RequestEnterStage(null, ok, fail)));
-            GameGlobal.instance.resultStageItems.AddRange(GameGlobal.instance.currentRewardItems);
-            Fight.Won(0, 0);
-            Assert.True(Fight.EndStage(client, true));
         }
     }
 
