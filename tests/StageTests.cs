@@ -162,6 +162,31 @@ public class StageTests
             Assert.Equal(PACKETRESULT.COST_NOT_ENOUGH, GameGlobal.instance.instantCompleteStage.result);
         }
     }
+
+    [Fact]
+    public void AStageTableReleasedAfterUseIsReadAgainOnItsNextUse()
+    {
+        // The shipped data, as the client's data folder holds it.
+        using (new ClientHarness())
+        {
+            JSonDataManager data = JSonDataManager.instance;
+            Assert.NotNull(data.GetStageData("111"));
+            data.ReleaseStageData();
+            Assert.Equal("111_first", data.GetStageData("111").firstRewardId);
+
+            Assert.NotNull(data.GetStageRewardData("111_first"));
+            data.ReleaseStageRewardData();
+            Assert.Equal("111_first", data.GetStageRewardData("111_first").rewardId);
+
+            Assert.NotNull(data.GetAreaData("11"));
+            data.ReleaseAreaData();
+            Assert.Equal("WorldMap_W1A1", data.GetAreaData("11").worldMapPrefabName);
+
+            Assert.NotNull(data.GetInfiltrateStageData("111"));
+            data.ReleaseInfiltrateStageData();
+            Assert.Equal("Stage_W1A1", data.GetInfiltrateStageData("111").mapPrefabName);
+        }
+    }
 }
 
 /// <summary>

@@ -239,18 +239,17 @@ public class JSonDataManager
             /*************************************************
 			 *	Stage
 			 *************************************************/
+            // Stage, StageReward, Area and InfiltrateStage are not added to keys: their Release
+            // methods drop the converted data, and the next Get converts the table again.
             case "Stage":
                 LoadStageData((object[][])dicJson[key]);
-                keys.Add(key);
                 break;
 
             case "StageReward":
                 LoadStageRewardData((object[][])dicJson[key]);
-                keys.Add(key);
                 break;
             case "Area":
                 LoadAreaData((object[][])dicJson[key]);
-                keys.Add(key);
                 break;
 
             case "Buff":
@@ -399,7 +398,6 @@ public class JSonDataManager
 
             case "InfiltrateStage":
                 LoadInfiltrateStageData((object[][])dicJson[key]);
-                keys.Add(key);
                 break;
             case "DuelStage":
                 // These reward table names must match the bundle exactly as written, including
