@@ -76,6 +76,17 @@ public class ShopTests
         }
     }
 
+    [Fact]
+    public void EachShopRowsItemNameLocaleIdIsFoundByItsShopId()
+    {
+        // The shipped shop table, as the client's data folder holds it.
+        using (new ClientHarness())
+        {
+            foreach (ShopData shop in JSonDataManager.instance.GetShopDataDics().Values)
+                Assert.Equal(shop.shop_item_name, JSonDataManager.instance.GetShopItemNameDataLocaleID(shop.shop_id));
+        }
+    }
+
     /// <summary>
     /// Starts the store as UI_login does. The store controller is static and outlives the harness's
     /// IAPContoller, so one a former test started (whose listener is gone) is let go first.

@@ -1069,9 +1069,15 @@ public class JSonDataManager
         else
             m_ShopData.Clear();
 
+        if (m_ShopItemNameLocaleIDData == null)
+            m_ShopItemNameLocaleIDData = new Dictionary<int, int>();
+        else
+            m_ShopItemNameLocaleIDData.Clear();
+
         for (int i = 0; i < shopDatas.Length; i++)
         {
             m_ShopData.Add((int)shopDatas[i][0], new ShopData(shopDatas[i]));
+            m_ShopItemNameLocaleIDData.Add((int)shopDatas[i][0], m_ShopData[(int)shopDatas[i][0]].shop_item_name);
         }
     }
 
