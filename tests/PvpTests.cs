@@ -113,6 +113,17 @@ public class PvpTests
     }
 
     [Fact]
+    public void EachDuelStageGetsItsOwnRewardFromTheDuelRewardTable()
+    {
+        // The shipped duel tables: stage 1 rewards 100 gold, stage 2 200 gold.
+        using (new ClientHarness())
+        {
+            List<DuelStageData> stages = JSonDataManager.instance.GetDuelStageData();
+            Assert.Equal(new[] { 100, 200 }, stages.Select(stage => stage.reward.GetValueOrDefault(WalletType.Gold)));
+        }
+    }
+
+    [Fact]
     public void AProjectileOrMeleeHitOnTheOtherPlayerInABlockTakesTheBlockOffTheDuelDamage()
     {
         using (ClientHarness client = new ClientHarness())

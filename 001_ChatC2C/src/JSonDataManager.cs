@@ -1670,9 +1670,8 @@ public class JSonDataManager
         for (int i = 0; i < duelStageObjs.Length; i++)
         {
             Dictionary<string, object> reawrdData = new Dictionary<string, object>();
-            // The scan stops at the first reward row whose id differs from the stage id, so only a
-            // leading run of DuelReward rows can match. The last match wins, and no match leaves
-            // an empty dictionary.
+            // Every DuelReward row is scanned for the stage id. The last match wins, and no match
+            // leaves an empty dictionary.
             foreach (var reward in duelRewards)
             {
                 id = (int)reward[0];
@@ -1681,7 +1680,7 @@ public class JSonDataManager
                     reawrdData = (Dictionary<string, object>)reward[1];
                 }
                 else
-                    break;
+                    continue;
             }
 
             m_DuelStageData.Add(new DuelStageData(duelStageObjs[i], reawrdData, basisModelList, RankModelList));
