@@ -48,6 +48,36 @@ public class NoticeTests
         }
     }
 
+    // The common UI's notice button opens a POPUP_notice for each notice, stacked, each blurring
+    // the screen behind. The art gives that screen its camera and each popup its root panel: here
+    // they are put on the blank placeholders the common UI and the popups load from.
+    [Fact]
+    public void ClearingAllStackedNoticePopupsTakesTheBlurOffTheScreenBehind()
+    {
+        int now = (int)DateTimeOffset.UtcNow.ToUnixTimeSeconds();
+        ServerCatalog catalog = new ServerCatalog();
+        catalog.Notices.Add(MakeNotice(1, now - 3600, now + 3600, "Maintenance tonight"));
+        catalog.Notices.Add(MakeNotice(2, now - 3600, now + 3600, "A new event"));
+        using (ClientHarness client = new ClientHarness(catalog))
+        {
+            client.LogInWithNewCharacter();
+            new GameObject("Camera").AddComponent<Camera>().transform.SetParent(((GameObject)Resources.Load("UI_common")).transform);
+            ((GameObject)Resources.Load("GUI/Patch/popup/POPUP_notice")).AddComponent<UIPanel>();
+            UIManager.instance.Load_CommonUI(true, UIManager.instance.SetDefault_UICommon);
+            Assert.True(client.Run(() => UIManager.instance.GetCommon_UI() != null));
+            Assert.True(client.Request((ok, fail) => NetworkManager.instance.RequestNotice(ok, fail)));
+            UIRootEx screen = UIManager.instance.GetCommon_UI();
+
+            screen.GetComponent<UI_common>().OnButton_btn_notice(null);
+            Assert.Equal(2, PopupManager.instance.popupList.Count);
+            Assert.True(screen.IsBlured());
+
+            PopupManager.instance.PopupClearAll();
+            Assert.Empty(PopupManager.instance.popupList);
+            Assert.False(screen.IsBlured());
+        }
+    }
+
     private static Notice MakeNotice(int uid, int start, int end, string content)
     {
         Notice notice = new Notice();

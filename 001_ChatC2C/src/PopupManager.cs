@@ -566,12 +566,12 @@ public class PopupManager : MonoBehaviour
         for (int i = 0; i < popupList.Count; i++)
         {
             popupList[i].gameObject.SetActive(false);
-            // Popups are destroyed immediately without a tween. The blur count is then taken down
-            // by only one.
+            // Popups are destroyed immediately without a tween, each taking the blur count down
+            // by one as its ShowPopup put it up.
             GameObject.DestroyImmediate(popupList[i].gameObject);
+            SetUICameraBlur(false);
         }
         popupList.Clear();
-        SetUICameraBlur(false);
         m_Cam.SetActive(false);
     }
 }
