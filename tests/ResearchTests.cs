@@ -6,8 +6,9 @@ using dystopia.protocol.constant;
 using dystopia.protocol.login;
 
 // Research: start, cancel, apply. The shipped research table holds the first grade of each
-// group (101 attack +10, 201 defence, 301 shield, 401 guard), each for 1000 gold. A research's data
-// rows are shared for the whole run, so each test starts a research of its own.
+// group (101 attack +10, 201 defence, 301 shield, 401 guard) and the guard's second (402, EP
+// regen +10), each for 1000 gold. A research's data rows are shared for the whole run, so each
+// test starts a research of its own.
 public class ResearchTests
 {
     /// <summary>POPUP_research.ResearchItemButtonEvent: the row's research at the row's cost.</summary>
@@ -55,6 +56,24 @@ public class ResearchTests
 
             Assert.Equal(new List<int> { 101 }, GameGlobal.instance.userCharacter.applyResearch);
             Assert.Equal(attack + 10, GameGlobal.instance.userCharacter.GS_Attack);
+        }
+    }
+
+    [Fact]
+    public void AnAppliedEpRegenResearchRaisesEpRegenAndNotTheAttackRegen()
+    {
+        // This server's research takes no time.
+        using (ClientHarness client = new ClientHarness(new ServerCatalog()))
+        {
+            client.LogInWithNewCharacter();
+            Start(client, 402);
+            Character_Status_Type_Basic.PlayerStatus before = GameGlobal.instance.userCharacter.GetStatInfo();
+
+            Assert.True(client.Request((ok, fail) => NetworkManager.instance.RequestApplyResearch(new List<int> { 402 }, ok, fail)));
+
+            Character_Status_Type_Basic.PlayerStatus after = GameGlobal.instance.userCharacter.GetStatInfo();
+            Assert.Equal(before.Basic.EPRegen + 10, after.Basic.EPRegen);
+            Assert.Equal(before.Basic.EPAtkRegen, after.Basic.EPAtkRegen);
         }
     }
 

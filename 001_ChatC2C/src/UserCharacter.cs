@@ -302,7 +302,7 @@ public class UserCharacter
                 this.stat_Info.Basic.EPAtkRegen += (int)statValue;
                 break;
             case dystopia.protocol.constant.StatName.EPRegen:
-                this.stat_Info.Basic.EPAtkRegen += (int)statValue;
+                this.stat_Info.Basic.EPRegen += (int)statValue;
                 break;
 
             // Attack
