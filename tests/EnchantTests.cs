@@ -14,6 +14,8 @@ public class EnchantTests
     const int Evolved = 111;
     const int Etched = 112;
     const int Stone = 9001;
+    // A weapon whose own reinforce exp counts twice as material (its factor is 2).
+    const int Doubling = 130;
 
     static ulong GiveEtched(ClientHarness client)
     {
@@ -87,6 +89,59 @@ public class EnchantTests
             Assert.Equal(3 - 1 - data.evolutionMaterialCount, Own(stones).count);
             Assert.Null(Own(etched));
             Assert.Equal(Evolved, Own(target).item_id);
+        }
+    }
+
+    /// <summary>
+    /// POPUP_enchant's reinforce tab for an item, as PopupManager opens it: the objects its
+    /// Initialize finds, the material list a grid of one column, and a row's art its rarity sprite.
+    /// </summary>
+    static POPUP_enchant OpenEnchant(ClientHarness client, Item item)
+    {
+        new GameObject("spr_class").AddComponent<UISprite>().transform.SetParent(((GameObject)Resources.Load("GUI/Patch/Item_evolutionmaterial")).transform);
+        GameObject popup = new GameObject("POPUP_enchant");
+        Ranks.Child(popup, "grp_base");
+        GameObject list = Ranks.Child(popup, "grp_enchant/grp_itemlist/pnl_itemlist");
+        list.AddComponent<UIPanel>().baseClipRegion = new Vector4(0, 0, 100, 300);
+        UIScrollViewEx view = list.AddComponent<UIScrollViewEx>();
+        view.movement = UIScrollView.Movement.Vertical;
+        view.cellWidth = view.cellHeight = 100;
+        view.maxCol = 1;
+        POPUP_enchant enchant = popup.AddComponent<POPUP_enchant>();
+        enchant.Initialize(new PopupInfo { popupType = PopupTypes.Custom, popupName = "enchant", enchantData = new PopupInfo.PopupItemData(item, JSonDataManager.instance.GetItemData(item.item_id), EnchantType.Enchant) });
+        client.Run(() => false, 2);
+        return enchant;
+    }
+
+    /// <summary>A press on the material list's row of this item.</summary>
+    static void PressMaterial(POPUP_enchant enchant, ulong uid)
+    {
+        int index = enchant.m_MaterialList.FindIndex(material => material.ItemInfo.uid == uid);
+        Item_EnchantItem row = System.Array.Find(enchant.GetComponentsInChildren<Item_EnchantItem>(), r => r.ListIndx == index);
+        UICamera.Notify(row.gameObject, "OnClick", null);
+    }
+
+    [Fact]
+    public void AReinforcedMaterialCountsItsExpTimesItsFactorSoNoMaterialIsAddedPastTheMaxLevel()
+    {
+        using (ClientHarness client = new ClientHarness())
+        {
+            client.LogInWithNewCharacter(CharacterId.Rogue);
+            ulong target = HeldByServer.GiveItem(client, Weapon, ItemType.Weapon);
+            ulong first = HeldByServer.GiveItem(client, Doubling, ItemType.Weapon);
+            ulong second = HeldByServer.GiveItem(client, Doubling, ItemType.Weapon);
+            lock (client.Server.State.Gate)
+            {
+                HeldByServer.Current(client).FindItem(first).reinforce_exp = 150;
+                HeldByServer.Current(client).FindItem(second).reinforce_exp = 150;
+            }
+            HeldByServer.LoadMyInfo(client);
+            POPUP_enchant enchant = OpenEnchant(client, Own(target));
+
+            // 10 + 150 x 2 = 310 exp reaches the weapon's last level (300): a second is not taken.
+            PressMaterial(enchant, first);
+            PressMaterial(enchant, second);
+            Assert.Equal(new List<ulong> { first }, enchant.m_SelectMaterial.ConvertAll(material => material.uid));
         }
     }
 

@@ -946,7 +946,7 @@ public class POPUP_enchant : UIRootEx
 		int reinforceIdx = 0;
 		for(int i = 0; i < m_SelectMaterial.Count; i++)
 		{
-			totalExp += m_SelectMaterial[i].reinforce_exp;
+			totalExp += m_SelectMaterial[i].reinforce_exp * JSonDataManager.instance.GetItemData(m_SelectMaterial[i].item_id).factor;
 			totalExp += JSonDataManager.instance.GetItemData(m_SelectMaterial[i].item_id).materialExp;
 		}
 		
