@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Reflection;
 using UnityEngine;
 using Xunit;
 using dystopia.protocol.constant;
@@ -136,5 +137,72 @@ public class SkillTests
 
         Assert.False(ghost.activeSelf);
         Engine.Reset();
+    }
+
+    /// <summary>
+    /// A skill's projectile as Character_Skill.SetOwner makes it: the master, with one pooled copy,
+    /// a trail effect from the start of the flight and a hit effect. Returns the copy the master
+    /// hands each shot to.
+    /// </summary>
+    static SimpleProjectile Projectile(ProjectileType type, CharacterObject owner, out SimpleProjectile master)
+    {
+        Character_Skill skill = new GameObject("Skill").AddComponent<Character_Skill>();
+        master = new GameObject("Arrow").AddComponent<SimpleProjectile>();
+        master.gameObject.AddComponent<SphereCollider>();
+        master.Type = type;
+        master.MaxCount = 1;
+        master.SpeedForDirect = 5f;
+        master.DistanceForDirect = 10f;
+        master.SpeedForChase = 5f;
+        master.RotateSpeedForChase = 10f;
+        master.LiveTime = 5f;
+        EffectReset trail = new GameObject("Trail").AddComponent<EffectReset>();
+        trail.ShowMaxNum = 1;
+        master.ProjectileEffects = new[] { new SimpleProjectile.ProjectileEffectStruct { ProjectileEffect = trail } };
+        master.HitEffect = new GameObject("Spark").AddComponent<EffectReset>();
+        master.HitEffect.ShowMaxNum = 1;
+        skill.Projectiles = new[] { new Character_Skill.ProjectileStruct { simpleProjectile = master } };
+        master.Set_Master();
+        master.Init_SimpleProjectile(owner, skill);
+        return ((SimpleProjectile[])typeof(SimpleProjectile).GetField("m_ProjectileList", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(master))[0];
+    }
+
+    /// <summary>Whether the projectile's trail is showing (its one copy is out).</summary>
+    static bool TrailShows(SimpleProjectile projectile)
+    {
+        EffectReset[] copies = (EffectReset[])typeof(EffectReset).GetField("EffectCopyList", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(projectile.ProjectileEffects[0].ProjectileEffect);
+        return copies[0].gameObject.activeSelf;
+    }
+
+    [Fact]
+    public void AShotThatHitsTheOtherPlayerStopsThereWithItsTrailEnded()
+    {
+        using (ClientHarness client = new ClientHarness())
+        {
+            GameGlobal.instance.curSelectPlayMode = GamePlayMode.PvP_Duel;
+            CharacterObject player = new GameObject("Player").AddComponent<CharacterObject>();
+            player.IsPlayer = true;
+            CharacterObject rival = new GameObject("Rival").AddComponent<CharacterObject>();
+            rival.IsPlayer = true;
+            // It stands still: its own updates need the fight's scene.
+            rival.enabled = false;
+            ActionController actions = rival.gameObject.AddComponent<ActionController>();
+            typeof(CharacterObject).GetField("CurrentActionController", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(rival, actions);
+            Collider body = rival.gameObject.AddComponent<CapsuleCollider>();
+            Transform hand = new GameObject("Hand").transform;
+            SimpleProjectile master;
+            SimpleProjectile shot = Projectile(ProjectileType.Non_Target_Direct, player, out master);
+
+            master.Fire(hand);
+            Engine.Frame();
+            shot.SendMessage("OnTriggerEnter", body);
+            Vector3 hit = shot.transform.position;
+            // The hit effect lasts a second.
+            for (int i = 0; i < 3; i++)
+                Engine.Frame();
+
+            Assert.Equal(hit, shot.transform.position);
+            Assert.False(TrailShows(shot));
+        }
     }
 }

@@ -131,11 +131,11 @@ public class SimpleProjectile : MonoBehaviour {
     {
         {
 
-            if (m_IsMaster == false && m_IsActive == true)
+            if (m_IsMaster == false && m_IsActive == true && m_HitBox.enabled == true)
             {
       
-                // LiveTime caps the flight. Effects whose EnableTime has passed are started on
-                // every active frame.
+                // LiveTime caps the flight, and a hit (which closes the box) ends it. Effects whose
+                // EnableTime has passed are started on every frame of the flight.
                 m_CurrentLiveTime += Time.deltaTime;
 
                 if (m_CurrentLiveTime >= LiveTime)
