@@ -175,6 +175,27 @@ public class SkillTests
     }
 
     [Fact]
+    public void AShotWhoseTimeRunsOutShowsNoTrail()
+    {
+        using (ClientHarness client = new ClientHarness())
+        {
+            CharacterObject player = new GameObject("Player").AddComponent<CharacterObject>();
+            player.IsPlayer = true;
+            Transform hand = new GameObject("Hand").transform;
+            SimpleProjectile master;
+            SimpleProjectile shot = Projectile(ProjectileType.Non_Target_Direct, player, out master);
+            shot.LiveTime = 0.25f;
+
+            master.Fire(hand);
+            Engine.Frame();
+            Assert.True(TrailShows(shot));
+            Assert.True(client.Run(() => shot.GetComponent<Collider>().enabled == false, 10));
+
+            Assert.False(TrailShows(shot));
+        }
+    }
+
+    [Fact]
     public void AShotThatHitsTheOtherPlayerStopsThereWithItsTrailEnded()
     {
         using (ClientHarness client = new ClientHarness())

@@ -141,6 +141,7 @@ public class SimpleProjectile : MonoBehaviour {
                 if (m_CurrentLiveTime >= LiveTime)
                 {
                     Deactivate();
+                    return;
                 }
                 for (int i = 0; i < ProjectileEffects.Length; ++i)
                 {
