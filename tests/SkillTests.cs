@@ -175,6 +175,32 @@ public class SkillTests
     }
 
     [Fact]
+    public void AnEnemysStraightShotAtThePlayerFliesAtItsSpeed()
+    {
+        using (ClientHarness client = new ClientHarness())
+        {
+            // checkSemiTargetingRotation2 is false for anyone but the player, so an enemy's shot
+            // keeps the way its hand points.
+            CharacterObject enemy = new GameObject("Enemy").AddComponent<CharacterObject>();
+            CharacterObject player = new GameObject("Player").AddComponent<CharacterObject>();
+            player.IsPlayer = true;
+            player.transform.position = new Vector3(20f, 0f, 30f);
+            enemy.MainTarget = player;
+            Transform hand = new GameObject("Hand").transform;
+            hand.position = new Vector3(20f, 0f, 0f);
+            SimpleProjectile master;
+            SimpleProjectile shot = Projectile(ProjectileType.Target_Direct, enemy, out master);
+
+            master.Fire(hand);
+            Engine.Frame();
+
+            // 10 to go in 2 s: after the first 0.1 s frame, the rest at 10 / 1.9 a second.
+            Assert.Equal(20f, shot.transform.position.x);
+            Assert.Equal(10f / 1.9f * 0.1f, shot.transform.position.z, 4);
+        }
+    }
+
+    [Fact]
     public void AShotWhoseTimeRunsOutShowsNoTrail()
     {
         using (ClientHarness client = new ClientHarness())

@@ -218,6 +218,10 @@ public class SimpleProjectile : MonoBehaviour {
                             transform.rotation = Quaternion.LookRotation(TargetingDirection);
                             ResultPostion = transform.position + transform.forward * DistanceForDirect;
                         }
+                        else
+                        {
+                            ResultPostion = transform.position + transform.forward * DistanceForDirect;
+                        }
                     }
                     else if (characterObject.MainTarget == null)
                     {
