@@ -175,6 +175,37 @@ public class SkillTests
     }
 
     [Fact]
+    public void AChaseShotFiredWithNoTargetFliesStraightAndNotAtTheLastShotsTarget()
+    {
+        using (ClientHarness client = new ClientHarness())
+        {
+            CharacterObject player = new GameObject("Player").AddComponent<CharacterObject>();
+            player.IsPlayer = true;
+            player.CameraTransform = new GameObject("Main Camera").transform;
+            CharacterObject enemy = new GameObject("Enemy").AddComponent<CharacterObject>();
+            enemy.transform.position = new Vector3(10f, 0f, 0f);
+            Transform hand = new GameObject("Hand").transform;
+            SimpleProjectile master;
+            SimpleProjectile shot = Projectile(ProjectileType.Target_Chase, player, out master);
+            shot.LiveTime = 0.25f;
+
+            // The first shot goes for the enemy, and its flight ends.
+            player.MainTarget = enemy;
+            master.Fire(hand);
+            Assert.True(client.Run(() => shot.GetComponent<Collider>().enabled == false, 10));
+
+            // The enemy is no longer the target: the next shot goes the way the hand points.
+            player.MainTarget = null;
+            master.Fire(hand);
+            for (int i = 0; i < 2; i++)
+                Engine.Frame();
+
+            Assert.Equal(0f, shot.transform.position.x);
+            Assert.True(shot.transform.position.z > 0f);
+        }
+    }
+
+    [Fact]
     public void AnEnemysStraightShotAtThePlayerFliesAtItsSpeed()
     {
         using (ClientHarness client = new ClientHarness())

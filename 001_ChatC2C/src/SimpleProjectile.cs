@@ -236,6 +236,7 @@ public class SimpleProjectile : MonoBehaviour {
 
             case ProjectileType.Target_Chase:
                 {
+                    ChaseTarget = null;
                     if (characterObject.MainTarget != null)
                     {
                         if (characterObject.checkSemiTargetingRotation2(characterObject.MainTarget.transform) == true)
