@@ -389,8 +389,7 @@ public class UserWallet
 	}
 
 	/// <summary>
-	/// Returns null for SAFETY and for non-coupon types, even though SetWallet always creates
-	/// SafetyCoupon.
+	/// Returns null for non-coupon types.
 	/// </summary>
 	public UserCoupon GetCoupon(WalletType wType)
 	{
@@ -424,6 +423,8 @@ public class UserWallet
 			return PvPBuffSPCoupon;
 		case WalletType.PvPBuffAutoCoupon:
 			return PvPBuffAutoCoupon;
+		case WalletType.SafetyCoupon:
+			return SafetyCoupon;
 		}
 
 		return null;
