@@ -82,4 +82,20 @@ public class PostTests
             Assert.NotNull(InventoryManager.instance.GetOwnItemInfoById(row.itemID));
         }
     }
+
+    // The gift reply carries no wallet: what a gift gives is added to what the client holds.
+    [Fact]
+    public void SafetyCouponsTakenFromThePostboxAreCountedAtOnce()
+    {
+        using (ClientHarness client = new ClientHarness())
+        {
+            client.Server.Catalog.StartGifts.Add(new Gift { category = GiftboxCategory.CouponBox, msg = "welcome", gift_info = new GiftInfo { reward_type = RewardType.RewardWallet, wtype = WalletType.SafetyCoupon, count = 2 } });
+            client.LogInWithNewCharacter();
+            Assert.True(client.Request((ok, fail) => NetworkManager.instance.RequestPostList(ok, fail)));
+            PostData gift = PostManager.instance.PostList.Find(post => post.PostInfo.wtype == WalletType.SafetyCoupon);
+
+            Assert.True(client.Request((ok, fail) => NetworkManager.instance.RequestPostGet(new List<ulong> { gift.PostId }, false, ok, fail)));
+            Assert.Equal(2, GameGlobal.instance.userWallet.SafetyCoupon.count);
+        }
+    }
 }

@@ -514,8 +514,8 @@ public class UserWallet
 		case WalletType.StageBuffAutoCoupon:
 			StageBuffAutoCoupon.AddCount(reward.amount);
 			break;
-		// A safety coupon reward is accepted, but the local count does not change.
 		case WalletType.SafetyCoupon:
+			SafetyCoupon.AddCount(reward.amount);
 			break;
 		}
 	}
