@@ -122,6 +122,29 @@ public class SpecialModeTests
             Assert.InRange(GameGlobal.instance.userWallet.GetTicketRemainTime(GamePlayMode.Gold), 1, 600);
         }
     }
+
+    [Fact]
+    public void AnotherAccountLoadedInTheSameRunHasNoneOfTheFirstAccountsBuffCoupons()
+    {
+        using (ClientHarness client = new ClientHarness())
+        {
+            client.Server.Catalog.StartWallet[WalletType.SimulationBuffAPCoupon] = 2;
+            client.LogInWithNewCharacter();
+            Assert.Equal(2, GameGlobal.instance.userWallet.SimulationBuffAPCoupon.count);
+
+            // POPUP_option's game load: the login screen logs in to the account of a Facebook id,
+            // here a new one that holds no coupon.
+            client.Server.Catalog.StartWallet.Remove(WalletType.SimulationBuffAPCoupon);
+            PlayerPrefsManager.instance.SetSocialAccountPlayerPrefs((int)AccountSocialType.Facebook, "fb-other");
+            GameGlobal.instance.RegType = dystopia.protocol.login.RegistType.Facebook;
+            Assert.True(client.Request((ok, fail) => NetworkManager.instance.RequestGenerateAccount(dystopia.protocol.login.RegistType.Facebook, "other", ok, fail)));
+            Assert.True(client.Request((ok, fail) => NetworkManager.instance.RequestLogin(dystopia.protocol.login.RegistType.Facebook, null, null, ok, fail)));
+            Assert.True(client.Request((ok, fail) => NetworkManager.instance.RequestAddNewCharacter(CharacterId.Rogue, 1, ok, fail)));
+            HeldByServer.LoadMyInfo(client);
+            Assert.Equal("other", GameGlobal.instance.userInfo.nickName);
+            Assert.Equal(0, GameGlobal.instance.userWallet.SimulationBuffAPCoupon.count);
+        }
+    }
 }
 
 /// <summary>The special modes as the mode selection popup opens them.</summary>

@@ -106,8 +106,9 @@ public class UserWallet
 		ChallengeTicket = new UserTicket(wallet.ChallengeTicket);
 		duelTicket = new UserTicket(wallet.DuelTicket);
 
-		// A coupon type missing from the list leaves its field as it was; the block below fills
-		// the fields that are still null. If a type appears twice, the last entry wins.
+		// Every coupon is cleared first, so a coupon type missing from the list becomes an empty one
+		// in the block below, as on the first call. If a type appears twice, the last entry wins.
+		SubChangeInitCoupon = SubReinforceInitCoupon = SafetyCoupon = StageBuffAPCoupon = StageBuffDPCoupon = StageBuffSPCoupon = StageBuffAutoCoupon = SimulationBuffAPCoupon = SimulationBuffDPCoupon = SimulationBuffSPCoupon = SimulationBuffAutoCoupon = PvPBuffAPCoupon = PvPBuffDPCoupon = PvPBuffSPCoupon = PvPBuffAutoCoupon = null;
 		for (int i = 0; i < wallet.Coupons.Count; ++i)
 		{
 			// Every coupon type is matched here except SAFETY (305), which is mapped only at the
