@@ -98,4 +98,22 @@ public class PostTests
             Assert.Equal(2, GameGlobal.instance.userWallet.SafetyCoupon.count);
         }
     }
+
+    [Fact]
+    public void ASynapseGiftJoinsTheSynapsesOfACharacterThatHoldsNone()
+    {
+        using (ClientHarness client = new ClientHarness())
+        {
+            client.Server.Catalog.StartGifts.Add(new Gift { category = GiftboxCategory.SynapseBox, msg = "welcome", gift_info = new GiftInfo { reward_type = RewardType.RewardSynapse, synapse_id = 501, count = 2 } });
+            client.LogInWithNewCharacter();
+            Assert.True(client.Request((ok, fail) => NetworkManager.instance.RequestPostList(ok, fail)));
+            PostData gift = PostManager.instance.PostList.Find(post => post.PostInfo.synapse_id == 501);
+
+            Assert.True(client.Request((ok, fail) => NetworkManager.instance.RequestPostGet(new List<ulong> { gift.PostId }, false, ok, fail)));
+            // The element list UI_synapse shows.
+            Synapse held = Assert.Single(SynapseManager.instance.ElementSynapseInventory);
+            Assert.Equal(501, held.id);
+            Assert.Equal(2, held.synapseCount);
+        }
+    }
 }

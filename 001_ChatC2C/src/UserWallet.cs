@@ -569,14 +569,20 @@ public class UserWallet
 		case RewardType.RewardSynapse:
 			Synapse tempSynapse = null;
 			tempSynapse = new Synapse(reward.synapse);
-			// The count is added only to synapses already in the inventory. If the id is not held,
-			// the reward is not added.
+			// The count is added to a synapse already in the inventory. If the id is not held, the
+			// inventory is set again with the reward's synapse added at its end.
 			for(int i = 0; SynapseManager.instance.SynapseInventory != null && i < SynapseManager.instance.SynapseInventory.Count; ++i)
 			{
 				if(SynapseManager.instance.SynapseInventory [i].id == tempSynapse.id)
 				{
 					SynapseManager.instance.SynapseInventory [i].synapseCount += tempSynapse.synapseCount;
 				}
+			}
+			if(SynapseManager.instance.SynapseInventory == null || !SynapseManager.instance.SynapseInventory.Exists(s => s.id == tempSynapse.id))
+			{
+				System.Collections.Generic.List<dystopia.protocol.synapse.Synapse> synapses = (SynapseManager.instance.SynapseInventory ?? new System.Collections.Generic.List<Synapse>()).ConvertAll(s => s.GetProtocolSynapse());
+				synapses.Add(reward.synapse);
+				SynapseManager.instance.SetSynapseInventory(synapses);
 			}
 			break;
 		case RewardType.REWARD_TYPE_REPORT:
