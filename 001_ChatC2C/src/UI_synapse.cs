@@ -1038,9 +1038,9 @@ public class UI_synapse : UIRootEx
 
     void OnButton_btn_plus(GameObject obj)
     {
-        // The slot-plus popup always targets BONUS_2. When it closes, the slots, list and material
-        // count are redrawn.
-        PopupSynapse(SynapsePopupType.SlotPlus, null, PoupSyanspeCancelCallback, dystopia.protocol.constant.SynapseSlot.SynapseSlot_3);
+        // The slot-plus popup targets BONUS_3, the timed slot the plus button is shown on. When it
+        // closes, the slots, list and material count are redrawn.
+        PopupSynapse(SynapsePopupType.SlotPlus, null, PoupSyanspeCancelCallback, dystopia.protocol.constant.SynapseSlot.SynapseSlot_4);
     }
 
     void OnButton_btn_equip(GameObject obj)
