@@ -100,12 +100,16 @@ public class PostTests
     }
 
     [Fact]
-    public void ASynapseGiftJoinsTheSynapsesOfACharacterThatHoldsNone()
+    public void AGiftOfASynapseNotHeldYetJoinsTheSynapses()
     {
         using (ClientHarness client = new ClientHarness())
         {
             client.Server.Catalog.StartGifts.Add(new Gift { category = GiftboxCategory.SynapseBox, msg = "welcome", gift_info = new GiftInfo { reward_type = RewardType.RewardSynapse, synapse_id = 501, count = 2 } });
             client.LogInWithNewCharacter();
+            // The character holds bonus synapse 1, not the element synapse 501.
+            lock (client.Server.State.Gate)
+                HeldByServer.Current(client).Synapses.synapses.Add(new dystopia.protocol.synapse.Synapse { synapse_id = 1, synapse_count = 1, slot = dystopia.protocol.constant.SynapseSlot.DisableSynapse });
+            HeldByServer.LoadMyInfo(client);
             Assert.True(client.Request((ok, fail) => NetworkManager.instance.RequestPostList(ok, fail)));
             PostData gift = PostManager.instance.PostList.Find(post => post.PostInfo.synapse_id == 501);
 
