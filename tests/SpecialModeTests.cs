@@ -117,9 +117,10 @@ public class SpecialModeTests
             Assert.True(client.Request((ok, fail) => NetworkManager.instance.RequestEnterGoldenStage(null, ok, fail)));
             Assert.Equal(4, GameGlobal.instance.userWallet.GT);
 
-            // The spent golden ticket comes back within a tick (600 s); the nonstop ticket is full.
+            // The spent golden ticket comes back within a tick (600 s, and a second more where the
+            // client's clock, set from the server's at login, ticks behind it); the nonstop ticket is full.
             GameGlobal.instance.curSelectPlayMode = GamePlayMode.Nonstop;
-            Assert.InRange(GameGlobal.instance.userWallet.GetTicketRemainTime(GamePlayMode.Gold), 1, 600);
+            Assert.InRange(GameGlobal.instance.userWallet.GetTicketRemainTime(GamePlayMode.Gold), 1, 601);
         }
     }
 
