@@ -315,7 +315,7 @@ namespace GameServerStandIn
 				if (held.synapse_id == synapseId)
 				{
 					held.synapse_count += count;
-					return held;
+					return Given(held, count);
 				}
 			}
 			Synapse synapse = new Synapse();
@@ -323,7 +323,19 @@ namespace GameServerStandIn
 			synapse.synapse_count = count;
 			synapse.slot = SynapseSlot.DisableSynapse;
 			character.Synapses.synapses.Add(synapse);
-			return synapse;
+			return Given(synapse, count);
+		}
+
+		/// <summary>A reward's synapse carries the count given, as the client adds it to what it holds.</summary>
+		static Synapse Given(Synapse held, int count)
+		{
+			Synapse given = new Synapse();
+			given.synapse_id = held.synapse_id;
+			given.reinforce_num = held.reinforce_num;
+			given.evolution_num = held.evolution_num;
+			given.slot = held.slot;
+			given.synapse_count = count;
+			return given;
 		}
 
 		public static Item Copy(Item item)
