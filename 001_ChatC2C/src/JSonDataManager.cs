@@ -1679,8 +1679,6 @@ public class JSonDataManager
                 {
                     reawrdData = (Dictionary<string, object>)reward[1];
                 }
-                else
-                    continue;
             }
 
             m_DuelStageData.Add(new DuelStageData(duelStageObjs[i], reawrdData, basisModelList, RankModelList));
