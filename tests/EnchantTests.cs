@@ -101,12 +101,7 @@ public class EnchantTests
         new GameObject("spr_class").AddComponent<UISprite>().transform.SetParent(((GameObject)Resources.Load("GUI/Patch/Item_evolutionmaterial")).transform);
         GameObject popup = new GameObject("POPUP_enchant");
         Ranks.Child(popup, "grp_base");
-        GameObject list = Ranks.Child(popup, "grp_enchant/grp_itemlist/pnl_itemlist");
-        list.AddComponent<UIPanel>().baseClipRegion = new Vector4(0, 0, 100, 300);
-        UIScrollViewEx view = list.AddComponent<UIScrollViewEx>();
-        view.movement = UIScrollView.Movement.Vertical;
-        view.cellWidth = view.cellHeight = 100;
-        view.maxCol = 1;
+        Ranks.List(popup, "grp_enchant/grp_itemlist/pnl_itemlist");
         POPUP_enchant enchant = popup.AddComponent<POPUP_enchant>();
         enchant.Initialize(new PopupInfo { popupType = PopupTypes.Custom, popupName = "enchant", enchantData = new PopupInfo.PopupItemData(item, JSonDataManager.instance.GetItemData(item.item_id), EnchantType.Enchant) });
         client.Run(() => false, 2);

@@ -27,12 +27,7 @@ public class QuestTests
     private static UI_quest ScenarioTab(ClientHarness client)
     {
         GameObject root = new GameObject("UI_quest");
-        GameObject list = Ranks.Child(root, "Camera/anchor_Center/grp_quest/pnl_quetslist");
-        list.AddComponent<UIPanel>().baseClipRegion = new Vector4(0, 0, 100, 300);
-        UIScrollViewEx view = list.AddComponent<UIScrollViewEx>();
-        view.movement = UIScrollView.Movement.Vertical;
-        view.cellWidth = view.cellHeight = 100;
-        view.maxCol = 1;
+        Ranks.List(root, "Camera/anchor_Center/grp_quest/pnl_quetslist");
         foreach (string tab in new[] { "btn_scenarios", "btn_daily", "btn_achievements" })
             Ranks.Child(root, "Camera/anchor_Center/grp_quest/grp_categorymenu/" + tab).AddComponent<UIButton>();
         UI_quest screen = root.AddComponent<UI_quest>();

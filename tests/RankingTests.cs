@@ -141,4 +141,15 @@ internal static class Ranks
         }
         return parent.gameObject;
     }
+
+    /// <summary>A list at the path, as its prefab (art) makes it: a clipped panel and a scroll view of one column.</summary>
+    public static void List(GameObject root, string path)
+    {
+        GameObject list = Child(root, path);
+        list.AddComponent<UIPanel>().baseClipRegion = new Vector4(0, 0, 100, 300);
+        UIScrollViewEx view = list.AddComponent<UIScrollViewEx>();
+        view.movement = UIScrollView.Movement.Vertical;
+        view.cellWidth = view.cellHeight = 100;
+        view.maxCol = 1;
+    }
 }
